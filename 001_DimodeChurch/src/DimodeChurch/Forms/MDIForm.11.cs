@@ -1,0 +1,25 @@
+using System.Windows.Forms;
+
+using IxveNix.Win.Constants;
+using IxveNix.Win.BaseForms;
+using IxveNix.Win.Controls;
+using IxveNix.Win.DimodeUtils;
+
+using DimodeChurch.Forms.출력;
+using DimodeChurch.Forms.설정;
+
+using DimodeChurch.Reports;
+
+
+namespace DimodeChurch.Forms
+{
+    public partial class MDIForm : BasicPageBase
+    {
+        /// <summary>
+        /// Static, so every form reads the same selected row's cells. It stays null until something
+        /// assigns it, so readers must check for null.
+        /// </summary>
+        public static DataGridViewCellCollection CurrentCells = null;
+    }
+
+}

@@ -1,0 +1,2 @@
+namespace DimodeChurch.Forms.출결 {
+}

@@ -1,0 +1,737 @@
+namespace DimodeChurch.Forms.출결
+{
+    using CodeVendor.Controls;
+    using DimodeChurch.Forms.공통;
+    using DimodeChurch.Forms.보기;
+    using IxveNix.Win;
+    using IxveNix.Win.Constants;
+    using IxveNix.Win.Controls;
+    using IxveNix.Win.DimodeUtils;
+    using System;
+    using System.Collections;
+    using System.Data;
+    using System.Reflection;
+    using System.Text;
+    using System.Windows.Forms;
+
+    public partial class 청년출결 : DimodeBaseSDI
+    {
+        private void SetDataType4()
+        {
+            try
+            {
+                try
+                {
+                    DataTable tblCopy = (DataTable)this._dataSetAttend.Tables[0].Copy();
+                    tblCopy.DefaultView.Sort = "id";
+                    foreach (DataRow row in tblCopy.Rows)
+                    {
+                        DataRow row2 = this._printTable4.NewRow();
+                        row2["RANGETOTAL"] = row["RANGE"] + " " + row["RANGE1"] + " " + row["RANGE2"];
+                        row2["TEL"] = row["TEL"];
+                        row2["HANDPHONE"] = row["HANDPHONE"];
+                        row2["ID"] = row["ID"];
+                        row2["HID"] = row["HID"];
+                        row2["NAME"] = row["NAME"];
+                        row2["CVNAME"] = row["CVNAME"];
+                        row2["CVNAME1"] = row["CVNAME1"];
+                        row2["RVNAME"] = row["RVNAME"];
+                        row2["STATE"] = row["STATE"];
+                        row2["STATE1"] = row["STATE1"];
+                        if (row["RVORD"] == DBNull.Value)
+                        {
+                            row2["RVORD"] = 999999;
+                        }
+                        else
+                        {
+                            row2["RVORD"] = row["RVORD"];
+                        }
+                        row2["M1"] = row["M1"];
+                        row2["M2"] = row["M2"];
+                        row2["M3"] = row["M3"];
+                        row2["M4"] = row["M4"];
+                        row2["M5"] = row["M5"];
+                        row2["C1"] = row["C1"];
+                        row2["R1"] = row["R1"];
+                        row2["RANGE2CODE"] = row["RANGE2CODE"];
+                        row2["RANGE2BOSS"] = row["RANGE2BOSS"];
+                        row2["RANGE2BOSS1"] = row["RANGE2BOSS1"];
+                        row2["YOUTH"] = row["YOUTH"];
+                        row2["YOUTH1"] = row["YOUTH1"];
+                        row2["YOUTH2"] = row["YOUTH2"];
+                        row2["YOUTH3"] = row["YOUTH3"];
+                        this._printTable4.Rows.Add(row2);
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void btnAllAttendance_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (ConfirmMessage("정말 전체 출석을 실행하시겠습니까?") != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    // The attendance year comes from the session-year mapping of the picked date,
+                    // not from the calendar year, so a date early in a calendar year can belong to
+                    // the previous session year.
+                    int num = Convert.ToInt32(DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString()));
+                    // The week column name is built from the week box, e.g. "7" becomes "W07"; a
+                    // non-numeric or empty week box throws here and nothing is updated.
+                    string str = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
+                    if (this._dataSetAttend != null)
+                    {
+                        DataTable table = this._dataSetAttend.Tables[0];
+                        foreach (DataRow row in table.Rows)
+                        {
+                            // One UPDATE and one log INSERT are issued per row, with no
+                            // transaction, so a failure part way through leaves earlier members
+                            // marked and logged and later ones untouched.
+                            ArrayList al = new ArrayList();
+                            // "O" is the present mark; the absence handler writes an empty string
+                            // instead, and the export filters rely on exactly these two values in
+                            // C1.
+                            al.Add(new DictionaryEntry(str, "O"));
+                            ArrayList wheres = new ArrayList();
+                            wheres.Add(new DictionaryEntry("ID", Convert.ToDecimal(row["ID"])));
+                            // The row is matched on both ID and session year, so a member with no
+                            // attendance row for that year is silently not updated, though a log
+                            // entry is still written.
+                            wheres.Add(new DictionaryEntry("YEAR", num));
+                            string sql = SQLStringBuilder.GetUpdateClause(TblNm.ATT, al, wheres);
+                            DataAccess.Execute(sql, this.Name, ((Control)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
+                            ArrayList list3 = new ArrayList();
+                            list3.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
+                            list3.Add(new DictionaryEntry("ID1", Convert.ToDecimal(row["ID"])));
+                            list3.Add(new DictionaryEntry("NAME1", row["NAME"].ToString()));
+                            list3.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
+                            list3.Add(new DictionaryEntry("ATTN_YEAR", num));
+                            list3.Add(new DictionaryEntry("ATTN_WEEK", str));
+                            list3.Add(new DictionaryEntry("ATT", "O"));
+                            list3.Add(new DictionaryEntry("ATTGBN", "주일출결"));
+                            string str2 = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, list3);
+                            // The log insert is tagged with "-1" and "없음" rather than the member's
+                            // ID and name, unlike the update call above it.
+                            int num2 = DataAccess.Execute(str2, this.Name, "전체출석", "-1", "없음");
+                        }
+                        // Reloaded after the loop so the grid shows the values just written, not
+                        // the pre-loop snapshot.
+                        this.FillAttendInfo();
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void btnAllAbsence_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (ConfirmMessage("정말 전체 결석을 실행하시겠습니까?") != DialogResult.OK)
+                    {
+                        return;
+                    }
+                    // Same session-year and week-column derivation as the attendance handler; both
+                    // must stay in step or the two buttons would write different columns.
+                    int num = Convert.ToInt32(DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString()));
+                    string str = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
+                    if (this._dataSetAttend != null)
+                    {
+                        DataTable table = this._dataSetAttend.Tables[0];
+                        foreach (DataRow row in table.Rows)
+                        {
+                            ArrayList al = new ArrayList();
+                            // Absence is stored as an empty string, not NULL, which is what the
+                            // "not attended" export filter compares against.
+                            al.Add(new DictionaryEntry(str, ""));
+                            ArrayList wheres = new ArrayList();
+                            wheres.Add(new DictionaryEntry("ID", Convert.ToDecimal(row["ID"])));
+                            wheres.Add(new DictionaryEntry("YEAR", num));
+                            string sql = SQLStringBuilder.GetUpdateClause(TblNm.ATT, al, wheres);
+                            DataAccess.Execute(sql, this.Name, ((Control)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
+                            ArrayList list3 = new ArrayList();
+                            list3.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
+                            list3.Add(new DictionaryEntry("ID1", Convert.ToDecimal(row["ID"])));
+                            list3.Add(new DictionaryEntry("NAME1", row["NAME"].ToString()));
+                            list3.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
+                            list3.Add(new DictionaryEntry("ATTN_YEAR", num));
+                            list3.Add(new DictionaryEntry("ATTN_WEEK", str));
+                            list3.Add(new DictionaryEntry("ATT", ""));
+                            list3.Add(new DictionaryEntry("ATTGBN", "주일출결"));
+                            string str2 = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, list3);
+                            // As with the attendance handler, each member gets one update and one
+                            // log row with no enclosing transaction.
+                            int num2 = DataAccess.Execute(str2, this.Name, "전체결석", "-1", "없음");
+                        }
+                        this.FillAttendInfo();
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void treeArea_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (this.treeArea.SelectedNode == null)
+                    {
+                        return;
+                    }
+                    // When the disconnect option is on, the main form's idle timer is reset on
+                    // every tree selection.
+                    if (StDf.DBDISCONNECTYN.Equals("Y"))
+                    {
+                        this._mdiForm.ReSetTime();
+                    }
+                    // "-1" is passed as a member ID that matches no row, so the visit and
+                    // personal-attendance grids are emptied before the new area's list is loaded.
+                    this.FillVisitInfo("-1");
+                    this.ClearVisitPanelInfo();
+                    this.ClearPictureInfo();
+                    // Loads an empty personal grid, but still rebuilds its column headers for the
+                    // current year.
+                    this.FillPersonAtt("-1");
+                    // MakeAtt runs before FillAttendInfo, so the attendance rows exist by the time
+                    // the grid is filled.
+                    this.MakeAtt();
+                    this.FillAttendInfo();
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void FillPersonAtt(string strTargetId)
+        {
+            try
+            {
+                try
+                {
+                    // The header dates use the calendar year of the picked date, while the filter
+                    // uses the session year in str4; near a year boundary the two can differ.
+                    string str = this.monthWeekPicker.SelectionStart.Year.ToString();
+                    string str2 = DimodeAtt.Instance.GetYearBySessionLastSortDatetime(this.monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString());
+                    string str3 = DimodeAtt.Instance.GetDateBySesstionYear(str2);
+                    string str4 = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
+                    StringBuilder builder = new StringBuilder();
+                    builder.AppendLine(" SELECT COUNT(*) ");
+                    builder.AppendLine(" FROM " + TblNm.TBLDATENEW);
+                    // A W53 entry in the date table for this session year decides whether the year
+                    // has 53 or 52 weeks.
+                    builder.AppendLine(" WHERE WETC = 'W53' AND [YEAR] = '" + str4 + "' ");
+                    int numberFromDataBaseType = Code.GetNumberFromDataBaseType2(builder.ToString());
+                    StringBuilder builder2 = new StringBuilder();
+                    // With exactly one W53 row, 53 week columns are selected; otherwise 52.
+                    // Selecting W53 in a 52-week year would ask for a week with no date.
+                    if (numberFromDataBaseType == 1)
+                    {
+                        builder2.AppendLine(" SELECT [ID] , NAME ");
+                        // 0x35 is 53, giving columns W01 to W53.
+                        for (int i = 1; i <= 0x35; i++)
+                        {
+                            string str6 = "W" + string.Format("{0:D2}", i);
+                            // Each week column is aliased to its date as "MM-dd", e.g. a week
+                            // dated 2 March shows as [03-02]; DateTime.Parse throws if the date
+                            // table has no usable value.
+                            string date1FromTBLDATENEW = ExtUtil.GetDate1FromTBLDATENEW(str, str6);
+                            DateTime time = DateTime.Parse(date1FromTBLDATENEW);
+                            builder2.AppendLine(" , " + str6 + " AS [" + string.Format("{0:D2}", time.Month) + "-" + string.Format("{0:D2}", time.Day) + "]");
+                        }
+                        builder2.AppendLine(" FROM " + TblNm.ATT);
+                        builder2.AppendLine(" WHERE [YEAR]  = " + str4);
+                        // The target ID is concatenated into the SQL unquoted, so it must be
+                        // numeric; "-1" yields an empty result used to clear the grid.
+                        builder2.AppendLine(" AND [ID]  = " + strTargetId);
+                    }
+                    else
+                    {
+                        builder2.AppendLine(" SELECT [ID] , NAME ");
+                        // 0x34 is 52, giving columns W01 to W52.
+                        for (int j = 1; j <= 0x34; j++)
+                        {
+                            string str8 = "W" + string.Format("{0:D2}", j);
+                            string str9 = ExtUtil.GetDate1FromTBLDATENEW(str, str8);
+                            DateTime time2 = DateTime.Parse(str9);
+                            builder2.AppendLine(" , " + str8 + " AS [" + string.Format("{0:D2}", time2.Month) + "-" + string.Format("{0:D2}", time2.Day) + "]");
+                        }
+                        builder2.AppendLine(" FROM " + TblNm.ATT);
+                        builder2.AppendLine(" WHERE [YEAR]  = " + str4);
+                        builder2.AppendLine(" AND [ID]  = " + strTargetId);
+                    }
+                    this._dataSetPersonAtt = DataAccess.GetDataSet(builder2.ToString());
+                    this.dimodeDataGridViewPersonAtt.DataSource = this._dataSetPersonAtt.Tables[0];
+                    this.ApplyStylePersonAtt();
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void btnExcel_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    // Nothing is exported when the grid is empty, so Excel is not started.
+                    if (this.DvAttend.Rows.Count == 0)
+                    {
+                        return;
+                    }
+                    Excel.Application application = new Excel.ApplicationClass();
+                    Excel._Workbook workbook = ((Excel._Application)application).Workbooks.Add(Missing.Value);
+                    Excel._Worksheet activeSheet = (Excel._Worksheet)workbook.ActiveSheet;
+                    int num = 1;
+                    int num2 = 1;
+                    // Header columns must stay in the same order as the 18 values written per data
+                    // row below.
+                    activeSheet.Cells[num, num2++] = "교번";
+                    activeSheet.Cells[num, num2++] = "이름";
+                    activeSheet.Cells[num, num2++] = " ";
+                    activeSheet.Cells[num, num2++] = "직분";
+                    activeSheet.Cells[num, num2++] = "관계";
+                    // The -5 to -1 headers label the five previous weeks, read from M5 down to M1,
+                    // and "금주" is the current week, read from C1.
+                    activeSheet.Cells[num, num2++] = "-5";
+                    activeSheet.Cells[num, num2++] = "-4";
+                    activeSheet.Cells[num, num2++] = "-3";
+                    activeSheet.Cells[num, num2++] = "-2";
+                    activeSheet.Cells[num, num2++] = "-1";
+                    activeSheet.Cells[num, num2++] = "금주";
+                    activeSheet.Cells[num, num2++] = "집전화";
+                    activeSheet.Cells[num, num2++] = "핸드폰";
+                    activeSheet.Cells[num, num2++] = "결석사유";
+                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTHNAME;
+                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTH1NAME;
+                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTH2NAME;
+                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTH3NAME;
+                    num++;
+                    // Each data row writes 18 cells, and num advances only when a row is written,
+                    // so filtered-out rows leave no gaps.
+                    foreach (DataGridViewRow row in this.DvAttend.Rows)
+                    {
+                        num2 = 1;
+                        // All: every grid row is exported.
+                        if (this.radioAll.Checked)
+                        {
+                            // Value.ToString() throws on a null cell, which aborts the export
+                            // through the catch below.
+                            activeSheet.Cells[num, num2++] = row.Cells["ID"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["NAME"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["NAMEDISTINCT"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["CVNAME"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["RELATIVE"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M5"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M4"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M3"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M2"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["C1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["TEL"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["HANDPHONE"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["R1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH2"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH3"].Value.ToString();
+                            num++;
+                        }
+                        else if (this.radioChul.Checked)
+                        {
+                            if (row.Cells["C1"].Value.ToString().Equals("O"))
+                            {
+                                activeSheet.Cells[num, num2++] = row.Cells["ID"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["NAME"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["NAMEDISTINCT"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["CVNAME"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["RELATIVE"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["M5"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["M4"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["M3"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["M2"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["M1"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["C1"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["TEL"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["HANDPHONE"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["R1"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH1"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH2"].Value.ToString();
+                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH3"].Value.ToString();
+                                num++;
+                            }
+                        }
+                        else if (this.radioNoChul.Checked && row.Cells["C1"].Value.ToString().Equals(""))
+                        {
+                            activeSheet.Cells[num, num2++] = row.Cells["ID"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["NAME"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["NAMEDISTINCT"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["CVNAME"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["RELATIVE"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M5"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M4"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M3"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M2"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["M1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["C1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["TEL"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["HANDPHONE"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["R1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH1"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH2"].Value.ToString();
+                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH3"].Value.ToString();
+                            num++;
+                        }
+                    }
+                    ((Excel._Application)application).Visible = true;
+                    InformationMessage("완료하였습니다.");
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void btnAttGetCollection_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    // Marks present every member who has an offering record on the date in
+                    // timeWeek; the column is the week typed in the week box, so the two must
+                    // refer to the same week.
+                    string str = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
+                    string str2 = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
+                    // The timeWeek value with dashes removed must parse as an integer date key;
+                    // any other format makes Convert.ToInt32 throw before the update runs.
+                    string str3 = this.timeWeek.Value.ToString().Replace("-", "");
+                    StringBuilder builder = new StringBuilder();
+                    builder.AppendLine(" UPDATE " + TblNm.ATT);
+                    // Members are only ever set to "O" here; nobody is cleared, so running it
+                    // twice has no further effect.
+                    builder.AppendLine(" SET " + str + " = 'O' ");
+                    builder.AppendLine(" WHERE [YEAR] = '" + str2 + "' ");
+                    builder.AppendLine(" AND [ID] IN ");
+                    builder.AppendLine("              ( ");
+                    builder.AppendLine("                  SELECT DISTINCT IOPERSID ");
+                    builder.AppendLine("                  FROM " + TblNm.IODETAIL1D);
+                    builder.AppendLine("                  WHERE IODATE1 = " + Convert.ToInt32(str3));
+                    // IOPERSID values of zero or less are excluded, so offering records with no
+                    // linked member set no attendance.
+                    builder.AppendLine("                  AND IOPERSID > 0 ");
+                    builder.AppendLine("              ) ");
+                    // Applied as one set-based UPDATE and logged once, not once per member as in
+                    // the bulk buttons.
+                    DataAccess.Execute(builder.ToString(), this.Name, "헌금출결반영", "-1", "없음");
+                    this.FillAttendInfo();
+                    InformationMessage(DimodeDate.GetTimeType1(str3) + " 헌금 데이터 기준으로 출결 작업을 완료하였습니다. ");
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void FillMainData()
+        {
+            try
+            {
+                try
+                {
+                    if (this.DvAttend.CurrentRow == null)
+                    {
+                        return;
+                    }
+                    string str = this.DvAttend.CurrentRow.Cells["ID"].Value.ToString();
+                    // An empty ID cell means no member to show, so the main view is left
+                    // unchanged.
+                    if (!str.Equals(""))
+                    {
+                        ArrayList wheres = new ArrayList();
+                        wheres.Add(new DictionaryEntry("ID", str));
+                        ArrayList order = new ArrayList();
+                        order.Add(new DictionaryEntry("NAME", "ASC"));
+                        // This option switches between the shared result pane with state counts
+                        // and a plain person list on the main form.
+                        if (StDf.MAINNEWSTATESHOW.Equals("Y"))
+                        {
+                            ArrayList list3 = new ArrayList();
+                            // The IN condition is built as a WHERE clause, and the keyword is
+                            // stripped so it can be combined with the other conditions.
+                            list3.Add(new DictionaryEntry("", SQLStringBuilder.GetInCondition("ID", wheres).Replace("WHERE", "")));
+                            // The placeholders 3=3 to 6=6 are always true and do not narrow the
+                            // result.
+                            list3.Add(new DictionaryEntry("", "3=3"));
+                            list3.Add(new DictionaryEntry("", "4=4"));
+                            list3.Add(new DictionaryEntry("", "5=5"));
+                            list3.Add(new DictionaryEntry("", "6=6"));
+                            StringBuilder builder = new StringBuilder();
+                            builder.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
+                            builder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
+                            builder.AppendLine(SQLStringBuilder.GetWhere(list3, SQLStringBuilder.AndOr.And));
+                            builder.AppendLine(" GROUP BY STATE ");
+                            // _lastQry is cleared before FillPerson so the state-count query that
+                            // follows receives the query FillPerson has just run.
+                            this._mdiForm._lastQry = "";
+                            this._mdiForm.ShowResForm("검색결과");
+                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(list3, order, SQLStringBuilder.AndOr.And);
+                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(this._mdiForm._lastQry, builder.ToString());
+                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                        }
+                        else
+                        {
+                            // With a single ID condition, combining with Or behaves the same as
+                            // And.
+                            string dimodeSql = SQLStringBuilder.GetSelectClause(PTable.BasicSelectItems, "[" + TblNm.PTABLE + "]", wheres, SQLStringBuilder.AndOr.Or);
+                            dimodeSql = dimodeSql + SQLStringBuilder.GetOrder(order);
+                            this._mdiForm.FillPerson(dimodeSql);
+                        }
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void txtP1_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    // Clearing the name also clears its ID, so a stale ID is never left behind for
+                    // a blank name.
+                    if (this.txtP1.Text.Equals(""))
+                    {
+                        this.txtP1ID.Text = "";
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void txtP1_Leave(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (this.txtP1.Text.Equals(""))
+                    {
+                        this.txtP1ID.Text = string.Empty;
+                        return;
+                    }
+                    // The name lookup may return the selected member as ID and name; only when
+                    // both are set are the boxes overwritten, so if the lookup yields nothing the
+                    // typed text stays and the ID is left as it was.
+                    DictionaryEntry entry = new 동명이인선택().FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtP1.Text, "");
+                    if ((entry.Key != null) && (entry.Value != null))
+                    {
+                        this.txtP1ID.Text = entry.Key.ToString();
+                        this.txtP1.Text = entry.Value.ToString();
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void txtP2_Leave(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (this.txtP2.Text.Equals(""))
+                    {
+                        this.txtP2ID.Text = string.Empty;
+                        return;
+                    }
+                    // Same lookup as the first name box, writing into the second ID box.
+                    DictionaryEntry entry = new 동명이인선택().FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtP2.Text, "");
+                    if ((entry.Key != null) && (entry.Value != null))
+                    {
+                        this.txtP2ID.Text = entry.Key.ToString();
+                        this.txtP2.Text = entry.Value.ToString();
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void txtP2_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (this.txtP2.Text.Equals(""))
+                    {
+                        this.txtP2ID.Text = "";
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void txtNAME_Leave(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (this.txtName.Text.Equals(""))
+                    {
+                        this.txtID.Text = string.Empty;
+                        return;
+                    }
+                    // Same lookup as the other name boxes, writing into the main ID box.
+                    DictionaryEntry entry = new 동명이인선택().FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtName.Text, "");
+                    if ((entry.Key != null) && (entry.Value != null))
+                    {
+                        this.txtID.Text = entry.Key.ToString();
+                        this.txtName.Text = entry.Value.ToString();
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void txtNAME_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    if (this.txtName.Text.Equals(""))
+                    {
+                        this.txtID.Text = "";
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+
+        private void timeDAY_userEventHandler_DateChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cboState1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                try
+                {
+                    // The chosen state filter and sort order are saved under "ATT" so they are
+                    // restored the next time the screen opens.
+                    DimodeRegistry.SetRegistryProfile("ATT", "STATE1", this.cboState1.Text);
+                    // Only the current sort choice is saved; if neither sort option is checked,
+                    // the stored order is left unchanged.
+                    if (this.radioName.Checked)
+                    {
+                        DimodeRegistry.SetRegistryProfile("ATT", "ORDERTYPE", "NAME");
+                    }
+                    else if (this.radioHid.Checked)
+                    {
+                        DimodeRegistry.SetRegistryProfile("ATT", "ORDERTYPE", "CORE");
+                    }
+                }
+                catch (Exception exception)
+                {
+                    DisplayError(base.Name, exception.Message, exception);
+                }
+            }
+            finally
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,105 @@
+namespace DimodeChurch.Forms.공통
+{
+    partial class 유튜브동영상안내_백업
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dimodeTableLayoutPanel1 = new IxveNix.Win.Controls.DimodeTableLayoutPanel(this.components);
+            this.dimodeFlatButton1 = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeLabel1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.dimodeLabel3 = new IxveNix.Win.Controls.DimodeLabel();
+            this.dimodeTableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dimodeTableLayoutPanel1
+            // 
+            this.dimodeTableLayoutPanel1.ColumnCount = 1;
+            this.dimodeTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.dimodeTableLayoutPanel1.Controls.Add(this.dimodeFlatButton1, 0, 0);
+            this.dimodeTableLayoutPanel1.Location = new System.Drawing.Point(32, 72);
+            this.dimodeTableLayoutPanel1.Name = "dimodeTableLayoutPanel1";
+            this.dimodeTableLayoutPanel1.RowCount = 8;
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 64F));
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.dimodeTableLayoutPanel1.Size = new System.Drawing.Size(441, 466);
+            this.dimodeTableLayoutPanel1.TabIndex = 0;
+            // 
+            // dimodeFlatButton1
+            // 
+            this.dimodeFlatButton1.ButtonType = default(IxveNix.Win.Controls.DimodeFlatButton.BtnType);
+            this.dimodeFlatButton1.Location = new System.Drawing.Point(3, 3);
+            this.dimodeFlatButton1.MessageBoxType = default(IxveNix.Win.Controls.DimodeFlatButton.MsgType);
+            this.dimodeFlatButton1.Name = "dimodeFlatButton1";
+            this.dimodeFlatButton1.Size = new System.Drawing.Size(415, 52);
+            this.dimodeFlatButton1.TabIndex = 0;
+            this.dimodeFlatButton1.Text = "데이터 백업방법과 복원방법";
+            this.dimodeFlatButton1.UseVisualStyleBackColor = true;
+            this.dimodeFlatButton1.Click += new System.EventHandler(this.dimodeFlatButton1_Click);
+            // 
+            // dimodeLabel1
+            // 
+            this.dimodeLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel1.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel1.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel1.Image = global::DimodeChurch.Properties.Resources.btnYou1;
+            this.dimodeLabel1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dimodeLabel1.Location = new System.Drawing.Point(29, 39);
+            this.dimodeLabel1.Name = "dimodeLabel1";
+            this.dimodeLabel1.Size = new System.Drawing.Size(35, 25);
+            this.dimodeLabel1.TabIndex = 823;
+            this.dimodeLabel1.Text = "   ";
+            this.dimodeLabel1.UseCustomBorder = false;
+            // 
+            // dimodeLabel3
+            // 
+            this.dimodeLabel3.AutoSize = true;
+            this.dimodeLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel3.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel3.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel3.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.dimodeLabel3.Location = new System.Drawing.Point(70, 43);
+            this.dimodeLabel3.Name = "dimodeLabel3";
+            this.dimodeLabel3.Size = new System.Drawing.Size(173, 16);
+            this.dimodeLabel3.TabIndex = 822;
+            this.dimodeLabel3.Text = "백업관련 유튜브 목록";
+            this.dimodeLabel3.UseCustomBorder = false;
+            // 
+            // 유튜브동영상안내_백업
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(485, 131);
+            this.Controls.Add(this.dimodeLabel1);
+            this.Controls.Add(this.dimodeLabel3);
+            this.Controls.Add(this.dimodeTableLayoutPanel1);
+            this.Name = "유튜브동영상안내_백업";
+            this.Text = "유튜브동영상안내_백업에대해";
+            this.dimodeTableLayoutPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private IxveNix.Win.Controls.DimodeTableLayoutPanel dimodeTableLayoutPanel1;
+        private IxveNix.Win.Controls.DimodeFlatButton dimodeFlatButton1;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel1;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel3;
+    }
+}

@@ -1,0 +1,183 @@
+namespace DimodeChurch.Forms.공통
+{
+    partial class 유튜브동영상안내_연초각종설정에대해
+    {
+        /// <summary>
+        /// 필수 디자이너 변수입니다.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 사용 중인 모든 리소스를 정리합니다.
+        /// </summary>
+        /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form 디자이너에서 생성한 코드
+
+        /// <summary>
+        /// 디자이너 지원에 필요한 메서드입니다. 
+        /// 이 메서드의 내용을 코드 편집기로 수정하지 마세요.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.dimodeTableLayoutPanel1 = new IxveNix.Win.Controls.DimodeTableLayoutPanel(this.components);
+            this.dimodeFlatButton2 = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeFlatButton3 = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeFlatButton4 = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeFlatButton5 = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeFlatButton1 = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeLabel1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.dimodeLabel3 = new IxveNix.Win.Controls.DimodeLabel();
+            this.dimodeTableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // dimodeTableLayoutPanel1
+            // 
+            this.dimodeTableLayoutPanel1.ColumnCount = 2;
+            this.dimodeTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.dimodeTableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.dimodeTableLayoutPanel1.Controls.Add(this.dimodeFlatButton2, 0, 1);
+            this.dimodeTableLayoutPanel1.Controls.Add(this.dimodeFlatButton3, 0, 2);
+            this.dimodeTableLayoutPanel1.Controls.Add(this.dimodeFlatButton4, 0, 3);
+            this.dimodeTableLayoutPanel1.Controls.Add(this.dimodeFlatButton5, 0, 4);
+            this.dimodeTableLayoutPanel1.Controls.Add(this.dimodeFlatButton1, 0, 0);
+            this.dimodeTableLayoutPanel1.ImeMode = System.Windows.Forms.ImeMode.Hangul;
+            this.dimodeTableLayoutPanel1.Location = new System.Drawing.Point(33, 102);
+            this.dimodeTableLayoutPanel1.Name = "dimodeTableLayoutPanel1";
+            this.dimodeTableLayoutPanel1.RowCount = 8;
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.dimodeTableLayoutPanel1.Size = new System.Drawing.Size(469, 466);
+            this.dimodeTableLayoutPanel1.TabIndex = 825;
+            // 
+            // dimodeFlatButton2
+            // 
+            this.dimodeFlatButton2.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.one;
+            this.dimodeFlatButton2.Location = new System.Drawing.Point(3, 61);
+            this.dimodeFlatButton2.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.one;
+            this.dimodeFlatButton2.Name = "dimodeFlatButton2";
+            this.dimodeFlatButton2.Size = new System.Drawing.Size(415, 52);
+            this.dimodeFlatButton2.TabIndex = 1;
+            this.dimodeFlatButton2.Text = "조직이 사라지거나 이전으로 복구하실때";
+            this.dimodeFlatButton2.UseVisualStyleBackColor = true;
+            this.dimodeFlatButton2.Click += new System.EventHandler(this.dimodeFlatButton2_Click);
+            // 
+            // dimodeFlatButton3
+            // 
+            this.dimodeFlatButton3.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.one;
+            this.dimodeFlatButton3.Location = new System.Drawing.Point(3, 119);
+            this.dimodeFlatButton3.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.one;
+            this.dimodeFlatButton3.Name = "dimodeFlatButton3";
+            this.dimodeFlatButton3.Size = new System.Drawing.Size(415, 52);
+            this.dimodeFlatButton3.TabIndex = 2;
+            this.dimodeFlatButton3.Text = "금년나이와 금년생일 변경하기";
+            this.dimodeFlatButton3.UseVisualStyleBackColor = true;
+            this.dimodeFlatButton3.Click += new System.EventHandler(this.dimodeFlatButton3_Click);
+            // 
+            // dimodeFlatButton4
+            // 
+            this.dimodeFlatButton4.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.one;
+            this.dimodeFlatButton4.Location = new System.Drawing.Point(3, 177);
+            this.dimodeFlatButton4.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.one;
+            this.dimodeFlatButton4.Name = "dimodeFlatButton4";
+            this.dimodeFlatButton4.Size = new System.Drawing.Size(415, 52);
+            this.dimodeFlatButton4.TabIndex = 3;
+            this.dimodeFlatButton4.Text = "전도회, 선교회 설정하기";
+            this.dimodeFlatButton4.UseVisualStyleBackColor = true;
+            this.dimodeFlatButton4.Click += new System.EventHandler(this.dimodeFlatButton4_Click);
+            // 
+            // dimodeFlatButton5
+            // 
+            this.dimodeFlatButton5.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.one;
+            this.dimodeFlatButton5.Location = new System.Drawing.Point(3, 235);
+            this.dimodeFlatButton5.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.one;
+            this.dimodeFlatButton5.Name = "dimodeFlatButton5";
+            this.dimodeFlatButton5.Size = new System.Drawing.Size(415, 52);
+            this.dimodeFlatButton5.TabIndex = 4;
+            this.dimodeFlatButton5.Text = "교회학교 이동하기";
+            this.dimodeFlatButton5.UseVisualStyleBackColor = true;
+            this.dimodeFlatButton5.Click += new System.EventHandler(this.dimodeFlatButton5_Click);
+            // 
+            // dimodeFlatButton1
+            // 
+            this.dimodeFlatButton1.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.one;
+            this.dimodeFlatButton1.Location = new System.Drawing.Point(3, 3);
+            this.dimodeFlatButton1.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.one;
+            this.dimodeFlatButton1.Name = "dimodeFlatButton1";
+            this.dimodeFlatButton1.Size = new System.Drawing.Size(415, 52);
+            this.dimodeFlatButton1.TabIndex = 0;
+            this.dimodeFlatButton1.Text = "조직 설정방법";
+            this.dimodeFlatButton1.UseVisualStyleBackColor = true;
+            this.dimodeFlatButton1.Click += new System.EventHandler(this.dimodeFlatButton1_Click);
+            // 
+            // dimodeLabel1
+            // 
+            this.dimodeLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel1.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel1.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel1.Image = global::DimodeChurch.Properties.Resources.btnYou1;
+            this.dimodeLabel1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.dimodeLabel1.Location = new System.Drawing.Point(31, 28);
+            this.dimodeLabel1.Name = "dimodeLabel1";
+            this.dimodeLabel1.Size = new System.Drawing.Size(35, 25);
+            this.dimodeLabel1.TabIndex = 824;
+            this.dimodeLabel1.Text = "   ";
+            this.dimodeLabel1.UseCustomBorder = false;
+            // 
+            // dimodeLabel3
+            // 
+            this.dimodeLabel3.AutoSize = true;
+            this.dimodeLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel3.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel3.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel3.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.dimodeLabel3.Location = new System.Drawing.Point(72, 32);
+            this.dimodeLabel3.Name = "dimodeLabel3";
+            this.dimodeLabel3.Size = new System.Drawing.Size(156, 16);
+            this.dimodeLabel3.TabIndex = 823;
+            this.dimodeLabel3.Text = "연초 각종 설정방법";
+            this.dimodeLabel3.UseCustomBorder = false;
+            // 
+            // 유튜브동영상안내_연초각종설정에대해
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(485, 479);
+            this.Controls.Add(this.dimodeTableLayoutPanel1);
+            this.Controls.Add(this.dimodeLabel1);
+            this.Controls.Add(this.dimodeLabel3);
+            this.Name = "유튜브동영상안내_연초각종설정에대해";
+            this.Text = "유튜브동영상안내_연초각종설정에대해";
+            this.dimodeTableLayoutPanel1.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private IxveNix.Win.Controls.DimodeTableLayoutPanel dimodeTableLayoutPanel1;
+        private IxveNix.Win.Controls.DimodeFlatButton dimodeFlatButton2;
+        private IxveNix.Win.Controls.DimodeFlatButton dimodeFlatButton3;
+        private IxveNix.Win.Controls.DimodeFlatButton dimodeFlatButton4;
+        private IxveNix.Win.Controls.DimodeFlatButton dimodeFlatButton5;
+        private IxveNix.Win.Controls.DimodeFlatButton dimodeFlatButton1;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel1;
+        private IxveNix.Win.Controls.DimodeLabel dimodeLabel3;
+    }
+}

@@ -1,0 +1,36 @@
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using DimodeChurchDAL;
+using DimodeEntity;
+using csDimodeGlobalText;
+using StephenLibrary;
+using DataLibrary;
+
+using SI_Object = DataLibrary.SI_Object;
+using SI_Form = DataLibrary.SI_Form;
+using SI_Common = DataLibrary.SI_Common;
+using SI_TypeConv = DataLibrary.SI_TypeConv;
+
+using Microsoft.Office.Interop.Excel;
+
+namespace DimodeChurch.Forms.디모데장문전송
+{
+    public partial class 번호넣어서문자보내기 : DataLibrary.DimodeBaseSDI
+    {
+        /// <summary>
+        /// Selects which status message the screen shows: sending, deleting one entry, or deleting
+        /// all entries.
+        /// </summary>
+        enum EStatusMsg
+        {
+            /// <summary>
+            /// Explicit values fix each member's integer, so reordering members keeps casts and
+            /// stored numbers unchanged.
+            /// </summary>
+            Send = 0,
+            Delete = 1,
+            DeleteAll = 2
+        }
+
+    }
+}

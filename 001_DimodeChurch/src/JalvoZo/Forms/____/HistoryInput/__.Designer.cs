@@ -1,0 +1,647 @@
+namespace JalvoZo.Forms.개인신상.HistoryInput
+{
+    partial class 목장
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(목장));
+            this.caldalixLabel35 = new IxveNix.Win.Controls.CaldalixLabel();
+            this.comboRVNAME = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.caldalixGroupBox1 = new IxveNix.Win.Controls.CaldalixGroupBox();
+            this.txtSearchRange = new IxveNix.Win.Controls.CaldalixTextBox();
+            this.caldalixLabel3 = new IxveNix.Win.Controls.CaldalixLabel();
+            this.lblRange3 = new IxveNix.Win.Controls.CaldalixLabel();
+            this.cboRange3 = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.lblRVName = new IxveNix.Win.Controls.CaldalixLabel();
+            this.lblCellATT = new IxveNix.Win.Controls.CaldalixLabel();
+            this.lblRange2 = new IxveNix.Win.Controls.CaldalixLabel();
+            this.lblRange1 = new IxveNix.Win.Controls.CaldalixLabel();
+            this.lblRange = new IxveNix.Win.Controls.CaldalixLabel();
+            this.chkUpdateP = new IxveNix.Win.Controls.CaldalixCheckBox();
+            this.DvHistoryArea = new IxveNix.Win.Controls.CaldalixDataGridView();
+            this.timeRANGE2CONVDAY = new IxveNix.Win.Controls.CaldalixTimePicker();
+            this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
+            this.cboYear = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.comboCEllATT = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.cboRange2 = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.cboRange1 = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.cboRange = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.lblRangeNameConvday = new IxveNix.Win.Controls.CaldalixLabel();
+            this.chkFamilyModify = new IxveNix.Win.Controls.CaldalixCheckBox();
+            this.grdData = new IxveNix.Win.Controls.CaldalixDataGridView();
+            this.lblRangeName = new IxveNix.Win.Controls.CaldalixLabel();
+            this.caldalixStatusStrip1 = new IxveNix.Win.Controls.CaldalixStatusStrip();
+            this.lbStatus = new System.Windows.Forms.ToolStripStatusLabel();
+            this.txtRANGE2CODE = new IxveNix.Win.Controls.CaldalixTextBox();
+            this.txtRANGECODE = new IxveNix.Win.Controls.CaldalixTextBox();
+            this.btnClose = new IxveNix.Win.Controls.CaldalixFlatButton();
+            this.btnDelete = new IxveNix.Win.Controls.CaldalixFlatButton();
+            this.btnModify = new IxveNix.Win.Controls.CaldalixFlatButton();
+            this.btnNew = new IxveNix.Win.Controls.CaldalixFlatButton();
+            this.caldalixGroupBoxFill1.SuspendLayout();
+            this.caldalixGroupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.DvHistoryArea)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdData)).BeginInit();
+            this.caldalixStatusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // caldalixGroupBoxFill1
+            // 
+            this.caldalixGroupBoxFill1.Controls.Add(this.btnClose);
+            this.caldalixGroupBoxFill1.Controls.Add(this.btnDelete);
+            this.caldalixGroupBoxFill1.Controls.Add(this.btnModify);
+            this.caldalixGroupBoxFill1.Controls.Add(this.btnNew);
+            this.caldalixGroupBoxFill1.Controls.Add(this.txtRANGE2CODE);
+            this.caldalixGroupBoxFill1.Controls.Add(this.txtRANGECODE);
+            this.caldalixGroupBoxFill1.Controls.Add(this.caldalixGroupBox1);
+            this.caldalixGroupBoxFill1.Controls.Add(this.caldalixLabel35);
+            this.caldalixGroupBoxFill1.Controls.Add(this.lblRangeName);
+            this.caldalixGroupBoxFill1.Size = new System.Drawing.Size(1036, 590);
+            // 
+            // caldalixLabel35
+            // 
+            this.caldalixLabel35.AutoSize = true;
+            this.caldalixLabel35.BackColor = System.Drawing.Color.Transparent;
+            this.caldalixLabel35.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.caldalixLabel35.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.caldalixLabel35.Location = new System.Drawing.Point(1042, 109);
+            this.caldalixLabel35.Name = "caldalixLabel35";
+            this.caldalixLabel35.Size = new System.Drawing.Size(29, 12);
+            this.caldalixLabel35.TabIndex = 79;
+            this.caldalixLabel35.Text = "직책";
+            this.caldalixLabel35.UseCustomBorder = false;
+            this.caldalixLabel35.Visible = false;
+            // 
+            // comboRVNAME
+            // 
+            this.comboRVNAME.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.comboRVNAME.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.comboRVNAME.FormattingEnabled = true;
+            this.comboRVNAME.Location = new System.Drawing.Point(673, 93);
+            this.comboRVNAME.Name = "comboRVNAME";
+            this.comboRVNAME.Size = new System.Drawing.Size(110, 20);
+            this.comboRVNAME.TabIndex = 9;
+            // 
+            // caldalixGroupBox1
+            // 
+            this.caldalixGroupBox1.BackgroundColor = System.Drawing.Color.White;
+            this.caldalixGroupBox1.BackgroundGradientColor = System.Drawing.Color.White;
+            this.caldalixGroupBox1.BackgroundGradientMode = CodeVendor.Controls.Grouper.GroupBoxGradientMode.Vertical;
+            this.caldalixGroupBox1.BorderColor = System.Drawing.Color.Gray;
+            this.caldalixGroupBox1.BorderThickness = 1F;
+            this.caldalixGroupBox1.Controls.Add(this.txtSearchRange);
+            this.caldalixGroupBox1.Controls.Add(this.caldalixLabel3);
+            this.caldalixGroupBox1.Controls.Add(this.lblRange3);
+            this.caldalixGroupBox1.Controls.Add(this.cboRange3);
+            this.caldalixGroupBox1.Controls.Add(this.comboRVNAME);
+            this.caldalixGroupBox1.Controls.Add(this.lblRVName);
+            this.caldalixGroupBox1.Controls.Add(this.lblCellATT);
+            this.caldalixGroupBox1.Controls.Add(this.lblRange2);
+            this.caldalixGroupBox1.Controls.Add(this.lblRange1);
+            this.caldalixGroupBox1.Controls.Add(this.lblRange);
+            this.caldalixGroupBox1.Controls.Add(this.chkUpdateP);
+            this.caldalixGroupBox1.Controls.Add(this.DvHistoryArea);
+            this.caldalixGroupBox1.Controls.Add(this.timeRANGE2CONVDAY);
+            this.caldalixGroupBox1.Controls.Add(this.caldalixLabel1);
+            this.caldalixGroupBox1.Controls.Add(this.cboYear);
+            this.caldalixGroupBox1.Controls.Add(this.comboCEllATT);
+            this.caldalixGroupBox1.Controls.Add(this.cboRange2);
+            this.caldalixGroupBox1.Controls.Add(this.cboRange1);
+            this.caldalixGroupBox1.Controls.Add(this.cboRange);
+            this.caldalixGroupBox1.Controls.Add(this.lblRangeNameConvday);
+            this.caldalixGroupBox1.Controls.Add(this.chkFamilyModify);
+            this.caldalixGroupBox1.Controls.Add(this.grdData);
+            this.caldalixGroupBox1.CustomGroupBoxColor = System.Drawing.Color.White;
+            this.caldalixGroupBox1.GroupImage = null;
+            this.caldalixGroupBox1.GroupTitle = "";
+            this.caldalixGroupBox1.Location = new System.Drawing.Point(11, 12);
+            this.caldalixGroupBox1.Name = "caldalixGroupBox1";
+            this.caldalixGroupBox1.Padding = new System.Windows.Forms.Padding(20);
+            this.caldalixGroupBox1.PaintGroupBox = false;
+            this.caldalixGroupBox1.RoundCorners = 3;
+            this.caldalixGroupBox1.ShadowColor = System.Drawing.Color.Transparent;
+            this.caldalixGroupBox1.ShadowControl = true;
+            this.caldalixGroupBox1.ShadowThickness = 4;
+            this.caldalixGroupBox1.Size = new System.Drawing.Size(907, 555);
+            this.caldalixGroupBox1.TabIndex = 234;
+            // 
+            // txtSearchRange
+            // 
+            this.txtSearchRange.BackColor = System.Drawing.SystemColors.Window;
+            this.txtSearchRange.Location = new System.Drawing.Point(117, 50);
+            this.txtSearchRange.Name = "txtSearchRange";
+            this.txtSearchRange.Size = new System.Drawing.Size(240, 21);
+            this.txtSearchRange.TabIndex = 254;
+            this.txtSearchRange.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Normal;
+            this.txtSearchRange.TextChanged += new System.EventHandler(this.txtSearchRange_TextChanged);
+            // 
+            // caldalixLabel3
+            // 
+            this.caldalixLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.caldalixLabel3.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.caldalixLabel3.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.caldalixLabel3.Location = new System.Drawing.Point(58, 54);
+            this.caldalixLabel3.Name = "caldalixLabel3";
+            this.caldalixLabel3.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.caldalixLabel3.Size = new System.Drawing.Size(53, 12);
+            this.caldalixLabel3.TabIndex = 253;
+            this.caldalixLabel3.Text = "부서찾기";
+            this.caldalixLabel3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.caldalixLabel3.UseCustomBorder = false;
+            // 
+            // lblRange3
+            // 
+            this.lblRange3.BackColor = System.Drawing.Color.Transparent;
+            this.lblRange3.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblRange3.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblRange3.Location = new System.Drawing.Point(457, 78);
+            this.lblRange3.Name = "lblRange3";
+            this.lblRange3.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblRange3.Size = new System.Drawing.Size(110, 12);
+            this.lblRange3.TabIndex = 251;
+            this.lblRange3.Text = "4조직";
+            this.lblRange3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblRange3.UseCustomBorder = false;
+            // 
+            // cboRange3
+            // 
+            this.cboRange3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cboRange3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cboRange3.FormattingEnabled = true;
+            this.cboRange3.Location = new System.Drawing.Point(457, 93);
+            this.cboRange3.Name = "cboRange3";
+            this.cboRange3.Size = new System.Drawing.Size(112, 20);
+            this.cboRange3.TabIndex = 7;
+            this.cboRange3.SelectedIndexChanged += new System.EventHandler(this.cboRange3_SelectedIndexChanged);
+            // 
+            // lblRVName
+            // 
+            this.lblRVName.BackColor = System.Drawing.Color.Transparent;
+            this.lblRVName.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblRVName.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblRVName.Location = new System.Drawing.Point(671, 77);
+            this.lblRVName.Name = "lblRVName";
+            this.lblRVName.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblRVName.Size = new System.Drawing.Size(85, 12);
+            this.lblRVName.TabIndex = 249;
+            this.lblRVName.Text = "교구직책";
+            this.lblRVName.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblRVName.UseCustomBorder = false;
+            // 
+            // lblCellATT
+            // 
+            this.lblCellATT.BackColor = System.Drawing.Color.Transparent;
+            this.lblCellATT.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblCellATT.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblCellATT.Location = new System.Drawing.Point(567, 77);
+            this.lblCellATT.Name = "lblCellATT";
+            this.lblCellATT.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblCellATT.Size = new System.Drawing.Size(85, 12);
+            this.lblCellATT.TabIndex = 248;
+            this.lblCellATT.Text = "교구참석";
+            this.lblCellATT.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblCellATT.UseCustomBorder = false;
+            // 
+            // lblRange2
+            // 
+            this.lblRange2.BackColor = System.Drawing.Color.Transparent;
+            this.lblRange2.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblRange2.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblRange2.Location = new System.Drawing.Point(341, 78);
+            this.lblRange2.Name = "lblRange2";
+            this.lblRange2.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblRange2.Size = new System.Drawing.Size(110, 12);
+            this.lblRange2.TabIndex = 247;
+            this.lblRange2.Text = "3조직";
+            this.lblRange2.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblRange2.UseCustomBorder = false;
+            // 
+            // lblRange1
+            // 
+            this.lblRange1.BackColor = System.Drawing.Color.Transparent;
+            this.lblRange1.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblRange1.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblRange1.Location = new System.Drawing.Point(223, 78);
+            this.lblRange1.Name = "lblRange1";
+            this.lblRange1.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblRange1.Size = new System.Drawing.Size(110, 12);
+            this.lblRange1.TabIndex = 246;
+            this.lblRange1.Text = "2조직";
+            this.lblRange1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblRange1.UseCustomBorder = false;
+            // 
+            // lblRange
+            // 
+            this.lblRange.BackColor = System.Drawing.Color.Transparent;
+            this.lblRange.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblRange.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblRange.Location = new System.Drawing.Point(110, 78);
+            this.lblRange.Name = "lblRange";
+            this.lblRange.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblRange.Size = new System.Drawing.Size(110, 12);
+            this.lblRange.TabIndex = 245;
+            this.lblRange.Text = "1조직";
+            this.lblRange.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblRange.UseCustomBorder = false;
+            // 
+            // chkUpdateP
+            // 
+            this.chkUpdateP.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.chkUpdateP.CheckedByStar = "";
+            this.chkUpdateP.CheckedByYN = "N";
+            this.chkUpdateP.Location = new System.Drawing.Point(117, 7);
+            this.chkUpdateP.Name = "chkUpdateP";
+            this.chkUpdateP.Size = new System.Drawing.Size(306, 16);
+            this.chkUpdateP.TabIndex = 10;
+            this.chkUpdateP.Text = "개인 신상정보에 반영하기";
+            this.chkUpdateP.UseVisualStyleBackColor = false;
+            // 
+            // DvHistoryArea
+            // 
+            this.DvHistoryArea.AllowUserToAddRows = false;
+            this.DvHistoryArea.AllowUserToDeleteRows = false;
+            this.DvHistoryArea.AllowUserToResizeRows = false;
+            this.DvHistoryArea.BackgroundColor = System.Drawing.Color.GhostWhite;
+            this.DvHistoryArea.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.DvHistoryArea.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.DvHistoryArea.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.DvHistoryArea.ContextUse_Excel = false;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.InactiveBorder;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.DvHistoryArea.DefaultCellStyle = dataGridViewCellStyle2;
+            this.DvHistoryArea.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.DvHistoryArea.Location = new System.Drawing.Point(7, 117);
+            this.DvHistoryArea.Margin = new System.Windows.Forms.Padding(2);
+            this.DvHistoryArea.MultiSelect = false;
+            this.DvHistoryArea.Name = "DvHistoryArea";
+            this.DvHistoryArea.ReadOnly = true;
+            this.DvHistoryArea.RowHeadersVisible = false;
+            this.DvHistoryArea.RowTemplate.Height = 23;
+            this.DvHistoryArea.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.DvHistoryArea.Size = new System.Drawing.Size(885, 429);
+            this.DvHistoryArea.StandardTab = true;
+            this.DvHistoryArea.TabIndex = 999;
+            this.DvHistoryArea.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DvHistoryArea_CellClick);
+            // 
+            // timeRANGE2CONVDAY
+            // 
+            this.timeRANGE2CONVDAY.BackColor = System.Drawing.Color.Transparent;
+            this.timeRANGE2CONVDAY.Location = new System.Drawing.Point(44, 23);
+            this.timeRANGE2CONVDAY.Name = "timeRANGE2CONVDAY";
+            this.timeRANGE2CONVDAY.Size = new System.Drawing.Size(68, 21);
+            this.timeRANGE2CONVDAY.TabIndex = 0;
+            this.timeRANGE2CONVDAY.timeDateValue = "";
+            this.timeRANGE2CONVDAY.userEventHandler_DateChanged += new System.EventHandler(this.timeRANGE2CONVDAY_userEventHandler_DateChanged);
+            // 
+            // caldalixLabel1
+            // 
+            this.caldalixLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.caldalixLabel1.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.caldalixLabel1.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.caldalixLabel1.Location = new System.Drawing.Point(5, 78);
+            this.caldalixLabel1.Margin = new System.Windows.Forms.Padding(0);
+            this.caldalixLabel1.Name = "caldalixLabel1";
+            this.caldalixLabel1.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.caldalixLabel1.Size = new System.Drawing.Size(110, 12);
+            this.caldalixLabel1.TabIndex = 242;
+            this.caldalixLabel1.Text = "활동정의기준년도";
+            this.caldalixLabel1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.caldalixLabel1.UseCustomBorder = false;
+            // 
+            // cboYear
+            // 
+            this.cboYear.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cboYear.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cboYear.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboYear.FormattingEnabled = true;
+            this.cboYear.Location = new System.Drawing.Point(38, 93);
+            this.cboYear.Name = "cboYear";
+            this.cboYear.Size = new System.Drawing.Size(74, 20);
+            this.cboYear.TabIndex = 3;
+            this.cboYear.SelectedIndexChanged += new System.EventHandler(this.cboYear_SelectedIndexChanged);
+            // 
+            // comboCEllATT
+            // 
+            this.comboCEllATT.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.comboCEllATT.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.comboCEllATT.FormattingEnabled = true;
+            this.comboCEllATT.Location = new System.Drawing.Point(582, 93);
+            this.comboCEllATT.Name = "comboCEllATT";
+            this.comboCEllATT.Size = new System.Drawing.Size(85, 20);
+            this.comboCEllATT.TabIndex = 8;
+            // 
+            // cboRange2
+            // 
+            this.cboRange2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cboRange2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cboRange2.FormattingEnabled = true;
+            this.cboRange2.Location = new System.Drawing.Point(339, 93);
+            this.cboRange2.Name = "cboRange2";
+            this.cboRange2.Size = new System.Drawing.Size(112, 20);
+            this.cboRange2.TabIndex = 6;
+            this.cboRange2.SelectedIndexChanged += new System.EventHandler(this.cboRange2_SelectedIndexChanged);
+            // 
+            // cboRange1
+            // 
+            this.cboRange1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cboRange1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cboRange1.FormattingEnabled = true;
+            this.cboRange1.Location = new System.Drawing.Point(226, 93);
+            this.cboRange1.Name = "cboRange1";
+            this.cboRange1.Size = new System.Drawing.Size(107, 20);
+            this.cboRange1.TabIndex = 5;
+            this.cboRange1.SelectedIndexChanged += new System.EventHandler(this.cboRange1_SelectedIndexChanged);
+            // 
+            // cboRange
+            // 
+            this.cboRange.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cboRange.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cboRange.FormattingEnabled = true;
+            this.cboRange.Location = new System.Drawing.Point(118, 93);
+            this.cboRange.Name = "cboRange";
+            this.cboRange.Size = new System.Drawing.Size(102, 20);
+            this.cboRange.TabIndex = 4;
+            this.cboRange.SelectedIndexChanged += new System.EventHandler(this.cboRange_SelectedIndexChanged);
+            // 
+            // lblRangeNameConvday
+            // 
+            this.lblRangeNameConvday.BackColor = System.Drawing.Color.Transparent;
+            this.lblRangeNameConvday.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblRangeNameConvday.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblRangeNameConvday.Location = new System.Drawing.Point(14, 6);
+            this.lblRangeNameConvday.Margin = new System.Windows.Forms.Padding(0);
+            this.lblRangeNameConvday.Name = "lblRangeNameConvday";
+            this.lblRangeNameConvday.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblRangeNameConvday.Size = new System.Drawing.Size(100, 12);
+            this.lblRangeNameConvday.TabIndex = 235;
+            this.lblRangeNameConvday.Text = "3단계명칭이동일";
+            this.lblRangeNameConvday.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblRangeNameConvday.UseCustomBorder = false;
+            // 
+            // chkFamilyModify
+            // 
+            this.chkFamilyModify.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.chkFamilyModify.CheckedByStar = "";
+            this.chkFamilyModify.CheckedByYN = "N";
+            this.chkFamilyModify.Location = new System.Drawing.Point(117, 30);
+            this.chkFamilyModify.Name = "chkFamilyModify";
+            this.chkFamilyModify.Size = new System.Drawing.Size(306, 16);
+            this.chkFamilyModify.TabIndex = 11;
+            this.chkFamilyModify.Text = "가족단위(등록의 경우만 가족단위로 수정이 됩니다.)";
+            this.chkFamilyModify.UseVisualStyleBackColor = false;
+            this.chkFamilyModify.CheckedChanged += new System.EventHandler(this.chkFamilyModify_CheckedChanged);
+            // 
+            // grdData
+            // 
+            this.grdData.AllowUserToAddRows = false;
+            this.grdData.AllowUserToDeleteRows = false;
+            this.grdData.AllowUserToResizeRows = false;
+            this.grdData.BackgroundColor = System.Drawing.Color.GhostWhite;
+            this.grdData.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.grdData.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.grdData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.grdData.ContextUse_Excel = false;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.grdData.DefaultCellStyle = dataGridViewCellStyle4;
+            this.grdData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.grdData.Location = new System.Drawing.Point(118, 71);
+            this.grdData.Margin = new System.Windows.Forms.Padding(2);
+            this.grdData.MultiSelect = false;
+            this.grdData.Name = "grdData";
+            this.grdData.ReadOnly = true;
+            this.grdData.RowHeadersVisible = false;
+            this.grdData.RowTemplate.Height = 23;
+            this.grdData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.grdData.Size = new System.Drawing.Size(486, 127);
+            this.grdData.StandardTab = true;
+            this.grdData.TabIndex = 252;
+            this.grdData.Visible = false;
+            this.grdData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grdData_CellDoubleClick);
+            // 
+            // lblRangeName
+            // 
+            this.lblRangeName.BackColor = System.Drawing.Color.Transparent;
+            this.lblRangeName.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.lblRangeName.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.lblRangeName.Location = new System.Drawing.Point(1077, 109);
+            this.lblRangeName.Name = "lblRangeName";
+            this.lblRangeName.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.lblRangeName.Size = new System.Drawing.Size(53, 12);
+            this.lblRangeName.TabIndex = 239;
+            this.lblRangeName.Text = "3단계명칭";
+            this.lblRangeName.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblRangeName.UseCustomBorder = false;
+            this.lblRangeName.Visible = false;
+            // 
+            // caldalixStatusStrip1
+            // 
+            this.caldalixStatusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.lbStatus});
+            this.caldalixStatusStrip1.Location = new System.Drawing.Point(0, 568);
+            this.caldalixStatusStrip1.Name = "caldalixStatusStrip1";
+            this.caldalixStatusStrip1.Size = new System.Drawing.Size(1036, 22);
+            this.caldalixStatusStrip1.TabIndex = 148;
+            this.caldalixStatusStrip1.Text = "caldalixStatusStrip1";
+            // 
+            // lbStatus
+            // 
+            this.lbStatus.Name = "lbStatus";
+            this.lbStatus.Size = new System.Drawing.Size(0, 17);
+            // 
+            // txtRANGE2CODE
+            // 
+            this.txtRANGE2CODE.BackColor = System.Drawing.SystemColors.Window;
+            this.txtRANGE2CODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtRANGE2CODE.Location = new System.Drawing.Point(924, 227);
+            this.txtRANGE2CODE.Name = "txtRANGE2CODE";
+            this.txtRANGE2CODE.Size = new System.Drawing.Size(100, 21);
+            this.txtRANGE2CODE.TabIndex = 241;
+            this.txtRANGE2CODE.TabStop = false;
+            this.txtRANGE2CODE.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Normal;
+            this.txtRANGE2CODE.Visible = false;
+            // 
+            // txtRANGECODE
+            // 
+            this.txtRANGECODE.BackColor = System.Drawing.SystemColors.Window;
+            this.txtRANGECODE.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtRANGECODE.Location = new System.Drawing.Point(921, 218);
+            this.txtRANGECODE.Name = "txtRANGECODE";
+            this.txtRANGECODE.Size = new System.Drawing.Size(100, 21);
+            this.txtRANGECODE.TabIndex = 240;
+            this.txtRANGECODE.TabStop = false;
+            this.txtRANGECODE.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Normal;
+            this.txtRANGECODE.Visible = false;
+            // 
+            // btnClose
+            // 
+            this.btnClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
+            this.btnClose.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.Close;
+            this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnClose.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
+            this.btnClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnClose.Font = new System.Drawing.Font("돋움", 9F);
+            this.btnClose.ForeColor = System.Drawing.Color.Transparent;
+            this.btnClose.Location = new System.Drawing.Point(931, 109);
+            this.btnClose.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(85, 26);
+            this.btnClose.TabIndex = 245;
+            this.btnClose.Text = "닫기(&X)";
+            this.btnClose.UseVisualStyleBackColor = false;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
+            this.btnDelete.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.Delete;
+            this.btnDelete.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
+            this.btnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnDelete.Font = new System.Drawing.Font("돋움", 9F);
+            this.btnDelete.ForeColor = System.Drawing.Color.Transparent;
+            this.btnDelete.Location = new System.Drawing.Point(931, 77);
+            this.btnDelete.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(85, 26);
+            this.btnDelete.TabIndex = 244;
+            this.btnDelete.Text = "삭제(&D)";
+            this.btnDelete.UseVisualStyleBackColor = false;
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
+            // btnModify
+            // 
+            this.btnModify.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
+            this.btnModify.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.Modify;
+            this.btnModify.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
+            this.btnModify.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnModify.Font = new System.Drawing.Font("돋움", 9F);
+            this.btnModify.ForeColor = System.Drawing.Color.Transparent;
+            this.btnModify.Location = new System.Drawing.Point(931, 45);
+            this.btnModify.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnModify.Name = "btnModify";
+            this.btnModify.Size = new System.Drawing.Size(85, 26);
+            this.btnModify.TabIndex = 243;
+            this.btnModify.Text = "수정(&M)";
+            this.btnModify.UseVisualStyleBackColor = false;
+            this.btnModify.Click += new System.EventHandler(this.btnModify_Click);
+            // 
+            // btnNew
+            // 
+            this.btnNew.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
+            this.btnNew.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.New;
+            this.btnNew.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
+            this.btnNew.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnNew.Font = new System.Drawing.Font("돋움", 9F);
+            this.btnNew.ForeColor = System.Drawing.Color.Transparent;
+            this.btnNew.Location = new System.Drawing.Point(931, 13);
+            this.btnNew.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnNew.Name = "btnNew";
+            this.btnNew.Size = new System.Drawing.Size(85, 26);
+            this.btnNew.TabIndex = 242;
+            this.btnNew.Text = "등록(&N)";
+            this.btnNew.UseVisualStyleBackColor = false;
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
+            // 
+            // 목장
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.ClientSize = new System.Drawing.Size(1036, 590);
+            this.Controls.Add(this.caldalixStatusStrip1);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "목장";
+            this.Text = "교구/구역 수정";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.목장_FormClosed);
+            this.Load += new System.EventHandler(this.목장_Load);
+            this.Controls.SetChildIndex(this.caldalixGroupBoxFill1, 0);
+            this.Controls.SetChildIndex(this.caldalixStatusStrip1, 0);
+            this.caldalixGroupBoxFill1.ResumeLayout(false);
+            this.caldalixGroupBoxFill1.PerformLayout();
+            this.caldalixGroupBox1.ResumeLayout(false);
+            this.caldalixGroupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.DvHistoryArea)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdData)).EndInit();
+            this.caldalixStatusStrip1.ResumeLayout(false);
+            this.caldalixStatusStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel35;
+        private IxveNix.Win.Controls.CaldalixComboBox comboRVNAME;
+        private IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox1;
+        private IxveNix.Win.Controls.CaldalixComboBox comboCEllATT;
+        private IxveNix.Win.Controls.CaldalixLabel lblRangeName;
+        private IxveNix.Win.Controls.CaldalixComboBox cboRange2;
+        private IxveNix.Win.Controls.CaldalixComboBox cboRange1;
+        private IxveNix.Win.Controls.CaldalixComboBox cboRange;
+        private IxveNix.Win.Controls.CaldalixLabel lblRangeNameConvday;
+        private IxveNix.Win.Controls.CaldalixCheckBox chkFamilyModify;
+        private IxveNix.Win.Controls.CaldalixComboBox cboYear;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel1;
+        private IxveNix.Win.Controls.CaldalixTimePicker timeRANGE2CONVDAY;
+        private IxveNix.Win.Controls.CaldalixDataGridView DvHistoryArea;
+        private IxveNix.Win.Controls.CaldalixStatusStrip caldalixStatusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel lbStatus;
+        private IxveNix.Win.Controls.CaldalixCheckBox chkUpdateP;
+        private IxveNix.Win.Controls.CaldalixLabel lblRVName;
+        private IxveNix.Win.Controls.CaldalixLabel lblCellATT;
+        private IxveNix.Win.Controls.CaldalixLabel lblRange2;
+        private IxveNix.Win.Controls.CaldalixLabel lblRange1;
+        private IxveNix.Win.Controls.CaldalixLabel lblRange;
+        private IxveNix.Win.Controls.CaldalixLabel lblRange3;
+        private IxveNix.Win.Controls.CaldalixComboBox cboRange3;
+        private IxveNix.Win.Controls.CaldalixTextBox txtSearchRange;
+        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel3;
+        private IxveNix.Win.Controls.CaldalixDataGridView grdData;
+        private IxveNix.Win.Controls.CaldalixTextBox txtRANGE2CODE;
+        private IxveNix.Win.Controls.CaldalixTextBox txtRANGECODE;
+        private IxveNix.Win.Controls.CaldalixFlatButton btnClose;
+        private IxveNix.Win.Controls.CaldalixFlatButton btnDelete;
+        private IxveNix.Win.Controls.CaldalixFlatButton btnModify;
+        private IxveNix.Win.Controls.CaldalixFlatButton btnNew;
+    }
+}
