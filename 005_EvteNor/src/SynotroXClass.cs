@@ -40,5 +40,25 @@ namespace EvteNor {
         [DispId(218)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void MakeCall([In()] [MarshalAs(UnmanagedType.BStr)] string PhoneNumber);
+
+        public virtual extern event ISynotroXEvents_OnActivateEventHandler OnActivate;
+
+        public virtual extern event ISynotroXEvents_OnClickEventHandler OnClick;
+
+        public virtual extern event ISynotroXEvents_OnCreateEventHandler OnCreate;
+
+        public virtual extern event ISynotroXEvents_OnDblClickEventHandler OnDblClick;
+
+        public virtual extern event ISynotroXEvents_OnDestroyEventHandler OnDestroy;
+
+        public virtual extern event ISynotroXEvents_OnDeactivateEventHandler OnDeactivate;
+
+        public virtual extern event ISynotroXEvents_OnKeyPressEventHandler OnKeyPress;
+
+        public virtual extern event ISynotroXEvents_OnPaintEventHandler OnPaint;
+
+        public virtual extern event ISynotroXEvents_OnRingDetectEventHandler OnRingDetect;
+
+        public virtual extern event ISynotroXEvents_OnHangupEventHandler OnHangup;
     }
 }

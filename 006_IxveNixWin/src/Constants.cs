@@ -15,7 +15,7 @@ namespace IxveNix.Win
     /// Process-wide static settings. The nested classes are filled from the database at start-up
     /// and read throughout the program.
     /// </summary>
-    public class Constants
+    public partial class Constants
     {
         /// <summary>
         /// Report storage path used for list reports.
@@ -57,7 +57,7 @@ namespace IxveNix.Win
         }
 
         //최근열람성도용어
-        public class StDf
+        public partial class StDf
         {
             /// <summary>
             /// Backing fields for labels that fall back to built-in defaults when stored empty.
@@ -2315,7 +2315,7 @@ ORDER BY ORD ";
 
                     // The finance day comes from the setting named CASHDAY1. Any exception is
                     // re-thrown to the caller.
-                    CASHDAY = IxveNix.Win.CaldalixUtils.ExtUtil.GetDefnameValue(tmpName);
+                    CASHDAY = IxveNix.Win.DimodeUtils.ExtUtil.GetDefnameValue(tmpName);
                 }
                 catch (Exception ex)
                 {

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Text;
 using System.Data;
 using IxveNix.Common;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
@@ -13,7 +13,7 @@ using System.Configuration;
 
 namespace IxveNix.Win
 {
-    public class DataAccess
+    public partial class DataAccess
     {
         public DataAccess()
         {
@@ -157,8 +157,8 @@ namespace IxveNix.Win
             {
                 // The date comes from the server and the time from a separate call; both are taken
                 // once here so every history row of this command shares the same stamp.
-                string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-                string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+                string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+                string hhmmss = DimodeDate.GetCurrentDateTimeType5();
                 // Only the membership program type is logged on the query path; other types just
                 // run the query.
                 if (programType == "교적")
@@ -255,8 +255,8 @@ namespace IxveNix.Win
         {
             // The stamp is taken before the parameter text is built, so it marks when logging
             // began, not when the command ran.
-            string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-            string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+            string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+            string hhmmss = DimodeDate.GetCurrentDateTimeType5();
 
 
             StringBuilder builder = new StringBuilder();
@@ -488,8 +488,8 @@ namespace IxveNix.Win
             SqlParameter[] prms;
             string sp_Name_or_SQL = string.Empty;
 
-            string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-            string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+            string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+            string hhmmss = DimodeDate.GetCurrentDateTimeType5();
 
             try
             {
@@ -550,8 +550,8 @@ namespace IxveNix.Win
             SqlParameter[] prms;
             string sp_Name_or_SQL = string.Empty;
 
-            string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-            string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+            string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+            string hhmmss = DimodeDate.GetCurrentDateTimeType5();
 
             try
             {
@@ -610,8 +610,8 @@ namespace IxveNix.Win
 
             try
             {
-                string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-                string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+                string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+                string hhmmss = DimodeDate.GetCurrentDateTimeType5();
 
                 // History is written before the command runs, so a command that then fails still
                 // leaves a history row.
@@ -669,8 +669,8 @@ namespace IxveNix.Win
 
             try
             {
-                string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-                string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+                string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+                string hhmmss = DimodeDate.GetCurrentDateTimeType5();
 
 
                 ArrayList PIDsNAMEs = new ArrayList();
@@ -705,8 +705,8 @@ namespace IxveNix.Win
                     // history; the match is case-sensitive.
                     if (!commandText.Contains("SMS_HISTORY"))
                     {
-                        string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-                        string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+                        string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+                        string hhmmss = DimodeDate.GetCurrentDateTimeType5();
 
                         WriteHistory(commandText, FormName, ButtonName, LoginID, LoginPID, LoginName, PIDsNAMEs, yyyyMMdd, hhmmss);
                     }
@@ -881,8 +881,8 @@ namespace IxveNix.Win
         {
             try
             {
-                string yyyyMMdd = CaldalixDate.GetServerYearMonthDay10();
-                string hhmmss = CaldalixDate.GetCurrentDateTimeType5();
+                string yyyyMMdd = DimodeDate.GetServerYearMonthDay10();
+                string hhmmss = DimodeDate.GetCurrentDateTimeType5();
 
                 // Each statement in commandTexts is paired by position with a PIDsNAMEs entry when
                 // logged.

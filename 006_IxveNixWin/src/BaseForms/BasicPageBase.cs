@@ -165,7 +165,7 @@ namespace IxveNix.Win.BaseForms
 
                 // The detail text comes from the shared error formatter; the user message is
                 // passed through unchanged.
-                errMsg = IxveNix.Common.Exception.GetErrorMessage(ex);
+                errMsg = IxveNix.Common.Util.GetErrorMessage(ex);
 
                 usrMsg = userMessage;
 

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 
-namespace IxveNix.Win.CaldalixUtils
+namespace IxveNix.Win.DimodeUtils
 {
     /// <summary>
     /// Static helpers for image loading and export, settings lookups, permission checks, date and

@@ -5,7 +5,7 @@ using System.Data;
 using IxveNix.Win.Structs;
 
 
-namespace IxveNix.Win.CaldalixUtils
+namespace IxveNix.Win.DimodeUtils
 {
     /// <summary>
     /// 文組共用函式

@@ -1,9 +1,9 @@
-namespace IxveNix.Win.CaldalixUtils {
+namespace IxveNix.Win.DimodeUtils {
     /// <summary>
     /// PTable관련 class.
     /// 관련 쿼리 함수 등...
     /// </summary>
-    public class PTable {
+    public partial class PTable {
         /// <summary>
         /// 가족 구성원 쿼리를 입력받아 가족 리스트 형식으로 return
         /// </summary>

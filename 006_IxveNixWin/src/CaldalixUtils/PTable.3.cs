@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 
-namespace IxveNix.Win.CaldalixUtils
+namespace IxveNix.Win.DimodeUtils
 {
     public partial class PTable
     {
@@ -278,7 +278,7 @@ namespace IxveNix.Win.CaldalixUtils
                     }
                     valuelists.Add(new DictionaryEntry("PARTNERCV", XPartnerCV));
                     valuelists.Add(new DictionaryEntry("PARTNERCV1", XPartnerCV1));
-                    valuelists.Add(new DictionaryEntry("UPDATEDATE", CaldalixDate.GetCurrentDateTimeType1()));
+                    valuelists.Add(new DictionaryEntry("UPDATEDATE", DimodeDate.GetCurrentDateTimeType1()));
 
                     keylists.Add(new DictionaryEntry("ID", Convert.ToDecimal(XCoreId)));
 
@@ -298,7 +298,7 @@ namespace IxveNix.Win.CaldalixUtils
                     {
                         clause = "UPDATE " + Constants.TblNm.PTABLE + " SET PARTNER = '',PARTNERID = 0,"
                             + "PARTNERCV = '', PARTNERCV1 = '', "
-                            + "UpdateDate = '" + CaldalixDate.GetCurrentDateTimeType1() + "' where ID = " + XCoreId;
+                            + "UpdateDate = '" + DimodeDate.GetCurrentDateTimeType1() + "' where ID = " + XCoreId;
 
                         result = DataAccess.ExecuteType2(clause,
                                                 null,
@@ -334,7 +334,7 @@ namespace IxveNix.Win.CaldalixUtils
                     }
                     valuelists.Add(new DictionaryEntry("PARTNERCV", XCoreCV));
                     valuelists.Add(new DictionaryEntry("PARTNERCV1", XCoreCV1));
-                    valuelists.Add(new DictionaryEntry("UPDATEDATE", CaldalixDate.GetCurrentDateTimeType1()));
+                    valuelists.Add(new DictionaryEntry("UPDATEDATE", DimodeDate.GetCurrentDateTimeType1()));
 
                     keylists.Add(new DictionaryEntry("ID", Convert.ToDecimal(XPartnerId)));
 
@@ -353,7 +353,7 @@ namespace IxveNix.Win.CaldalixUtils
                     {
                         clause = "UPDATE " + Constants.TblNm.PTABLE + " SET PARTNER = '',PARTNERID = 0,"
                             + "PARTNERCV = '', PARTNERCV1 = '', "
-                            + " UpdateDate = '" + CaldalixDate.GetCurrentDateTimeType1() + "' where ID = " + XPartnerId;
+                            + " UpdateDate = '" + DimodeDate.GetCurrentDateTimeType1() + "' where ID = " + XPartnerId;
 
                         result = DataAccess.ExecuteType2(clause,
                                                 null,
@@ -522,7 +522,7 @@ namespace IxveNix.Win.CaldalixUtils
                     {
                         clause = "UPDATE " + Constants.TblNm.PTABLE + " SET PARTNER = '',PARTNERID = 0,"
                             + "PARTNERCV = '', PARTNERCV1 = '', "
-                            + "UpdateDate = '" + CaldalixDate.GetCurrentDateTimeType1() + "' where ID = " + XCoreId;
+                            + "UpdateDate = '" + DimodeDate.GetCurrentDateTimeType1() + "' where ID = " + XCoreId;
 
                         result = DataAccess.ExecuteType2(clause,
                                                 null,
@@ -579,7 +579,7 @@ namespace IxveNix.Win.CaldalixUtils
                     {
                         clause = "UPDATE " + Constants.TblNm.PTABLE + " SET PARTNER = '',PARTNERID = 0,"
                             + "PARTNERCV = '', PARTNERCV1 = '', "
-                            + " UpdateDate = '" + CaldalixDate.GetCurrentDateTimeType1() + "' where ID = " + XPartnerId;
+                            + " UpdateDate = '" + DimodeDate.GetCurrentDateTimeType1() + "' where ID = " + XPartnerId;
 
                         result = DataAccess.ExecuteType2(clause,
                                                 null,
@@ -692,7 +692,7 @@ namespace IxveNix.Win.CaldalixUtils
                     }
                     // This stores the partner's relation as seen from the head.
                     valuelists.Add(new DictionaryEntry("YORAMRELATIVE", XPartnerToParRelation));
-                    valuelists.Add(new DictionaryEntry("UPDATEDATE", CaldalixDate.GetCurrentDateTimeType1()));
+                    valuelists.Add(new DictionaryEntry("UPDATEDATE", DimodeDate.GetCurrentDateTimeType1()));
 
                     keylists.Add(new DictionaryEntry("ID", Convert.ToDecimal(XCoreId)));
 
@@ -723,7 +723,7 @@ namespace IxveNix.Win.CaldalixUtils
                     }
                     // This stores the head's relation as seen from the partner.
                     valuelists.Add(new DictionaryEntry("YORAMRELATIVE", XCoreToParRelation));
-                    valuelists.Add(new DictionaryEntry("UPDATEDATE", CaldalixDate.GetCurrentDateTimeType1()));
+                    valuelists.Add(new DictionaryEntry("UPDATEDATE", DimodeDate.GetCurrentDateTimeType1()));
 
                     keylists.Add(new DictionaryEntry("ID", Convert.ToDecimal(XPartnerId)));
 

@@ -1,24 +1,19 @@
-using IxveNix.Data;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System;
 using System.Collections;
 using System.Data;
 using System.Text;
 
-namespace IxveNix.Win.CaldalixUtils
+namespace IxveNix.Win.DimodeUtils
 {
     /// <summary>
     /// PTable 관련 메소드를 담고 있는 클래스 입니다.
     /// </summary>
-    public class PTable
+    public partial class PTable
     {
-        /// <summary>
-        /// 기본 선택 항목 목록입니다.
-        /// 
-        /// 사람정보 조회시에 형식은 기본자료에서 수정해야 합니다.
-        /// </summary>
-        public static ArrayList BasicSelectItems;
+        // 기본 선택 항목 목록(BasicSelectItems)은 PTable.8.cs 에 선언되어 있습니다.
+        // 사람정보 조회시에 형식은 기본자료에서 수정해야 합니다.
 
 
         /// <summary>
@@ -280,7 +275,7 @@ namespace IxveNix.Win.CaldalixUtils
 
                 // The year is read from the server when the list is built and written into the SQL
                 // text as a literal. The list keeps that year until this method runs again.
-                BasicSelectItems.Add("dbo.ftnGetGnameById(ID, '" + CaldalixDate.GetServerYear() + "', '1', '1') GNAMEALL");
+                BasicSelectItems.Add("dbo.ftnGetGnameById(ID, '" + DimodeDate.GetServerYear() + "', '1', '1') GNAMEALL");
 
                 BasicSelectItems.Add("RCORE1");
                 BasicSelectItems.Add("RID1");
@@ -553,7 +548,7 @@ namespace IxveNix.Win.CaldalixUtils
                 // A value that is not a whole number becomes the literal NULL. "WHERE ID = NULL"
                 // matches no row, so the result is then empty. For example, "12a" becomes NULL and
                 // " 007" becomes "7".
-                targetId = ToSqlNumber(targetId);
+                targetId = ToSqlNumberOrNull(targetId);
                 ds =
                     DataAccess.GetDataSet(
                         "SELECT max(U) FROM " + TblNm.BAPT + " WHERE ID = " + targetId);
@@ -586,7 +581,7 @@ namespace IxveNix.Win.CaldalixUtils
             {
                 // An empty id is looked up as ID 0 rather than as NULL.
                 if (targetId == "") targetId = "0";
-                targetId = ToSqlNumber(targetId);
+                targetId = ToSqlNumberOrNull(targetId);
                 ds =
                     DataAccess.GetDataSet("SELECT NAME FROM " + TblNm.PTABLE + " WHERE ID = " + targetId);
 
@@ -613,7 +608,7 @@ namespace IxveNix.Win.CaldalixUtils
 
             try
             {
-                targetId = ToSqlNumber(targetId);
+                targetId = ToSqlNumberOrNull(targetId);
                 ds =
                     DataAccess.GetDataSet("SELECT CORE FROM " + TblNm.PTABLE + " WHERE ID = " + targetId);
 
@@ -645,7 +640,7 @@ namespace IxveNix.Win.CaldalixUtils
                 if (!targetId.Equals(""))
                 {
                     key = ToSqlText(key);
-                    targetId = ToSqlNumber(targetId);
+                    targetId = ToSqlNumberOrNull(targetId);
 
                     // The decrypt choice comes from the global USEENCYPTOPT setting, not from a
                     // parameter. An empty setting counts as "ALL", as in the select list.
@@ -690,7 +685,7 @@ namespace IxveNix.Win.CaldalixUtils
                 if (!targetId.Equals(""))
                 {
                     key = ToSqlText(key);
-                    targetId = ToSqlNumber(targetId);
+                    targetId = ToSqlNumberOrNull(targetId);
 
                     // Same option rule as GetCellPhoneById.
                     if (Constants.StDf.USEENCYPTOPT.Equals("") || Constants.StDf.USEENCYPTOPT.Equals("ALL"))
@@ -731,7 +726,7 @@ namespace IxveNix.Win.CaldalixUtils
             {
                 ArrayList families = new ArrayList();
 
-                TargetPID = ToSqlNumber(TargetPID);
+                TargetPID = ToSqlNumberOrNull(TargetPID);
                 DataSet dsHid =
                     DataAccess.GetDataSet(
                         "SELECT HID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
@@ -776,7 +771,7 @@ namespace IxveNix.Win.CaldalixUtils
             {
                 ArrayList families = new ArrayList();
 
-                TargetPID = ToSqlNumber(TargetPID);
+                TargetPID = ToSqlNumberOrNull(TargetPID);
                 DataSet dsHid =
                     DataAccess.GetDataSet(
                         "SELECT HID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
@@ -839,7 +834,7 @@ namespace IxveNix.Win.CaldalixUtils
                 // 해당 ID 정보를 구한다.
                 DataSet dsPid = null;
 
-                TargetPID = ToSqlNumber(TargetPID);
+                TargetPID = ToSqlNumberOrNull(TargetPID);
                 DataSet dsHid =
                     DataAccess.GetDataSet(
                         "SELECT HID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
@@ -906,7 +901,7 @@ namespace IxveNix.Win.CaldalixUtils
                 // 해당 ID 정보를 구한다.
                 DataSet dsPid = null;
 
-                TargetPID = ToSqlNumber(TargetPID);
+                TargetPID = ToSqlNumberOrNull(TargetPID);
                 DataSet dsRid =
                     DataAccess.GetDataSet(
                         "SELECT RID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
@@ -962,7 +957,7 @@ namespace IxveNix.Win.CaldalixUtils
                 // 해당 ID 정보를 구한다.
                 DataSet dsPid = null;
 
-                TargetPID = ToSqlNumber(TargetPID);
+                TargetPID = ToSqlNumberOrNull(TargetPID);
                 DataSet dsRid =
                     DataAccess.GetDataSet(
                         "SELECT RID1 FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
@@ -1017,7 +1012,7 @@ namespace IxveNix.Win.CaldalixUtils
                 // 해당 ID 정보를 구한다.
                 DataSet dsPid = null;
 
-                TargetPID = ToSqlNumber(TargetPID);
+                TargetPID = ToSqlNumberOrNull(TargetPID);
                 DataSet dsHid =
                     DataAccess.GetDataSet(
                         "SELECT HID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
@@ -1090,7 +1085,7 @@ namespace IxveNix.Win.CaldalixUtils
 
                 DataSet dsPid = null;
 
-                TargetPID = ToSqlNumber(TargetPID);
+                TargetPID = ToSqlNumberOrNull(TargetPID);
                 DataSet dsHid =
                     DataAccess.GetDataSet(
                         "SELECT HID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
@@ -1189,7 +1184,7 @@ namespace IxveNix.Win.CaldalixUtils
         /// <summary>
         /// SQL 숫자 값으로 쓸 수 있는 문자열만 통과시키고, 그 외에는 NULL 을 반환합니다.
         /// </summary>
-        private static string ToSqlNumber(string value)
+        private static string ToSqlNumberOrNull(string value)
         {
             long number;
             // The value is parsed as a long and written back, so only digits and an optional sign

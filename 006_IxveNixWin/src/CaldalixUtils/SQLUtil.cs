@@ -1,4 +1,4 @@
-namespace IxveNix.Win.CaldalixUtils
+namespace IxveNix.Win.DimodeUtils
 {
     using System;
 

@@ -11,7 +11,7 @@ namespace IxveNix.Win.CommonBoxs {
     /// the only way the shown code closes it.
     /// </summary>
     public class 사진 : BasicPageBase {
-        private Controls.CaldalixPictureBox picture;
+        private Controls.DimodePictureBox picture;
 
         /// <summary>
         /// 필수 디자이너 변수입니다.
@@ -77,7 +77,7 @@ namespace IxveNix.Win.CommonBoxs {
         /// 이 메서드의 내용을 코드 편집기로 수정하지 마십시오.
         /// </summary>
         private void InitializeComponent() {
-            this.picture = new IxveNix.Win.Controls.CaldalixPictureBox();
+            this.picture = new IxveNix.Win.Controls.DimodePictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.picture)).BeginInit();
             this.SuspendLayout();
             // 

@@ -15,11 +15,11 @@ namespace IxveNix.Win.CommonBoxs
     /// </summary>
     public class 새주소찾기 : BasicPageBase
     {
-        private Controls.CaldalixDataGridView DvSearch;
-        private Controls.CaldalixLabel caldalixLabel1;
-        private Controls.CaldalixTextBox txtRoadSearch;
-        private Controls.CaldalixFlatButton btnClose;
-        private Controls.CaldalixFlatButton btnRoadSearch;
+        private Controls.DimodeDataGridView DvSearch;
+        private Controls.DimodeLabel caldalixLabel1;
+        private Controls.DimodeTextBox txtRoadSearch;
+        private Controls.DimodeFlatButton btnClose;
+        private Controls.DimodeFlatButton btnRoadSearch;
 
         /// <summary>
         /// Index of the row accepted by double-click or Enter. It stays -1 until then and is read
@@ -442,11 +442,11 @@ namespace IxveNix.Win.CommonBoxs
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.DvSearch = new IxveNix.Win.Controls.CaldalixDataGridView();
-            this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.txtRoadSearch = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.btnClose = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.btnRoadSearch = new IxveNix.Win.Controls.CaldalixFlatButton();
+            this.DvSearch = new IxveNix.Win.Controls.DimodeDataGridView();
+            this.caldalixLabel1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.txtRoadSearch = new IxveNix.Win.Controls.DimodeTextBox();
+            this.btnClose = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.btnRoadSearch = new IxveNix.Win.Controls.DimodeFlatButton();
             ((System.ComponentModel.ISupportInitialize)(this.DvSearch)).BeginInit();
             this.SuspendLayout();
             // 
@@ -511,19 +511,19 @@ namespace IxveNix.Win.CommonBoxs
             this.txtRoadSearch.Name = "txtRoadSearch";
             this.txtRoadSearch.Size = new System.Drawing.Size(100, 21);
             this.txtRoadSearch.TabIndex = 4;
-            this.txtRoadSearch.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.입력가능;
+            this.txtRoadSearch.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.입력가능;
             this.txtRoadSearch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRoadSearch_KeyPress);
             // 
             // btnClose
             // 
             this.btnClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
-            this.btnClose.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.닫기;
+            this.btnClose.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.닫기;
             this.btnClose.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
             this.btnClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnClose.Font = new System.Drawing.Font("돋움", 9F);
             this.btnClose.ForeColor = System.Drawing.Color.Transparent;
             this.btnClose.Location = new System.Drawing.Point(243, 12);
-            this.btnClose.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnClose.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(74, 23);
             this.btnClose.TabIndex = 354;
@@ -534,13 +534,13 @@ namespace IxveNix.Win.CommonBoxs
             // btnRoadSearch
             // 
             this.btnRoadSearch.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
-            this.btnRoadSearch.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.검색;
+            this.btnRoadSearch.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.검색;
             this.btnRoadSearch.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
             this.btnRoadSearch.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnRoadSearch.Font = new System.Drawing.Font("돋움", 9F);
             this.btnRoadSearch.ForeColor = System.Drawing.Color.Transparent;
             this.btnRoadSearch.Location = new System.Drawing.Point(163, 12);
-            this.btnRoadSearch.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnRoadSearch.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;
             this.btnRoadSearch.Name = "btnRoadSearch";
             this.btnRoadSearch.Size = new System.Drawing.Size(74, 23);
             this.btnRoadSearch.TabIndex = 355;

@@ -1,7 +1,7 @@
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.BaseForms;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -22,11 +22,11 @@ namespace IxveNix.Win.CommonBoxs
         /// Row index within whichever grid _formGbn names. It is set only by a double-click.
         /// </summary>
         private int selectedIndex;
-        private Controls.CaldalixDataGridView P;
+        private Controls.DimodeDataGridView P;
         private Controls.CaldalixButton caldalixButton1;
-        private Controls.CaldalixDataGridView PDelete;
-        private Controls.CaldalixLabel caldalixLabel1;
-        private Controls.CaldalixLabel caldalixLabel2;
+        private Controls.DimodeDataGridView PDelete;
+        private Controls.DimodeLabel caldalixLabel1;
+        private Controls.DimodeLabel caldalixLabel2;
 
         /// <summary>
         /// "" until a row is double-clicked, then "1" for P and "2" for PDelete.
@@ -556,11 +556,11 @@ namespace IxveNix.Win.CommonBoxs
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.P = new IxveNix.Win.Controls.CaldalixDataGridView();
+            this.P = new IxveNix.Win.Controls.DimodeDataGridView();
             this.caldalixButton1 = new IxveNix.Win.Controls.CaldalixButton();
-            this.PDelete = new IxveNix.Win.Controls.CaldalixDataGridView();
-            this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.caldalixLabel2 = new IxveNix.Win.Controls.CaldalixLabel();
+            this.PDelete = new IxveNix.Win.Controls.DimodeDataGridView();
+            this.caldalixLabel1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.caldalixLabel2 = new IxveNix.Win.Controls.DimodeLabel();
             ((System.ComponentModel.ISupportInitialize)(this.P)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PDelete)).BeginInit();
             this.SuspendLayout();

@@ -2,15 +2,15 @@ namespace IxveNix.Win.CommonBoxs
 {
     partial class 교인보류동명이인선택
     {
-        private IxveNix.Win.Controls.CaldalixDataGridView P;
+        private IxveNix.Win.Controls.DimodeDataGridView P;
         private IxveNix.Win.Controls.CaldalixButton caldalixButton1;
-        private IxveNix.Win.Controls.CaldalixDataGridView PDelete;
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel1;
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel2;
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel29;
-        private IxveNix.Win.Controls.CaldalixComboBox cboOrder1;
-        private IxveNix.Win.Controls.CaldalixComboBox cboOrder2;
-        private IxveNix.Win.Controls.CaldalixComboBox cboOrder3;
+        private IxveNix.Win.Controls.DimodeDataGridView PDelete;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel1;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel2;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel29;
+        private IxveNix.Win.Controls.DimodeComboBox cboOrder1;
+        private IxveNix.Win.Controls.DimodeComboBox cboOrder2;
+        private IxveNix.Win.Controls.DimodeComboBox cboOrder3;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -29,15 +29,15 @@ namespace IxveNix.Win.CommonBoxs
             System.Windows.Forms.DataGridViewCellStyle pCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle pDeleteHeaderStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle pDeleteCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
-            this.P = new IxveNix.Win.Controls.CaldalixDataGridView();
+            this.P = new IxveNix.Win.Controls.DimodeDataGridView();
             this.caldalixButton1 = new IxveNix.Win.Controls.CaldalixButton();
-            this.PDelete = new IxveNix.Win.Controls.CaldalixDataGridView();
-            this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.caldalixLabel2 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.caldalixLabel29 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.cboOrder1 = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.cboOrder2 = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.cboOrder3 = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.PDelete = new IxveNix.Win.Controls.DimodeDataGridView();
+            this.caldalixLabel1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.caldalixLabel2 = new IxveNix.Win.Controls.DimodeLabel();
+            this.caldalixLabel29 = new IxveNix.Win.Controls.DimodeLabel();
+            this.cboOrder1 = new IxveNix.Win.Controls.DimodeComboBox();
+            this.cboOrder2 = new IxveNix.Win.Controls.DimodeComboBox();
+            this.cboOrder3 = new IxveNix.Win.Controls.DimodeComboBox();
             ((System.ComponentModel.ISupportInitialize)(this.P)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.PDelete)).BeginInit();
             this.SuspendLayout();

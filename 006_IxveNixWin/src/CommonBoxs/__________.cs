@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.BaseForms;
 using IxveNix.Common;
 
@@ -28,12 +28,12 @@ namespace IxveNix.Win.CommonBoxs
             // 2 or 3 is a position in that reduced list, so it only lines up if box 1 (and box 2)
             // are set first. An empty setting gives box 1 index 1 and leaves boxes 2 and 3 as
             // filled.
-            if (CaldalixRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX1").Equals("")) cboOrder1.SelectedIndex = 1;
+            if (DimodeRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX1").Equals("")) cboOrder1.SelectedIndex = 1;
             else
             {
                 try
                 {
-                    cboOrder1.SelectedIndex = Convert.ToInt32(CaldalixRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX1"));
+                    cboOrder1.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX1"));
                 }
                 catch
                 {
@@ -43,11 +43,11 @@ namespace IxveNix.Win.CommonBoxs
                     cboOrder1.SelectedIndex = -1;
                 }
             }
-            if (!CaldalixRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX2").Equals(""))
+            if (!DimodeRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX2").Equals(""))
             {
                 try
                 {
-                    cboOrder2.SelectedIndex = Convert.ToInt32(CaldalixRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX2"));
+                    cboOrder2.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX2"));
                 }
                 catch
                 {
@@ -56,11 +56,11 @@ namespace IxveNix.Win.CommonBoxs
                     cboOrder2.SelectedIndex = -1;
                 }
             }
-            if (!CaldalixRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX3").Equals(""))
+            if (!DimodeRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX3").Equals(""))
             {
                 try
                 {
-                    cboOrder3.SelectedIndex = Convert.ToInt32(CaldalixRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX3"));
+                    cboOrder3.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("PERSONSEARCH", "ORDERINDEX3"));
                 }
                 catch
                 {
@@ -746,9 +746,9 @@ namespace IxveNix.Win.CommonBoxs
                 // The indices are saved even when they are -1. The box 2 and box 3 values are
                 // positions in their reduced lists, which the constructor relies on rebuilding in
                 // the same 1, 2, 3 order.
-                CaldalixRegistry.SetRegistryProfile("PERSONSEARCH", "ORDERINDEX1", cboOrder1.SelectedIndex.ToString());
-                CaldalixRegistry.SetRegistryProfile("PERSONSEARCH", "ORDERINDEX2", cboOrder2.SelectedIndex.ToString());
-                CaldalixRegistry.SetRegistryProfile("PERSONSEARCH", "ORDERINDEX3", cboOrder3.SelectedIndex.ToString());
+                DimodeRegistry.SetRegistryProfile("PERSONSEARCH", "ORDERINDEX1", cboOrder1.SelectedIndex.ToString());
+                DimodeRegistry.SetRegistryProfile("PERSONSEARCH", "ORDERINDEX2", cboOrder2.SelectedIndex.ToString());
+                DimodeRegistry.SetRegistryProfile("PERSONSEARCH", "ORDERINDEX3", cboOrder3.SelectedIndex.ToString());
             }
             catch (Exception Ex)
             {

@@ -14,7 +14,9 @@ namespace IxveNix.Win.Controls
     {
         public enum ECalenderLocation
         {
-            DownRight, DownLeft, RightUp, RightDown, LeftUp, LeftDown, UpRight, UpLeft
+            DownRight, DownLeft, RightUp, RightDown, LeftUp, LeftDown, UpRight, UpLeft,
+            // Other spellings the screens use for the same places.
+            Bottom = DownRight, Left = LeftDown, Right = RightDown, TopLeft = UpLeft
         }
 
         public delegate void DlClickEvent(object sender);

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using IxveNix.Win.Controls;
 using IxveNix.Win.Structs;
+using DimodeChurch.Forms.보기.바로수정;
 
 namespace IxveNix.Win.DimodeUtils
 {

@@ -1,12 +1,11 @@
 using System;
 using System.Text;
 
-using IxveNix.Common.Util;
 using IxveNix.DataAccess;
 
 namespace IxveNix.Win.DimodeUtils
 {
-    public class PTable
+    public partial class PTable
     {
         /// <summary>
         /// Builds the SQL text for one household (type "HID") or one relation group (type "RID").

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace IxveNix.Win.DimodeUtils
 {
-    public class PTable
+    public partial class PTable
     {
         /// <summary>
         /// Returns one row per household member, up to 6 rows, with photo and history columns. It

@@ -11,7 +11,7 @@ namespace IxveNix.Win.DimodeUtils
     /// <summary>
     /// 사용하지않는 쿼리와 펑션들...
     /// </summary>
-    public class PTable
+    public partial class PTable
     {
         //기본조회항목
         public static ArrayList BasicSelectItems = new ArrayList();

@@ -4,10 +4,9 @@ using IxveNix.Win.Controls;
 using IxveNix.Win.Structs;
 using IxveNix.DataAccess;
 using System.Data;
-using IxveNix.Win.Forms;
 namespace IxveNix.Win.DimodeUtils
 {
-    public class PTable
+    public partial class PTable
     {
         /// <summary>
         /// Fills the search-field picker. Each entry pairs a column key with its caption, and the

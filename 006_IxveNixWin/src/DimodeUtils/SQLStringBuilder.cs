@@ -9,9 +9,9 @@ namespace IxveNix.Win.DimodeUtils
     public class SQLStringBuilder
     {
         /// <summary>
-        /// Enum type representing "AND","OR"
+        /// Enum type representing "AND","OR" (callers also spell them And/and/AndCondition ...; OrCondition/Or/or is OR)
         /// </summary>
-        public enum AndOr { AND, OR };
+        public enum AndOr { AND, OR, And = AND, and = AND, AndCondition = AND, AndBlank = AND, OP_AND = AND, All = AND, Partial = AND, NONE = AND, @default = AND, Or = OR, or = OR, OrCondition = OR };
 
         #region public methods
 
@@ -313,6 +313,14 @@ namespace IxveNix.Win.DimodeUtils
             finally
             {
             }
+        }
+
+        /// <summary>
+        /// Get WHERE string (conditions joined with AND)
+        /// </summary>
+        public static string GetWhere(ArrayList whereCond)
+        {
+            return GetWhere(whereCond, AndOr.AND, false);
         }
 
         /// <summary>

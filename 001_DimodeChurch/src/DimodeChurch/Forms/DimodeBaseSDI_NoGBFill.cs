@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.BaseForms;
 using DimodeChurch.Forms;
 
@@ -44,6 +44,10 @@ namespace DimodeChurch.Forms
         /// Result of CheckInstallPassword: true unless the password dialog returned OK.
         /// </summary>
         protected bool _blExit = false;
+        /// <summary>
+        /// The main window that owns this screen; screens set it from their Owner.
+        /// </summary>
+        public MDIForm _mdiForm = null;
 
         /// <summary>
         /// Required designer variable.

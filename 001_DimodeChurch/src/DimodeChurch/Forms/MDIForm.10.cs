@@ -8,16 +8,11 @@ using System.Text;
 using System.Drawing.Drawing2D;
 using IxveNix.Win;
 using IxveNix.Win.BaseForms;
-using IxveNix.Win.Components.Report;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.공통;
-using IxveNix.Win.Components.Configurations;
 using DimodeChurch.Forms.보기;
-using IxveNix.Win.Classes;
-using IxveNix.Win.BaseControls;
 using IxveNix.Common;
-using IxveNix.Win.ConfigurationForms;
 
 namespace DimodeChurch.Forms
 {

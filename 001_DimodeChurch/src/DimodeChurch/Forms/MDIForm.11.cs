@@ -1,14 +1,12 @@
 using System.Windows.Forms;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.BaseForms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-using DimodeChurch.Forms.출력;
 using DimodeChurch.Forms.설정;
 
-using DimodeChurch.Reports;
 
 
 namespace DimodeChurch.Forms

@@ -3,19 +3,13 @@ namespace DimodeChurch.Forms
     using System;
     using System.Windows.Forms;
     using IxveNix.Common;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using System.Collections.Generic;
     using System.Text;
     using System.Net.Sockets;
     using IxveNix.Win.BaseForms;
     using IxveNix.Win.DimodeUtils;
-    using DimodeChurch.Win.DimodeUtils.Messaging;
     using IxveNix.Win.Controls;
-    using IxveNix.Win.Common;
-    using DimodeChurch.BarCode;
-    using DimodeChurch.Win.BaseMins;
-    using DimodeChurch.BarCode.UI;
-    using DimodeChurch.BarCode.BarCodeUtils;
 
     public partial class MDIForm : BasicPageBase
     {

@@ -8,11 +8,10 @@ using System.IO.Ports;
 using System.Text;
 using System.Management;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.BaseForms;
 using IxveNix.Common;
-using DimodeChurch.Forms.일반;
 using DimodeChurch.Forms.검색;
 using DimodeChurch.Forms.보기;
 

@@ -14,26 +14,13 @@ namespace DimodeChurch.Forms
     using System.Collections.Generic;
     //IxveNix Apps Libraries
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Structs;
-    using IxveNix.Win.Classes;
-    using IxveNix.Win.Forms;
-    using IxveNix.Win.Interfaces;
-    using IxveNix.Win.Abstract;
     using IxveNix.Win.Controls;
     using IxveNix.Win.BaseForms;
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.DBUtils;
-    using DimodeChurch.Info;
-    using DimodeChurch.Forms.초기화;
     using DimodeChurch.Forms.보기;
-    using DimodeChurch.Forms.선택;
-    using DimodeChurch.Forms.보고서;
     using DimodeChurch.Forms.설정;
-    using DimodeChurch.Forms.출결;
-    using DimodeChurch.Forms.통계표;
-    using DimodeChurch.Info.출결;
-    using IxveNix.EMMA;
     using System.Data.SqlTypes;
 
     public partial class MDIForm : BasicPageBase

@@ -5,9 +5,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Interface;
 using IxveNix.Win.BaseForms;
 
 namespace DimodeChurch.Forms

@@ -3,10 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.BaseForms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using Constants = DimodeChurch.Forms.공통.Constants;
 using System.Text;
 
 namespace DimodeChurch.Forms

@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using IxveNix.Win;
 using IxveNix.Win.BaseForms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.BaseControls.CommonControls;
 using System.Data;
 using System.Text;
 using System.Data.SqlTypes;

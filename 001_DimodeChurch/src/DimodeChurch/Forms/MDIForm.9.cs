@@ -5,11 +5,9 @@ namespace DimodeChurch.Forms
     using IxveNix.Win.BaseForms;
     using System.Text;
     using System.Data;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using Microsoft.Win32;
     using IxveNix.Win.DimodeUtils;
-    using DimodeChurch.Dialog;
-    using DimodeChurch.Forms.자료검색;
 
     public partial class MDIForm : BasicPageBase
     {

@@ -3,15 +3,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using IxveNix.Win.BaseForms;
-using DimodeChurch.Classes;
-using DimodeChurch.Forms.SubForms;
-using DimodeChurch.Forms.SubForms2;
-using IxveNix.Win.Encrypt;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
-using IxveNix.Win.Event;
-using GlassButton;
 using IxveNix.Win.DimodeUtils;
 
 using System.Collections;

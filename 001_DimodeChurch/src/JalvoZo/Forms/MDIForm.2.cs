@@ -6,26 +6,19 @@ using System.Text;
 using System.Windows.Forms;
 using System.Linq;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Net.Json;
 using System.Web.Mail;
 using System.Web;
 using IxveNix.Win.BaseForms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataAccess;
-using IxveNix.Win.Interfaces;
-using IxveNix.Win.LibraryUtils;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Forms.설정.상단설정;
-using JalvoZo.Forms.설정;
-using IxveNix.Win.Dsis;
+using DimodeChurch.Forms.설정;
 using Excel = Microsoft.Office.Interop.Excel;
-using JalvoZo.Forms.설정.보호폴더제어;
-using JalvoZo.Forms.보기;
-using JalvoZo.Forms.검색;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.보기;
+using DimodeChurch.Forms.검색;
+using DimodeChurch.Forms.공통;
 
-namespace JalvoZo.Forms
+namespace DimodeChurch.Forms
 {
     public partial class MDIForm : BasicPageBase
     {
@@ -69,7 +62,7 @@ namespace JalvoZo.Forms
                     {
                         string baseSql = StDf.TPITEMS.Replace("PTABLE", TblNm.PTABLE);
                         sql = new StringBuilder();
-                        sql.AppendLine(" SELECT " + baseSql.Replace("PWPWPWPW", IxveNix.Win.Constants.Constants.EVNKEY));
+                        sql.AppendLine(" SELECT " + baseSql.Replace("PWPWPWPW", IxveNix.Win.Constants.EVNKEY));
                         sql.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         sql.AppendLine(SQLStringBuilder.GetWhere(arrCndt, SQLStringBuilder.AndOr.AND));
                         sql.AppendLine(SQLStringBuilder.GetOrder(selOrd));
@@ -157,7 +150,7 @@ namespace JalvoZo.Forms
                         arrCndt.Add(new DictionaryEntry("", stateTag));
                         string baseSql = StDf.TPITEMS.Replace("PTABLE", TblNm.PTABLE);
                         sql = new StringBuilder();
-                        sql.AppendLine(" SELECT " + baseSql.Replace("PWPWPWPW", IxveNix.Win.Constants.Constants.EVNKEY));
+                        sql.AppendLine(" SELECT " + baseSql.Replace("PWPWPWPW", IxveNix.Win.Constants.EVNKEY));
                         sql.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         sql.AppendLine(SQLStringBuilder.GetWhere(arrCndt, SQLStringBuilder.AndOr.AND));
                         sql.AppendLine(SQLStringBuilder.GetOrder(selOrd));
@@ -436,9 +429,9 @@ namespace JalvoZo.Forms
                                 {
                                     if (txtNameNew.Text.Length > 5)
                                     {
-                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
                                     }
                                     else
                                     {
@@ -455,9 +448,9 @@ namespace JalvoZo.Forms
 
                                     if (txtNameNew.Text.Length > 5)
                                     {
-                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                        arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
                                         arWhere1.Add(string.Format("ISNULL(CARNUM,'') LIKE '%{0}%'", txtNameNew.Text.Replace("'", "''")));
                                         arWhere1.Add(string.Format("ISNULL(CARNUM1,'') LIKE '%{0}%'", txtNameNew.Text.Replace("'", "''")));
                                     }
@@ -472,9 +465,9 @@ namespace JalvoZo.Forms
                             {
                                 if (ctmstsSearch_Number.Checked)
                                 {
-                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
                                 }
                                 else if (ctmstsSearch_CarNumber.Checked)
                                 {
@@ -483,9 +476,9 @@ namespace JalvoZo.Forms
                                 }
                                 else
                                 {
-                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
-                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', TELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', HANDPHONEENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
+                                    arWhere1.Add(string.Format("REPLACE([dbo].[ftnGetDecryptNData]('" + IxveNix.Win.Constants.EVNKEY + "', OFFTELENC),'-','') LIKE '%{0}%'", NameItem1.Replace("-", "")));
 
                                     arWhere1.Add(string.Format("ISNULL(CARNUM,'') LIKE '%{0}%'", txtNameNew.Text.Replace("'", "''")));
                                     arWhere1.Add(string.Format("ISNULL(CARNUM1,'') LIKE '%{0}%'", txtNameNew.Text.Replace("'", "''")));

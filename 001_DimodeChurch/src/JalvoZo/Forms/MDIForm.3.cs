@@ -4,11 +4,11 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.BaseForms;
 using System.Diagnostics;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.공통;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
-namespace JalvoZo.Forms
+namespace DimodeChurch.Forms
 {
     /// <summary>
     /// MDIForm에 대한 요약 설명입니다.

@@ -9,7 +9,7 @@ using IxveNix.Win.BaseForms;
 using IxveNix.Win.DimodeUtils;
 
 
-namespace JalvoZo.Forms
+namespace DimodeChurch.Forms
 {
     public partial class MDIForm : BasicPageBase
     {

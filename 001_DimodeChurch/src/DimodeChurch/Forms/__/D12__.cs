@@ -3,7 +3,7 @@ using System.Collections;
 using System.Windows.Forms;
 using DimodeChurch.Forms.보기;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.검색

@@ -1,6 +1,4 @@
-using PagedDataGridView;
 using IxveNix.Common;
-using IxveNix.DataAccess.MSSQL;
 using IxveNix.Win;
 using System;
 using System.Data;
@@ -8,7 +6,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using static CodeVendor.Tools.WinAPI.WindowAPI;
 
 namespace DimodeChurch.Forms.보기
 {

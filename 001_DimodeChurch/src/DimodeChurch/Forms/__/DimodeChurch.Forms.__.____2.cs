@@ -8,8 +8,6 @@ using System.Text;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.교적;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.Forms.차량;
-using DimodeChurch.Forms.자동통신;
 
 using IxveNix.Win;
 using IxveNix.Win.Controls;

@@ -7,22 +7,15 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Utils;
-using IxveNix.Win.DimodeControls;
-using IxveNix.Win.DimodeConstants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeBaseForm;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Utils.Base;
 using Microsoft.Win32;
 using IxveNix.DataAccess;
-using GlassButton;
 using DimodeChurch.Forms.보기;
 
 namespace DimodeChurch.Forms.공통
 {
-    public partial class 임시 : DimodeChurch.DimodeBaseSDI
+    public partial class 임시 : DimodeBaseSDI
     {
         private DimodeButton btnToResultForm;
         private DimodeButton btnGetRes;

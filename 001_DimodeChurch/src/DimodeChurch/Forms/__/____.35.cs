@@ -398,7 +398,7 @@ namespace DimodeChurch.Forms.출결
                 // Value.
                 DictionaryEntry deRes = frmSameName.FindPidByNameLike(
                     IxveNix.Win.Constants.StDf.USEENCYPTOPT,
-                    IxveNix.Win.Constants.Constants.EVNKEY
+                    IxveNix.Win.Constants.EVNKEY
                     , txtP1.Text, "");
 
                 // When nothing is chosen, the method returns and leaves both the typed text and
@@ -434,7 +434,7 @@ namespace DimodeChurch.Forms.출결
                 DimodeChurch.Forms.공통.동명이인선택 frmSameName = new DimodeChurch.Forms.공통.동명이인선택();
                 DictionaryEntry deRes = frmSameName.FindPidByNameLike(
                     IxveNix.Win.Constants.StDf.USEENCYPTOPT,
-                    IxveNix.Win.Constants.Constants.EVNKEY
+                    IxveNix.Win.Constants.EVNKEY
                     , txtP2.Text, "");
 
                 if (deRes.Key == null || deRes.Value == null) return;
@@ -490,7 +490,7 @@ namespace DimodeChurch.Forms.출결
                 // ID boxes.
                 DictionaryEntry deRes = frmSameName.FindPidByNameLike(
                     IxveNix.Win.Constants.StDf.USEENCYPTOPT,
-                    IxveNix.Win.Constants.Constants.EVNKEY
+                    IxveNix.Win.Constants.EVNKEY
                     , txtName.Text, "");
 
                 if (deRes.Key == null || deRes.Value == null) return;

@@ -1,4 +1,3 @@
-using IxveNix.Lib;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using System;

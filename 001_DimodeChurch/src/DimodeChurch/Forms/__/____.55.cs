@@ -4,21 +4,16 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeLibs;
 using IxveNix.Win;
-using DimodeChurch.Forms.Popups.교적부부;
 using System.Drawing.Printing;
 using IxveNix.Win.Structs;
-using IxveNix.Win.Common;
 using DimodeChurch.Forms.인쇄;
 using DimodeChurch.Forms.출결;
-using 디모데교적관리;
 using System.Data.SqlClient;
 using IxveNix.Win.Controls;
 using System.Diagnostics;
-using DimodeChurch.Forms.Controls;
 using DimodeChurch.Forms.보기.바로수정;
 using DimodeChurch.Forms.공통;
 
@@ -39,7 +34,7 @@ namespace DimodeChurch.Forms.보기
 		private DataSet _DsPStyle = null;
 		private 개인신상3 DoubleClickScreen = new 개인신상3();
         // 바로수정 add 070620 ------- start
-        private Service ModifyService;
+        private 바로수정.Service ModifyService;
         /// <summary>
         /// The window's position and size before inline editing, restored when it stops.
         /// </summary>

@@ -6,7 +6,6 @@ using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win.Structs;
-using DimodeChurch.DataAccess;
 using System.Data;
 
 namespace DimodeChurch.Forms.검색

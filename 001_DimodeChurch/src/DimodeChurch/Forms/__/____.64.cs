@@ -6,18 +6,12 @@ using System.Text;
 using System.Drawing;
 
 using IxveNix;
-using IxveNix.Win.Constants;
-using IxveNix.Security;
-using IxveNix.Log;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.Dimode;
 
-using Dimode.Common.Env;
 
 using System.Windows.Forms.DataVisualization.Charting;
 
-using DimodeChurch.Business;
-using DimodeChurch.Forms.컴파일;
 using DimodeChurch.Forms.공통;
 
 namespace DimodeChurch.Forms.검색

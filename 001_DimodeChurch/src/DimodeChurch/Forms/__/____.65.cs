@@ -4,14 +4,9 @@ using System.Text;
 using System.Windows.Forms;
 using System.Collections;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.DataAccess.DACHelper;
 using IxveNix.Win.DimodeUtils;
-using DimodeChurch.Windows.Forms;
 using IxveNix.Win;
-using FastReport.Export;
 using FastReport;
-using FastReport.Design;
-using IxveNix.DataAccess.DACPool;
 
 namespace DimodeChurch.Forms.검색
 {

@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using ST= IxveNix.Win.DimodeUtils;
 using SI= IxveNix.Win;
 

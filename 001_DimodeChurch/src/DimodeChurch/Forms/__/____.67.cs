@@ -1,21 +1,12 @@
 using System;
 using System.Windows.Forms;
-using NorbeRel.Data;
 using CodeVendor.Controls;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Class;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Security;
-using IxveNix.Win.Exceptions;
+using static IxveNix.Win.Constants;
 using IxveNix.Common;
-using DimodeChurch.Data.검색;
-using IxveNix.DataAccess.Class;
-using DimodeChurch.Data;
-using DimodeChurch.Data.회원정보;
-using CallrabiObjectService;
 using System.Management;
 
 namespace DimodeChurch.Forms.검색

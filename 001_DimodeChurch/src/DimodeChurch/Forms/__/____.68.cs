@@ -3,9 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Forms;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 

@@ -13,7 +13,7 @@ namespace DimodeChurch.Forms.검색
     /// <summary>
     /// 교인을 검색하는 조건을 입력하는 폼입니다.
     /// </summary>
-    public partial class 교인검색 : IxveNix.Win.DimodeBaseUtils.DimodeBaseSDI
+    public partial class 교인검색 : DimodeBaseSDI
     {
         private void dimodeCheckedComboBox1_DropDownClosed(object sender, EventArgs e)
         {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Extensions;
 
 namespace DimodeChurch.Forms.검색;
 

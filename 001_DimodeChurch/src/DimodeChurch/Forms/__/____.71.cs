@@ -1,11 +1,8 @@
 using AxLGUBASEOPENAPILib;
 using CodeVendor.Controls;
-using GlassButton;
 using IxveNix.Common;
 using IxveNix.DataAccess;
-using IxveNix.Win.Controls.DimodeTextBox;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Grid.Common.FlexCell;
+using static IxveNix.Win.Controls.DimodeTextBox;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

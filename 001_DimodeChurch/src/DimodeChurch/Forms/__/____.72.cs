@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Common;
-using IxveNix.Win.Config;
-using DimodeChurch.Forms.검색조건.ClassDefine;
 using DimodeChurch.Forms.보고서;
 using MessageBox = System.Windows.Forms.MessageBox;
 

@@ -3,13 +3,9 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Converters;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Validators;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 using FastReport;
-using GlassButton;
-using IxveNix.EventManager;
 
 
 namespace DimodeChurch.Forms.보기

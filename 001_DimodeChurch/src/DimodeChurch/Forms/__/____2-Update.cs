@@ -4,17 +4,10 @@ using System.Windows.Forms;
 using System.Text;
 
 using IxveNix.Win;
-using IxveNix.Win.Config;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.DataAccess;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.ListUtils;
-using IxveNix.Win.Entities;
-using IxveNix.Win.Interfaces;
-using IxveNix.Win.Tips;
 using CodeVendor.Controls;
-using GlassButton;
 
 namespace DimodeChurch.Forms.보기
 {

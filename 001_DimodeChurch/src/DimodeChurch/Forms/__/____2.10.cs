@@ -1,4 +1,3 @@
-using CodeVendor.Controls.Grid;
 using System;
 using System.Collections;
 using System.Data;
@@ -9,10 +8,9 @@ using System.Text;
 using System.Windows.Forms;
 using DimodeChurch.Forms.개인신상.HistoryInput;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.SQLServer;
 
 namespace DimodeChurch.Forms.보기
 {

@@ -3,7 +3,7 @@ namespace DimodeChurch.Forms.보기
 	using System;
 	using System.Windows.Forms;
 
-	public partial class 개인신상2 : DimodeChurch.Forms.DimodeBaseSDI
+	public partial class 개인신상2 : DimodeBaseSDI
 	{
 	    #region 변경일,교구
 	    #region 변경일,교구

@@ -8,8 +8,6 @@ using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
-using DataTableDF = IxveNix.DataAccess.DataTableDF;
-using DimodeChurch.Forms.분류;
 namespace DimodeChurch.Forms.보기
 {
     public partial class 개인신상2 : DimodeBaseSDI

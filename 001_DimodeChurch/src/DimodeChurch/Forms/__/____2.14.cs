@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
 using System.Data;
 using System.Collections;
 namespace DimodeChurch.Forms.보기

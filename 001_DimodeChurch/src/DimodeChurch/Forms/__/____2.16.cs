@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace DimodeChurch.Forms.보기
 {
-    public partial class 개인신상2 : IxveNix.Win.DimodeBaseSDI
+    public partial class 개인신상2 : DimodeBaseSDI
     {
         /// <summary>
         /// This fills the lower grid with memo records for the member in txtPID. It shares

@@ -2,14 +2,12 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DimodeChurch.Report;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using DimodeChurch.Forms.개인신상;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.Forms.기타;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.Service;
 using ThoughtWorks.QRCode.Codec;

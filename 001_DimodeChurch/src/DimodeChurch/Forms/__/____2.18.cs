@@ -11,7 +11,7 @@ namespace DimodeChurch.Forms.보기
 	/// <summary>
 	/// 신상 요약 폼입니다.
 	/// </summary>
-	public partial class 개인신상2 : DimodeChurch.DimodeBaseSDI
+	public partial class 개인신상2 : DimodeBaseSDI
 	{
 		private void SetUpdatePAll()
 		{

@@ -83,7 +83,6 @@ namespace DimodeChurch.Forms.보기
         IxveNix.Win.Controls.DimodeTextBox txtCashid;
         IxveNix.Win.Controls.DimodeLabel dimodeLabel35;
         System.Windows.Forms.TabPage tabVaccine;
-        Stephen.HanWin.TimeBox timeVaccine;
         IxveNix.Win.Controls.DimodeTextBox txtVaccineNumber;
         IxveNix.Win.Controls.DimodeTextBox txtVaccineName;
         IxveNix.Win.Controls.DimodeButton btnVaccine;

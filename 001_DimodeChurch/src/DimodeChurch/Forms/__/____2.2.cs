@@ -1,18 +1,14 @@
-using Interop.Excel;
 using Microsoft.Win32;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.reports;
-using IxveNix.Win.Strategy;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode.Codec;
 using System.Drawing;
 using System.Text;
 namespace DimodeChurch.Forms.보기
 {
-    public partial class 개인신상2 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 개인신상2 : DimodeBaseSDI
     {
         IxveNix.Win.Controls.DimodePictureBox picFace;
         IxveNix.Win.Controls.DimodeTextBox txtPID;
@@ -25,11 +21,6 @@ namespace DimodeChurch.Forms.보기
         IxveNix.Win.Controls.DimodeTextBox txtSRANGE2BOSS;
         public IxveNix.Win.Controls.DimodeTableLayoutPanel tableLayoutPanelPers;
         IxveNix.Win.Controls.DimodeTimePicker timeVaccine;
-        IxveNix.Win.Controls.DimodeTextBox txtVaccineNumber;
-        IxveNix.Win.Controls.DimodeTextBox txtVaccineName;
-
-        public MDIForm _mdiForm;
-        System.Windows.Forms.DataGridViewCellCollection _CurrentCells;
 
         private static string SqlText(string value)
         {
@@ -88,7 +79,7 @@ namespace DimodeChurch.Forms.보기
                             // EVNKEY is inserted without SqlText, unlike the cell values and the
                             // year. The same holds for the StDf role names below, so the query
                             // depends on those constants containing no single quote.
-                            stb.AppendLine(" '" + IxveNix.Win.Constants.Constants.EVNKEY + "'");
+                            stb.AppendLine(" '" + IxveNix.Win.Constants.EVNKEY + "'");
                             // Every value taken from the grid or the year combo goes through
                             // SqlText, which doubles single quotes before it is embedded in the
                             // quoted literal. For example, O'Neil becomes 'O''Neil'.
@@ -101,7 +92,7 @@ namespace DimodeChurch.Forms.보기
                             // result only when FillInfo runs again.
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                             {
                                 // In the special C_ENV profile, the "구역장:" prefix is added only
@@ -132,14 +123,14 @@ namespace DimodeChurch.Forms.보기
                                     stb = new System.Text.StringBuilder();
                                     stb.AppendLine(" SELECT dbo.ftnGetNewRange2Boss");
                                     stb.AppendLine(" (");
-                                    stb.AppendLine(" '" + IxveNix.Win.Constants.Constants.EVNKEY + "'");
+                                    stb.AppendLine(" '" + IxveNix.Win.Constants.EVNKEY + "'");
                                     stb.AppendLine(" ,'" + SqlText(Cells["RANGE"].Value.ToString()) + "'");
                                     stb.AppendLine(" ,'" + SqlText(Cells["RANGE1"].Value.ToString()) + "'");
                                     stb.AppendLine(" ,'" + SqlText(Cells["RANGE2"].Value.ToString()) + "'");
                                     stb.AppendLine(" ,'목자'");
                                     stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                                     stb.AppendLine(" )");
-                                    ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                                    ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                                     if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                                     {
                                         if (ds.Tables[0].Rows[0][0].ToString().Equals(""))
@@ -174,14 +165,14 @@ namespace DimodeChurch.Forms.보기
                             stb = new System.Text.StringBuilder();
                             stb.AppendLine(" SELECT dbo.ftnGetNewRange2Boss");
                             stb.AppendLine(" (");
-                            stb.AppendLine(" '" + IxveNix.Win.Constants.Constants.EVNKEY + "'");
+                            stb.AppendLine(" '" + IxveNix.Win.Constants.EVNKEY + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["RANGE"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["RANGE1"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["RANGE2"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME + "'");
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                             {
                                 if (ds.Tables[0].Rows[0][0].ToString().Equals(""))
@@ -216,14 +207,14 @@ namespace DimodeChurch.Forms.보기
                             stb = new System.Text.StringBuilder();
                             stb.AppendLine(" SELECT dbo.ftnGetNewRange2Boss");
                             stb.AppendLine(" (");
-                            stb.AppendLine(" '" + IxveNix.Win.Constants.Constants.EVNKEY + "'");
+                            stb.AppendLine(" '" + IxveNix.Win.Constants.EVNKEY + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["SRANGE"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["SRANGE1"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["SRANGE2"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE1BOSS1 + "'");
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                             {
                                 if (ds.Tables[0].Rows[0][0].ToString().Equals(""))
@@ -257,14 +248,14 @@ namespace DimodeChurch.Forms.보기
                             stb = new System.Text.StringBuilder();
                             stb.AppendLine(" SELECT dbo.ftnGetNewRange2Boss");
                             stb.AppendLine(" (");
-                            stb.AppendLine(" '" + IxveNix.Win.Constants.Constants.EVNKEY + "'");
+                            stb.AppendLine(" '" + IxveNix.Win.Constants.EVNKEY + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["SRANGE"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["SRANGE1"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + SqlText(Cells["SRANGE2"].Value.ToString()) + "'");
                             stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME1 + "'");
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                             {
                                 if (ds.Tables[0].Rows[0][0].ToString().Equals(""))
@@ -309,7 +300,7 @@ namespace DimodeChurch.Forms.보기
                             stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE1BOSS + "'");
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             lblRange2Boss.Text = ds.Tables[0].Rows[0][0].ToString();
 
                             using (System.Drawing.Graphics g = txtRANGE2BOSS.CreateGraphics())
@@ -332,7 +323,7 @@ namespace DimodeChurch.Forms.보기
                             stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME + "'");
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             lblRange2Boss.Text = ds.Tables[0].Rows[0][0].ToString();
 
                             using (System.Drawing.Graphics g = txtRANGE2BOSS.CreateGraphics())
@@ -358,7 +349,7 @@ namespace DimodeChurch.Forms.보기
                             stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE1BOSS1 + "'");
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             this.lblSrange2Boss.Text = ds.Tables[0].Rows[0][0].ToString();
                             using (System.Drawing.Graphics g = txtSRANGE2BOSS.CreateGraphics())
                             {
@@ -380,7 +371,7 @@ namespace DimodeChurch.Forms.보기
                             stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME1 + "'");
                             stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             stb.AppendLine(" )");
-                            DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                            DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                             this.lblSrange2Boss.Text = ds.Tables[0].Rows[0][0].ToString();
                             using (System.Drawing.Graphics g = txtSRANGE2BOSS.CreateGraphics())
                             {
@@ -434,7 +425,7 @@ namespace DimodeChurch.Forms.보기
                         stb = new System.Text.StringBuilder();
                         stb.AppendLine(" SELECT dbo.ftnGetNewRange3Boss");
                         stb.AppendLine(" (");
-                        stb.AppendLine(" '" + IxveNix.Win.Constants.Constants.EVNKEY + "'");
+                        stb.AppendLine(" '" + IxveNix.Win.Constants.EVNKEY + "'");
                         stb.AppendLine(" ,'" + SqlText(Cells["RANGE"].Value.ToString()) + "'");
                         stb.AppendLine(" ,'" + SqlText(Cells["RANGE1"].Value.ToString()) + "'");
                         stb.AppendLine(" ,'" + SqlText(Cells["RANGE2"].Value.ToString()) + "'");
@@ -442,7 +433,7 @@ namespace DimodeChurch.Forms.보기
                         stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE3BOSSNAME + "'");
                         stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                         stb.AppendLine(" )");
-                        DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                        DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                         if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                         {
                             if (ds.Tables[0].Rows[0][0].ToString().Equals(""))
@@ -471,7 +462,7 @@ namespace DimodeChurch.Forms.보기
                         stb = new System.Text.StringBuilder();
                         stb.AppendLine(" SELECT dbo.ftnGetNewRange3Boss");
                         stb.AppendLine(" (");
-                        stb.AppendLine(" '" + IxveNix.Win.Constants.Constants.EVNKEY + "'");
+                        stb.AppendLine(" '" + IxveNix.Win.Constants.EVNKEY + "'");
                         stb.AppendLine(" ,'" + SqlText(Cells["SRANGE"].Value.ToString()) + "'");
                         stb.AppendLine(" ,'" + SqlText(Cells["SRANGE1"].Value.ToString()) + "'");
                         stb.AppendLine(" ,'" + SqlText(Cells["SRANGE2"].Value.ToString()) + "'");
@@ -479,7 +470,7 @@ namespace DimodeChurch.Forms.보기
                         stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE3BOSSNAME1 + "'");
                         stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                         stb.AppendLine(" )");
-                        DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                        DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                         if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                         {
                             if (ds.Tables[0].Rows[0][0].ToString().Equals(""))
@@ -522,7 +513,7 @@ namespace DimodeChurch.Forms.보기
                         stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE3BOSSNAME + "'");
                         stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                         stb.AppendLine(" )");
-                        DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                        DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                         lblRange2Boss.Text = ds.Tables[0].Rows[0][0].ToString();
 
                         using (System.Drawing.Graphics g = txtRANGE2BOSS.CreateGraphics())
@@ -546,7 +537,7 @@ namespace DimodeChurch.Forms.보기
                         stb.AppendLine(" ,'" + IxveNix.Win.Constants.StDf.TRANGE3BOSSNAME1 + "'");
                         stb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                         stb.AppendLine(" )");
-                        DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(stb.ToString());
+                        DataSet ds = IxveNix.Win.DataAccess.GetDataSet(stb.ToString());
                         this.lblSrange2Boss.Text = ds.Tables[0].Rows[0][0].ToString();
                         using (System.Drawing.Graphics g = txtSRANGE2BOSS.CreateGraphics())
                         {

@@ -8,15 +8,10 @@ using FastReport;
 
 using IxveNix.Win;
 using IxveNix.Common;
-using IxveNix.Win.Controls.DimodeComboBox;
 using System.Security.Principal;
-using IxveNix.Win.Controls.DimodeTextBox;
-using System.Net.Json;
-using IxveNix.Win.Controls.DimodeLabel;
+using static IxveNix.Win.Controls.DimodeTextBox;
 using System.Security.AccessControl;
 
-using IxveNix.Win.Controls.DimodeListView;
-using IxveNix.Win.Controls.DimodeDateTimePicker;
 
 namespace DimodeChurch.Forms.보기
 {

@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using IxveNix.Win.DateJob;
 
 using DimodeChurch.Forms;
-using IxveNix.Common.PublicFunction;
 
 
 

@@ -1,10 +1,8 @@
 namespace DimodeChurch.Forms.보기
 {
   using DimodeChurch.Forms;
-  using DimodeChurch.Forms.보기.개인신상공통;
   using IxveNix.Common;
   using IxveNix.Win.Controls;
-  using IxveNix.Win.Util;
   using System;
   using System.Drawing;
   using System.Drawing.Printing;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DimodeChurch.Chrch;
 using CodeVendor.Controls;
 using IxveNix.DataAccess;
 

@@ -6,13 +6,10 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.UI;
 
 using DimodeChurch.Forms.Service;
-using DimodeChurch.Forms.UserCtrl;
-using DimodeChurch.Forms.Utils;
 
 namespace DimodeChurch.Forms.보기
 {

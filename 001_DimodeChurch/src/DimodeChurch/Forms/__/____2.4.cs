@@ -2,8 +2,6 @@
 
 using System;
 using System.Windows.Forms;
-using CodeVendor.Helpers;
-using DimodeChurch.CommonLibrary;
 using IxveNix.Common;
 using IxveNix.Win;
 using IxveNix.Win.Controls;

@@ -5,25 +5,17 @@ using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
 using IxveNix.Win.Controls;
 
-using IxveNix.Win.DimodeUtils.Sm;
-using IxveNix.Win.MessageBox;
-using IxveNix.Win.DimodeUtils.Process;
 
-using DimodeChurch.Classes;
-using IxveNix.Win.Sql;
-using IxveNix.Win.DimodeUtils.Simple;
 using System.Data.Sql;
 using System.Drawing.Printing;
 using ThoughtWorks.QRCode.Codec;
 using IxveNix.DataAccess;
-using IxveNix.Win.DataSets;
 
 namespace DimodeChurch.Forms.보기
 {
-    public partial class 개인신상2 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 개인신상2 : DimodeBaseSDI
     {
         /// <summary>
         /// Sets which detail fields and action buttons this screen shows, from the login's rights,

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DimodeChurch.Forms.검색;
 using DimodeChurch.Forms.설정;
-using DimodeChurch.Forms.입력;
 using FastReport;
 using IxveNix.DataAccess;
 using IxveNix.Win;

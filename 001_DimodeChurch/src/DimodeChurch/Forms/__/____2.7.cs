@@ -3,21 +3,16 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using System.Drawing.Printing;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Database;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Drawing;
-using DimodeChurch.Classes;
 using PTable = IxveNix.Win.DimodeUtils.PTable;
 
 namespace DimodeChurch.Forms.보기
 {
-    public class 개인신상2 : DimodeBaseSDI
+    public partial class 개인신상2 : DimodeBaseSDI
     {
         private ToolStripButton 관계;
-        private DimodeDataGridView DvFamily;
         private DimodeDataGridView DvFamily11;
-        private string statename1;
-        private string statename2;
 
         /// <summary>
         /// Lays out both family grids with ID, name, relation, two status columns, age, sex, birth

@@ -4,15 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
-using System.Net.Json;
 
 using IxveNix.Common;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.SessionControl;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.DataAccess.ADONET;
 
 namespace DimodeChurch.Forms.보기
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.보기
 {

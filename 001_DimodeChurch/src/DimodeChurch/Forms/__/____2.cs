@@ -1,18 +1,11 @@
 namespace DimodeChurch.Forms.보기
 {
-    using DimodeChurch.Forms.그룹관리;
-    using DimodeChurch.Forms.등록;
     using DimodeChurch.Forms.공통;
-    using DimodeChurch.Forms.출결관리;
-    using DimodeChurch.Service;
-    using DimodeChurch.Service.Dao;
     using FastReport;
-    using SR;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.Utils;
     using System;
     using System.Collections;
     using System.ComponentModel;

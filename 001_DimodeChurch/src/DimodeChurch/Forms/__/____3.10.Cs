@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Security;
 using Microsoft.Win32;
-using IxveNix.Win.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;

@@ -1,5 +1,3 @@
-using DimodeChurch.Forms.Dialog;
-using DimodeChurch.Forms.Report;
 using FastReport;
 using FastReport.Data;
 using IxveNix.Win;
@@ -11,7 +9,7 @@ using System.Windows.Forms;
 
 namespace DimodeChurch.Forms.보기
 {
-    public partial class 개인신상3 : IxveNix.Win.DimodeBaseSDI_NoGBFill
+    public partial class 개인신상3 : DimodeBaseSDI_NoGBFill
     {
         private void FillAddr()
         {

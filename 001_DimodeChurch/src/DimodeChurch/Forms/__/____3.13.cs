@@ -11,7 +11,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Web;
 using System.Windows.Forms;
-using DimodeChurch.Forms.Domain;
 using DimodeChurch.Forms.Service;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
@@ -19,7 +18,6 @@ using IxveNix.Win.DCMessageBox;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.공통.SKBroadBand_IPC;
 using DimodeChurch.Forms.공통.SKBroadBand_PAS;
-using LGCNS.DIMODE.APP;
 using CodeVendor.Controls;
 using System.Security.Permissions;
 
@@ -30,7 +28,6 @@ using System.Security.Permissions;
 namespace DimodeChurch.Forms.보기
 {
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class 개인신상3 : DimodeBaseSDI_NoGBFill
     {
         private void btnTel_Click(object sender, EventArgs e)

@@ -10,10 +10,9 @@ using DimodeChurch;
 using DimodeChurch.Properties;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeFormUtils;
 using Microsoft.Office.Interop.Excel;
 
 using Excel = Microsoft.Office.Interop.Excel;
@@ -21,7 +20,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace DimodeChurch.Forms.보기
 {
     //개인신상3.cs
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name="FullTrust")]
     public partial class 개인신상3 : DimodeBaseSDI_NoGBFill
     {

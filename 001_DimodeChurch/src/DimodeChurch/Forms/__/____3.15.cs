@@ -3,12 +3,10 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using DAO;
 using DimodeChurch.Forms.설정;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.FullUtils;
 
 namespace DimodeChurch.Forms.보기
 {

@@ -9,24 +9,15 @@ namespace DimodeChurch.Forms.보기
     using System.Text;
     using System.Windows.Forms;
 
-    using DimodeChurch.Classes;
     using DimodeChurch.Forms;
-    using DimodeChurch.Forms.개인별;
     using DimodeChurch.Forms.교적;
-    using DimodeChurch.Forms.리포트;
     using DimodeChurch.Properties;
     using IxveNix.Win;
-    using IxveNix.Win.AppMessageBox;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DCMessageBox;
-    using IxveNix.Win.DimodeForms;
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.DimodeProcesses;
-    using IxveNix.Win.DimodeProcesses.Common;
 
-    using DimodeChurch.Forms.기타Etc;
-    using DimodeChurch.ETC;
     using Microsoft.Office.Interop.Excel;
 
     /// <summary>

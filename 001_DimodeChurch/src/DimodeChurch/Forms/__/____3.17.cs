@@ -8,11 +8,10 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using System.Text;
-using IxveNix.Helpers;
 
 namespace DimodeChurch.Forms.보기
 {
-    [PermissionSet(SecurityAction.Demand, Name = "FullTrust"), ComVisibleAttribute(true)]
+    [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class 개인신상3 : DimodeBaseSDI_NoGBFill
     {
         #region 방문

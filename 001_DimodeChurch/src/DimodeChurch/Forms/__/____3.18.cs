@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using System.Management;
 using System.Security.Permissions;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.보기
@@ -781,7 +781,6 @@ namespace DimodeChurch.Forms.보기
         }
 
         
-        private bool isFlowergarden_ATT = false;
         private void GetSTCAATT()
         {
             try

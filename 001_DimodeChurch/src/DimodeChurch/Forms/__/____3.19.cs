@@ -6,10 +6,7 @@ using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Data;
-using IxveNix.Win.Events;
-using 디모데교적관리.Controls;
-using DataAccess=IxveNix.DataAccess.DataAccess;
+using DataAccess=IxveNix.Win.DataAccess;
 using Label=System.Windows.Forms.Label;
 
 namespace DimodeChurch.Forms.보기

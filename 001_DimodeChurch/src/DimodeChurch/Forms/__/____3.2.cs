@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Net.Json;
 using System.Text;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;

@@ -1,4 +1,4 @@
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 using System;
@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Security.Permissions;
 using System.Data;
 using System.Text;
-using IxveNix.Win.Plugin;
 
 namespace DimodeChurch.Forms.보기
 {

@@ -3,29 +3,13 @@ namespace DimodeChurch.Forms.보기
     #region//import
     using CodeVendor.Controls;
 
-    using DimodeChurch.DataSet;
-    using DimodeChurch.DataSet.Base;
-    using DimodeChurch.DataSet.Constants;
-    using DimodeChurch.DataSet.ManLib;
     using DimodeChurch.Forms.공통;
-    using DimodeChurch.LIB도구;
-    using DimodeChurch.LIB보기;
-    using DimodeChurch.References.BL;
-    using DimodeChurch.References.OTAMS;
-    using DimodeChurch.ReferencesForCode.SMS;
 
     using IxveNix.Common;
-    using IxveNix.Common.Attr.GridViewAttr;
-    using IxveNix.Common.Constants;
-    using IxveNix.Common.Extension;
     using IxveNix.DataAccess;
-    using IxveNix.DataAccess.Models;
-    using IxveNix.DataAccess.Types;
-    using IxveNix.Office.Excel;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
-    using IxveNix.Win.DimodeBase;
     using IxveNix.Win.DimodeUtils;
 
     using System;

@@ -3,14 +3,12 @@ using System;
 using System.Drawing;
 
 using System.Windows.Forms;
-using IxveNix.DataAccess.Core;
-using IxveNix.DataProfile;
 using IxveNix.Win.DimodeUtils;
 
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Security.Permissions;
 
 

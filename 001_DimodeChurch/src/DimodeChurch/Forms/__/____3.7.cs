@@ -9,13 +9,11 @@ using System.Security.Permissions;
 using System.Text;
 using System.ComponentModel.Design;
 
-using DimodeChurch.Forms.Docking;
 using DimodeChurch.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using DimodeChurch.Models;
 
 namespace DimodeChurch.Forms.보기
 {

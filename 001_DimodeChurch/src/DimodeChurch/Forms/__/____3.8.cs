@@ -5,29 +5,19 @@ using System.Windows.Forms;
 using System.Security.Permissions;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.개인신상;
-using Modules.DOC_GEN;
-using Modules.FORM_GEN;
 
-using System.Net.Json;
 using DimodeChurch.Forms.교적;
 using DimodeChurch.Forms.검색;
-using DimodeChurch.Forms.환경설정.기본_정보;
 using FastReport;
 using FastReport.Utils;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using DimodeChurch.Forms.환경설정;
-using DimodeChurch.Forms.개인신상.상세보기;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.Forms.주소록;
-using DimodeChurch.Forms.친교;
 using IxveNix.DataAccess;
 using DimodeChurch.Forms.개인신상.HistoryInput;
-using DimodeChurch.Forms.환경설정.서원;
-using DimodeChurch.Forms.식구문의;
 
 namespace DimodeChurch.Forms.보기
 {

@@ -1,10 +1,9 @@
 namespace DimodeChurch.Forms.보기 {
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;
     using System.Windows.Forms;
-    using DimodeChurch.Forms.Common;
 
     public partial class 개인신상3 : DimodeBaseSDI_NoGBFill {
 

@@ -8,23 +8,16 @@ using System.Security;
 using System.Security.Permissions;
 using System.Diagnostics;
 
-using FireStorm.RendererTab2007;
-using FireBird.GradientTab;
 using System.Windows.Forms.VisualStyles;
 
 using IxveNix;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 using IxveNix.Win.Controls;
-using DevComponents.PerssionTreeView;
 using System.Collections;
-using IxveNix.Win.DimodeUtils.Collection;
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Forms.상담.환자심방;
-using DimodeChurch.Collection;
-using IxveNix.Win.DimodeUtils.App;
 
 
 namespace DimodeChurch.Forms.보기
@@ -50,7 +43,6 @@ namespace DimodeChurch.Forms.보기
         private bool isFlowergarden_ATT = true;
 
         //사진및 유투브 동영상
-        private DimodeChurch.Forms.공통.유튜브동영상안내_교인사진 _frmYou = new DimodeChurch.Forms.공통.유튜브동영상안내_교인사진();
 
         //지도 폼
         private DimodeChurch.Forms.공통.지도 _map = new DimodeChurch.Forms.공통.지도();

@@ -3,9 +3,8 @@ namespace DimodeChurch.Forms.보기
     using FastReport;
     using FastReport.Utils;
     using IxveNix.Common;
-    using IxveNix.Data;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;

@@ -57,7 +57,7 @@ namespace DimodeChurch.Forms.교적
 
                 GetNameDistinctAuto();
 
-                DictionaryEntry selectValue = frmName.FindPidByNameLike1(StDf.USEENCYPTOPT, StDf.EVNKEY, txtName.Text, ref pTable);
+                DictionaryEntry selectValue = frmName.FindPidByNameLike1(StDf.USEENCYPTOPT, Constants.EVNKEY, txtName.Text, ref pTable);
 
                 // A cancelled or empty selection leaves the form untouched.
                 if ((selectValue.Key == null) || (selectValue.Value == null))

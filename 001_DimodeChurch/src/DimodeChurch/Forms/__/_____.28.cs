@@ -11,7 +11,6 @@ using DimodeChurch.Forms.보기;
 
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Translators;
 using IxveNix.Win.Structs;
 
 using Constants = IxveNix.Win.Constants;

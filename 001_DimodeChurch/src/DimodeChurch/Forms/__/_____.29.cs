@@ -8,7 +8,7 @@ using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 using System.Collections;
 using System.Text;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Forms.공통;
 
 namespace DimodeChurch.Forms.검색

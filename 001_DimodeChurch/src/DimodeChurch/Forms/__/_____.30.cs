@@ -5,9 +5,8 @@ using System.Windows.Forms;
 using CodeVendor.Controls;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
-using DimodeChurch.AppCode;
 
 namespace DimodeChurch.Forms.검색
 {

@@ -14,9 +14,7 @@ using System.Drawing.Drawing2D;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Constants.List.DlgList;
-using IxveNix.Win.Constants.Column;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.검색
 {

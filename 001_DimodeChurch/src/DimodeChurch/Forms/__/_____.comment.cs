@@ -6,19 +6,11 @@ using System.Data;
 using System.Data.SqlClient;
 using IxveNix.Common;
 using IxveNix.DataAccess;
-using IxveNix.DataAccess.Select;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Customizations;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Dto;
-using IxveNix.Win.Dto.Codes;
-using IxveNix.Win.Dto.Tables;
-using IxveNix.Win.Dto.GenealogyView;
-using IxveNix.Win.Enums;
-using IxveNix.Win.WinLib.Customizations;
 
 namespace DimodeChurch.Forms.보기
 {

@@ -5,50 +5,22 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
-using IxveNix.Win.Utils.Forms;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Controls.edit;
-using IxveNix.Win.Forms.Base;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Util.ext;
-using IxveNix.Win.PanelServices;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using IxveNix.Win.UserControls;
 using System.Text;
 using System.Data;
 using System.Runtime.CompilerServices;
-using IxveNix.Win.DataProvider;
-using IxveNix.Win.Messaging.Interfacing;
-using IxveNix.Win.DataProvider.Internal;
-using IxveNix.Win.UserControls.Models;
-using IxveNix.Win.UserControls.Edit;
-using IxveNix.Win.StPopups.Setting;
-using IxveNix.Win.UserControls.Models.Fast;
-using IxveNix.Win.UserControls.Service;
-using IxveNix.Util;
-using DimodeChurch.Forms.입력;
-using IxveNix.Win.Nets;
-using IxveNix.Win.DataProvider.Clients;
-using IxveNix.Win.Controls.edit.TextEditors;
-using DimodeChurch.Win.DBService;
 using DimodeChurch.Forms.통계;
-using IxveNix.Win.Messaging;
-using IxveNix.Win.Messaging.Models;
-using IxveNix.Win.Messaging.Messages;
-using IxveNix.Util.NLogManager.Models;
-using IxveNix.Util.NLogManager;
-using IxveNix.Win.Helpers;
-using DimodeChurch.Forms.기능;
 
 
 namespace DimodeChurch.Forms.보기
 {
 	public partial class 트리보기검색 : DimodeBaseSDI
 	{
-		private System.ComponentModel.IContainer components = null;
 		/// <summary>
 		/// The MDI parent has to be set before Load, because every fill reads its year combo.
 		/// </summary>

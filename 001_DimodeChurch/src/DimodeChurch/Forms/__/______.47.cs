@@ -3,26 +3,16 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-using DimodeChurch.Forms.추가;
-using DimodeChurch.Forms.관리;
-using IxveNix.Win.Forms;
 namespace DimodeChurch.Forms.보기
 {
     public partial class 트리보기검색 : DimodeBaseSDI
     {
         #region 메소드
         #region 작업에 사용되는 메소드
-        //SQL 문자열 리터럴용 작은따옴표 처리
-        private static string EscapeSqlLiteral(string value)
-        {
-            // Doubling single quotes keeps tree-node text that contains an apostrophe inside its
-            // SQL string literal. Null is passed through unchanged.
-            return value == null ? value : value.Replace("'", "''");
-        }
 
         //구역 검색
         private void SearchRangeNew()

@@ -4,13 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Report;
 using IxveNix.DataAccess;
 using IxveNix.Common;
-using IxveNix.Win.DevFrameWork;
 using System.Text;
 
 namespace DimodeChurch.Forms.검색

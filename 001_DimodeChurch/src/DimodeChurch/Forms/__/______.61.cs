@@ -4,7 +4,7 @@ namespace DimodeChurch.Forms.검색
     using DimodeChurch.Forms.공통;
     using DimodeChurch.Forms.보기;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
     using IxveNix.Win.Structs;
     using System;

@@ -21,7 +21,7 @@ namespace DimodeChurch.Forms.검색
 	/// </summary>
 	public class 특별관리대상자 : DimodeBaseSDI
 	{
-		private DimodeChurch.MDIForm _mdiForm = null;
+		private DimodeChurch.Forms.MDIForm _mdiForm = null;
         private IxveNix.Win.Controls.DimodeLabel dimodeLabel1;
 		private IxveNix.Win.Controls.DimodeLabel dimodeLabel5;
 		private IxveNix.Win.Controls.DimodeComboBox comboMultiSeekDef;
@@ -663,7 +663,7 @@ namespace DimodeChurch.Forms.검색
         {
             try
             {
-                this._mdiForm = ((DimodeChurch.MDIForm)base.Owner);
+                this._mdiForm = ((DimodeChurch.Forms.MDIForm)base.Owner);
             }
             finally {}
         }

@@ -118,7 +118,7 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 btn_Preview.Enabled = false;
                 btnPrint.Enabled = false;
-                if (StDf.USEFASTREPORT)
+                if (Constants.USEFASTREPORT)
                 {
                     PrintDataFastReport(false);
                 }
@@ -149,7 +149,7 @@ namespace DimodeChurch.Forms.인쇄
                     InformationMessage("발행호수를 입력해 주세요.");
                     return;
                 }
-                if (StDf.USEFASTREPORT)
+                if (Constants.USEFASTREPORT)
                 {
                     PrintDataFastReport(true);
                 }

@@ -5,12 +5,11 @@ using System.Data.SqlClient;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
 using System.Data;
-using DimodeChurch.Constants;
 using System.Text;
 using System.Drawing;
 using DimodeChurch.Forms.설정;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.검색
 {

@@ -14,7 +14,7 @@ using DimodeChurch.Forms.인쇄;
 
 namespace DimodeChurch.Forms.검색
 {
-    public partial class 기부금증명서이력 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 기부금증명서이력 : DimodeBaseSDI
     {
         ArrayList _selectAttribute = new ArrayList();
         ArrayList _gibugumSelectAttribute = new ArrayList();

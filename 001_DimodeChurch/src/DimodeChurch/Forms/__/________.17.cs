@@ -3,9 +3,7 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
-using GlassButton;
-using IxveNix.Win.Utils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 

@@ -200,7 +200,7 @@ namespace DimodeChurch.Forms.인쇄
                 btn_Preview.Enabled = false;
                 btnPrint.Enabled = false;
 
-                if (StDf.USEFASTREPORT)
+                if (Constants.USEFASTREPORT)
                 {
                     PrintDataFastReport(false);
                 }
@@ -234,7 +234,7 @@ namespace DimodeChurch.Forms.인쇄
                     return;
                 }
 
-                if (StDf.USEFASTREPORT)
+                if (Constants.USEFASTREPORT)
                 {
                     PrintDataFastReport(true);
                 }

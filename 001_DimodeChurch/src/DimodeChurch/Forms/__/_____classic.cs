@@ -13,7 +13,7 @@ using System.Runtime.InteropServices;	//COM+ 통신
 using CodeVendor.Controls;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.보기
 {

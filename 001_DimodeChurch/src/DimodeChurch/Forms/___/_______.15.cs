@@ -1,8 +1,7 @@
 using CodeVendor.Controls;
-using DimodeChurch.Utils;
-using Excel;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using Excel = Microsoft.Office.Interop.Excel;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using System;

@@ -12,12 +12,10 @@ using System.Web;
 using System.Web.UI;
 using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
-using ExtUclass;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DimodeClasses;
 using IxveNix.Win.DimodeUtils;
 
 #endregion

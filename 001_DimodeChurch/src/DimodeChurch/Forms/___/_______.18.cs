@@ -13,23 +13,14 @@ using System.IO;
 
 using IxveNix.Win;
 using IxveNix.Common;
-using IxveNix.Win.Reports;
-using IxveNix.Win.Utils;
 
 using IxveNix.DataAccess;
-using DimodeChurch.Organizations;
-using IxveNix.Win.DimodeUtils.Message;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.Attendance;
 using IxveNix.Win.Controls;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using FastReport;
 using FastReport.Data;
-using FastReport.Export.PdfSimple;
-using FastReport.Export.Pdf;
-using IxveNix.Win.DimodeUtils.Members;
-using DimodeChurch.Forms.출석과장;
 
 namespace DimodeChurch.Forms.바코드 {
     public partial class 바코드출석저장 : DimodeBaseSDI {

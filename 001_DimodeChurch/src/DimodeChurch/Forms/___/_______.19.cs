@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.Win.Lib;
 using IxveNix.DataAccess;
-using IxveNix.Common.Util;
-using IxveNix.Win.Util;
 using IxveNix.Win.Controls;
 
 

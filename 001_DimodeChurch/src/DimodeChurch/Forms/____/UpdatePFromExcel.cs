@@ -7,6 +7,7 @@ using System.Data;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Text;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.검색결과
 {

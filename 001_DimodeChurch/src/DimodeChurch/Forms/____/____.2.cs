@@ -6,7 +6,7 @@ namespace DimodeChurch.Forms.검색결과
     using System.Drawing;
     using System.Windows.Forms;
 
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
     using IxveNix.Win.Controls;
 

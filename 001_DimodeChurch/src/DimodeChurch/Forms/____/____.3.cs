@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Common;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using System.Collections;

@@ -8,7 +8,7 @@ using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms.설정;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 

@@ -14,9 +14,7 @@ using System.Collections;
 using System.ComponentModel;
 
 using IxveNix.Win;
-using IxveNix.Win.Systems;
-using IxveNix.Win.Constants;
-using IxveNix.Win.UserReportForms;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.CommonBoxs;
 

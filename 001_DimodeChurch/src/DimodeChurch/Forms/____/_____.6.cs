@@ -1,6 +1,6 @@
 using DimodeChurch.Forms.보기;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System;
 using System.Collections;

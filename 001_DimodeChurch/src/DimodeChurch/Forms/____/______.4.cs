@@ -3,12 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 
 using IxveNix.Common;
-using IxveNix.Win.Glass;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Utils;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using SmartADO;
 
 namespace DimodeChurch.Forms.검색결과
 {

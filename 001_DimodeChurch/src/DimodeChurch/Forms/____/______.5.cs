@@ -1,14 +1,13 @@
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Interfaces;
 using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 
 

@@ -6,7 +6,7 @@ using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System.Collections;
 using System.Web;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.검색결과
 {
@@ -14,7 +14,7 @@ namespace DimodeChurch.Forms.검색결과
     /// Adds one education record to every member selected in the search-results window, then
     /// refreshes that window on close.
     /// </summary>
-    public class 개인교육이력추가 : IxveNix.Win.DimodeUtils.DimodeBaseSDI
+    public class 개인교육이력추가 : DimodeBaseSDI
     {
         /// <summary>
         /// 메인

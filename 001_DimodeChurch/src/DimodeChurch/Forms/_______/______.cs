@@ -306,8 +306,8 @@ namespace DimodeChurch.Forms.항존직후보검색
 
                 if (StDf.USEENCYPTOPT.Equals("") || StDf.USEENCYPTOPT.Equals("ALL"))
                 {
-                    Query.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.Constants.EVNKEY + "', TELENC) TEL");
-                    Query.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
+                    Query.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.EVNKEY + "', TELENC) TEL");
+                    Query.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
                 }
                 else if (StDf.USEENCYPTOPT.Equals("PART"))
                 {
@@ -419,8 +419,8 @@ namespace DimodeChurch.Forms.항존직후보검색
 
                 if (StDf.USEENCYPTOPT.Equals("") || StDf.USEENCYPTOPT.Equals("ALL"))
                 {
-                    _eduSearch.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.Constants.EVNKEY + "', TELENC) TEL");
-                    _eduSearch.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
+                    _eduSearch.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.EVNKEY + "', TELENC) TEL");
+                    _eduSearch.AppendLine(",dbo.ftnGetDecryptNData('" + IxveNix.Win.Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
                 }
                 else if (StDf.USEENCYPTOPT.Equals("PART"))
                 {

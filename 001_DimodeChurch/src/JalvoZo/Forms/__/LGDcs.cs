@@ -90,7 +90,7 @@ namespace JalvoZo.Forms.공통
                    , SQLStringBuilder.AndOr.AND
                    , alOrdClause);
 
-                DataSet ds = IxveNix.Win.Constants.DataAccess.GetDataSet(strSQL);
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(strSQL);
 
                 // Only the first row is used. The filter is on ID, so at most one member is
                 // expected.
@@ -191,7 +191,7 @@ namespace JalvoZo.Forms.공통
                    , SQLStringBuilder.AndOr.OR
                    , alOrdClause);
 
-                DataSet ds = IxveNix.Win.Constants.DataAccess.GetDataSet(strSQL);
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(strSQL);
 
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -542,7 +542,7 @@ namespace JalvoZo.Forms.공통
                 // 쿼리
                 String strSQL = SQLStringBuilder.GetSelectClause(alColumn, TblNm.WD, htWhereParam, SQLStringBuilder.AndOr.AND, alWhereClause);
 
-                DataSet dsRtn = IxveNix.Win.Constants.DataAccess.GetDataSet(strSQL);
+                DataSet dsRtn = IxveNix.Win.DataAccess.GetDataSet(strSQL);
 
                 if (dsRtn.Tables[0].Rows.Count == 0)
                     return;
@@ -806,7 +806,7 @@ namespace JalvoZo.Forms.공통
                 }
 
                 strbuilder.AppendLine(" ORDER BY U DESC ");
-                DataSet ds = IxveNix.Win.Constants.DataAccess.GetDataSet(strbuilder.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(strbuilder.ToString());
                 // Clearing the source first makes the grid rebuild its columns from the new table.
                 DvInformation.DataSource = null;
                 DvInformation.DataSource = ds.Tables[0];
@@ -928,7 +928,7 @@ namespace JalvoZo.Forms.공통
 
                 }
 
-                DataSet ds = IxveNix.Win.Constants.DataAccess.GetDataSet(sb.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
 
                 // When several members share a number, the first row returned wins.
                 if (ds.Tables[0].Rows.Count > 0)
@@ -1012,7 +1012,7 @@ namespace JalvoZo.Forms.공통
                 // member is loaded.
                 String strchkSQL = SQLStringBuilder.GetSelectClause(alchkColumns, TblNm.PTABLE, htchkCondition, SQLStringBuilder.AndOr.OR, alchkOrderby);
 
-                DataSet dsRtn = IxveNix.Win.Constants.DataAccess.GetDataSet(strchkSQL);
+                DataSet dsRtn = IxveNix.Win.DataAccess.GetDataSet(strchkSQL);
 
                 if (dsRtn.Tables[0].Rows.Count > 0)
                 {
@@ -1081,7 +1081,7 @@ namespace JalvoZo.Forms.공통
 
                 string strSQL = SQLStringBuilder.GetSelectClause(alColumn, TblNm.DEFNAME, htTable, SQLStringBuilder.AndOr.AND, alOrdClause);
 
-                DataSet dsRtn = IxveNix.Win.Constants.DataAccess.GetDataSet(strSQL);
+                DataSet dsRtn = IxveNix.Win.DataAccess.GetDataSet(strSQL);
 
                 if (dsRtn.Tables[0].Rows.Count == 0)
                     return;

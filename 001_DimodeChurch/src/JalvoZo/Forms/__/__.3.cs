@@ -190,7 +190,7 @@ namespace JalvoZo.Forms.출결
                 // The YEAR row is chosen from the date picked in monthWeekPicker, not from
                 // timeWeek. If the two controls point at different years, the update lands in a
                 // row that does not match the offering date.
-                string strYear = IxveNix.Win.CaldalixUtils.CaldalixAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
+                string strYear = IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
 
                 // The date becomes a digit string by stripping dashes from the DateTime text, for
                 // example 2024-03-10 becomes 20240310, which is compared as an integer against
@@ -271,7 +271,7 @@ namespace JalvoZo.Forms.출결
                 // The grid is reloaded so the new 'O' marks show before the message appears.
                 FillAttendInfo();
 
-                InformationMessage(IxveNix.Win.CaldalixUtils.CaldalixDate.GetTimeType1(setDate) + " 헌금 데이터 기준으로 출결 작업을 완료하였습니다. ");
+                InformationMessage(IxveNix.Win.DimodeUtils.DimodeDate.GetTimeType1(setDate) + " 헌금 데이터 기준으로 출결 작업을 완료하였습니다. ");
             }
             catch (Exception ex)
             {
@@ -309,7 +309,7 @@ namespace JalvoZo.Forms.출결
                     System.Collections.ArrayList htConditionList = new System.Collections.ArrayList();
                     // GetInCondition returns a clause that starts with WHERE. That word is
                     // stripped so the clause can be joined with the other conditions by GetWhere.
-                    htConditionList.Add(new DictionaryEntry("", IxveNix.Win.CaldalixUtils.SQLStringBuilder.GetInCondition("ID", htExceptCluase).Replace("WHERE", "")));
+                    htConditionList.Add(new DictionaryEntry("", IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInCondition("ID", htExceptCluase).Replace("WHERE", "")));
                     // The 3=3 to 6=6 entries are always-true placeholders. They fill condition
                     // slots without narrowing the result.
                     htConditionList.Add(new DictionaryEntry("", "3=3"));
@@ -321,7 +321,7 @@ namespace JalvoZo.Forms.출결
 
                     builder.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
                     builder.AppendLine(" FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
-                    builder.AppendLine(IxveNix.Win.CaldalixUtils.SQLStringBuilder.GetWhere(htConditionList, IxveNix.Win.CaldalixUtils.SQLStringBuilder.AndOr.And));
+                    builder.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(htConditionList, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And));
                     builder.AppendLine(" GROUP BY STATE ");
 
 
@@ -333,7 +333,7 @@ namespace JalvoZo.Forms.출결
                     // entry in _htDockingFormsNew that it registers.
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htConditionList, orderList, IxveNix.Win.CaldalixUtils.SQLStringBuilder.AndOr.And);
+                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htConditionList, orderList, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
 
                     ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, builder.ToString());
 
@@ -343,8 +343,8 @@ namespace JalvoZo.Forms.출결
                 {
                     // With only one ID in the list, the Or join gives the same rows an And join
                     // would.
-                    string strQry = IxveNix.Win.CaldalixUtils.SQLStringBuilder.GetSelectClause(IxveNix.Win.CaldalixUtils.PTable.BasicSelectItems, "[" + IxveNix.Win.Constants.TblNm.PTABLE + "]", htExceptCluase, IxveNix.Win.CaldalixUtils.SQLStringBuilder.AndOr.Or);
-                    strQry += IxveNix.Win.CaldalixUtils.SQLStringBuilder.GetOrder(orderList);
+                    string strQry = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(IxveNix.Win.DimodeUtils.PTable.BasicSelectItems, "[" + IxveNix.Win.Constants.TblNm.PTABLE + "]", htExceptCluase, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.Or);
+                    strQry += IxveNix.Win.DimodeUtils.SQLStringBuilder.GetOrder(orderList);
 
                     _mdiForm.FillPerson(strQry);
                 }
@@ -521,13 +521,13 @@ namespace JalvoZo.Forms.출결
                 // saved only by SetReistryInformation.
                 if (this.radioName.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "ORDERTYPE"
                         , "NAME");
                 }
                 else if (this.radioHid.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "ORDERTYPE"
                         , "CORE");
                 }
@@ -548,78 +548,78 @@ namespace JalvoZo.Forms.출결
         {
             try
             {
-                IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "STATE"
                         , this.cboState.Text);
 
-                IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "STATE1"
                         , this.cboState1.Text);
 
-                IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "STATE3"
                         , this.cboState3.Text);
 
                 if (this.radioName.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "ORDERTYPE"
                         , "NAME");
                 }
                 else if (this.radioHid.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "ORDERTYPE"
                         , "CORE");
                 }
                 else if (this.radioRvname.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "ORDERTYPE"
                         , "RVNAME");
                 }
                 else if (this.radioRange2code.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "ORDERTYPE"
                         , "RANGE2CODE");
                 }
 
                 if (this.chkNoPerAtt.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "NOPERATT"
                         , "1");
                 }
                 else
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "NOPERATT"
                         , "0");
                 }
 
                 if (this.chkTree.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "FORMGBN"
                         , "1");
                 }
                 else
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "FORMGBN"
                         , "0");
                 }
 
                 if (this.caldalixCheckBox2.Checked)
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "HIDONLY"
                         , "1");
                 }
                 else
                 {
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("ATT"
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "HIDONLY"
                         , "0");
                 }
@@ -628,19 +628,19 @@ namespace JalvoZo.Forms.출결
                 // Only indexes 0 to 6 are saved. With no selection the index is -1, and the
                 // previous saved value stays.
                 if (cboVisitGubun.SelectedIndex.ToString().Equals("0"))
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("VISIT", "GUBUN", "0");
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("VISIT", "GUBUN", "0");
                 else if (cboVisitGubun.SelectedIndex.ToString().Equals("1"))
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("VISIT", "GUBUN", "1");
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("VISIT", "GUBUN", "1");
                 else if (cboVisitGubun.SelectedIndex.ToString().Equals("2"))
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("VISIT", "GUBUN", "2");
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("VISIT", "GUBUN", "2");
                 else if (cboVisitGubun.SelectedIndex.ToString().Equals("3"))
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("VISIT", "GUBUN", "3");
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("VISIT", "GUBUN", "3");
                 else if (cboVisitGubun.SelectedIndex.ToString().Equals("4"))
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("VISIT", "GUBUN", "4");
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("VISIT", "GUBUN", "4");
                 else if (cboVisitGubun.SelectedIndex.ToString().Equals("5"))
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("VISIT", "GUBUN", "5");
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("VISIT", "GUBUN", "5");
                 else if (cboVisitGubun.SelectedIndex.ToString().Equals("6"))
-                    IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("VISIT", "GUBUN", "6");
+                    IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("VISIT", "GUBUN", "6");
 
             }
             catch (Exception exc)
@@ -657,7 +657,7 @@ namespace JalvoZo.Forms.출결
         {
             try
             {
-                string tmp = IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("ATT", "ORDERTYPE");
+                string tmp = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("ATT", "ORDERTYPE");
 
                 // The stored value is compared without regard to case. An unknown or missing value
                 // falls back to sorting by name.
@@ -682,7 +682,7 @@ namespace JalvoZo.Forms.출결
                     this.radioName.Checked = true;
                 }
 
-                string noPerAtt = IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("ATT", "NOPERATT");
+                string noPerAtt = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("ATT", "NOPERATT");
                 if (noPerAtt.ToString().Equals("1"))
                 {
                     this.chkNoPerAtt.Checked = true;
@@ -692,7 +692,7 @@ namespace JalvoZo.Forms.출결
                     this.chkNoPerAtt.Checked = false;
                 }
 
-                string formGbn = IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("ATT", "FORMGBN");
+                string formGbn = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("ATT", "FORMGBN");
                 // A missing FORMGBN value is read as empty and turns the tree view on, so tree
                 // mode is the default.
                 if (formGbn.ToString().Equals("1") || formGbn.ToString().Equals(""))
@@ -706,24 +706,24 @@ namespace JalvoZo.Forms.출결
 
                 // Each branch reads the registry again. Any value outside 0 to 6 selects index 0,
                 // which assumes the combo has at least seven items.
-                if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("0"))
+                if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("0"))
                     this.cboVisitGubun.SelectedIndex = 0;
-                else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("1"))
+                else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("1"))
                     this.cboVisitGubun.SelectedIndex = 1;
-                else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("2"))
+                else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("2"))
                     this.cboVisitGubun.SelectedIndex = 2;
-                else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("3"))
+                else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("3"))
                     this.cboVisitGubun.SelectedIndex = 3;
-                else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("4"))
+                else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("4"))
                     this.cboVisitGubun.SelectedIndex = 4;
-                else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("5"))
+                else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("5"))
                     this.cboVisitGubun.SelectedIndex = 5;
-                else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("6"))
+                else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("VISIT", "GUBUN").Equals("6"))
                     this.cboVisitGubun.SelectedIndex = 6;
                 else
                     this.cboVisitGubun.SelectedIndex = 0;
 
-                string hidonly = IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("ATT", "HIDONLY");
+                string hidonly = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("ATT", "HIDONLY");
                 if (hidonly.Equals("1"))
                 {
                     this.caldalixCheckBox2.Checked = true;

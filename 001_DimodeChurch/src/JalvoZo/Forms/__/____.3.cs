@@ -277,7 +277,7 @@ namespace JalvoZo.Forms.활동
         /// </summary>
         private void txtName_MouseLeave(object sender, EventArgs e)
         {
-            if (StDf.Win8Point1 && StDf.Win8Point1MouseLeaveEvent)
+            if (Constants.Win8Point1 && Constants.Win8Point1MouseLeaveEvent)
             {
                 //----------------------------------------
                 if (!txtID.Text.Trim().Equals("")) return;

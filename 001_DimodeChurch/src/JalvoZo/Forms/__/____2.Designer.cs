@@ -1,15 +1,15 @@
 using CodeVendor.Controls;
-using JalvoZo;
-using JalvoZo.Properties;
+using DimodeChurch;
+using DimodeChurch.Properties;
 using IxveNix.Win;
-using IxveNix.Win.Controls.DimodeButton;
-using IxveNix.Win.Controls.DimodeTextBox;
+using static IxveNix.Win.Controls.DimodeButton;
+using static IxveNix.Win.Controls.DimodeTextBox;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.보기
+namespace DimodeChurch.Forms.보기
 {
 	public partial class 개인신상2 : DimodeBaseSDI
 	{

@@ -1,19 +1,17 @@
-using JalvoZo.Forms.개인신상;
-using JalvoZo.Forms.교적;
-using JalvoZo.Forms.검색결과;
-using JalvoZo.Forms.인쇄;
+using DimodeChurch.Forms.개인신상;
+using DimodeChurch.Forms.교적;
+using DimodeChurch.Forms.검색결과;
+using DimodeChurch.Forms.인쇄;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Xceed.DbGridWrap;
 using System;
 using System.Windows.Forms;
-using System.Net.Json;
-using JalvoZo.Forms.보고서;
+using DimodeChurch.Forms.보고서;
 using System.Drawing;
 
-namespace JalvoZo.Forms.보기
+namespace DimodeChurch.Forms.보기
 {
     public partial class 개인신상2 : DimodeBaseSDI
     {

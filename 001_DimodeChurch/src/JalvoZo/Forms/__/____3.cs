@@ -11,17 +11,14 @@ using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
-using IxveNix.Common.Strings;
 using IxveNix.DataAccess;
-using IxveNix.Security;
-using JalvoZo.Forms.개인신상.HistoryInput;
-using JalvoZo.Forms.검색;
-using JalvoZo.Forms.Joins;
-using JalvoZo.Forms.Service;
+using DimodeChurch.Forms.개인신상.HistoryInput;
+using DimodeChurch.Forms.검색;
+using DimodeChurch.Forms.Service;
 using Constants = IxveNix.Win.Constants;
-using JalvoZo.Forms.개인신상;
+using DimodeChurch.Forms.개인신상;
 
-namespace JalvoZo.Forms.보기
+namespace DimodeChurch.Forms.보기
 {
     public partial class 개인신상3 : DimodeBaseSDI_NoGBFill
     {
@@ -29,13 +26,13 @@ namespace JalvoZo.Forms.보기
         {
             try
             {
-                if (!JalvoZo.Constants.Login.IS_TEL) return;
+                if (!DimodeChurch.Constants.Login.IS_TEL) return;
                 string value = ExtUtil.GetDefnameValue("VOIP");
 
                 if (value.Equals("SJ"))
                 {
                     IsExistForm("세종텔레콤");
-                    JalvoZo.Forms.공통.세종텔레콤 call = new JalvoZo.Forms.공통.세종텔레콤();
+                    DimodeChurch.Forms.공통.세종텔레콤 call = new DimodeChurch.Forms.공통.세종텔레콤();
                     call.Show();                     
                     call.txtHandPhone.Text = this.txtHandPhone.Text;
                     call.txtTel.Text = this.txtTel.Text;
@@ -45,7 +42,7 @@ namespace JalvoZo.Forms.보기
                 else if (value.Equals("S"))
                 {
                     IsExistForm("삼성SDS");
-                    JalvoZo.Forms.공통.삼성SDS call = new JalvoZo.Forms.공통.삼성SDS();
+                    DimodeChurch.Forms.공통.삼성SDS call = new DimodeChurch.Forms.공통.삼성SDS();
                     call.txtHandPhone.Text = this.txtHandPhone.Text;
                     call.txtTel.Text = this.txtTel.Text;
                     call.txtOfftel.Text = this.txtOFFTEL.Text;
@@ -64,7 +61,7 @@ namespace JalvoZo.Forms.보기
                             if (frm.Name.Equals("브로드밴드SK"))
                             {
                                 exfrm = true;
-                                JalvoZo.Forms.공통.SKBroadBand_IPC.브로드밴드SK call = frm as JalvoZo.Forms.공통.SKBroadBand_IPC.브로드밴드SK;
+                                DimodeChurch.Forms.공통.SKBroadBand_IPC.브로드밴드SK call = frm as DimodeChurch.Forms.공통.SKBroadBand_IPC.브로드밴드SK;
                                 call.txtHandPhone.Text = this.txtHandPhone.Text;
                                 call.txtTel.Text = this.txtTel.Text;
                                 call.txtOfftel.Text = this.txtOFFTEL.Text;
@@ -76,7 +73,7 @@ namespace JalvoZo.Forms.보기
                         }
                         if (!exfrm)
                         {
-                            JalvoZo.Forms.공통.SKBroadBand_PAS.브로드밴드SK frm2 = new JalvoZo.Forms.공통.SKBroadBand_PAS.브로드밴드SK();
+                            DimodeChurch.Forms.공통.SKBroadBand_PAS.브로드밴드SK frm2 = new DimodeChurch.Forms.공통.SKBroadBand_PAS.브로드밴드SK();
                             frm2.txtHandPhone.Text = this.txtHandPhone.Text;
                             frm2.txtTel.Text = this.txtTel.Text;
                             frm2.txtOfftel.Text = this.txtOFFTEL.Text;
@@ -101,7 +98,7 @@ namespace JalvoZo.Forms.보기
                             if (frm.Name.Equals("브로드밴드SK"))
                             {
                                 exfrm = true;
-                                JalvoZo.Forms.공통.SKBroadBand_IPC.브로드밴드SK call = frm as JalvoZo.Forms.공통.SKBroadBand_IPC.브로드밴드SK;
+                                DimodeChurch.Forms.공통.SKBroadBand_IPC.브로드밴드SK call = frm as DimodeChurch.Forms.공통.SKBroadBand_IPC.브로드밴드SK;
                                 call.txtHandPhone.Text = this.txtHandPhone.Text;
                                 call.txtTel.Text = this.txtTel.Text;
                                 call.txtOfftel.Text = this.txtOFFTEL.Text;
@@ -113,7 +110,7 @@ namespace JalvoZo.Forms.보기
                         }
                         if (!exfrm)
                         {
-                            JalvoZo.Forms.공통.SKBroadBand_IPC.브로드밴드SK frm2 = new JalvoZo.Forms.공통.SKBroadBand_IPC.브로드밴드SK();
+                            DimodeChurch.Forms.공통.SKBroadBand_IPC.브로드밴드SK frm2 = new DimodeChurch.Forms.공통.SKBroadBand_IPC.브로드밴드SK();
                             frm2._mdiForm = this._mdiForm;
                             frm2.txtHandPhone.Text = this.txtHandPhone.Text;
                             frm2.txtTel.Text = this.txtTel.Text;
@@ -138,7 +135,7 @@ namespace JalvoZo.Forms.보기
                         if (frm.Name.Equals("LG센트릭스"))
                         {
                             exfrm = true;
-                            JalvoZo.Forms.공통.LG센트릭스 call = frm as JalvoZo.Forms.공통.LG센트릭스;
+                            DimodeChurch.Forms.공통.LG센트릭스 call = frm as DimodeChurch.Forms.공통.LG센트릭스;
                             call.Hide();
                             call.txtHandPhone.Text = this.txtHandPhone.Text;
                             call.txtTel.Text = this.txtTel.Text;
@@ -152,7 +149,7 @@ namespace JalvoZo.Forms.보기
                     }
                     if (!exfrm)
                     {
-                        JalvoZo.Forms.공통.LG센트릭스 frm2 = new JalvoZo.Forms.공통.LG센트릭스();
+                        DimodeChurch.Forms.공통.LG센트릭스 frm2 = new DimodeChurch.Forms.공통.LG센트릭스();
                         frm2._mdiForm = this._mdiForm;
                         frm2.txtHandPhone.Text = this.txtHandPhone.Text;
                         frm2.txtTel.Text = this.txtTel.Text;
@@ -172,7 +169,7 @@ namespace JalvoZo.Forms.보기
                             if (frm.Name.Equals("LGDcs"))
                             {
                                 exfrm = true;
-                                JalvoZo.Forms.공통.LGDcs call = frm as JalvoZo.Forms.공통.LGDcs;
+                                DimodeChurch.Forms.공통.LGDcs call = frm as DimodeChurch.Forms.공통.LGDcs;
                                 call.Hide();
                                 call.txtHandPhone.Text = this.txtHandPhone.Text;
                                 call.txtTel.Text = this.txtTel.Text;
@@ -187,7 +184,7 @@ namespace JalvoZo.Forms.보기
                         }
                         if (!exfrm)
                         {
-                            JalvoZo.Forms.공통.LGDcs call2 = new JalvoZo.Forms.공통.LGDcs();
+                            DimodeChurch.Forms.공통.LGDcs call2 = new DimodeChurch.Forms.공통.LGDcs();
                             call2._mdiForm = this._mdiForm;
                             call2.txtHandPhone.Text = this.txtHandPhone.Text;
                             call2.txtTel.Text = this.txtTel.Text;
@@ -245,8 +242,8 @@ namespace JalvoZo.Forms.보기
                 }
                 else
                 {
-                    JalvoZo.Forms.공통.동명이인선택 dogm = new JalvoZo.Forms.공통.동명이인선택();
-                    DictionaryEntry result = dogm.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, JalvoZo.Constants.EVNKEY, this.txtMASTER.Text, "");
+                    DimodeChurch.Forms.공통.동명이인선택 dogm = new DimodeChurch.Forms.공통.동명이인선택();
+                    DictionaryEntry result = dogm.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, DimodeChurch.Constants.EVNKEY, this.txtMASTER.Text, "");
                     if (result.Key == null || result.Value == null) return;
                     this.txtMASTERID.Text = result.Key.ToString();
                     this.txtMASTER.Text = result.Value.ToString();
@@ -310,7 +307,7 @@ namespace JalvoZo.Forms.보기
                     _mdiForm.ShowResForm("검색결과");
                     ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();   
                 }
-                JalvoZo.Forms.개인신상.가계도 f = new JalvoZo.Forms.개인신상.가계도();
+                DimodeChurch.Forms.개인신상.가계도 f = new DimodeChurch.Forms.개인신상.가계도();
                 f._mdiForm = this._mdiForm;
                 f.Show();
             }
@@ -455,7 +452,7 @@ namespace JalvoZo.Forms.보기
 
                 if (_CurrentCells != null)
                 {
-                    JalvoZo.Forms.교적.가족등록 FR = new JalvoZo.Forms.교적.가족등록();
+                    DimodeChurch.Forms.교적.가족등록 FR = new DimodeChurch.Forms.교적.가족등록();
                     FR._mdiForm = _mdiForm;
                     FR.ShowDialog();
                 }
@@ -580,8 +577,8 @@ namespace JalvoZo.Forms.보기
                 }
                 else
                 {
-                    JalvoZo.Forms.공통.동명이인선택 dogm = new JalvoZo.Forms.공통.동명이인선택();
-                    DictionaryEntry result = dogm.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, JalvoZo.Constants.EVNKEY, this.txtYORAMNAME.Text, "");
+                    DimodeChurch.Forms.공통.동명이인선택 dogm = new DimodeChurch.Forms.공통.동명이인선택();
+                    DictionaryEntry result = dogm.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, DimodeChurch.Constants.EVNKEY, this.txtYORAMNAME.Text, "");
                     if (result.Key == null || result.Value == null) return;
                     this.txtYORAMID.Text = result.Key.ToString();
                     this.txtYORAMNAME.Text = result.Value.ToString();
@@ -714,7 +711,7 @@ namespace JalvoZo.Forms.보기
             {
                 if (!this.txtHID.Text.Equals(""))
                 {                    
-                    PTable.SetSaemoonanPartnerByHid(this.txtHID.Text, JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME);
+                    PTable.SetSaemoonanPartnerByHid(this.txtHID.Text, DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME);
                 }
             }
             catch (Exception ex)

@@ -4,7 +4,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Constants;
 using System.Text;
@@ -158,7 +158,7 @@ namespace JalvoZo.Forms.설정
 
                 ArrayList _ArrayList2 = new ArrayList();
                 _ArrayList2.Add(new DictionaryEntry("u", "ASC"));
-                String query = CaldalixUtils.SQLStringBuilder.GetSelectClause(_ArrayList, TblNm.ZUNDODEF,null,0, _ArrayList2);
+                String query = DimodeUtils.SQLStringBuilder.GetSelectClause(_ArrayList, TblNm.ZUNDODEF,null,0, _ArrayList2);
                 DataSet ds = DataAccess.GetDataSet(query);
                 // If no table comes back, the method returns before the grid is bound or any list
                 // item is ticked.
@@ -345,7 +345,7 @@ namespace JalvoZo.Forms.설정
                 _ArrayList.Add(new DictionaryEntry("gender", cboSex.SelectedItemValue));
                 _ArrayList.Add(new DictionaryEntry("RELINLAW", cboRELINLAW.Text)); //결혼 구분
 
-                String query = CaldalixUtils.SQLStringBuilder.GetInsertClause(TblNm.ZUNDODEF, _ArrayList);
+                String query = DimodeUtils.SQLStringBuilder.GetInsertClause(TblNm.ZUNDODEF, _ArrayList);
 
                 // u is written explicitly, so identity insert is switched on just for this
                 // statement and switched off right after it.
@@ -475,7 +475,7 @@ namespace JalvoZo.Forms.설정
                 _ArrayList2.Add(new DictionaryEntry("U", dvZundoDef.CurrentRow.Cells["U"].Value.ToString()));
 
 
-                String query = CaldalixUtils.SQLStringBuilder.GetUpdateClause(TblNm.ZUNDODEF, _ArrayList, _ArrayList2);
+                String query = DimodeUtils.SQLStringBuilder.GetUpdateClause(TblNm.ZUNDODEF, _ArrayList, _ArrayList2);
 
                 Int32 i = DataAccess.Execute(query, this.Name, ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text);
                 if (i == 0) throw new Exception("DB처리시 문제가 발생하였습니다.");
@@ -515,7 +515,7 @@ namespace JalvoZo.Forms.설정
                 ArrayList _ArrayList = new ArrayList();
                 _ArrayList.Add(new DictionaryEntry("U", dvZundoDef.CurrentRow.Cells["U"].Value.ToString()));
 
-                String query = CaldalixUtils.SQLStringBuilder.GetDeleteClause(TblNm.ZUNDODEF, _ArrayList);
+                String query = DimodeUtils.SQLStringBuilder.GetDeleteClause(TblNm.ZUNDODEF, _ArrayList);
                 Int32 i = DataAccess.Execute(query, this.Name, ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text);
                 if (i == 0) throw new Exception("DB처리시 문제가 발생하였습니다.");
 
@@ -600,7 +600,7 @@ namespace JalvoZo.Forms.설정
                             // is left out, so the rule matches every value of it.
                             if (!dgvr.Cells["RELINLAW"].Value.ToString().Trim().Equals("") )
                             {
-                                string query2 = CaldalixUtils.SQLStringBuilder.GetInConditionName("RELINLAW", dgvr.Cells["RELINLAW"].Value.ToString(), false);
+                                string query2 = DimodeUtils.SQLStringBuilder.GetInConditionName("RELINLAW", dgvr.Cells["RELINLAW"].Value.ToString(), false);
                                 MyQuery.AppendLine(" AND " + query2 ?? "");
                             }
 
@@ -635,7 +635,7 @@ namespace JalvoZo.Forms.설정
 
                             if (!dgvr.Cells["RELINLAW"].Value.ToString().Trim().Equals(""))
                             {
-                                string query2 = CaldalixUtils.SQLStringBuilder.GetInConditionName("RELINLAW", dgvr.Cells["RELINLAW"].Value.ToString(), false);
+                                string query2 = DimodeUtils.SQLStringBuilder.GetInConditionName("RELINLAW", dgvr.Cells["RELINLAW"].Value.ToString(), false);
                                 MyQuery.AppendLine(" AND " + query2 ?? "");
                             }
 
@@ -647,19 +647,19 @@ namespace JalvoZo.Forms.설정
                             // These conditions use what is ticked in the lists at click time, not
                             // the values last saved with caldalixButton1. An empty list adds no
                             // condition.
-                            string stateCondition = CaldalixUtils.SQLStringBuilder.GetInConditionName("STATE", cboState.Text, false);
+                            string stateCondition = DimodeUtils.SQLStringBuilder.GetInConditionName("STATE", cboState.Text, false);
                             if (!stateCondition.Trim().Equals(string.Empty))
                             {
                                 MyQuery.AppendLine(" AND " + stateCondition);
                             }
 
-                            string state1Condition = CaldalixUtils.SQLStringBuilder.GetInConditionName("STATE1", cboState1.Text, false);
+                            string state1Condition = DimodeUtils.SQLStringBuilder.GetInConditionName("STATE1", cboState1.Text, false);
                             if (!state1Condition.Trim().Equals(string.Empty))
                             {
                                 MyQuery.AppendLine(" AND " + state1Condition);
                             }
 
-                            string state3Condition = CaldalixUtils.SQLStringBuilder.GetInConditionName("STATE3", cboState2.Text, false);
+                            string state3Condition = DimodeUtils.SQLStringBuilder.GetInConditionName("STATE3", cboState2.Text, false);
                             if (!state3Condition.Trim().Equals(string.Empty))
                             {
                                 MyQuery.AppendLine(" AND " + state3Condition);
@@ -840,7 +840,7 @@ namespace JalvoZo.Forms.설정
 
                         _ArrayList.Add(new DictionaryEntry("RELINLAW", "")); //결혼 구분
 
-                        String query2 = CaldalixUtils.SQLStringBuilder.GetInsertClause(TblNm.ZUNDODEF, _ArrayList);
+                        String query2 = DimodeUtils.SQLStringBuilder.GetInsertClause(TblNm.ZUNDODEF, _ArrayList);
 
                         query2 = "SET IDENTITY_INSERT [G_DEF] ON " + query2 + " SET IDENTITY_INSERT [G_DEF] OFF";
 
@@ -919,7 +919,7 @@ namespace JalvoZo.Forms.설정
             try
             {
                 // The year comes from the server, so every client computes the same range.
-                string Year = Convert.ToInt32(IxveNix.Win.CaldalixUtils.CaldalixDate.GetServerYear()).ToString();
+                string Year = Convert.ToInt32(IxveNix.Win.DimodeUtils.DimodeDate.GetServerYear()).ToString();
 
                 // The period box is only visible when both ages are equal (see
                 // txtAge2_TextChanged). Its choice narrows that single birth year to a half,

@@ -7,7 +7,7 @@ using CodeVendor.Controls;
 using JalvoZo.Forms.공통;
 using IxveNix.Chum;
 using IxveNix.Win;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using System.Runtime.InteropServices;
 namespace JalvoZo.Forms.교적
 {
@@ -418,7 +418,7 @@ namespace JalvoZo.Forms.교적
 					InformationMessage(string.Concat(new string[]
 					{
 						"생일 입력 형식이 잘못되었습니다. yyyy-mm-dd, 예를 들면 ",
-						CaldalixDate.GetServerYearMonthDay10(),
+						DimodeDate.GetServerYearMonthDay10(),
 						" 형식으로 입력하십시오"
 					}));
 					timeBIRTH.Focus();
@@ -429,7 +429,7 @@ namespace JalvoZo.Forms.교적
 					InformationMessage(string.Concat(new string[]
 					{
 						"등록일 입력 형식이 잘못되었습니다. yyyy-mm-dd, 예를 들면 ",
-						CaldalixDate.GetServerYearMonthDay10(),
+						DimodeDate.GetServerYearMonthDay10(),
 						" 형식으로 입력하십시오"
 					}));
 					timeREGDAY.Focus();
@@ -440,7 +440,7 @@ namespace JalvoZo.Forms.교적
 					InformationMessage(string.Concat(new string[]
 					{
 						"입교일 입력 형식이 잘못되었습니다. yyyy-mm-dd, 예를 들면 ",
-						CaldalixDate.GetServerYearMonthDay10(),
+						DimodeDate.GetServerYearMonthDay10(),
 						" 형식으로 입력하십시오"
 					}));
 					timeREGDAY1.Focus();
@@ -451,7 +451,7 @@ namespace JalvoZo.Forms.교적
 					InformationMessage(string.Concat(new string[]
 					{
 						"임명일 입력 형식이 잘못되었습니다. yyyy-mm-dd, 예를 들면 ",
-						CaldalixDate.GetServerYearMonthDay10(),
+						DimodeDate.GetServerYearMonthDay10(),
 						" 형식으로 입력하십시오"
 					}));
 					timeCVDAY.Focus();
@@ -459,7 +459,7 @@ namespace JalvoZo.Forms.교적
 				else if (!ExtUtil.IsDateType2(timeBAPTDAY.timeDateValue))
 				{
 					result = false;
-					InformationMessage(lblBAPTDAY.Text + " 입력 형식이 잘못되었습니다. yyyy-mm-dd, 예를 들면 " + CaldalixDate.GetServerYearMonthDay10() + " 형식으로 입력하십시오");
+					InformationMessage(lblBAPTDAY.Text + " 입력 형식이 잘못되었습니다. yyyy-mm-dd, 예를 들면 " + DimodeDate.GetServerYearMonthDay10() + " 형식으로 입력하십시오");
 					timeBAPTDAY.Focus();
 				}
 				else if (!ExtUtil.IsDateType2(timeHOLYBAPTDAY.timeDateValue))
@@ -468,7 +468,7 @@ namespace JalvoZo.Forms.교적
 					InformationMessage(string.Concat(new string[]
 					{
 						"성령세례일 입력 형식이 잘못되었습니다. yyyy-mm-dd, 예를 들면 ",
-						CaldalixDate.GetServerYearMonthDay10(),
+						DimodeDate.GetServerYearMonthDay10(),
 						" 형식으로 입력하십시오"
 					}));
 					timeHOLYBAPTDAY.Focus();

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     public partial class 이미지뷰어 : DimodeBaseSDI_NoGBFill
     {

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     partial class 이미지뷰어
     {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.DataAccess;
 using IxveNix.Win.Constants;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using System.Collections;

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using IxveNix.Win.Constants;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System.Drawing;
 using System.Text;
@@ -395,7 +395,7 @@ namespace JalvoZo.Forms.출결
 				string HID = string.Empty;
 				if (!this.txtID.Text.Trim().Equals(""))
 				{
-					DataTable dtSchema = IxveNix.Win.CaldalixUtils.PTable.GetPinfoByid(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtID.Text.Trim());
+					DataTable dtSchema = IxveNix.Win.DimodeUtils.PTable.GetPinfoByid(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtID.Text.Trim());
 
 					if (dtSchema.Rows.Count == 1)
 					{
@@ -409,7 +409,7 @@ namespace JalvoZo.Forms.출결
 				dac.Add(new DictionaryEntry("ID", Convert.ToDecimal(this.txtID.Text)));
 				dac.Add(new DictionaryEntry("NAME", this.txtName.Text));
 				dac.Add(new DictionaryEntry("DAY", timeDAY.timeDateValue));
-				dac.Add(new DictionaryEntry("HID", Convert.ToDecimal(IxveNix.Win.CaldalixUtils.Code.GetZero(HID))));
+				dac.Add(new DictionaryEntry("HID", Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(HID))));
 				dac.Add(new DictionaryEntry("P1", this.txtP1.Text));
 				if (this.txtP1ID.Text.Equals("")) dac.Add(new DictionaryEntry("P1ID", this.txtP1ID.Text));
 				else dac.Add(new DictionaryEntry("P1ID", Convert.ToDecimal(this.txtP1ID.Text)));
@@ -469,7 +469,7 @@ namespace JalvoZo.Forms.출결
 				if (!this.txtID.Text.Trim().Equals(""))
 				{
 
-					DataTable dtSchema = IxveNix.Win.CaldalixUtils.PTable.GetPinfoByid(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtID.Text.Trim());
+					DataTable dtSchema = IxveNix.Win.DimodeUtils.PTable.GetPinfoByid(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtID.Text.Trim());
 
 					if (dtSchema.Rows.Count == 1)
 					{
@@ -481,7 +481,7 @@ namespace JalvoZo.Forms.출결
 				dac.Add(new DictionaryEntry("ID", Convert.ToDecimal(this.txtID.Text)));
 				dac.Add(new DictionaryEntry("NAME", this.txtName.Text));
 				dac.Add(new DictionaryEntry("DAY", timeDAY.timeDateValue));
-				dac.Add(new DictionaryEntry("HID", Convert.ToDecimal(IxveNix.Win.CaldalixUtils.Code.GetZero(HID))));
+				dac.Add(new DictionaryEntry("HID", Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(HID))));
 				dac.Add(new DictionaryEntry("P1", this.txtP1.Text));
 				if (this.txtP1ID.Text.Equals("")) dac.Add(new DictionaryEntry("P1ID", this.txtP1ID.Text));
 				else dac.Add(new DictionaryEntry("P1ID", Convert.ToDecimal(this.txtP1ID.Text)));

@@ -3,7 +3,7 @@ using IxveNix.Common;
 using IxveNix.Win;
 using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.LGUBASEOPENAPILib;
 using IxveNix.Win.SLogControl;
 using IxveNix.Common.CaldalixExceptions;

@@ -5,7 +5,7 @@ using System.Diagnostics;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     public partial class 유튜브동영상안내 : Form
     {

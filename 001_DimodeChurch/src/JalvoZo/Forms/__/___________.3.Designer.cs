@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.검색
+namespace DimodeChurch.Forms.검색
 {
     partial class 교번없는사람기부금검색
     {

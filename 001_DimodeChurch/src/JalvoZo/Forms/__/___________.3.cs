@@ -4,12 +4,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.공통;
 using FastReport;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.검색 
+namespace DimodeChurch.Forms.검색 
 {
 	public partial class 교번없는사람기부금검색 : DimodeBaseSDI
 	{
@@ -53,7 +53,7 @@ namespace JalvoZo.Forms.검색
                 personDataGridView.Columns[3].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
               String[] gibugumColumnAttribute = { "USENAME", "RECEIT", "GIBNAME", "GIBDAY", "MONEY", "RANGE1", "RANGE2", "ETC", "ADDR","U", "gold", "goldpum", "goldnum", "golddan" };
-              String[] gibugumSelectAttribute = { "USENAME", "RECEIT", "GIBNAME", "GIBDAY", "MONEY", "RANGE1", "RANGE2", "ETC", "dbo.ftnGetDecryptNData('" + JalvoZo.Constants.EVNKEY + "', ADDRENC) ADDR","U", "gold", "goldpum", "goldnum", "golddan" };
+              String[] gibugumSelectAttribute = { "USENAME", "RECEIT", "GIBNAME", "GIBDAY", "MONEY", "RANGE1", "RANGE2", "ETC", "dbo.ftnGetDecryptNData('" + DimodeChurch.Constants.EVNKEY + "', ADDRENC) ADDR","U", "gold", "goldpum", "goldnum", "golddan" };
 
               String[] gibugumSelectAttributeType = { "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String","System.String", "System.String", "System.String", "System.String", "System.String" };
                 _gibugumSelectAttribute.AddRange(gibugumSelectAttribute);
@@ -101,7 +101,7 @@ namespace JalvoZo.Forms.검색
                 SearchData();
                 if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                 {
-                    if (JalvoZo.Constants.Login.GIB)
+                    if (DimodeChurch.Constants.Login.GIB)
                     {
                         btnHistory.Visible = true;
                     }
@@ -886,7 +886,7 @@ namespace JalvoZo.Forms.검색
 
         private void btnHistory_Click(object sender, EventArgs e)
         {
-            JalvoZo.Forms.검색.기부금증명서이력 Sub = new JalvoZo.Forms.검색.기부금증명서이력();          
+            DimodeChurch.Forms.검색.기부금증명서이력 Sub = new DimodeChurch.Forms.검색.기부금증명서이력();          
             Sub.Show();
         }
         private void CallBackGetCode(String code, String cont, Boolean close)

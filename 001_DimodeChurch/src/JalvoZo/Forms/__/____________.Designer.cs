@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.검색
+namespace DimodeChurch.Forms.검색
 {
     partial class 기간중십일조없는교인검색
     {

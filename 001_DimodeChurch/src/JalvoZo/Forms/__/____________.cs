@@ -1,12 +1,12 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using System.Text;
 
-namespace JalvoZo.Forms.검색
+namespace DimodeChurch.Forms.검색
 {
     public partial class 기간중십일조없는교인검색 : DimodeBaseSDI
     {
@@ -201,15 +201,15 @@ namespace JalvoZo.Forms.검색
                     string strViewType = DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
 
                     _mdiForm._lastQry = sbTempQry.ToString();
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sbTempQry.ToString(), sbStateCnt.ToString());
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sbTempQry.ToString(), sbStateCnt.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
 
                     _mdiForm.ShowResForm("검색결과");
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sbTempQry.ToString());
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sbTempQry.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
             }
             catch (Exception ex) { DisplayError(this.Name, ex.Message, ex); }
@@ -313,15 +313,15 @@ namespace JalvoZo.Forms.검색
                     string strViewType = DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
 
                     _mdiForm._lastQry = sbTempQry.ToString();
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sbTempQry.ToString(), sbStateCnt.ToString());
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sbTempQry.ToString(), sbStateCnt.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
 
                     _mdiForm.ShowResForm("검색결과");
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sbTempQry.ToString());
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sbTempQry.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
             }
             catch (Exception ex) { DisplayError(this.Name, ex.Message, ex); }
@@ -415,14 +415,14 @@ namespace JalvoZo.Forms.검색
                     string strViewType = DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
 
                     _mdiForm._lastQry = sbTempQry.ToString();
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sbTempQry.ToString(), sbStateCnt.ToString());
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sbTempQry.ToString(), sbStateCnt.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sbTempQry.ToString());
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sbTempQry.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
             }
             catch (Exception ex) { DisplayError(this.Name, ex.Message, ex); }

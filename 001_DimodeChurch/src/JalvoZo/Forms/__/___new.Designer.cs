@@ -1,6 +1,6 @@
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
-    partial class 로그인new
+    partial class 로그인
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -18,22 +18,22 @@ namespace JalvoZo.Forms.공통
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(로그인new));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(로그인));
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.webBrowser = new System.Windows.Forms.WebBrowser();
-            this.DBUpdate = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.pnlBanner = new IxveNix.Win.Controls.CaldalixPanel();
-            this.lblBannerDetailView = new IxveNix.Win.Controls.CaldalixLabel();
-            this.lblNextImage = new IxveNix.Win.Controls.CaldalixLabel();
-            this.lblPrevImage = new IxveNix.Win.Controls.CaldalixLabel();
+            this.DBUpdate = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.pnlBanner = new IxveNix.Win.Controls.DimodePanel();
+            this.lblBannerDetailView = new IxveNix.Win.Controls.DimodeLabel();
+            this.lblNextImage = new IxveNix.Win.Controls.DimodeLabel();
+            this.lblPrevImage = new IxveNix.Win.Controls.DimodeLabel();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.caldalixLabel5 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.caldalixPictureBox2 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.caldalixPictureBox1 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.Login = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.txtID = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtPW = new IxveNix.Win.Controls.CaldalixTextBox();
+            this.caldalixLabel1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.caldalixLabel5 = new IxveNix.Win.Controls.DimodeLabel();
+            this.caldalixPictureBox2 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.caldalixPictureBox1 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.Login = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.txtID = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtPW = new IxveNix.Win.Controls.DimodeTextBox();
             this.pnlBanner.SuspendLayout();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.caldalixPictureBox2)).BeginInit();
@@ -58,13 +58,13 @@ namespace JalvoZo.Forms.공통
             // DBUpdate
             // 
             this.DBUpdate.BackColor = System.Drawing.SystemColors.ButtonFace;
-            this.DBUpdate.ButtonType = default(IxveNix.Win.Controls.CaldalixFlatButton.BtnType);
+            this.DBUpdate.ButtonType = default(IxveNix.Win.Controls.DimodeFlatButton.BtnType);
             this.DBUpdate.FlatAppearance.BorderSize = 0;
             this.DBUpdate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.DBUpdate.Font = new System.Drawing.Font("굴림", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.DBUpdate.ForeColor = System.Drawing.Color.White;
             this.DBUpdate.Location = new System.Drawing.Point(1034, 622);
-            this.DBUpdate.MessageBoxType = default(IxveNix.Win.Controls.CaldalixFlatButton.MsgType);
+            this.DBUpdate.MessageBoxType = default(IxveNix.Win.Controls.DimodeFlatButton.MsgType);
             this.DBUpdate.Name = "DBUpdate";
             this.DBUpdate.Size = new System.Drawing.Size(17, 14);
             this.DBUpdate.TabIndex = 3;
@@ -74,7 +74,7 @@ namespace JalvoZo.Forms.공통
             // 
             // pnlBanner
             // 
-            this.pnlBanner.BackgroundImage = global::JalvoZo.Properties.Resources.bannervaccine;
+            this.pnlBanner.BackgroundImage = global::DimodeChurch.Properties.Resources.bannervaccine;
             this.pnlBanner.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pnlBanner.Controls.Add(this.lblBannerDetailView);
             this.pnlBanner.Controls.Add(this.lblNextImage);
@@ -141,7 +141,7 @@ namespace JalvoZo.Forms.공통
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.Color.White;
-            this.panel1.BackgroundImage = global::JalvoZo.Properties.Resources.Login;
+            this.panel1.BackgroundImage = global::DimodeChurch.Properties.Resources.Login;
             this.panel1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.panel1.Controls.Add(this.caldalixLabel1);
             this.panel1.Controls.Add(this.caldalixLabel5);
@@ -183,7 +183,7 @@ namespace JalvoZo.Forms.공통
             // caldalixPictureBox2
             // 
             this.caldalixPictureBox2.BackColor = System.Drawing.Color.Transparent;
-            this.caldalixPictureBox2.BackgroundImage = global::JalvoZo.Properties.Resources.Login_password;
+            this.caldalixPictureBox2.BackgroundImage = global::DimodeChurch.Properties.Resources.Login_password;
             this.caldalixPictureBox2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.caldalixPictureBox2.Location = new System.Drawing.Point(108, 275);
             this.caldalixPictureBox2.Name = "caldalixPictureBox2";
@@ -195,7 +195,7 @@ namespace JalvoZo.Forms.공통
             // caldalixPictureBox1
             // 
             this.caldalixPictureBox1.BackColor = System.Drawing.Color.Transparent;
-            this.caldalixPictureBox1.BackgroundImage = global::JalvoZo.Properties.Resources.Login_ID;
+            this.caldalixPictureBox1.BackgroundImage = global::DimodeChurch.Properties.Resources.Login_ID;
             this.caldalixPictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.caldalixPictureBox1.Location = new System.Drawing.Point(108, 206);
             this.caldalixPictureBox1.Name = "caldalixPictureBox1";
@@ -207,13 +207,13 @@ namespace JalvoZo.Forms.공통
             // Login
             // 
             this.Login.BackColor = System.Drawing.Color.FromArgb(30, 90, 178);
-            this.Login.ButtonType = default(IxveNix.Win.Controls.CaldalixFlatButton.BtnType);
+            this.Login.ButtonType = default(IxveNix.Win.Controls.DimodeFlatButton.BtnType);
             this.Login.FlatAppearance.BorderSize = 0;
             this.Login.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Login.Font = new System.Drawing.Font("굴림", 16F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.Login.ForeColor = System.Drawing.Color.White;
             this.Login.Location = new System.Drawing.Point(218, 377);
-            this.Login.MessageBoxType = default(IxveNix.Win.Controls.CaldalixFlatButton.MsgType);
+            this.Login.MessageBoxType = default(IxveNix.Win.Controls.DimodeFlatButton.MsgType);
             this.Login.Name = "Login";
             this.Login.Size = new System.Drawing.Size(213, 51);
             this.Login.TabIndex = 2;
@@ -231,7 +231,7 @@ namespace JalvoZo.Forms.공통
             this.txtID.Name = "txtID";
             this.txtID.Size = new System.Drawing.Size(340, 25);
             this.txtID.TabIndex = 0;
-            this.txtID.TextBoxType = default(IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType);
+            this.txtID.TextBoxType = default(IxveNix.Win.Controls.DimodeTextBox.TxtBoxType);
             this.txtID.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtID_KeyDown);
             // 
             // txtPW
@@ -244,22 +244,22 @@ namespace JalvoZo.Forms.공통
             this.txtPW.Name = "txtPW";
             this.txtPW.Size = new System.Drawing.Size(340, 25);
             this.txtPW.TabIndex = 1;
-            this.txtPW.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Password;
+            this.txtPW.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Password;
             this.txtPW.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPW_KeyDown);
             // 
-            // 로그인new
+            // 로그인
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.AutoSize = true;
-            this.BackgroundImage = global::JalvoZo.Properties.Resources.LoginBackground_170823;
+            this.BackgroundImage = global::DimodeChurch.Properties.Resources.LoginBackground_170823;
             this.ClientSize = new System.Drawing.Size(1076, 643);
             this.Controls.Add(this.webBrowser);
             this.Controls.Add(this.DBUpdate);
             this.Controls.Add(this.pnlBanner);
             this.Controls.Add(this.panel1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.Name = "로그인new";
+            this.Name = "로그인";
             this.Text = "renvotor 교적관리 로그인";
             this.Activated += new System.EventHandler(this.로그인new_Activated);
             this.Load += new System.EventHandler(this.로그인new_Load);
@@ -275,20 +275,20 @@ namespace JalvoZo.Forms.공통
 
         #endregion
 
-        private IxveNix.Win.Controls.CaldalixTextBox txtID;
-        private IxveNix.Win.Controls.CaldalixTextBox txtPW;
+        private IxveNix.Win.Controls.DimodeTextBox txtID;
+        private IxveNix.Win.Controls.DimodeTextBox txtPW;
         private System.Windows.Forms.Panel panel1;
-        private IxveNix.Win.Controls.CaldalixFlatButton Login;
-        private IxveNix.Win.Controls.CaldalixLabel lblPrevImage;
-        private IxveNix.Win.Controls.CaldalixPanel pnlBanner;
-        private IxveNix.Win.Controls.CaldalixLabel lblNextImage;
+        private IxveNix.Win.Controls.DimodeFlatButton Login;
+        private IxveNix.Win.Controls.DimodeLabel lblPrevImage;
+        private IxveNix.Win.Controls.DimodePanel pnlBanner;
+        private IxveNix.Win.Controls.DimodeLabel lblNextImage;
         private System.Windows.Forms.Timer timer1;
-        private IxveNix.Win.Controls.CaldalixFlatButton DBUpdate;
-        private IxveNix.Win.Controls.CaldalixLabel lblBannerDetailView;
+        private IxveNix.Win.Controls.DimodeFlatButton DBUpdate;
+        private IxveNix.Win.Controls.DimodeLabel lblBannerDetailView;
         private System.Windows.Forms.WebBrowser webBrowser;
-        private IxveNix.Win.Controls.CaldalixPictureBox caldalixPictureBox1;
-        private IxveNix.Win.Controls.CaldalixPictureBox caldalixPictureBox2;
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel1;
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel5;
+        private IxveNix.Win.Controls.DimodePictureBox caldalixPictureBox1;
+        private IxveNix.Win.Controls.DimodePictureBox caldalixPictureBox2;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel1;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel5;
     }
 }

@@ -7,25 +7,13 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using JalvoZo.DTO;
-using JalvoZo.BizLogic;
-using JalvoZo.Forms.천활성;
 using IxveNix.Win;
-using IxveNix.Win.CaldalixUtils;
-using IxveNix.Win.DataAccess;
-using IxveNix.Win.Communication.CommunicationB001;
+using IxveNix.Win.DimodeUtils;
 using System.Runtime.InteropServices;
-using IxveNix.DataAccess;
-using IxveNix.Win49;
-using IxveNix.Win.Controls;
-using GlassButton;
-using IxveNix.Common;
-using System.Net.Json;
-using System.Web;
 
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
-    public partial class 로그인new : CaldalixBaseSDI_NoGBFill
+    public partial class 로그인 : DimodeBaseSDI_NoGBFill
     {
         private bool BannerContinue = true;
         List<Image> BannerImages = new List<Image>()
@@ -41,7 +29,7 @@ namespace JalvoZo.Forms.공통
         int BannerImageIdx = 0;
        
 
-        public 로그인new()
+        public 로그인()
         {
             InitializeComponent();
             Visible = false;
@@ -54,7 +42,7 @@ namespace JalvoZo.Forms.공통
             {
                 if (LoginCheck())
                 {
-                    CaldalixRegistry.SetRegistryProfile("DIMODELOGIN", "USER", txtID.Text);
+                    DimodeRegistry.SetRegistryProfile("DIMODELOGIN", "USER", txtID.Text);
                     this.DialogResult = System.Windows.Forms.DialogResult.OK;
                     Close();
                 }
@@ -80,7 +68,7 @@ namespace JalvoZo.Forms.공통
 
         private void 로그인new_Activated(object sender, EventArgs e)
         {
-            txtID.Text = IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("DIMODELOGIN", "USER");
+            txtID.Text = DimodeRegistry.GetRigistryProfile("DIMODELOGIN", "USER");
             if (!txtID.Text.Equals(""))
             {
                 txtPW.Focus();
@@ -447,7 +435,7 @@ namespace JalvoZo.Forms.공통
                     sb.AppendLine(" AND (MEM = '*' OR MEM = 1) ");
                     sb.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST('" + txtPW.Text.Trim().Replace("'", "") + "' as varchar(512))) ");
 
-                    double dRBCnt = CaldalixUtils.Code.GetNumberFromDataBase(sb.ToString());
+                    double dRBCnt = Code.GetNumberFromDataBase(sb.ToString());
 
                     if (dRBCnt > 0)
                     {
@@ -516,7 +504,7 @@ namespace JalvoZo.Forms.공통
                         if (Constants.Login.V_PERMCODE.Substring(10, 1).Equals("1")) Constants.Login.V_PERMCODE_VPR = true;//변경
                         if (Constants.Login.V_PERMCODE.Substring(11, 1).Equals("1")) Constants.Login.V_PERMCODE_VPU = true;//설정
 
-                        Constants.Login.IS_SMS = CaldalixUtils.Code.GetBoolByNumber(ds.Tables[0].Rows[0]["IS_SMS"].ToString());
+                        Constants.Login.IS_SMS = Code.GetBoolByNumber(ds.Tables[0].Rows[0]["IS_SMS"].ToString());
 
                         if (ds.Tables[0].Rows[0]["IS_PASTOR"].ToString().Equals("2"))
                         {
@@ -583,7 +571,7 @@ namespace JalvoZo.Forms.공통
                         {
                             Constants.Login.IS_ACADEMY = true;
                         }
-                        Constants.Login.IS_CAR = CaldalixUtils.Code.GetBoolByNumber(ds.Tables[0].Rows[0]["CAR"].ToString());
+                        Constants.Login.IS_CAR = Code.GetBoolByNumber(ds.Tables[0].Rows[0]["CAR"].ToString());
 
                         int passwordstrength = PasswordAdvisor.CheckStrength(txtPW.Text.Trim());
 
@@ -653,7 +641,7 @@ namespace JalvoZo.Forms.공통
                             if (Constants.Login.V_PERMCODE.Substring(10, 1).Equals("1")) Constants.Login.V_PERMCODE_VPR = true;//변경
                             if (Constants.Login.V_PERMCODE.Substring(11, 1).Equals("1")) Constants.Login.V_PERMCODE_VPU = true;//설정
 
-                            Constants.Login.IS_SMS = CaldalixUtils.Code.GetBoolByNumber(ds.Tables[0].Rows[0]["IS_SMS"].ToString());
+                            Constants.Login.IS_SMS = Code.GetBoolByNumber(ds.Tables[0].Rows[0]["IS_SMS"].ToString());
 
                             if (ds.Tables[0].Rows[0]["IS_PASTOR"].ToString().Equals("2"))
                             {
@@ -701,7 +689,7 @@ namespace JalvoZo.Forms.공통
                                 Constants.Login.IS_DANGHOI = true;
                             }
 
-                            Constants.Login.IS_CAR = CaldalixUtils.Code.GetBoolByNumber(ds.Tables[0].Rows[0]["CAR"].ToString());
+                            Constants.Login.IS_CAR = Code.GetBoolByNumber(ds.Tables[0].Rows[0]["CAR"].ToString());
 
                             int passwordstrength = PasswordAdvisor.CheckStrength(txtPW.Text.Trim());
 

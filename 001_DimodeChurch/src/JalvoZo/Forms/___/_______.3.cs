@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 
 namespace JalvoZo.Forms.바코드
 {
@@ -426,18 +426,18 @@ namespace JalvoZo.Forms.바코드
             {
                 // An empty value means nothing was saved yet, and the combo keeps its current
                 // selection. A saved -1 restores "no selection".
-                if (!CaldalixRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX1").Equals(""))
-                    cboOrder1.SelectedIndex = Convert.ToInt32(CaldalixRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX1"));
+                if (!DimodeRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX1").Equals(""))
+                    cboOrder1.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX1"));
 
-                if (!CaldalixRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX2").Equals(""))
-                    cboOrder2.SelectedIndex = Convert.ToInt32(CaldalixRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX2"));
+                if (!DimodeRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX2").Equals(""))
+                    cboOrder2.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX2"));
 
-                if (!CaldalixRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX3").Equals(""))
-                    cboOrder3.SelectedIndex = Convert.ToInt32(CaldalixRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX3"));
+                if (!DimodeRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX3").Equals(""))
+                    cboOrder3.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("BARCODEATTSEARCH", "ORDERINDEX3"));
 
                 // Only "1" turns the option on. Any other value leaves the checkbox as it is, so
                 // this never unchecks it.
-                if (CaldalixRegistry.GetRigistryProfile("BARCODEATTSEARCH", "DUPLICATECHECK").Equals("1"))
+                if (DimodeRegistry.GetRigistryProfile("BARCODEATTSEARCH", "DUPLICATECHECK").Equals("1"))
                 {
                     chkOne.Checked = true;
                 }
@@ -460,18 +460,18 @@ namespace JalvoZo.Forms.바코드
             {
                 // SelectedIndex is saved as text, and -1 is stored when no sort is chosen. It is
                 // read back with Convert.ToInt32 when the settings load.
-                CaldalixRegistry.SetRegistryProfile("BARCODEATTSEARCH", "ORDERINDEX1", cboOrder1.SelectedIndex.ToString());
-                CaldalixRegistry.SetRegistryProfile("BARCODEATTSEARCH", "ORDERINDEX2", cboOrder2.SelectedIndex.ToString());
-                CaldalixRegistry.SetRegistryProfile("BARCODEATTSEARCH", "ORDERINDEX3", cboOrder3.SelectedIndex.ToString());
+                DimodeRegistry.SetRegistryProfile("BARCODEATTSEARCH", "ORDERINDEX1", cboOrder1.SelectedIndex.ToString());
+                DimodeRegistry.SetRegistryProfile("BARCODEATTSEARCH", "ORDERINDEX2", cboOrder2.SelectedIndex.ToString());
+                DimodeRegistry.SetRegistryProfile("BARCODEATTSEARCH", "ORDERINDEX3", cboOrder3.SelectedIndex.ToString());
 
                 // Writing "0" explicitly means a later load sees a definite off value instead of
                 // an empty one.
                 if (chkOne.Checked)
                 {
-                    CaldalixRegistry.SetRegistryProfile("BARCODEATTSEARCH", "DUPLICATECHECK", "1");
+                    DimodeRegistry.SetRegistryProfile("BARCODEATTSEARCH", "DUPLICATECHECK", "1");
                 }
                 else {
-                    CaldalixRegistry.SetRegistryProfile("BARCODEATTSEARCH", "DUPLICATECHECK", "0");
+                    DimodeRegistry.SetRegistryProfile("BARCODEATTSEARCH", "DUPLICATECHECK", "0");
                 }
             }
             catch (Exception ex)

@@ -1,5 +1,4 @@
-using IxveNix.Win.CaldalixUtils;
-using IxveNix.Win.ExtMethods;
+using IxveNix.Win.DimodeUtils;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,15 +6,15 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.DataAccess;
 using IxveNix.Win;
-using JalvoZo.Forms;
+using DimodeChurch.Forms;
 
-namespace JalvoZo.Forms.검색결과
+namespace DimodeChurch.Forms.검색결과
 {
     /// <summary>
     /// Dialog that moves members between the member table and the removed-members table. The target
     /// is always the table not currently selected in the main form.
     /// </summary>
-    public class DB이동 : CaldalixBaseSDI
+    public class DB이동 : DimodeBaseSDI
     {
         private System.ComponentModel.IContainer components = null;
         private IxveNix.Win.Controls.CaldalixListBox listPTable;
@@ -30,7 +29,7 @@ namespace JalvoZo.Forms.검색결과
         private bool isOnePersonOnly = false;
 
         private IxveNix.Win.Controls.CaldalixLabel lblYou;
-        private JalvoZo.Forms.공통.유튜브동영상안내_삭제 _frmYou = new JalvoZo.Forms.공통.유튜브동영상안내_삭제();
+        private DimodeChurch.Forms.공통.유튜브동영상안내_삭제 _frmYou = new DimodeChurch.Forms.공통.유튜브동영상안내_삭제();
 
         public DB이동()
         {
@@ -109,13 +108,13 @@ namespace JalvoZo.Forms.검색결과
 
                 aryListCols.Add(new DictionaryEntry("NAME", _pname));
                 aryListCols.Add(new DictionaryEntry("Pastor", Constants.Login.USERNAME));
-                aryListCols.Add(new DictionaryEntry("MeetingDay", IxveNix.Win.CaldalixUtils.CaldalixDate.GetServerYearMonthDay10()));
+                aryListCols.Add(new DictionaryEntry("MeetingDay", IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10()));
                 aryListCols.Add(new DictionaryEntry("Special", special));
 
-                string sqlSpecial = IxveNix.Win.CaldalixUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.CELLSPECIAL, aryListCols);
+                string sqlSpecial = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.CELLSPECIAL, aryListCols);
                 // Errors are caught and shown here, so a failed memo insert does not undo or stop
                 // the move that was already done.
-                int rowsAfffected = IxveNix.DataAccess.DataAccess.Execute(
+                int rowsAfffected = IxveNix.Win.DataAccess.Execute(
                                                                                     sqlSpecial,
                                                                                     this.Name,
                                                                                     this.Name,
@@ -175,7 +174,7 @@ namespace JalvoZo.Forms.검색결과
                 _mdiForm.ShowResForm("검색결과");
 
                 if ( ! isOnePersonOnly ) 
-                    aryListHidsPIDsNAMEs  = ((JalvoZo.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEs();
+                    aryListHidsPIDsNAMEs  = ((DimodeChurch.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEs();
                 else
                 {
                     // Single-person mode takes the ID and NAME of the main form's current row
@@ -258,7 +257,7 @@ namespace JalvoZo.Forms.검색결과
                                 DataTable dtCount = DataAccess.GetDataSet(sqlCount).Tables[0];
                                 // Any nonzero count asks about this one member. Cancel skips only
                                 // that member, and the loop continues.
-                                if (!IxveNix.Win.CaldalixUtils.Code.GetZero(dtCount.Rows[0][0]).ToString().Equals("0"))
+                                if (!IxveNix.Win.DimodeUtils.Code.GetZero(dtCount.Rows[0][0]).ToString().Equals("0"))
                                 {
                                     string confirmOffering = string.Format("[{0}]{1} 님" + Environment.NewLine + "금(전)년도 헌금이 입력되어 있습니다." + Environment.NewLine + "그래도 이동하시겠습니까?", entry.Key.ToString(), entry.Value.ToString());
                                     // Offering warnings are per member, while the removal
@@ -285,8 +284,8 @@ namespace JalvoZo.Forms.검색결과
 
                                 // UPDATE 확인 및 UPDATE DATE 갱신
                                 sqlInsert = " UPDATE " + targetTable
-                                            + " SET MOVEDDAY = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetServerYearMonthDay10() + "', " +
-                                            "     UPDATEDATE = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetCurrentDateTimeType1() +
+                                            + " SET MOVEDDAY = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10() + "', " +
+                                            "     UPDATEDATE = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() +
                                             "' WHERE ID = " + Convert.ToDecimal(entry.Key.ToString());
                                 // Stamps the copied row with the server date as the move day and
                                 // the current time as its update time.
@@ -304,8 +303,8 @@ namespace JalvoZo.Forms.검색결과
 
                                 // UPDATE 확인 및 UPDATE DATE 갱신
                                 sqlInsert = " UPDATE " + targetTable
-                                            + " SET MOVEDDAY = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetServerYearMonthDay10() + "', " +
-                                            "     UPDATEDATE = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetCurrentDateTimeType1() +
+                                            + " SET MOVEDDAY = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10() + "', " +
+                                            "     UPDATEDATE = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() +
                                             "' WHERE ID = " + Convert.ToDecimal(entry.Key.ToString());
 
                                 rowsAfffected = DataAccess.Execute(sqlInsert, this.Name, "저장", entry.Key.ToString(), entry.Value.ToString());
@@ -355,7 +354,7 @@ namespace JalvoZo.Forms.검색결과
                             }
                             sqlCount = string.Format(sqlCount, sumParts);
                             DataTable dtCount = DataAccess.GetDataSet(sqlCount).Tables[0];
-                            if (!IxveNix.Win.CaldalixUtils.Code.GetZero(dtCount.Rows[0][0]).ToString().Equals("0"))
+                            if (!IxveNix.Win.DimodeUtils.Code.GetZero(dtCount.Rows[0][0]).ToString().Equals("0"))
                             {
                                 string confirmOffering = string.Format("[{0}]{1} 님" + Environment.NewLine + "금(전)년도 헌금이 입력되어 있습니다." + Environment.NewLine + "그래도 이동하시겠습니까?", entry.Key.ToString(), entry.Value.ToString());
                                 if (ConfirmMessage(confirmOffering, "진행(&A)", "취소(&C)", false) != DialogResult.OK)
@@ -374,8 +373,8 @@ namespace JalvoZo.Forms.검색결과
 
                             // UPDATE 확인 및 UPDATE DATE 갱신
                             sqlInsert = " UPDATE " + targetTable
-                                        + " SET MOVEDDAY = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetServerYearMonthDay10() + "', " +
-                                        "     UPDATEDATE = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetCurrentDateTimeType1() +
+                                        + " SET MOVEDDAY = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10() + "', " +
+                                        "     UPDATEDATE = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() +
                                         "' WHERE ID = " + Convert.ToDecimal(entry.Key.ToString());
                             rowsAfffected = DataAccess.Execute(sqlInsert, this.Name, "저장", entry.Key.ToString(), entry.Value.ToString());
 
@@ -395,8 +394,8 @@ namespace JalvoZo.Forms.검색결과
 
                                 // UPDATE 확인 및 UPDATE DATE 갱신
                                 sqlInsert = " UPDATE " + targetTable
-                                            + " SET MOVEDDAY = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetServerYearMonthDay10() + "', " +
-                                            "     UPDATEDATE = '" + IxveNix.Win.CaldalixUtils.CaldalixDate.GetCurrentDateTimeType1() +
+                                            + " SET MOVEDDAY = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10() + "', " +
+                                            "     UPDATEDATE = '" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() +
                                             "' WHERE ID = " + Convert.ToDecimal(entry.Key.ToString());
                                 rowsAfffected = DataAccess.Execute(sqlInsert, this.Name, "저장", entry.Key.ToString(), entry.Value.ToString());
 
@@ -416,7 +415,7 @@ namespace JalvoZo.Forms.검색결과
                 }
                 // Runs only after the loop completes. Dirty makes FormClosed refresh the result
                 // grid.
-                JalvoZo.Forms.설정.일괄코드적용.SetVHidUpdate();
+                DimodeChurch.Forms.설정.일괄코드적용.SetVHidUpdate();
                 this.Dirty = true;
                 this.InformationMessage("자료 처리가 완료되었습니다.");
                 this.Close();
@@ -440,15 +439,15 @@ namespace JalvoZo.Forms.검색결과
                     {
                         // 폐쇄될 때 메인 폼의 결과창에 쿼리를 새로 날린다.
                         this._mdiForm.ShowResForm("검색결과");
-                        ((JalvoZo.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(this._mdiForm._lastQryFirst, this._mdiForm._lastQryMainCount);
-                        ((JalvoZo.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                        ((DimodeChurch.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(this._mdiForm._lastQryFirst, this._mdiForm._lastQryMainCount);
+                        ((DimodeChurch.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                     }
                 }
                 else
                 {
                     // 폐쇄될 때 메인 폼의 결과창에 쿼리를 새로 날린다.
                     this._mdiForm.ShowResForm("검색결과");
-                    ((JalvoZo.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                    ((DimodeChurch.Forms.보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                 }
 
                 // The video window is closed only on the path where something was moved.
@@ -474,7 +473,7 @@ namespace JalvoZo.Forms.검색결과
             {
                 _frmYou.Close();
             }
-            _frmYou = new JalvoZo.Forms.공통.유튜브동영상안내_삭제();
+            _frmYou = new DimodeChurch.Forms.공통.유튜브동영상안내_삭제();
             _frmYou.MdiParent = this.Owner;
             _frmYou.StartPosition = FormStartPosition.Manual;
             _frmYou.Location = new System.Drawing.Point(0, 0);
@@ -610,7 +609,7 @@ namespace JalvoZo.Forms.검색결과
             this.lblYou.BackColor = System.Drawing.Color.Transparent;
             this.lblYou.CustomDefaultBorderColor = System.Drawing.Color.Black;
             this.lblYou.CustomFocusedBorderColor = System.Drawing.Color.Blue;
-            this.lblYou.Image = global::JalvoZo.Properties.Resources.btn_youtube;
+            this.lblYou.Image = global::DimodeChurch.Properties.Resources.btn_youtube;
             this.lblYou.Location = new System.Drawing.Point(201, 0);
             this.lblYou.Name = "lblYou";
             this.lblYou.Size = new System.Drawing.Size(147, 39);

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using JalvoZo;
+using DimodeChurch;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
@@ -11,7 +11,7 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 
-namespace JalvoZo.Forms.검색결과
+namespace DimodeChurch.Forms.검색결과
 {
     public partial class 셀원이동 : DimodeBaseSDI
     {

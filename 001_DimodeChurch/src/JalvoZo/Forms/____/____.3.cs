@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Forms.보기;
+using DimodeChurch.Forms.보기;
 
 
-namespace JalvoZo.Forms.검색결과
+namespace DimodeChurch.Forms.검색결과
 {
     /// <summary>
     /// 학교추가
@@ -245,7 +245,7 @@ namespace JalvoZo.Forms.검색결과
                 _mdiForm.ShowResForm("검색결과");
                 // Each entry's Key is used as the member ID and its Value as the name in every
                 // statement below.
-                ArrayList arrPIDList = ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEs();
+                ArrayList arrPIDList = ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEs();
 
                 // With no members selected the window closes after the message. A missing year
                 // keeps it open so the user can pick one.
@@ -446,14 +446,14 @@ namespace JalvoZo.Forms.검색결과
                     if (!_mdiForm._lastQryFirst.Equals(""))
                     {
                         _mdiForm.ShowResForm("검색결과");
-                        ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQryFirst, _mdiForm._lastQryMainCount);
-                        ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                        ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQryFirst, _mdiForm._lastQryMainCount);
+                        ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                     }
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                 }
             }
             catch (System.Exception Exp)

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.검색결과
+namespace DimodeChurch.Forms.검색결과
 {
     partial class 셀원이동
     {

@@ -4,7 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Constants;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 
 namespace JalvoZo.Forms.교세월보
 {

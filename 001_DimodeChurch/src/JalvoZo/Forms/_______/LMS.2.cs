@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using IxveNix.Win;
 using IxveNix.Win.Constants;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 
 #endregion
 
@@ -135,8 +135,8 @@ namespace JalvoZo.Forms.디모데장문전송
                 ArrayList email = new ArrayList();
                 email.Add(new DictionaryEntry("-1", "없음"));
                 
-                string sdate = CaldalixDate.GetServerYearMonthDay10();
-                string edate = CaldalixDate.GetCurrentDateTimeType5();
+                string sdate = DimodeDate.GetServerYearMonthDay10();
+                string edate = DimodeDate.GetCurrentDateTimeType5();
 
                 // With send type "1" only HANDPHONE is used. Otherwise an empty HANDPHONE falls
                 // back to TEL. The number chosen at the later selection step must match the one
@@ -469,8 +469,8 @@ namespace JalvoZo.Forms.디모데장문전송
                 // Errors are written to history with the same form name and action as normal
                 // sends, then shown to the user. The false result lets the caller tell a failure
                 // apart from a skip.
-                string sdate = CaldalixDate.GetServerYearMonthDay10();
-                string edate = CaldalixDate.GetCurrentDateTimeType5();
+                string sdate = DimodeDate.GetServerYearMonthDay10();
+                string edate = DimodeDate.GetCurrentDateTimeType5();
                 ArrayList history = new ArrayList();
                 history.Add(new DictionaryEntry("-1", "없음"));
                 DataAccess.WriteHistory(ex.Message, Name, "발송", Login.USERID, Login.USERPID, Login.USERNAME, history, sdate, edate);
@@ -496,15 +496,15 @@ namespace JalvoZo.Forms.디모데장문전송
                     // by USERPID. Elsewhere one shared value is used.
                     if (StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                     {
-                        this.txtCallbackNum.Text = CaldalixRegistry.GetRigistryProfile("SMS", "CALLBACKNUM" + Login.USERPID);
+                        this.txtCallbackNum.Text = DimodeRegistry.GetRigistryProfile("SMS", "CALLBACKNUM" + Login.USERPID);
                     }
                     else
                     {
-                        this.txtCallbackNum.Text = CaldalixRegistry.GetRigistryProfile("SMS", "CALLBACKNUM");
+                        this.txtCallbackNum.Text = DimodeRegistry.GetRigistryProfile("SMS", "CALLBACKNUM");
                     }
                     // "1", "2" and "3" select current, searched or selected persons. Anything else
                     // selects the current person.
-                    string whoType = CaldalixRegistry.GetRigistryProfile("SMS", "WHO");
+                    string whoType = DimodeRegistry.GetRigistryProfile("SMS", "WHO");
                     if (whoType.Equals("1"))
                     {
                         this.radioCurrentPerson.Checked = true;
@@ -522,7 +522,7 @@ namespace JalvoZo.Forms.디모데장문전송
                         this.radioCurrentPerson.Checked = true;
                     }
 
-                    string senderStat = CaldalixRegistry.GetRigistryProfile("SMS", "SENDUSER");
+                    string senderStat = DimodeRegistry.GetRigistryProfile("SMS", "SENDUSER");
                     if (senderStat.Equals("1"))
                     {
                         chkSendUser.Checked = true;
@@ -536,10 +536,10 @@ namespace JalvoZo.Forms.디모데장문전송
                         chkSendUser.Checked = false;
                     }
 
-                    this.txtSendName.Text = CaldalixRegistry.GetRigistryProfile("SMS", "SENDNAME");
+                    this.txtSendName.Text = DimodeRegistry.GetRigistryProfile("SMS", "SENDNAME");
                     // The sender-name box is enabled only when its checkbox is on, keeping the two
                     // in step.
-                    string senderNameStat = CaldalixRegistry.GetRigistryProfile("SMS", "SENDNAMECHK");
+                    string senderNameStat = DimodeRegistry.GetRigistryProfile("SMS", "SENDNAMECHK");
                     if (senderNameStat.Equals("1"))
                     {
                         chkSendName.Checked = true;
@@ -558,7 +558,7 @@ namespace JalvoZo.Forms.디모데장문전송
 
                     // "2" shows only the user's own registration numbers. Every other value shows
                     // all of them.
-                    string regType = CaldalixRegistry.GetRigistryProfile("SMS", "SHOWREGNO");
+                    string regType = DimodeRegistry.GetRigistryProfile("SMS", "SHOWREGNO");
                     if (regType.Equals("1"))
                     {
                         this.rdoAllRegNo.Checked = true;
@@ -573,7 +573,7 @@ namespace JalvoZo.Forms.디모데장문전송
                     }
 
                     // FASTLMS "1" turns on chkNoCheck. Any other value turns it off.
-                    string fastLms = CaldalixRegistry.GetRigistryProfile("SMS", "FASTLMS");
+                    string fastLms = DimodeRegistry.GetRigistryProfile("SMS", "FASTLMS");
                     if (fastLms.Equals("1"))
                         chkNoCheck.Checked = true;
                     else

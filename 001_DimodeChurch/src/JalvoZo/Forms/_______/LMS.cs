@@ -10,7 +10,7 @@ using JalvoZo.Forms.공통;
 
 using IxveNix.Win;
 using IxveNix.Win.Constants;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 
 namespace JalvoZo.Forms.디모데장문전송
@@ -36,7 +36,7 @@ namespace JalvoZo.Forms.디모데장문전송
             {
                 // The byte count comes from the counter text box rather than being recomputed from
                 // the message, so it is only as current as that box.
-                int iMsgByte = Convert.ToInt32(IxveNix.Win.CaldalixUtils.Code.GetZero(txtByte.Text));
+                int iMsgByte = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(txtByte.Text));
 
                 // 2000 bytes is the hard ceiling for a long message. Exactly 2000 is still
                 // allowed.
@@ -76,7 +76,7 @@ namespace JalvoZo.Forms.디모데장문전송
 
                 // Chooses which personal-detail window counts as "current member". An empty
                 // registry value falls back to 개인신상2.
-                string strZipCode = CaldalixRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                string strZipCode = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
                 if (strZipCode.Equals("")) strZipCode = "개인신상2";
 
                 if (strZipCode.Equals("개인신상2"))
@@ -204,7 +204,7 @@ namespace JalvoZo.Forms.디모데장문전송
                     {
                         // Without a reservation only the date is checked. With one, the chosen
                         // hour and minute are checked too, with seconds fixed at "00".
-                        if (!IxveNix.Win.CaldalixUtils.CaldalixDate.ValidSendSmsTime2(txtReservationDate.Text))
+                        if (!IxveNix.Win.DimodeUtils.DimodeDate.ValidSendSmsTime2(txtReservationDate.Text))
                         {
                             sendFlagCheck = false;
                             InformationMessage("과거 날짜로는 메세지를 보낼 수 없습니다. ");
@@ -213,7 +213,7 @@ namespace JalvoZo.Forms.디모데장문전송
                     }
                     else
                     {
-                        if (!CaldalixDate.ValidSendSmsTime1(txtReservationDate.Text,
+                        if (!DimodeDate.ValidSendSmsTime1(txtReservationDate.Text,
                                                             comboReservationHour.SelectedItemValue.ToString(),
                                                             comboReservationMinute.SelectedItemValue.ToString(),
                                                             "00"))
@@ -345,7 +345,7 @@ namespace JalvoZo.Forms.디모데장문전송
 
                     // A callback number that is not a registered real number would be rejected by
                     // the carrier, so it is blocked here.
-                    if (!IxveNix.Win.CaldalixUtils.Code.isValidSmsSendNum(txtCallbackNum.Text.Trim()))
+                    if (!IxveNix.Win.DimodeUtils.Code.isValidSmsSendNum(txtCallbackNum.Text.Trim()))
                     {
                         sendFlagCheck = false;
                         InformationMessage("회신번호가 등록 확인된 실제 전화번호가 아니면 발송되지 않습니다.");
@@ -356,7 +356,7 @@ namespace JalvoZo.Forms.디모데장문전송
                     // for both representative and mobile callback numbers.
                     if (!IxveNix.Win.Constants.StDf.SMSEXCEPTION.Equals("Y"))
                     {
-                        if (IxveNix.Win.Constants.StDf.SMS_DOCU_CHK && IxveNix.Win.CaldalixUtils.Code.isDelegateNum(txtCallbackNum.Text.Trim()))
+                        if (IxveNix.Win.Constants.StDf.SMS_DOCU_CHK && IxveNix.Win.DimodeUtils.Code.isDelegateNum(txtCallbackNum.Text.Trim()))
                         {
                             if (!JalvoZo.Forms.디모데문자전송.SMS.is233Board_Docu(txtCallbackNum.Text.Trim(), _smsCode))
                             {
@@ -365,7 +365,7 @@ namespace JalvoZo.Forms.디모데장문전송
                                 return;
                             }
                         }
-                        if (IxveNix.Win.Constants.StDf.SMS_DOCU_CHK && IxveNix.Win.CaldalixUtils.Code.isCellPhoneNum(txtCallbackNum.Text.Trim()))
+                        if (IxveNix.Win.Constants.StDf.SMS_DOCU_CHK && IxveNix.Win.DimodeUtils.Code.isCellPhoneNum(txtCallbackNum.Text.Trim()))
                         {
                             if (!JalvoZo.Forms.디모데문자전송.SMS.is233Board_Hino(txtCallbackNum.Text.Trim(), _smsCode))
                             {
@@ -384,11 +384,11 @@ namespace JalvoZo.Forms.디모데장문전송
                     }
 
                     // Keeps the last message text so it can be restored in the next session.
-                    CaldalixRegistry.SetRegistryProfile("LMS", "CALLBACKMSG_LMS", memoMsg.Text);
+                    DimodeRegistry.SetRegistryProfile("LMS", "CALLBACKMSG_LMS", memoMsg.Text);
                     txtCallbackNum.Enabled = false;
 
-                    string nowymd = CaldalixDate.GetServerYearMonthDay10();
-                    string nowhms = CaldalixDate.GetCurrentDateTimeType5();
+                    string nowymd = DimodeDate.GetServerYearMonthDay10();
+                    string nowhms = DimodeDate.GetCurrentDateTimeType5();
 
                     ArrayList arrSendWay = new ArrayList();
 
@@ -573,7 +573,7 @@ namespace JalvoZo.Forms.디모데장문전송
                     }
                     else
                     {
-                        sqlSmsCnt = "update " + TblNm.SMS_POOL + " set msgSubject = '" + IxveNix.Win.CaldalixUtils.Code.GetLeft(strMsgSubject.Replace(Environment.NewLine, ""), 6) + "'";
+                        sqlSmsCnt = "update " + TblNm.SMS_POOL + " set msgSubject = '" + IxveNix.Win.DimodeUtils.Code.GetLeft(strMsgSubject.Replace(Environment.NewLine, ""), 6) + "'";
                         result = DataAccess.Execute(sqlSmsCnt + sqlWhere, this.Name, "빠른문자", "-1", "SMS_POOL 문자 임시테이블 [msgSubject] 업데이트");
                     }
 
@@ -835,8 +835,8 @@ namespace JalvoZo.Forms.디모데장문전송
                 // and they are logged as one history entry.
                 if (this.DvSMS.Rows.Count != 0)
                 {
-                    string nowymd = CaldalixDate.GetServerYearMonthDay10();
-                    string nowhms = CaldalixDate.GetCurrentDateTimeType5();
+                    string nowymd = DimodeDate.GetServerYearMonthDay10();
+                    string nowhms = DimodeDate.GetCurrentDateTimeType5();
                     string sData = string.Empty;
                     foreach (DataGridViewRow row in DvSMS.Rows)
                     {

@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.보기.바로수정

@@ -1093,7 +1093,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 sbQuery1.AppendLine("FROM " + IxveNix.Win.Constants.TblNm.P);
                 sbQuery1.AppendLine("WHERE ID = '" + SqlText(_pid) + "'");
 
-                System.Data.DataSet ds = IxveNix.Win.Constants.DataAccess.GetDataSet(sbQuery1.ToString());
+                System.Data.DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sbQuery1.ToString());
 
                 if (ds.Tables[0].Rows.Count > 0)
                 {

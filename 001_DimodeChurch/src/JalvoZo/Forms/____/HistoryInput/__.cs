@@ -6,7 +6,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.CaldalixUtils;
+using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Forms;
 using IxveNix.Win.Constants;
 using IxveNix.Win.Structs;
@@ -31,7 +31,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                 InitializeComponent();
                 GetPermCode();
 
-                timeRANGE2CONVDAY.timeDateValue = IxveNix.Win.CaldalixUtils.CaldalixDate.GetServerYearMonthDay10();
+                timeRANGE2CONVDAY.timeDateValue = IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10();
 
                 // These two environments get the second YN list for attendance. Every other
                 // environment gets the first.
@@ -617,7 +617,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                 string nameDist = "";
                 // The person view in use comes from the registry, and empty means 개인신상2. Any other
                 // name leaves id and name empty.
-                string mFormNm = IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                string mFormNm = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
                 if (mFormNm.Equals(""))
                 {
                     mFormNm = "개인신상2";
@@ -647,9 +647,9 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                 int rowsaffected = 0;
 
                 string newYear;
-                newYear = CaldalixDate.GetServerYearMonthDay10();
+                newYear = DimodeDate.GetServerYearMonthDay10();
                 string newTime;
-                newTime = IxveNix.Win.CaldalixUtils.CaldalixDate.GetCurrentDateTimeType5();
+                newTime = IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType5();
 
                 // Family mode depends on the checkbox alone. Modify and delete always act on the
                 // one member from CurrentCells.
@@ -706,15 +706,15 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                             // empty one returned earlier.
                             if (timeRANGE2CONVDAY.timeDateValue.Trim().Equals(""))
                             {
-                                arrWhse.Add(new DictionaryEntry("YEAR", CaldalixDate.GetServerYear()));
-                                arrWhse.Add(new DictionaryEntry("MOVEDDAY", CaldalixDate.GetServerYearMonthDay10()));
-                                arrWhse.Add(new DictionaryEntry("ENDDAY", CaldalixDate.GetYearEndDateType1(CaldalixDate.GetServerYear())));
+                                arrWhse.Add(new DictionaryEntry("YEAR", DimodeDate.GetServerYear()));
+                                arrWhse.Add(new DictionaryEntry("MOVEDDAY", DimodeDate.GetServerYearMonthDay10()));
+                                arrWhse.Add(new DictionaryEntry("ENDDAY", DimodeDate.GetYearEndDateType1(DimodeDate.GetServerYear())));
                             }
                             else
                             {
                                 arrWhse.Add(new DictionaryEntry("YEAR", cboYear.Text));
                                 arrWhse.Add(new DictionaryEntry("MOVEDDAY", timeRANGE2CONVDAY.timeDateValue));
-                                arrWhse.Add(new DictionaryEntry("ENDDAY", CaldalixDate.GetYearEndDateType1(cboYear.Text)));
+                                arrWhse.Add(new DictionaryEntry("ENDDAY", DimodeDate.GetYearEndDateType1(cboYear.Text)));
                             }
 
                             // Recomputed per member from the same combos and year, so every member
@@ -734,7 +734,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
 
                             arrWhse.Add(new DictionaryEntry("CEllATT", comboCEllATT.Text));
 
-                            arrWhse.Add(new DictionaryEntry("UPDATEDATE", IxveNix.Win.CaldalixUtils.CaldalixDate.GetCurrentDateTimeType1()));
+                            arrWhse.Add(new DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
                             arrWhse.Add(new DictionaryEntry("DELETE_FLAG", "S"));
                             arrWhse.Add(new DictionaryEntry("AUTH_FLAG", "1"));
 
@@ -823,15 +823,15 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                     arrWhse.Add(new DictionaryEntry("PRGGBN", "1"));
                     if (timeRANGE2CONVDAY.timeDateValue.Trim().Equals(""))
                     {
-                        arrWhse.Add(new DictionaryEntry("YEAR", CaldalixDate.GetServerYear()));
-                        arrWhse.Add(new DictionaryEntry("MOVEDDAY", CaldalixDate.GetServerYearMonthDay10()));
-                        arrWhse.Add(new DictionaryEntry("ENDDAY", CaldalixDate.GetYearEndDateType1(CaldalixDate.GetServerYear())));
+                        arrWhse.Add(new DictionaryEntry("YEAR", DimodeDate.GetServerYear()));
+                        arrWhse.Add(new DictionaryEntry("MOVEDDAY", DimodeDate.GetServerYearMonthDay10()));
+                        arrWhse.Add(new DictionaryEntry("ENDDAY", DimodeDate.GetYearEndDateType1(DimodeDate.GetServerYear())));
                     }
                     else
                     {
                         arrWhse.Add(new DictionaryEntry("YEAR", cboYear.Text));
                         arrWhse.Add(new DictionaryEntry("MOVEDDAY", timeRANGE2CONVDAY.timeDateValue));
-                        arrWhse.Add(new DictionaryEntry("ENDDAY", CaldalixDate.GetYearEndDateType1(cboYear.Text)));
+                        arrWhse.Add(new DictionaryEntry("ENDDAY", DimodeDate.GetYearEndDateType1(cboYear.Text)));
                     }
                     arrWhse.Add(new DictionaryEntry("GID", GetRange2CodeType1()));
                     
@@ -846,7 +846,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                     // comboCEllATT - 교구참석여부
                     arrWhse.Add(new DictionaryEntry("CEllATT", comboCEllATT.Text));
 
-                    arrWhse.Add(new DictionaryEntry("UPDATEDATE", IxveNix.Win.CaldalixUtils.CaldalixDate.GetCurrentDateTimeType1()));
+                    arrWhse.Add(new DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
                     arrWhse.Add(new DictionaryEntry("DELETE_FLAG", "S"));
                     arrWhse.Add(new DictionaryEntry("AUTH_FLAG", "1"));
 
@@ -1056,15 +1056,15 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                 arrItem.Add(new DictionaryEntry("SRVNAME", comboRVNAME.Text));
                 if (timeRANGE2CONVDAY.timeDateValue.Trim().Equals(""))
                 {
-                    arrItem.Add(new DictionaryEntry("YEAR", CaldalixDate.GetServerYear()));
-                    arrItem.Add(new DictionaryEntry("MOVEDDAY", CaldalixDate.GetServerYearMonthDay10()));
-                    arrItem.Add(new DictionaryEntry("ENDDAY", CaldalixDate.GetYearEndDateType1(CaldalixDate.GetServerYear())));
+                    arrItem.Add(new DictionaryEntry("YEAR", DimodeDate.GetServerYear()));
+                    arrItem.Add(new DictionaryEntry("MOVEDDAY", DimodeDate.GetServerYearMonthDay10()));
+                    arrItem.Add(new DictionaryEntry("ENDDAY", DimodeDate.GetYearEndDateType1(DimodeDate.GetServerYear())));
                 }
                 else
                 {
                     arrItem.Add(new DictionaryEntry("YEAR", cboYear.Text));
                     arrItem.Add(new DictionaryEntry("MOVEDDAY", timeRANGE2CONVDAY.timeDateValue));
-                    arrItem.Add(new DictionaryEntry("ENDDAY", CaldalixDate.GetYearEndDateType1(cboYear.Text)));
+                    arrItem.Add(new DictionaryEntry("ENDDAY", DimodeDate.GetYearEndDateType1(cboYear.Text)));
                 }
                 // Unlike registration, this GID depends on the configured depth. It is the second
                 // level's key at depth "2", the third's at "3", and otherwise "99999999".
@@ -1481,7 +1481,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
               }
               // UPDATEDATE is set in every case, even when the select returned no table and
               // nothing else changes.
-              arrItem.Add(new DictionaryEntry("UPDATEDATE", CaldalixDate.GetCurrentDateTimeType1()));
+              arrItem.Add(new DictionaryEntry("UPDATEDATE", DimodeDate.GetCurrentDateTimeType1()));
 
               arrWhereExpr.Add(new DictionaryEntry("ID", Convert.ToDecimal(tagetId)));
 
@@ -1617,22 +1617,22 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
       {
           try
           {
-              if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("PRANGE2CONV", "USEYEAR").Equals("TRUE"))
+              if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("PRANGE2CONV", "USEYEAR").Equals("TRUE"))
               {
                   chkUpdateP.Checked = true;
               }
-              else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("PRANGE2CONV", "USEYEAR").Equals("FALSE"))
+              else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("PRANGE2CONV", "USEYEAR").Equals("FALSE"))
               {
                   chkUpdateP.Checked = false;
               }
               else
                   chkUpdateP.Checked = true;
 
-              if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("RANGE2MOVE", "CHKFAMILY").Equals("TRUE"))
+              if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("RANGE2MOVE", "CHKFAMILY").Equals("TRUE"))
               {
                   chkFamilyModify.Checked = true;
               }
-              else if (IxveNix.Win.CaldalixUtils.CaldalixRegistry.GetRigistryProfile("RANGE2MOVE", "CHKFAMILY").Equals("FALSE"))
+              else if (IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("RANGE2MOVE", "CHKFAMILY").Equals("FALSE"))
               {
                   chkFamilyModify.Checked = false;
               }
@@ -1664,14 +1664,14 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
           try
           {
               if (chkUpdateP.Checked)
-                  IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("PRANGE2CONV", "USEYEAR", "TRUE");
+                  IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("PRANGE2CONV", "USEYEAR", "TRUE");
               else
-                  IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("PRANGE2CONV", "USEYEAR", "FALSE");
+                  IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("PRANGE2CONV", "USEYEAR", "FALSE");
 
               if (chkFamilyModify.Checked)
-                  IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("RANGE2MOVE", "CHKFAMILY", "TRUE");
+                  IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("RANGE2MOVE", "CHKFAMILY", "TRUE");
               else
-                  IxveNix.Win.CaldalixUtils.CaldalixRegistry.SetRegistryProfile("RANGE2MOVE", "CHKFAMILY", "FALSE");
+                  IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("RANGE2MOVE", "CHKFAMILY", "FALSE");
 
           }
           catch (System.Exception ComErr)
@@ -1791,15 +1791,15 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
               cboRange2.SelectedIndex = -1;
               cboRange3.SelectedIndex = -1;
 
-              cboRange.Text = IxveNix.Win.CaldalixUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION1"].Value);
-              cboRange1.Text = IxveNix.Win.CaldalixUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION2"].Value);
-              cboRange2.Text = IxveNix.Win.CaldalixUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION3"].Value);
-              cboRange3.Text = IxveNix.Win.CaldalixUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION4"].Value);
+              cboRange.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION1"].Value);
+              cboRange1.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION2"].Value);
+              cboRange2.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION3"].Value);
+              cboRange3.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[row].Cells["SECTION4"].Value);
 
-              string sec1 = IxveNix.Win.CaldalixUtils.Code.GetZero(grdData.Rows[row].Cells["SEC1"].Value).ToString();
-              string sec2 = IxveNix.Win.CaldalixUtils.Code.GetZero(grdData.Rows[row].Cells["SEC2"].Value).ToString();
-              string sec3 = IxveNix.Win.CaldalixUtils.Code.GetZero(grdData.Rows[row].Cells["SEC3"].Value).ToString();
-              string sec4 = IxveNix.Win.CaldalixUtils.Code.GetZero(grdData.Rows[row].Cells["SEC4"].Value).ToString();
+              string sec1 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[row].Cells["SEC1"].Value).ToString();
+              string sec2 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[row].Cells["SEC2"].Value).ToString();
+              string sec3 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[row].Cells["SEC3"].Value).ToString();
+              string sec4 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[row].Cells["SEC4"].Value).ToString();
               
               // RANGECODE always takes SEC1. RANGE2CODE takes the deepest of SEC2..SEC4 that is
               // not "0", e.g. 12, 34, 0 gives 34. With all three "0" it keeps its old value.

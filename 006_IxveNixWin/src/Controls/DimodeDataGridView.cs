@@ -1,0 +1,179 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+
+namespace IxveNix.Win.Controls
+{
+    /// <summary>
+    /// Grid of the project's screens, with helpers that set up the columns of a bound table in
+    /// one call each, and an optional right-click menu that saves the grid for Excel.
+    /// </summary>
+    public class DimodeDataGridView : DataGridView
+    {
+        bool _contextUseExcel = false;
+        ContextMenuStrip _excelMenu;
+
+        /// <summary>
+        /// When true, a right-click menu offers to save the visible columns and rows as a CSV file
+        /// that Excel opens.
+        /// </summary>
+        [Category("IxveNix"), DefaultValue(false)]
+        public bool ContextUse_Excel
+        {
+            get { return _contextUseExcel; }
+            set
+            {
+                _contextUseExcel = value;
+                if (value)
+                {
+                    if (_excelMenu == null)
+                    {
+                        _excelMenu = new ContextMenuStrip();
+                        _excelMenu.Items.Add("엑셀로 저장", null, delegate { SaveForExcel(); });
+                    }
+                    ContextMenuStrip = _excelMenu;
+                }
+                else if (ContextMenuStrip == _excelMenu)
+                {
+                    ContextMenuStrip = null;
+                }
+            }
+        }
+
+        /// <summary>Every column stops sorting on header clicks.</summary>
+        public void SortDisable()
+        {
+            foreach (DataGridViewColumn c in Columns) c.SortMode = DataGridViewColumnSortMode.NotSortable;
+        }
+
+        /// <summary>Hides every column (the caller then shows the ones it wants).</summary>
+        public void ColumnsInvisibleAll()
+        {
+            foreach (DataGridViewColumn c in Columns) c.Visible = false;
+        }
+
+        /// <summary>Hides the named columns.</summary>
+        public void ColumnsInvisible(params string[] names)
+        {
+            foreach (string name in names)
+                if (Columns.Contains(name)) Columns[name].Visible = false;
+        }
+
+        /// <summary>Sets the header texts of the columns in their order, the first text to the first column.</summary>
+        public void ColumnsLabelText(params string[] texts)
+        {
+            for (int i = 0; i < texts.Length && i < Columns.Count; i++) Columns[i].HeaderText = texts[i];
+        }
+
+        /// <summary>Sets the widths of the columns in their order.</summary>
+        public void ColumnsSize(params int[] widths)
+        {
+            for (int i = 0; i < widths.Length && i < Columns.Count; i++) Columns[i].Width = widths[i];
+        }
+
+        /// <summary>Aligns the cells of the named columns.</summary>
+        public void ColumnsAlignment(DataGridViewContentAlignment alignment, params string[] names)
+        {
+            foreach (string name in names)
+                if (Columns.Contains(name)) Columns[name].DefaultCellStyle.Alignment = alignment;
+        }
+
+        public void ColumnsAlignment(DataGridViewContentAlignment alignment, ICollection names)
+        {
+            if (names == null) return;
+            foreach (object name in names)
+                if (name != null && Columns.Contains(name.ToString())) Columns[name.ToString()].DefaultCellStyle.Alignment = alignment;
+        }
+
+        /// <summary>Sets ReadOnly on every column.</summary>
+        public void ColumnsReadOnly(bool readOnly)
+        {
+            foreach (DataGridViewColumn c in Columns) c.ReadOnly = readOnly;
+        }
+
+        /// <summary>Shows a column with its header text and width at the given display position.</summary>
+        public void SetColumnStyle(string name, string headerText, int width, int displayIndex)
+        {
+            DataGridViewColumn c = Columns[name];
+            c.HeaderText = headerText;
+            c.Width = width;
+            c.DisplayIndex = Math.Min(displayIndex, Columns.Count - 1);
+            c.Visible = true;
+        }
+
+        /// <summary>True when a row holds value (compared as trimmed text) in the named column.</summary>
+        public bool ColumnContains(string columnName, string value)
+        {
+            return ColumnContainsIndex(columnName, value) >= 0;
+        }
+
+        /// <summary>Index of the first row holding value in the named column, or -1.</summary>
+        public int ColumnContainsIndex(string columnName, string value)
+        {
+            string wanted = (value ?? string.Empty).Trim();
+            foreach (DataGridViewRow row in Rows)
+            {
+                if (row.IsNewRow) continue;
+                object v = row.Cells[columnName].Value;
+                if (v != null && v != DBNull.Value && v.ToString().Trim().Equals(wanted)) return row.Index;
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Sets the check box of every row in the "Selected" column (or, without one, the first
+        /// check-box column) to value.
+        /// </summary>
+        public void SetCheckBoxColumn(bool value)
+        {
+            DataGridViewColumn column = Columns.Contains("Selected") ? Columns["Selected"] : null;
+            if (column == null)
+                foreach (DataGridViewColumn c in Columns)
+                    if (c is DataGridViewCheckBoxColumn) { column = c; break; }
+            if (column == null) return;
+
+            EndEdit();
+            foreach (DataGridViewRow row in Rows)
+                if (!row.IsNewRow) row.Cells[column.Index].Value = value;
+            RefreshEdit();
+        }
+
+        void SaveForExcel()
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "CSV (*.csv)|*.csv";
+                dialog.FileName = (string.IsNullOrEmpty(Name) ? "grid" : Name) + ".csv";
+                if (dialog.ShowDialog(FindForm()) != DialogResult.OK) return;
+                File.WriteAllText(dialog.FileName, ToCsv(), new UTF8Encoding(true));
+            }
+        }
+
+        /// <summary>The visible columns (in display order) and rows as CSV text.</summary>
+        internal string ToCsv()
+        {
+            var columns = new System.Collections.Generic.List<DataGridViewColumn>();
+            for (DataGridViewColumn c = Columns.GetFirstColumn(DataGridViewElementStates.Visible); c != null;
+                 c = Columns.GetNextColumn(c, DataGridViewElementStates.Visible, DataGridViewElementStates.None))
+                columns.Add(c);
+
+            var sb = new StringBuilder();
+            sb.AppendLine(string.Join(",", columns.ConvertAll(c => Quote(c.HeaderText)).ToArray()));
+            foreach (DataGridViewRow row in Rows)
+            {
+                if (row.IsNewRow || !row.Visible) continue;
+                sb.AppendLine(string.Join(",", columns.ConvertAll(c => Quote(Convert.ToString(row.Cells[c.Index].FormattedValue))).ToArray()));
+            }
+            return sb.ToString();
+        }
+
+        static string Quote(string s)
+        {
+            s = s ?? string.Empty;
+            return s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s;
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace IxveNix.Win.Controls
+{
+    /// <summary>Panel of the project's screens.</summary>
+    public class DimodePanel : Panel { }
+
+    /// <summary>Rich text box of the project's screens.</summary>
+    public class DimodeRichTextBox : RichTextBox { }
+
+    /// <summary>Status strip of the project's screens.</summary>
+    public class DimodeStatusStrip : StatusStrip { }
+
+    /// <summary>Tool strip of the project's screens.</summary>
+    public class DimodeToolStrip : ToolStrip { }
+
+    /// <summary>Tree view of the project's screens.</summary>
+    public class DimodeTreeView : TreeView { }
+
+    /// <summary>Masked text box of the project's screens.</summary>
+    public class DimodeMaskedTextBox : MaskedTextBox { }
+
+    /// <summary>Checked list box of the project's screens.</summary>
+    public class DimodeCheckedListBox : CheckedListBox
+    {
+        public DimodeCheckedListBox() { }
+
+        public DimodeCheckedListBox(IContainer container)
+        {
+            if (container != null) container.Add(this);
+        }
+    }
+
+    /// <summary>
+    /// Table layout panel that can draw chosen sides of its border from a Paint handler
+    /// (BorderDraw).
+    /// </summary>
+    public class DimodeTableLayoutPanel : TableLayoutPanel
+    {
+        public enum LineType { Left, Top, Right, Bottom }
+
+        public DimodeTableLayoutPanel() { }
+
+        public DimodeTableLayoutPanel(IContainer container)
+        {
+            if (container != null) container.Add(this);
+        }
+
+        /// <summary>
+        /// Draws the first side in the first colour and the second side in the second colour,
+        /// one pixel wide, along the panel's edge.
+        /// </summary>
+        public void BorderDraw(PaintEventArgs e, LineType line1, LineType line2, Color color1, Color color2)
+        {
+            DrawSide(e.Graphics, line1, color1);
+            DrawSide(e.Graphics, line2, color2);
+        }
+
+        void DrawSide(Graphics g, LineType line, Color color)
+        {
+            Rectangle r = ClientRectangle;
+            using (Pen pen = new Pen(color))
+            {
+                switch (line)
+                {
+                    case LineType.Left: g.DrawLine(pen, r.Left, r.Top, r.Left, r.Bottom - 1); break;
+                    case LineType.Top: g.DrawLine(pen, r.Left, r.Top, r.Right - 1, r.Top); break;
+                    case LineType.Right: g.DrawLine(pen, r.Right - 1, r.Top, r.Right - 1, r.Bottom - 1); break;
+                    case LineType.Bottom: g.DrawLine(pen, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1); break;
+                }
+            }
+        }
+    }
+}

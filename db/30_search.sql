@@ -1,0 +1,155 @@
+-- Search and results (검색, 보기, 검색결과): the tables, functions and procedures these screens read and
+-- write beyond the core ones of 10_main_tables.sql (P, DEFNAME, WD, menus ...). Columns are the ones
+-- the screens' SQL names; dates are 'yyyy-MM-dd' text as the screens write them.
+USE dimodemain_image
+GO
+-- 검색결과 layouts (형식): one USERRESDEF row per layout a user keeps, its columns in USERRES.
+CREATE TABLE [USERRESDEF] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [REGMANID] INT NULL,
+    [NAME] NVARCHAR(100) NULL,
+    [USE] NVARCHAR(5) NULL,
+    [ISSECRET] NVARCHAR(5) NULL,
+    [ORD] INT NULL
+)
+GO
+CREATE TABLE [USERRES] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [REGMANID] INT NULL,
+    [DEFNAME] NVARCHAR(100) NULL,
+    [FIELDNAME] NVARCHAR(100) NULL,
+    [TITLENAME] NVARCHAR(100) NULL,
+    [COLUMNSIZE] INT NULL,
+    [COLUMNCOLOR] NVARCHAR(50) NULL,
+    [USE] NVARCHAR(5) NULL,
+    [ORD] INT NULL
+)
+GO
+-- 기설정검색: saved searches. STMT is the WHERE text of the search, IDLIST the ids of a saved list.
+CREATE TABLE [QUERYDEF] (
+    [U] BIGINT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [NAME] NVARCHAR(100) NULL,
+    [STMT] NVARCHAR(MAX) NULL,
+    [NATSQL] NVARCHAR(MAX) NULL,
+    [GATHERSTAR] NVARCHAR(5) NULL,
+    [IDLIST] NVARCHAR(MAX) NULL,
+    [GBN] NVARCHAR(5) NULL
+)
+GO
+-- @ProcessType 'I' adds a saved search, 'U' renames/rewrites row @U, 'D' deletes it.
+CREATE PROCEDURE [dbo].[usp_QUERYDEF_Process]
+    @ProcessType CHAR(1),
+    @U BIGINT = NULL,
+    @NAME NVARCHAR(100) = NULL,
+    @STMT NVARCHAR(MAX) = NULL,
+    @NATSQL NVARCHAR(MAX) = NULL,
+    @GATHERSTAR NVARCHAR(5) = NULL,
+    @IDLIST NVARCHAR(MAX) = NULL,
+    @gbn NVARCHAR(5) = NULL
+AS
+BEGIN
+    IF @ProcessType = 'I'
+        INSERT INTO QUERYDEF (NAME, STMT, NATSQL, GATHERSTAR, IDLIST, GBN)
+        VALUES (@NAME, @STMT, @NATSQL, @GATHERSTAR, @IDLIST, @gbn)
+    ELSE IF @ProcessType = 'U'
+        UPDATE QUERYDEF SET NAME = @NAME, STMT = @STMT, NATSQL = @NATSQL, GATHERSTAR = @GATHERSTAR,
+               IDLIST = @IDLIST, GBN = @gbn
+        WHERE U = @U
+    ELSE IF @ProcessType = 'D'
+        DELETE FROM QUERYDEF WHERE U = @U
+END
+GO
+-- Member-kind history (교인구분수정, 교인전입전출).
+CREATE TABLE [STATEH] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NULL,
+    [NAME] NVARCHAR(50) NULL,
+    [STATE] NVARCHAR(50) NULL,
+    [STATE1] NVARCHAR(50) NULL,
+    [STATE3] NVARCHAR(50) NULL,
+    [STATEDAY] NVARCHAR(20) NULL,
+    [STATEMEMO] NVARCHAR(500) NULL
+)
+GO
+-- Faith-grade history (신급수정).
+CREATE TABLE [BAPT] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NULL,
+    [NAME] NVARCHAR(50) NULL,
+    [BAPTNAME] NVARCHAR(50) NULL,
+    [BAPTIST] NVARCHAR(50) NULL,
+    [BAPTCHURCH] NVARCHAR(100) NULL,
+    [BAPTDAY] NVARCHAR(20) NULL
+)
+GO
+-- Activities (활동) by year: group path CGNAME1..5 and the role SRVNAME.
+CREATE TABLE [G] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NULL,
+    [NAME] NVARCHAR(50) NULL,
+    [YEAR] NVARCHAR(4) NULL,
+    [DEFID] INT NULL,
+    [CGNAME1] NVARCHAR(100) NULL,
+    [CGNAME2] NVARCHAR(100) NULL,
+    [CGNAME3] NVARCHAR(100) NULL,
+    [CGNAME4] NVARCHAR(100) NULL,
+    [CGNAME5] NVARCHAR(100) NULL,
+    [SRVNAME] NVARCHAR(50) NULL,
+    [MOVEDDAY] NVARCHAR(20) NULL,
+    [AUTH_FLAG] NVARCHAR(5) NULL
+)
+GO
+-- Education (교육) history.
+CREATE TABLE [E] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NULL,
+    [NAME] NVARCHAR(50) NULL,
+    [EDNAME] NVARCHAR(100) NULL,
+    [EDNAME1] NVARCHAR(100) NULL,
+    [EDNAME2] NVARCHAR(100) NULL,
+    [EDTEACHER] NVARCHAR(50) NULL,
+    [EDSDAY] NVARCHAR(20) NULL,
+    [EDEDAY] NVARCHAR(20) NULL,
+    [OKNOK] NVARCHAR(10) NULL,
+    [ETC] NVARCHAR(200) NULL
+)
+GO
+-- Certificate issue register (증명서검색 lists it; the certificate screens write it).
+CREATE TABLE [PROISSLIST] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NULL,
+    [ISSTYPE] NVARCHAR(50) NULL,
+    [NAME] NVARCHAR(50) NULL,
+    [ISSMAN] NVARCHAR(50) NULL,
+    [ISSNO] NVARCHAR(50) NULL,
+    [DOCUYEAR] NVARCHAR(4) NULL,
+    [DOCUNUM] INT NULL,
+    [ISSDAY] NVARCHAR(20) NULL,
+    [MCDU] NVARCHAR(50) NULL,
+    [MAN1] NVARCHAR(50) NULL,
+    [P_GUBUN] NVARCHAR(20) NULL
+)
+GO
+-- The leader (role @BOSS, as RVNAME or SRVNAME) of parish RANGE/RANGE1/RANGE2, by name.
+CREATE FUNCTION [dbo].[ftngetrange2boss] (@RANGE NVARCHAR(50), @RANGE1 NVARCHAR(50), @RANGE2 NVARCHAR(50),
+    @BOSS NVARCHAR(50), @YEAR NVARCHAR(4))
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    DECLARE @R NVARCHAR(200)
+    SELECT TOP 1 @R = NAME FROM P
+    WHERE ISNULL(RANGE, '') = ISNULL(@RANGE, '') AND ISNULL(RANGE1, '') = ISNULL(@RANGE1, '')
+      AND ISNULL(RANGE2, '') = ISNULL(@RANGE2, '') AND (RVNAME = @BOSS OR SRVNAME = @BOSS)
+    ORDER BY ID
+    RETURN ISNULL(@R, '')
+END
+GO
+-- The same with the key of the encrypted columns first (the name column is not encrypted).
+CREATE FUNCTION [dbo].[ftnGetNewRange2Boss] (@KEY NVARCHAR(100), @RANGE NVARCHAR(50), @RANGE1 NVARCHAR(50),
+    @RANGE2 NVARCHAR(50), @BOSS NVARCHAR(50), @YEAR NVARCHAR(4))
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    RETURN dbo.ftngetrange2boss(@RANGE, @RANGE1, @RANGE2, @BOSS, @YEAR)
+END
+GO
