@@ -10,6 +10,7 @@ RUN=$ROOT/.run
 PORT=${SQLSTANDIN_PORT:-14330}
 DBPORT=${MARIADB_PORT:-13306}
 export MONO_IOMAP=all
+export MONO_REGISTRY_PATH=${MONO_REGISTRY_PATH:-$RUN/registry}
 mkdir -p "$RUN"
 
 build() {

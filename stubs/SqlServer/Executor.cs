@@ -25,6 +25,7 @@ namespace SqlServerStandIn
         readonly string _host; readonly int _port;
         MySqlConnection _conn;
         public string LastStatement = "";
+        public static bool Verbose = Environment.GetEnvironmentVariable("STANDIN_VERBOSE") == "1";
         bool _nocount;
         List<Param> _params;
         TokenWriter _w;
@@ -49,8 +50,10 @@ namespace SqlServerStandIn
             };
             _conn = new MySqlConnection(cs.ConnectionString);
             _conn.Open();
-            Raw("SET SESSION sql_mode = 'PIPES_AS_CONCAT,ANSI_QUOTES,IGNORE_SPACE,MSSQL,NO_BACKSLASH_ESCAPES'");
+            Raw("SET SESSION sql_mode = 'PIPES_AS_CONCAT,ANSI_QUOTES,IGNORE_SPACE,MSSQL'");
+            Raw("SET NAMES utf8mb4 COLLATE utf8mb4_unicode_ci");
             Setup();
+            if (string.Equals(db, "master", StringComparison.OrdinalIgnoreCase)) db = "mssql";
             if (!string.IsNullOrEmpty(db)) _conn.ChangeDatabase(db);
         }
 
@@ -114,9 +117,9 @@ namespace SqlServerStandIn
             "CREATE OR REPLACE VIEW mssql.databases AS SELECT SCHEMA_NAME AS name, CRC32(SCHEMA_NAME) AS database_id FROM information_schema.SCHEMATA",
             @"CREATE OR REPLACE VIEW mssql.columns AS SELECT CRC32(CONCAT(TABLE_SCHEMA,'.',TABLE_NAME)) AS object_id, COLUMN_NAME AS name, ORDINAL_POSITION AS column_id
                 FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE()",
-            @"CREATE OR REPLACE FUNCTION mssql.object_id(n VARCHAR(500)) RETURNS BIGINT READS SQL DATA
+            @"CREATE OR REPLACE FUNCTION mssql.object_id(n VARCHAR(500), cur VARCHAR(200)) RETURNS BIGINT READS SQL DATA
               BEGIN
-                DECLARE s VARCHAR(200) DEFAULT DATABASE();
+                DECLARE s VARCHAR(200) DEFAULT cur;
                 DECLARE t VARCHAR(300);
                 SET n = REPLACE(REPLACE(REPLACE(n, '[', ''), ']', ''), '`', '');
                 SET n = REPLACE(n, '.dbo.', '.');
@@ -164,12 +167,21 @@ namespace SqlServerStandIn
 
         void SchemaChanged() { _stringCols = null; }
 
+        List<string> ColumnsOf(string sql)
+        {
+            var r = new List<string>();
+            using var cmd = Cmd("SELECT * FROM (" + sql + ") mssql_cols LIMIT 0");
+            using var rd = cmd.ExecuteReader();
+            for (int i = 0; i < rd.FieldCount; i++) r.Add(rd.GetName(i));
+            return r;
+        }
+
         // ------------------------------------------------------------------ batches
         /// <summary>Runs a T-SQL batch; writes result tokens; returns the error text or null.</summary>
         public string RunBatch(string sql, List<Param> pars, TokenWriter w, bool rpc)
         {
             _params = pars; _w = w; _rpc = rpc;
-            _ctx = new Ctx { IsStringColumn = IsStringColumn };
+            _ctx = new Ctx { IsStringColumn = IsStringColumn, ColumnsOf = ColumnsOf };
             if (pars != null) foreach (var p in pars) if (p.Value is string && p.Name != null) _ctx.VarTypes[p.Name.StartsWith("@") ? p.Name : "@" + p.Name] = "nvarchar";
             string err = null;
             try
@@ -246,6 +258,7 @@ namespace SqlServerStandIn
         void Run(string sql, bool countRows = true)
         {
             LastStatement = sql;
+            if (Verbose) Log("-> " + Program.Short(sql, 1000));
             using var cmd = Cmd(sql);
             using var r = cmd.ExecuteReader();
             bool any = false;
@@ -279,6 +292,7 @@ namespace SqlServerStandIn
                 case "USE":
                     {
                         string db = t[1].Text;
+                        if (db.Equals("master", StringComparison.OrdinalIgnoreCase) || db.Equals("msdb", StringComparison.OrdinalIgnoreCase) || db.Equals("tempdb", StringComparison.OrdinalIgnoreCase)) db = "mssql";
                         LastStatement = "USE " + db;
                         string old = Database;
                         _conn.ChangeDatabase(db);
@@ -514,7 +528,7 @@ namespace SqlServerStandIn
         void Backup(List<Tok> t)
         {
             // BACKUP DATABASE db TO DISK = 'path' [WITH ...]
-            string db = t[2].Text;
+            string db = t[2].Kind == T.Var ? Convert.ToString(Scalar("SELECT " + t[2].Text)) : t[2].Text;
             int disk = t.FindIndex(z => z.Is("DISK"));
             string path = disk > 0 && disk + 2 < t.Count ? t[disk + 2].Text : null;
             if (disk > 0 && t[disk + 2].Kind == T.Var) path = Convert.ToString(Scalar("SELECT " + t[disk + 2].Text));

@@ -15,6 +15,7 @@ namespace SqlServerStandIn
         public bool Space;      // whitespace before it
         public bool Line;       // a line break before it
         public bool NPrefix;    // N'..'
+        public bool Gen;        // written by the stand-in (not from the T-SQL text)
         public Tok(T k, string t, bool sp = true) { Kind = k; Text = t; Space = sp; }
         public bool Is(string w) => (Kind == T.Word) && string.Equals(Text, w, StringComparison.OrdinalIgnoreCase);
         public bool IsOp(string o) => Kind == T.Op && Text == o;
@@ -29,7 +30,7 @@ namespace SqlServerStandIn
             switch (Kind)
             {
                 case T.Ident: return "`" + Text.Replace("`", "``") + "`";
-                case T.Str: return "'" + Text.Replace("'", "''") + "'";
+                case T.Str: return "'" + Text.Replace("\\", "\\\\").Replace("'", "''") + "'";   // MariaDB reads backslash escapes
                 default: return Text;
             }
         }
@@ -126,10 +127,14 @@ namespace SqlServerStandIn
         {
             var sb = new StringBuilder();
             Tok prev = null;
-            foreach (var t in toks)
+            var list = toks as IList<Tok> ?? toks.ToList();
+            for (int next = 1; next <= list.Count; next++)
             {
+                var t = list[next - 1];
                 if (prev != null && (t.Space || NeedsSpace(prev, t))) sb.Append(t.Line ? '\n' : ' ');
-                sb.Append(t.Render());
+                if (t.Kind == T.Word && !t.Gen && MariaReserved.Contains(t.Text) && !(next < list.Count && list[next].IsOp("(")))
+                    sb.Append('`').Append(t.Text).Append('`');      // a column named like a MariaDB keyword
+                else sb.Append(t.Render());
                 prev = t;
             }
             return sb.ToString();
@@ -141,7 +146,19 @@ namespace SqlServerStandIn
             return wa && wb;
         }
 
-        public static Tok W(string w) => new Tok(T.Word, w);
+        public static Tok W(string w) => new Tok(T.Word, w) { Gen = true };
         public static Tok Op(string o, bool sp = false) => new Tok(T.Op, o, sp);
+        public static List<Tok> Gen(string s) { var r = Lex(s); foreach (var t in r) t.Gen = true; return r; }
+
+        /// <summary>MariaDB reserved words that T-SQL lets a program use as plain column or table names.</summary>
+        static readonly HashSet<string> MariaReserved = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "RANGE","LONG","MATCH","SQL","USAGE","DIV","MOD","XOR","REGEXP","RLIKE","INTERVAL","SIGNAL","RESIGNAL","CONDITION","SEPARATOR","UNDO",
+            "RELEASE","LEAVE","LOOP","EXIT","SPATIAL","DUAL","STARTING","CHANGE","EACH","FORCE","IGNORE","SHOW","KEYS","LINES","LOAD","PURGE",
+            "RENAME","DELAYED","BOTH","ACCESSIBLE","INOUT","ITERATE","RECURSIVE","WINDOW","STORED","VIRTUAL","GENERAL","SLOW","ANALYZE","EXPLAIN",
+            "DESCRIBE","ZEROFILL","REQUIRE","TERMINATED","OUTFILE","INFILE","HIGH_PRIORITY","LOW_PRIORITY","MAXVALUE","SENSITIVE","SPECIFIC",
+            "SQLSTATE","SSL","MODIFIES","READS","LINEAR","ELSEIF","ENCLOSED","ESCAPED","DISTINCTROW","WRITE","LOCK","UNLOCK","DATABASES",
+            "DETERMINISTIC","INT1","INT2","INT3","INT4","INT8","FLOAT4","FLOAT8","MIDDLEINT","YEAR_MONTH","DAY_HOUR","DAY_MINUTE","DAY_SECOND",
+            "HOUR_MINUTE","HOUR_SECOND","MINUTE_SECOND","UTC_DATE","UTC_TIME","LOCALTIME","LOCALTIMESTAMP","GET","OPTIMIZE","OPTIONALLY",
+            "SQLEXCEPTION","SQLWARNING","STRAIGHT_JOIN","RETURNING","ASENSITIVE","BEFORE","LIMIT","UNSIGNED","REPEAT","REPLACE" };
     }
 }

@@ -95,7 +95,7 @@ namespace SqlServerStandIn
             while (p < t.Count)
             {
                 var x = t[p];
-                if (depth == 0 && caseDepth == 0 && x.Kind == T.Word && Starters.Contains(x.Text) && !x.Is("END") && !(x.Is("SET") && false)) break;
+                if (depth == 0 && caseDepth == 0 && x.Kind == T.Word && Starters.Contains(x.Text) && !x.Is("END")) break;
                 if (x.IsOp("(")) depth++;
                 else if (x.IsOp(")")) depth--;
                 else if (x.Is("CASE")) caseDepth++;

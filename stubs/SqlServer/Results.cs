@@ -36,6 +36,8 @@ namespace SqlServerStandIn
                 var dc = (MySqlDbColumn)schema[i];
                 var c = new Column { Name = dc.ColumnName ?? "", Nullable = dc.AllowDBNull != false, Identity = dc.IsAutoIncrement == true };
                 c.Computed = string.IsNullOrEmpty(dc.BaseTableName);
+                // SQL Server leaves an expression without alias unnamed (DataTable calls it Column1 ...)
+                if (c.Computed && !IsIdentifier(c.Name)) c.Name = "";
                 switch (dc.ProviderType)
                 {
                     case MySqlDbType.Bool: c.Kind = Wire.Bit; c.Size = 1; break;
@@ -113,8 +115,16 @@ namespace SqlServerStandIn
             foreach (var c in Columns)
             {
                 w.I32(0);
-                int flags = (c.Nullable ? 0x01 : 0) | 0x08 | (c.Identity ? 0x10 : 0);
+                // always nullable: the client reads a non-nullable column as the fixed-length type (INT4, DATETIME ...)
+                int flags = 0x01 | 0x08 | (c.Identity ? 0x10 : 0);
                 w.U16(flags);
+                WriteTypeInfo(w, c);
+                w.BVarChar(c.Name);
+            }
+        }
+
+        static void WriteTypeInfo(TokenWriter w, Column c)
+        {
                 switch (c.Kind)
                 {
                     case Wire.Int: w.Byte(0x26); w.Byte(c.Size); break;
@@ -125,8 +135,12 @@ namespace SqlServerStandIn
                     case Wire.NVarChar: w.Byte(0xE7); w.U16(c.Size < 0 ? 0xFFFF : c.Size * 2); w.Bytes(Collation); break;
                     case Wire.VarBinary: w.Byte(0xA5); w.U16(c.Size < 0 ? 0xFFFF : c.Size); break;
                 }
-                w.BVarChar(c.Name);
-            }
+        }
+
+        public void WriteTypeInfoAndValue(TokenWriter w, int col)
+        {
+            WriteTypeInfo(w, Columns[col]);
+            WriteValue(w, Columns[col], Rows[0][col]);
         }
 
         public void WriteRows(TokenWriter w)
@@ -202,6 +216,13 @@ namespace SqlServerStandIn
                         return;
                     }
             }
+        }
+
+        static bool IsIdentifier(string s)
+        {
+            if (string.IsNullOrEmpty(s)) return false;
+            foreach (var ch in s) if ("()+-*/',= ".IndexOf(ch) >= 0) return false;   // an expression's text
+            return true;
         }
 
         static decimal Pow10(int n) { decimal r = 1; for (int i = 0; i < n; i++) r *= 10; return r; }

@@ -10,7 +10,8 @@ namespace SqlServerStandIn
     {
         public Func<string, bool> IsStringColumn = _ => false;
         public Dictionary<string, string> VarTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        public bool Routine;                       // inside a procedure/function body: @x becomes the local v_x
+        public bool Routine;
+        public Func<string, List<string>> ColumnsOf = _ => new List<string>();   // column names of a MariaDB query                       // inside a procedure/function body: @x becomes the local v_x
         public string VarName(string v) => Routine && !v.StartsWith("@@") ? "v_" + v.Substring(1) : v;
     }
 
@@ -18,8 +19,8 @@ namespace SqlServerStandIn
     {
         static Tok W(string s) => Lexer.W(s);
         static Tok O(string s) => Lexer.Op(s);
-        static Tok S(string s) => new Tok(T.Str, s);
-        static Tok N(string s) => new Tok(T.Num, s);
+        static Tok S(string s) => new Tok(T.Str, s) { Gen = true };
+        static Tok N(string s) => new Tok(T.Num, s) { Gen = true };
 
         public static List<Tok> Lex(string s) => Lexer.Lex(s);
 
@@ -102,7 +103,7 @@ namespace SqlServerStandIn
             {
                 if (p is List<Tok> l) r.AddRange(l);
                 else if (p is Tok t) r.Add(t);
-                else if (p is string s) r.AddRange(Lexer.Lex(s));
+                else if (p is string s) r.AddRange(Lexer.Gen(s));
             }
             return r;
         }
@@ -158,11 +159,12 @@ namespace SqlServerStandIn
         /// <summary>Rewrites one expression level: function calls, groups, CASE, subqueries, + concatenation.</summary>
         public static List<Tok> Expr(List<Tok> t, Ctx c)
         {
+            if (FindTop(t, z => z.Is("PIVOT")) > 0) t = Pivot(t, c);
             var o = new List<Tok>();
             for (int i = 0; i < t.Count; i++)
             {
                 var x = t[i];
-                if (x.Kind == T.Word && i + 1 < t.Count && t[i + 1].IsOp("(") && !NotFunctions.Contains(x.Text) && !(o.Count > 0 && o[^1].IsOp(".") && false))
+                if (x.Kind == T.Word && i + 1 < t.Count && t[i + 1].IsOp("(") && !NotFunctions.Contains(x.Text))
                 {
                     int cl = Close(t, i + 1);
                     var inner = t.GetRange(i + 2, cl - i - 2);
@@ -192,6 +194,68 @@ namespace SqlServerStandIn
             return Concat(o, c);
         }
 
+        /// <summary>src PIVOT (AGG(v) FOR col IN ([a],[b])) alias  ->  (SELECT others, AGG(CASE WHEN col = 'a' THEN v END) AS a, .. FROM src GROUP BY others) alias.
+        /// The other columns of src are asked of MariaDB.</summary>
+        static List<Tok> Pivot(List<Tok> t, Ctx c)
+        {
+            t = new List<Tok>(t);
+            int i;
+            while ((i = FindTop(t, z => z.Is("PIVOT"))) > 0)
+            {
+                int j = i - 1;
+                Tok alias = null;
+                if (t[j].IsName) { alias = t[j]; j--; if (j >= 0 && t[j].Is("AS")) j--; }
+                int srcStart;
+                if (t[j].IsOp(")"))
+                {
+                    int d = 0; srcStart = j;
+                    for (int k = j; k >= 0; k--) { if (t[k].IsOp(")")) d++; else if (t[k].IsOp("(")) { d--; if (d == 0) { srcStart = k; break; } } }
+                }
+                else srcStart = j;
+                var source = t.GetRange(srcStart, j - srcStart + 1);
+                int cl = Close(t, i + 1);
+                var spec = t.GetRange(i + 2, cl - i - 2);
+                int end = cl + 1;
+                if (end < t.Count && t[end].Is("AS")) end++;
+                Tok pvAlias = null;
+                if (end < t.Count && t[end].IsName && !BoundaryWords.Contains(t[end].Text) && !t[end].IsAny("JOIN", "WHERE", "GROUP", "ORDER", "UNION")) { pvAlias = t[end]; end++; }
+                // spec: AGG ( v ) FOR col IN ( values )
+                var agg = spec[0];
+                int aggCl = Close(spec, 1);
+                var val = spec.GetRange(2, aggCl - 2);
+                int forAt = spec.FindIndex(aggCl, z => z.Is("FOR"));
+                int inAt = spec.FindIndex(forAt, z => z.Is("IN"));
+                var pcol = spec.GetRange(forAt + 1, inAt - forAt - 1);
+                var values = SplitCommas(spec.GetRange(inAt + 2, Close(spec, inAt + 1) - inAt - 2));
+                string srcSql = source[0].IsOp("(") ? Lexer.Render(Sub(source.GetRange(1, source.Count - 2), c)) : "SELECT * FROM " + Lexer.Render(source);
+                var cols = c.ColumnsOf(srcSql);
+                string valName = val.Count > 0 ? val[^1].Text : "", pName = pcol.Count > 0 ? pcol[^1].Text : "";
+                var others = cols.Where(x => !x.Equals(valName, StringComparison.OrdinalIgnoreCase) && !x.Equals(pName, StringComparison.OrdinalIgnoreCase)).ToList();
+                var b = new List<Tok> { O("("), W("SELECT") };
+                bool first = true;
+                foreach (var o in others) { if (!first) b.Add(O(",")); b.Add(new Tok(T.Ident, o)); first = false; }
+                foreach (var v in values)
+                {
+                    if (!first) b.Add(O(",")); first = false;
+                    b.Add(agg); b.Add(O("(")); b.Add(W("CASE")); b.Add(W("WHEN")); b.AddRange(pcol); b.Add(O("="));
+                    b.Add(S(v[0].Text)); b.Add(W("THEN")); b.AddRange(val); b.Add(W("END")); b.Add(O(")"));
+                    b.Add(W("AS")); b.Add(new Tok(T.Ident, v[0].Text));
+                }
+                b.Add(W("FROM")); b.AddRange(source);
+                b.Add(alias != null ? alias : new Tok(T.Ident, "mssql_src"));
+                if (others.Count > 0)
+                {
+                    b.Add(W("GROUP")); b.Add(W("BY"));
+                    for (int k = 0; k < others.Count; k++) { if (k > 0) b.Add(O(",")); b.Add(new Tok(T.Ident, others[k])); }
+                }
+                b.Add(O(")"));
+                b.Add(pvAlias ?? new Tok(T.Ident, "mssql_pivot"));
+                t.RemoveRange(srcStart, end - srcStart);
+                t.InsertRange(srcStart, b);
+            }
+            return t;
+        }
+
         /// <summary>An argument or parenthesised group: a subquery gets the statement rewrite, else an expression.</summary>
         static List<Tok> Sub(List<Tok> t, Ctx c)
         {
@@ -212,7 +276,7 @@ namespace SqlServerStandIn
 
         static int UnitEnd(List<Tok> t, int i)
         {
-            if (t[i].Kind == T.Word && !BoundaryWords.Contains(t[i].Text) && i + 1 < t.Count && t[i + 1].IsOp("(")) return Close(t, i + 1) + 1;
+            if (t[i].Kind == T.Word && (!BoundaryWords.Contains(t[i].Text) || t[i].IsAny("LEFT", "RIGHT")) && i + 1 < t.Count && t[i + 1].IsOp("(")) return Close(t, i + 1) + 1;
             if (t[i].IsOp("(")) return Close(t, i) + 1;
             if (t[i].Is("CASE")) return CaseEnd(t, i) + 1;
             return i + 1;
@@ -229,17 +293,22 @@ namespace SqlServerStandIn
             while (u < units.Count)
             {
                 var first = o[units[u].s];
-                if (Boundary(first) && !(first.Is("CASE"))) { r.AddRange(o.GetRange(units[u].s, units[u].e - units[u].s)); u++; continue; }
+                if (Boundary(first) && !(first.Is("CASE")) && units[u].e - units[u].s == 1) { r.AddRange(o.GetRange(units[u].s, units[u].e - units[u].s)); u++; continue; }
                 var ops = new List<List<Tok>> { new List<Tok>() };
                 int startU = u;
+                bool prevValue = false;
                 while (u < units.Count)
                 {
                     var f = o[units[u].s];
-                    if (Boundary(f) && !f.Is("CASE")) break;
+                    if (Boundary(f) && !f.Is("CASE") && units[u].e - units[u].s == 1) break;
+                    bool isValue = f.Kind != T.Op || units[u].e - units[u].s > 1;
+                    if (isValue && prevValue) break;          // an alias without AS
+                    prevValue = isValue;
                     if (f.IsOp("+") && units[u].e - units[u].s == 1) ops.Add(new List<Tok>());
                     else ops[^1].AddRange(o.GetRange(units[u].s, units[u].e - units[u].s));
                     u++;
                 }
+                if (u == startU) { r.AddRange(o.GetRange(units[u].s, units[u].e - units[u].s)); u++; continue; }
                 if (ops.Count > 1 && ops.All(x => x.Count > 0) && ops.Any(x => Stringy(x, c)))
                 {
                     var call = new List<Tok> { W("CONCAT"), O("(") };
@@ -258,7 +327,7 @@ namespace SqlServerStandIn
 
         static readonly HashSet<string> StringFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
             "CONCAT","SUBSTRING","SUBSTR","LEFT","RIGHT","LTRIM","RTRIM","TRIM","UPPER","LOWER","REPLACE","REPEAT","SPACE","DATE_FORMAT","CHAR","LPAD","RPAD",
-            "REVERSE","INSERT","MONTHNAME","DAYNAME","UUID","CONCAT_WS","QUOTE","FORMAT","HEX","GROUP_CONCAT","DATABASE","USER" };
+            "REVERSE","INSERT","QUOTENAME","MONTHNAME","DAYNAME","UUID","CONCAT_WS","QUOTE","FORMAT","HEX","GROUP_CONCAT","DATABASE","USER" };
 
         static bool Stringy(List<Tok> x, Ctx c)
         {
@@ -353,7 +422,7 @@ namespace SqlServerStandIn
                         string tbl = parts[^1], schema = parts.Length > 1 ? "'" + parts[0].Replace("'", "''") + "'" : "DATABASE()";
                         return L("(SELECT AUTO_INCREMENT - 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = " + schema + " AND TABLE_NAME = ", S(tbl), ")");
                     }
-                case "OBJECT_ID": return Call("mssql.object_id", A(0));
+                case "OBJECT_ID": return Call("mssql.object_id", A(0), L("DATABASE()"));   // inside a routine DATABASE() is the routine's
                 case "DB_ID": return Call("mssql.db_id", A(0));
                 case "HASHBYTES":
                     {
@@ -372,6 +441,7 @@ namespace SqlServerStandIn
                 case "ENCRYPTBYPASSPHRASE": return Call("AES_ENCRYPT", A(1), A(0));
                 case "DECRYPTBYPASSPHRASE": return Call("AES_DECRYPT", A(1), A(0));
                 case "ISNUMERIC": return Paren(L(Call("IFNULL", Call("CAST", L(A(0), W("AS"), W("CHAR"))), L("''")), W("REGEXP"), S("^ *[-+]?[0-9]*[.]?[0-9]+ *$")));
+                case "QUOTENAME": return Call("CONCAT", L("'`'"), Call("REPLACE", A(0), L("'`'"), L("'``'")), L("'`'"));
                 case "STR": return Call("CAST", L(A(0), W("AS"), W("CHAR")));
                 case "SQUARE": return Call("POW", A(0), L("2"));
                 case "ROUND": if (k == 3) return Call("TRUNCATE", A(0), A(1)); break;
@@ -466,6 +536,7 @@ namespace SqlServerStandIn
         /// <summary>Type for CAST: char types to CHAR(n), integers to SIGNED ...</summary>
         public static List<Tok> CastType(List<Tok> ty)
         {
+            if (ty.Count > 0 && ty[0].Kind == T.Ident) { ty = new List<Tok>(ty); var w0 = ty[0].Clone(); w0.Kind = T.Word; ty[0] = w0; }   // [int]
             string b = ty.Count > 0 ? ty[0].Text.ToLowerInvariant() : "";
             string len = ty.Count >= 4 && ty[1].IsOp("(") ? ty[2].Text : null;
             string len2 = ty.Count >= 6 && ty[3].IsOp(",") ? ty[4].Text : null;
@@ -562,7 +633,7 @@ namespace SqlServerStandIn
             {
                 var it = items[i];
                 // @v = expr
-                if (it.Count >= 3 && it[0].Kind == T.Var && it[1].IsOp("=") && !it[0].Text.StartsWith("@@"))
+                if (it.Count >= 3 && (it[0].Kind == T.Var || (c.Routine && it[0].Kind == T.Word && it[0].Text.StartsWith("v_"))) && it[1].IsOp("=") && !it[0].Text.StartsWith("@@"))
                 {
                     intoVars.Add(it[0]);
                     items[i] = it.GetRange(2, it.Count - 2);
@@ -600,7 +671,7 @@ namespace SqlServerStandIn
                 if (limit == null && !restOut.Any(z => z.Is("LIMIT"))) limit = "1";
             }
             o.AddRange(restOut);
-            if (limit != null) { o.Add(W("LIMIT")); o.AddRange(Lexer.Lex(limit)); }
+            if (limit != null) { o.Add(W("LIMIT")); o.AddRange(Lexer.Gen(limit)); }
             return o;
         }
 
@@ -628,7 +699,7 @@ namespace SqlServerStandIn
                 if (where > 0) o.AddRange(Expr(r.GetRange(where, r.Count - where), c));
             }
             else o.AddRange(Expr(r, c));
-            if (limit != null) { o.Add(W("LIMIT")); o.AddRange(Lexer.Lex(limit)); }
+            if (limit != null) { o.Add(W("LIMIT")); o.AddRange(Lexer.Gen(limit)); }
             return o;
         }
 
@@ -661,7 +732,7 @@ namespace SqlServerStandIn
                 o.Add(W("FROM"));
                 o.AddRange(target);
                 o.AddRange(Expr(rest, c));
-                if (limit != null) { o.Add(W("LIMIT")); o.AddRange(Lexer.Lex(limit)); }
+                if (limit != null) { o.Add(W("LIMIT")); o.AddRange(Lexer.Gen(limit)); }
             }
             return o;
         }
@@ -670,6 +741,7 @@ namespace SqlServerStandIn
         /// <summary>Type for a column, variable or parameter declaration.</summary>
         public static List<Tok> DdlType(List<Tok> ty)
         {
+            if (ty.Count > 0 && ty[0].Kind == T.Ident) { ty = new List<Tok>(ty); var w0 = ty[0].Clone(); w0.Kind = T.Word; ty[0] = w0; }   // [int]
             string b = ty.Count > 0 ? ty[0].Text.ToLowerInvariant() : "";
             string len = ty.Count >= 4 && ty[1].IsOp("(") ? ty[2].Text : null;
             bool max = len != null && len.Equals("max", StringComparison.OrdinalIgnoreCase);

@@ -292,7 +292,6 @@ namespace SqlServerStandIn
             var w = new TokenWriter();
             try
             {
-                var desc = BitConverter.GetBytes(_txId == 0 ? 0 : _txId);
                 switch (req)
                 {
                     case 5: // begin

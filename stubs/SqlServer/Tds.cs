@@ -108,7 +108,7 @@ namespace SqlServerStandIn
         public void LoginAck(string prog)
         {
             var t = new TokenWriter();
-            t.Byte(1); t.Byte(0x74); t.Byte(0); t.Byte(0); t.Byte(4); // TDS 7.4, high byte first t.BVarChar(prog); t.Byte(11); t.Byte(0); t.Byte(0x0B); t.Byte(0xB8);
+            t.Byte(1); t.Byte(0x74); t.Byte(0); t.Byte(0); t.Byte(4); /* TDS 7.4, high byte first */ t.BVarChar(prog); t.Byte(11); t.Byte(0); t.Byte(0x0B); t.Byte(0xB8);
             var b = t.ToArray(); Byte(0xAD); U16(b.Length); Bytes(b);
         }
         public void ReturnStatus(int v) { Byte(0x79); I32(v); }

@@ -36,6 +36,7 @@ namespace IxveNixWin.Tests
             string tab = DimodeRegistry.GetRigistryProfile("DBPATH", "TABSELECT");
             try
             {
+                foreach (string key in Keys) DimodeRegistry.SetRegistryProfile("DATABASE", key, "");
                 using (var form = new Dbpath())
                 {
                     form.Show();

@@ -1,4 +1,5 @@
 using System;
+using IxveNix.Win;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -304,7 +304,7 @@ namespace DimodeChurch.Forms
                     StringBuilder strSQLSB2 = new StringBuilder();
                     strSQLSB2.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
                     strSQLSB2.AppendLine(" FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
-                    strSQLSB2.AppendLine(DimodeUtils.SQLStringBuilder.GetWhere(al, SQLStringBuilder.AndOr.AND));
+                    strSQLSB2.AppendLine(SQLStringBuilder.GetWhere(al, SQLStringBuilder.AndOr.AND));
                     strSQLSB2.AppendLine(" GROUP BY STATE ");
 
 
@@ -325,7 +325,7 @@ namespace DimodeChurch.Forms
                 sqlParmsOfS1.Add(new DictionaryEntry("-1", "없음"));
                 // The history text is the same WHERE clause with the WHERE keyword removed, placed
                 // after a fixed Korean prefix.
-                string commandTextBiryo = "다음 조건으로 검색합니다. " + DimodeUtils.SQLStringBuilder.GetWhere(al, SQLStringBuilder.AndOr.AND).Replace("WHERE", "");
+                string commandTextBiryo = "다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(al, SQLStringBuilder.AndOr.AND).Replace("WHERE", "");
                 IxveNix.Win.DataAccess.WriteHistory(commandTextBiryo, this.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, sqlParmsOfS1, dateBiryo, dateBiryo1);
 
                 // After a successful name search the family-search strip is hidden. It stays as it
@@ -410,7 +410,7 @@ namespace DimodeChurch.Forms
                     strSQLSB.AppendLine(" WHERE HID IN ( ");
                     strSQLSB.AppendLine("                                        SELECT HID ");
                     strSQLSB.AppendLine("                                        FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
-                    strSQLSB.AppendLine("                                        " + DimodeUtils.SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
+                    strSQLSB.AppendLine("                                        " + SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
                     strSQLSB.AppendLine("                                    ) ");
                     strSQLSB.AppendLine(strOrder);
                 }
@@ -427,7 +427,7 @@ namespace DimodeChurch.Forms
                         strSQLSB.AppendLine(" WHERE RELATIVE = '본인' AND ID IN ( ");
                         strSQLSB.AppendLine("                                        SELECT ID ");
                         strSQLSB.AppendLine("                                        FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
-                        strSQLSB.AppendLine("                                        " + DimodeUtils.SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
+                        strSQLSB.AppendLine("                                        " + SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
                         strSQLSB.AppendLine("                                    ) ");
                         strSQLSB.AppendLine(strOrder);
                     }
@@ -439,7 +439,7 @@ namespace DimodeChurch.Forms
                         strSQLSB.AppendLine(" WHERE ID = HID AND HID IN ( ");
                         strSQLSB.AppendLine("                                        SELECT HID ");
                         strSQLSB.AppendLine("                                        FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
-                        strSQLSB.AppendLine("                                        " + DimodeUtils.SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
+                        strSQLSB.AppendLine("                                        " + SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
                         strSQLSB.AppendLine("                                    ) ");
                         strSQLSB.AppendLine(strOrder);
                     }
@@ -450,7 +450,7 @@ namespace DimodeChurch.Forms
                     strSQLSB.AppendLine(" SELECT " + strItems.Replace("PWPWPWPW", Constants.EVNKEY));
                     strSQLSB.AppendLine(" FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
                     //문구세팅
-                    strSQLSB.AppendLine(" " + DimodeUtils.SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
+                    strSQLSB.AppendLine(" " + SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
                     strSQLSB.AppendLine(strOrder);
                 }
                 else
@@ -458,7 +458,7 @@ namespace DimodeChurch.Forms
                     strSQLSB.AppendLine(" SELECT " + strItems.Replace("PWPWPWPW", Constants.EVNKEY));
                     strSQLSB.AppendLine(" FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
                     //문구세팅
-                    strSQLSB.AppendLine(" " + DimodeUtils.SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
+                    strSQLSB.AppendLine(" " + SQLStringBuilder.GetWhere(sqlParms, SQLStringBuilder.AndOr.AND));
                     strSQLSB.AppendLine(strOrder);
                 }
 

@@ -93,7 +93,7 @@ namespace DimodeChurch.Forms
 
                 if (toolStripComboFamily.Text.Equals("가족전체"))
                 {
-                    strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     // The inner query finds every household (HID) with at least one member
                     // matching the district and status filters, and the outer query returns all
@@ -111,7 +111,7 @@ namespace DimodeChurch.Forms
                 {
                     if (StDf.C_ENV.Trim().ToLower().Equals("cs_manna"))
                     {
-                        strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                        strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                         strBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         // In the cs_manna environment only rows whose RELATIVE is '본인' are
                         // returned, and only if that same row's ID matches the filters, so a
@@ -128,7 +128,7 @@ namespace DimodeChurch.Forms
                     }
                     else
                     {
-                        strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                        strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                         strBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         // Elsewhere a head of household is the row whose ID equals its HID, and it
                         // is returned when any member of its household matches the filters.
@@ -144,7 +144,7 @@ namespace DimodeChurch.Forms
 
                 else if (toolStripComboFamily.Text.Equals("구역원만"))
                 {
-                    strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strBuilder.AppendLine(" " + SQLStringBuilder.GetWhere(alWhereString, SQLStringBuilder.AndOr.And));
                     strBuilder.AppendLine(_strOrder);
@@ -152,7 +152,7 @@ namespace DimodeChurch.Forms
 
                 else
                 {
-                    strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strBuilder.AppendLine(" " + SQLStringBuilder.GetWhere(alWhereString, SQLStringBuilder.AndOr.And));
                     strBuilder.AppendLine(_strOrder);
@@ -266,7 +266,7 @@ namespace DimodeChurch.Forms
 
                 if (toolStripComboFamily.Text.Equals("가족전체"))
                 {
-                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strConditionBuilder.AppendLine(" WHERE HID IN ( ");
                     strConditionBuilder.AppendLine("                                        SELECT HID ");
@@ -280,7 +280,7 @@ namespace DimodeChurch.Forms
                 {
                     if (StDf.C_ENV.Trim().ToLower().Equals("cs_manna"))
                     {
-                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                         strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         strConditionBuilder.AppendLine(" WHERE RELATIVE = '본인' AND ID IN ( ");
                         strConditionBuilder.AppendLine("                                        SELECT ID ");
@@ -291,7 +291,7 @@ namespace DimodeChurch.Forms
                     }
                     else
                     {
-                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                         strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         strConditionBuilder.AppendLine(" WHERE ID = HID AND HID IN ( ");
                         strConditionBuilder.AppendLine("                                        SELECT HID ");
@@ -304,14 +304,14 @@ namespace DimodeChurch.Forms
 
                 else if (toolStripComboFamily.Text.Equals("구역원만"))
                 {
-                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strConditionBuilder.AppendLine(" " + SQLStringBuilder.GetWhere(alWhereString, SQLStringBuilder.AndOr.And));
                     strConditionBuilder.AppendLine(_strOrder);
                 }
                 else
                 {
-                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strConditionBuilder.AppendLine(" " + SQLStringBuilder.GetWhere(alWhereString, SQLStringBuilder.AndOr.And));
                     strConditionBuilder.AppendLine(_strOrder);
@@ -410,7 +410,7 @@ namespace DimodeChurch.Forms
 
                 if (toolStripComboFamily.Text.Equals("가족전체"))
                 {
-                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strConditionBuilder.AppendLine(" WHERE HID IN ( ");
                     strConditionBuilder.AppendLine("                                        SELECT HID ");
@@ -424,7 +424,7 @@ namespace DimodeChurch.Forms
                 {
                     if (StDf.C_ENV.Trim().ToLower().Equals("cs_manna"))
                     {
-                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                         strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         strConditionBuilder.AppendLine(" WHERE RELATIVE = '본인' AND ID IN ( ");
                         strConditionBuilder.AppendLine("                                        SELECT ID ");
@@ -435,7 +435,7 @@ namespace DimodeChurch.Forms
                     }
                     else
                     {
-                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                        strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                         strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         strConditionBuilder.AppendLine(" WHERE ID = HID AND HID IN ( ");
                         strConditionBuilder.AppendLine("                                        SELECT HID ");
@@ -448,14 +448,14 @@ namespace DimodeChurch.Forms
 
                 else if (toolStripComboFamily.Text.Equals("구역원만"))
                 {
-                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strConditionBuilder.AppendLine(" " + SQLStringBuilder.GetWhere(alWhereString, SQLStringBuilder.AndOr.And));
                     strConditionBuilder.AppendLine(_strOrder);
                 }
                 else
                 {
-                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", DimodeChurch.Forms.공통.Constants.EVNKEY));
+                    strConditionBuilder.AppendLine(" SELECT " + itms.Replace("PWPWPWPW", Constants.EVNKEY));
                     strConditionBuilder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                     strConditionBuilder.AppendLine(" " + SQLStringBuilder.GetWhere(alWhereString, SQLStringBuilder.AndOr.And));
                     strConditionBuilder.AppendLine(_strOrder);

@@ -1,6 +1,7 @@
 namespace DimodeChurch.Forms
 {
     using System;
+    using IxveNix.Win;
     using System.Windows.Forms;
     using IxveNix.Win.BaseForms;
     using System.Text;

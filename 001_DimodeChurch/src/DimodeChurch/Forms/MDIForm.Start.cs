@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using IxveNix.Win.BaseForms;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.Constants;
+using DimodeChurch.Forms.공통;
 
 namespace DimodeChurch.Forms
 {

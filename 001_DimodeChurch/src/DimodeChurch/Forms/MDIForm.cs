@@ -1,4 +1,5 @@
 using System;
+using IxveNix.Win;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;

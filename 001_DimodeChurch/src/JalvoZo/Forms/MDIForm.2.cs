@@ -1,4 +1,5 @@
 using System;
+using IxveNix.Win;
 using System.Collections;
 using System.Data;
 using System.Drawing;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using IxveNix.DataAccess;
 using IxveNix;
-using DimodeChurch.Common;
-using IxveNix.DataAccess.Require;
 
 namespace DimodeChurch.Forms.설정
 {

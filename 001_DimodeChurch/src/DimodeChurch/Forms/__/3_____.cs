@@ -2,10 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.RepositoryService;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Forms.공통;
-using IxveNix.DataAccess.ObjHelpers;
 using IxveNix.Win.Controls;
 
 namespace DimodeChurch.Forms.출결

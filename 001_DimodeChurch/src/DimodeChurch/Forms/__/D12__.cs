@@ -100,8 +100,8 @@ namespace DimodeChurch.Forms.검색
                       // is written even if FillPerson throws.
                       DataAccess.WriteHistory(GtSqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(GtSqlStr);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(GtSqlStr);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 
                     // The second entry holds readable criteria. Dropping "WHERE" turns the clause
                     // into plain conditions after the message prefix.
@@ -155,8 +155,8 @@ namespace DimodeChurch.Forms.검색
                                                                       TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.OR, alListItems);
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sqlStr);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sqlStr);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 
                     sqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.OR).Replace("WHERE", "");
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
@@ -207,8 +207,8 @@ namespace DimodeChurch.Forms.검색
                                                                       TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.OR, alListItems);
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sqlStr);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sqlStr);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 
                     sqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.OR).Replace("WHERE", "");
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);

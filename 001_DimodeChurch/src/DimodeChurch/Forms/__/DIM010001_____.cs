@@ -1,3 +1,4 @@
+using static IxveNix.Win.Constants;
 using IxveNix.Common;
 using IxveNix.Win;
 using System;
@@ -11,9 +12,9 @@ namespace DimodeChurch.Forms.보기
 {
     /// <summary>
     /// Class 개인신상2.
-    /// Implements the <see cref="DimodeChurch.DimodeBaseSDI" />
+    /// Implements the <see cref="DimodeChurch.Forms.DimodeBaseSDI" />
     /// </summary>
-    /// <seealso cref="DimodeChurch.DimodeBaseSDI" />
+    /// <seealso cref="DimodeChurch.Forms.DimodeBaseSDI" />
     public partial class 개인신상2 : DimodeBaseSDI
     {
         /// <summary>

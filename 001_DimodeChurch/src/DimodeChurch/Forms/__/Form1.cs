@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 
-using DimodeBaseSDI = IxveNix.Win.FormGroup.DimodeBaseSDI;
+using DimodeBaseSDI = DimodeChurch.Forms.DimodeBaseSDI;
 
 namespace DimodeChurch.Forms.공통
 {

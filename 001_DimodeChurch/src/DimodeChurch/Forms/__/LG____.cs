@@ -7,12 +7,12 @@ using System.Windows.Forms;
 using AxLGUBASEOPENAPILib;
 using CodeVendor.Controls;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Console = System.Console;
 using Code = IxveNix.Win.DimodeUtils.Code;
-using Constants = DimodeChurch.Initial.Constants;
+using Constants = DimodeChurch.Constants;
 using DataAccess = IxveNix.Win.DataAccess;
 using TblNm = IxveNix.Win.Constants.TblNm;
 

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Collections;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.설정
 {

@@ -5,7 +5,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
-using DimodeChurch.DimodeUtilsExtensions;
+using IxveNix.Win;
 
 #endregion
 

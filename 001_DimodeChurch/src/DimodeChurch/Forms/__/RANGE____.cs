@@ -9,8 +9,9 @@ using System.Collections;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.DimodeUtils.SQLStringBuilder;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Structs;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.설정
 {

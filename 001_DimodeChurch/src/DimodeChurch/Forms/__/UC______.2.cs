@@ -11,7 +11,7 @@ using IxveNix.Win;
 
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Structs;
 using IxveNix.Common;
 

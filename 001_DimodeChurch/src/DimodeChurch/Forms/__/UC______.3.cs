@@ -7,13 +7,11 @@ namespace DimodeChurch.Forms.출결
     using System.Text;
     using System.Windows.Forms;
 
-    using DimodeChurch.Utils;
 
     using Excel = Microsoft.Office.Interop.Excel;
 
     using IxveNix.Win;
     using IxveNix.Win.Controls;
-    using IxveNix.Win.Utils;
 
     using Constants = DimodeChurch.Constants;
     using TblNm = IxveNix.Win.Constants.TblNm;
@@ -21,8 +19,6 @@ namespace DimodeChurch.Forms.출결
     using msgForm = DimodeChurch.Forms.gr전체메세지;
     using DimodeChurch.Forms.교적;
     using DimodeChurch.Forms.통계;
-    using Telikong.Utils;
-    using DimodeChurch.Utils.JSON;
     using IxveNix.Win.DimodeUtils;
 
     public partial class UC교회학교출결 : DimodeBaseUC

@@ -8,18 +8,10 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Common;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataBindings;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Localization;
-using IxveNix.Win.Renderers;
-using IxveNix.Win.SmartClient;
-using DimodeChurch.마법사.폼들;
 using DimodeChurch.Forms.설정;
-using DimodeChurch.Forms.첫인상.폼들;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.프로그램;
-using DimodeChurch.Classes;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.출결
 {    

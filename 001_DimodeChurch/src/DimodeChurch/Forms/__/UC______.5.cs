@@ -6,20 +6,18 @@ using System.Text;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Drawing.Printing;
-using System.Net.Json;
 using IxveNix;
 using DimodeChurch;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using AxEvteNorLib;
+using static IxveNix.Win.Constants;
 using AxLGUBASEOPENAPILib;
 using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class UC교회학교출결 : IxveNix.Win.DimodeUtils.DimodeBaseUC
+    public partial class UC교회학교출결 : DimodeChurch.Forms.DimodeBaseUC
     {
         #region FillPersonAtt
         /// <summary>

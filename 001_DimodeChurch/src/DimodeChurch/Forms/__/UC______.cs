@@ -2,7 +2,7 @@
 namespace DimodeChurch.Forms.출결 {
     using DimodeChurch.Properties;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;

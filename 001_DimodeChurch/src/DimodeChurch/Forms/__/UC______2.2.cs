@@ -1,6 +1,6 @@
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Structs;
 using System;
 using System.Collections;
@@ -8,7 +8,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
-using IxveNix.Win.Miscellaneous;
 using IxveNix.Win.Controls;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,10 +3,9 @@ using System.Collections;
 using System.Data;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using IxveNix.Win.Misc;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Text;
 using IxveNix.Win;
 

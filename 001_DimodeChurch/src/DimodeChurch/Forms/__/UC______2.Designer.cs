@@ -1,3 +1,4 @@
+using IxveNix.Win;
 namespace DimodeChurch.Forms.출결 {
     partial class UC교회학교출결2 {
         private void SetVisitVisible() {

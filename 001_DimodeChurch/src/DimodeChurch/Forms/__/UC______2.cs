@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.ReportUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.DataAccess;
-using AxEvteNorLib;
 using AxLGUBASEOPENAPILib;
 using System.Drawing.Imaging;
 

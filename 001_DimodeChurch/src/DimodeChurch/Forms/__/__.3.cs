@@ -7,23 +7,17 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using Callrabi.Data;
 using CodeVendor.Controls;
 using DimodeChurch.Properties;
 using IxveNix.Common;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataAccess;
+using static IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Util;
-using IxveNix.Win.Util.InformationUtil;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
-using System.Net.Json;
 using System.Data.SqlClient;
-using DimodeChurch.Forms.기본각종자료.성경읽기장;
 
 namespace DimodeChurch.Forms.출결
 {

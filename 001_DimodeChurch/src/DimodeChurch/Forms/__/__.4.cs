@@ -5,15 +5,10 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
-using IxveNix.Win.Documents;
 using DimodeChurch;
 using DimodeChurch.Forms;
 using CodeVendor.Controls;
-using DimodeChurch.Forms.인사;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Messages;
 using IxveNix.Win.DimodeUtils;
-using LGUBASEOPENAPILib;
 
 
 namespace DimodeChurch.Forms.출결

@@ -1,7 +1,6 @@
 using Excel = Microsoft.Office.Interop.Excel;
 using System;
 using System.Data;
-using System.Net.Json;
 using System.Text;
 using System.Windows.Forms;
 using System.Web;
@@ -9,6 +8,7 @@ using System.Collections;
 
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Data.OleDb;
+using IxveNix.Win;
 namespace DimodeChurch.Forms.출결
 {
     public partial class 출결 : DimodeBaseSDI

@@ -5,7 +5,6 @@ namespace DimodeChurch.Forms.설정
     using System.Drawing;
     using System.Windows.Forms;
     using IxveNix.DataAccess;
-    using IxveNix.Win.Forms;
 
     public partial class Lv4정의Base : DimodeBaseSDI
     {

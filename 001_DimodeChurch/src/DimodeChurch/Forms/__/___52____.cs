@@ -3,6 +3,7 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
+using IxveNix.Win;
 using ST = IxveNix.Win;
 using STF = IxveNix.Win.Functions;
 using STC = IxveNix.Win.Constants;

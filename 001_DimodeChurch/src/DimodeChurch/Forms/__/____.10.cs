@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.DataAccess.Managed.Common;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 

@@ -5,19 +5,12 @@ using System.Drawing;
 using System.Globalization;
 using System.Timers;
 using System.Windows.Forms;
-using DimodeChurch.CommFunctions;
 using DimodeChurch.Forms.관리자;
-using DimodeChurch.Forms.명찰;
-using DimodeChurch.Forms.Search;
-using DimodeChurch.Forms.성도;
-using DimodeChurch.Forms.설정.활동;
 using FastReport.Data;
-using GlassButton;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using TZ.U9PliganResources;
 using Font = System.Drawing.Font;
 
 namespace DimodeChurch.Forms.활동

@@ -4,24 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Misc;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeCtrUtils;
 
-using IxveNix.Win.Providers;
-using IxveNix.Win.Commands;
-using IxveNix.Win.Styles;
-using IxveNix.Win.DataAccessHelpers;
-using IxveNix.Win.Controls.Grid;
 using System.Text;
-using IxveNix.Win.Dialogs;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms;
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Library;
-using DimodeChurch.Library.Forms;
-using DimodeChurch.Library.Helpers;
 
 namespace DimodeChurch.Forms.활동
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

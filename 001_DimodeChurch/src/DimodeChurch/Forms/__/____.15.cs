@@ -8,10 +8,6 @@ using System.Windows.Forms;
 
 using System.Windows.Forms.DataVisualization.Charting;
 
-using DimodeChurch.BizRule;
-using DimodeChurch.BizRule.통계;
-using DimodeChurch.BizRule.코드정보;
-using DimodeChurch.DataModel;
 
 using IxveNix.Win;
 using IxveNix.Win.Controls;

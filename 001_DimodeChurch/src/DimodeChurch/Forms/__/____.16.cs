@@ -13,9 +13,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Xml.XPath;
 using System.Media;
 
-using IxveNix.Win.UserControls;
-using IxveNix.Win.Util;
-using IxveNix.Win.Forms;
 using IxveNix.Win.Controls;
 using DimodeChurch.Properties;
 

@@ -1,11 +1,7 @@
 using CodeVendor.Controls;
-using DimodeChurch.Controls;
-using DimodeChurch.Controls.유틸리티;
 using DimodeChurch.Properties;
-using DimodeChurch.Utilities;
 using IxveNix;
 using IxveNix.DataAccess;
-using IxveNix.DataAccess.Sqlite;
 
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -6,7 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;

@@ -5,13 +5,9 @@ using System.Collections;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.DimodeDB;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Model;
-using IxveNix.Win.Win;
 
-using DimodeChurch.Utils;
 
 namespace DimodeChurch.Forms.출결
 {

@@ -4,18 +4,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using DimodeChurch.Forms.최초실행;
 using DimodeChurch.Forms.출결;
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Forms.환경설정;
-using DimodeChurch.Forms.출결.자동출결;
 using DimodeChurch.Forms.교적;
 using DimodeChurch.Forms.보고서;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.Forms.가족몰아보기;
 using DimodeChurch.Forms.통계;
 using IxveNix.Win.DimodeUtils;
-using CymeRix.Win;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

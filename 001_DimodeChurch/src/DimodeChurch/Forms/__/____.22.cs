@@ -4,11 +4,12 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using Utils = IxveNix.Win.DimodeUtils.Utils;
 using System.Text;
+using IxveNix.Win;
 #endregion
 
 namespace DimodeChurch.Forms.출결

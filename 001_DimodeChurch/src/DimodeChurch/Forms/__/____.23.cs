@@ -6,12 +6,10 @@ namespace DimodeChurch.Forms.출결 {
 	using System.Data.SqlClient;
 	using System.Text;
 
-	using Excel;
-	using IxveNix.Win.Constants;
+	using static IxveNix.Win.Constants;
 	using IxveNix.Win.DimodeUtils;
 
 	using IxveNix;
-	using IxveNix.Win.Report;
 
 	/// <summary>
 	/// 전체출결 summary description입니다.

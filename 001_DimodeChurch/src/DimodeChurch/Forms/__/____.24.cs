@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.보기;
@@ -13,7 +13,7 @@ using DimodeChurch.Forms.보기;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 심방출결 : IxveNix.Win.DimodeBaseSDI
+    public partial class 심방출결 : DimodeChurch.Forms.DimodeBaseSDI
     {
         #region 컨트롤 정의
 

@@ -7,20 +7,11 @@ using System.Text;
 using DataAccess=IxveNix.DataAccess.StDataAccess;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 using IxveNix.Win;
-using DimodeChurch.Forms.출결.Dialog;
-using GlassButton;
-using DimodeChurch.Forms.사진;
-using IxveNix.Common.Common;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.Forms.UserControl;
-using DimodeChurch.Forms.명단;
 using IxveNix.Win.DimodeUtils;
-using DimodeChurch.Forms.Resource.UserControl;
-using DimodeChurch.Forms.Setting;
-using DimodeChurch.Forms.사진.Dialog;
 
 #endregion
 

@@ -8,7 +8,7 @@ using IxveNix;
 using IxveNix.Win;
 using IxveNix.Win.Structs;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 namespace DimodeChurch.Forms.출결
 {
 	/// <summary>

@@ -4,11 +4,9 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataSetUtils;
 using IxveNix.Win.DimodeUtils;
-using DimodeChurch.Forms.Parent;
 
 namespace DimodeChurch.Forms.출결 
 {

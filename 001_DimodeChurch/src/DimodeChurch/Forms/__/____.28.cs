@@ -4,11 +4,9 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using DimodeChurch.Controls.날짜;
 using DimodeChurch.Forms.보기;
-using Excel;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 

@@ -10,7 +10,7 @@ namespace DimodeChurch.Forms.출결
 
 	using IxveNix.Win;
 	using IxveNix.Win.Controls;
-	using IxveNix.Win.Constants;
+	using static IxveNix.Win.Constants;
 	using IxveNix.Win.DimodeUtils;
 
 	/// <summary>

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 

@@ -11,8 +11,7 @@ using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Common.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.출결
 {

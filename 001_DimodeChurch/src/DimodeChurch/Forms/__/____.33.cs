@@ -4,12 +4,11 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using System.Collections;
-using DimodeChurch.Reports;
 using DimodeChurch;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Forms.보기;
 
 namespace DimodeChurch.Forms.출결

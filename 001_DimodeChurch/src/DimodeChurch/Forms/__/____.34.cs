@@ -6,10 +6,9 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
 
 #endregion
 

@@ -6,11 +6,11 @@ namespace DimodeChurch.Forms.출결
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using IxveNix.Win.Utils;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
     using System.Reflection;
     using IxveNix.Win.Controls;
+using IxveNix.Win;
     using Excel = Microsoft.Office.Interop.Excel;
     #endregion
 
@@ -18,7 +18,7 @@ namespace DimodeChurch.Forms.출결
     /// <summary>
     /// 예닮 생성 Class
     /// </summary>
-    public partial class 예닮출결 : IxveNix.Win.DimodeControls.DimodeBaseSDI
+    public partial class 예닮출결 : DimodeChurch.Forms.DimodeBaseSDI
     {
         #region 예닮 엑셀변환
         /// <summary>

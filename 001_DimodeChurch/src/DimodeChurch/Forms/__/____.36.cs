@@ -9,12 +9,12 @@ using System.ComponentModel;
 using System.Collections.Generic;
 
 using DimodeChurch;
-using IxveNix.Globalization;
 using IxveNix.Win.DimodeUtils;
 
-using IxveNix.Win.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.DataAccess;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결 {
     public partial class 청년출결 : DimodeBaseSDI {

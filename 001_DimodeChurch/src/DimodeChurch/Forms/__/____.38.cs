@@ -4,7 +4,7 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.DimodeUtils.ExtUtil;

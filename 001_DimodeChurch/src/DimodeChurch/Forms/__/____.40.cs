@@ -4,7 +4,7 @@ namespace DimodeChurch.Forms.출결
     using DimodeChurch.Forms.공통;
     using DimodeChurch.Forms.보기;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;

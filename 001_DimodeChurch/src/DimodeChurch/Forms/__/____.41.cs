@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.Win.Printing.FastReport;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Util;
-using IxveNix.DataAccess.Connection;
-using IxveNix.DataAccess.Vender;
 using Font = System.Drawing.Font;
 using Size = System.Drawing.Size;
 

@@ -6,17 +6,14 @@ namespace DimodeChurch.Forms.출결
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Net.Json;
     using System.Text;
     using System.Windows.Forms;
     using DimodeChurch.Forms;
-    using DimodeChurch.Forms.N_TEMPLE;
-    using DimodeChurch.Printing;
     using Microsoft.Win32;
-    using IxveNix.Common.Json;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
     using IxveNix.Win.Structs;
+using IxveNix.Win;
 
     public partial class 종합출결 : DimodeBaseSDI
     {

@@ -9,9 +9,7 @@ using System.Collections;
 
 using DimodeChurch.Forms.출결;
 
-using IxveNix.Win.Events;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win;

@@ -5,16 +5,13 @@ using System.Text;
 using System.Management;
 using DimodeChurch.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms.System;
-using IxveNix.Win.Telephony;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using System.Security.Cryptography;
-using DimodeChurch.Forms.기초입력;
 using DimodeChurch.Forms.출결;
 using FastReport;
 

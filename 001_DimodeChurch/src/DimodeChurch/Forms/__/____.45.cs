@@ -9,10 +9,8 @@ using System.Drawing.Printing;
 
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DimodeResources;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Support;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 using IxveNix.Common;
 

@@ -8,7 +8,7 @@ namespace DimodeChurch.Forms.출결
     using IxveNix.Common;
     using IxveNix.Win;
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
 
     public partial class 종합출결 : DimodeBaseSDI

@@ -64,7 +64,7 @@ namespace DimodeChurch.Forms.설정
             System.Data.DataTable dataTable = new System.Data.DataTable();
             #endregion
 
-            dataSet = IxveNix.Win.DimodeUtils.DataAccess.GetDataSet(sql.ToString());
+            dataSet = IxveNix.Win.DataAccess.GetDataSet(sql.ToString());
             dataTable = dataSet.Tables[0];
 
             if (dataTable.Rows.Count == 0)
@@ -196,7 +196,7 @@ namespace DimodeChurch.Forms.설정
                 sqlStdInfo.AppendLine(", SIDO, GUGUN, DONG");
                 sqlStdInfo.AppendLine("FROM " + IxveNix.Win.Constants.TblNm.P);
 
-                System.Data.DataTable dtStdInfo = IxveNix.Win.DimodeUtils.DataAccess.GetDataSet(sqlStdInfo.ToString()).Tables[0];
+                System.Data.DataTable dtStdInfo = IxveNix.Win.DataAccess.GetDataSet(sqlStdInfo.ToString()).Tables[0];
                 #endregion
 
                 #region # 테이블 백업 #
@@ -216,7 +216,7 @@ namespace DimodeChurch.Forms.설정
                 sqlAddrBackUp.AppendLine(" [ADDRENC] , '" + System.DateTime.Now.ToString("yyyy-MM-dd") + "'");
                 sqlAddrBackUp.AppendLine(" FROM P ");
 
-                IxveNix.Win.DimodeUtils.DataAccess.Execute(sqlAddrBackUp.ToString(), this.Name, "P주소데이터ADDR");
+                IxveNix.Win.DataAccess.Execute(sqlAddrBackUp.ToString(), this.Name, "P주소데이터ADDR");
 
                 #region # P테이블 업데이트 쿼리 작성 #
 
@@ -342,7 +342,7 @@ namespace DimodeChurch.Forms.설정
 
                         sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.ADDR, aListColumns);
 
-                        IxveNix.Win.DimodeUtils.DataAccess.Execute(sql, this.Name, "주소ADDR삽입");
+                        IxveNix.Win.DataAccess.Execute(sql, this.Name, "주소ADDR삽입");
                     }
                 }
                 #endregion
@@ -366,7 +366,7 @@ namespace DimodeChurch.Forms.설정
                 sqlCopyP.AppendLine(" WHERE CONVDAY = '" + System.DateTime.Now.ToString("yyyy-MM-dd") + "' AND ROADYN = 'Y'");
                 sqlCopyP.AppendLine(" ) B ON A.ID = B.ID");
 
-                IxveNix.Win.DimodeUtils.DataAccess.Execute(sqlCopyP.ToString(), this.Name, "주소ADDR을P업데이트");
+                IxveNix.Win.DataAccess.Execute(sqlCopyP.ToString(), this.Name, "주소ADDR을P업데이트");
                 #endregion
 
             }
@@ -442,7 +442,7 @@ namespace DimodeChurch.Forms.설정
 
                 sqlStdInfo.AppendLine("FROM " + IxveNix.Win.Constants.TblNm.P);
 
-                System.Data.DataTable dtStdInfo = IxveNix.Win.DimodeUtils.DataAccess.GetDataSet(sqlStdInfo.ToString()).Tables[0];
+                System.Data.DataTable dtStdInfo = IxveNix.Win.DataAccess.GetDataSet(sqlStdInfo.ToString()).Tables[0];
                 #endregion
 
                 #region # 테이블 백업 #
@@ -462,7 +462,7 @@ namespace DimodeChurch.Forms.설정
                 sqlAddrBackUp.AppendLine(" [ADDRENC] , '" + System.DateTime.Now.ToString("yyyy-MM-dd") + "'");
                 sqlAddrBackUp.AppendLine(" FROM P ");
 
-                IxveNix.Win.DimodeUtils.DataAccess.Execute(sqlAddrBackUp.ToString(), this.Name, "P주소데이터ADDR");
+                IxveNix.Win.DataAccess.Execute(sqlAddrBackUp.ToString(), this.Name, "P주소데이터ADDR");
 
                 #region # P테이블 업데이트 쿼리 작성 #
 
@@ -552,7 +552,7 @@ namespace DimodeChurch.Forms.설정
 
                         sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.ADDR, aListColumns);
 
-                        IxveNix.Win.DimodeUtils.DataAccess.Execute(sql, this.Name, "주소ZIPCODE삽입");
+                        IxveNix.Win.DataAccess.Execute(sql, this.Name, "주소ZIPCODE삽입");
                     }
                 }
                 #endregion
@@ -576,7 +576,7 @@ namespace DimodeChurch.Forms.설정
                 sqlCopyP.AppendLine(" WHERE CONVDAY = '" + System.DateTime.Now.ToString("yyyy-MM-dd") + "' AND ROADYN = 'Y'");
                 sqlCopyP.AppendLine(" ) B ON A.ID = B.ID");
 
-                IxveNix.Win.DimodeUtils.DataAccess.Execute(sqlCopyP.ToString(), this.Name, "주소ADDR을P업데이트");
+                IxveNix.Win.DataAccess.Execute(sqlCopyP.ToString(), this.Name, "주소ADDR을P업데이트");
                 #endregion
 
             }
@@ -591,8 +591,8 @@ namespace DimodeChurch.Forms.설정
             string strP = "P_주소변환" + System.DateTime.Now.ToString("yyyyMMddHHmmss");
             string strADDR = "ADDR_주소변환" + System.DateTime.Now.ToString("yyyyMMddHHmmss");
 
-            IxveNix.Win.DimodeUtils.DataAccess.Execute(string.Format("SELECT * INTO {0} FROM P", strP), this.Name, "P테이블백업");
-            IxveNix.Win.DimodeUtils.DataAccess.Execute(string.Format("SELECT * INTO {0} FROM ADDR", strADDR), this.Name, "ADDR테이블백업");
+            IxveNix.Win.DataAccess.Execute(string.Format("SELECT * INTO {0} FROM P", strP), this.Name, "P테이블백업");
+            IxveNix.Win.DataAccess.Execute(string.Format("SELECT * INTO {0} FROM ADDR", strADDR), this.Name, "ADDR테이블백업");
         }
 
         private void Backup_DB()

@@ -3,21 +3,19 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-using IxveNix.Common.CommonUtils;
-using IxveNix.Win.Utils;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Extensions;
 
 using DimodeChurch.Forms.관리자;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.심방
 {
     /// <summary>
     /// 심방관리 상세검색화면
     /// </summary>
-    public partial class 심방검색 : IxveNix.Win.DimodeUtils.DimodeBaseSDI
+    public partial class 심방검색 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// 패널 정보 표시.

@@ -4,11 +4,10 @@ namespace DimodeChurch.Forms.설정
 {
     using System;
     using System.Windows.Forms;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
     using System.Data;
     using IxveNix.Win.Controls;
-    using IxveNix.Common.Handler;
 
     public partial class 환경설정 : DimodeBaseSDI
     {

@@ -7,11 +7,9 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DbUtils;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Excel;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교적
 {

@@ -3,13 +3,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
-using DimodeChurch.Reports.ReportViewer;
 using System.Text;
 
 using IxveNix.Win;
 using System.Security.Permissions;
 using FastReport;
-using FastReport.Export.Html;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.교적

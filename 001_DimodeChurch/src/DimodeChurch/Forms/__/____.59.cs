@@ -10,6 +10,7 @@ using IxveNix.DataAccess;
 using CodeVendor.Controls;
 using StDf = IxveNix.Win.Constants.StDf;
 
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 namespace DimodeChurch.Forms.교적
 {
     /// <summary>

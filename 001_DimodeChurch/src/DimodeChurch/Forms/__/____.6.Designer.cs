@@ -1,6 +1,6 @@
 namespace DimodeChurch.Forms.기도
 {
-    partial class 기도검색 : IxveNix.Win.Forms.DimodeBaseSDI
+    partial class 기도검색 : DimodeChurch.Forms.DimodeBaseSDI
     {
 
         /// <summary>

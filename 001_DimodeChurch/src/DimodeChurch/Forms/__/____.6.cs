@@ -7,18 +7,12 @@
 			using System.Drawing.Text;
 			using System.Text;
 			using System.Windows.Forms;
-			using DimodeChurch.Controllers;
 			using DimodeChurch.Forms.공통;
 			using DimodeChurch.Forms.인쇄;
 			using DimodeChurch.Properties;
-			using ProcessInfo;
-			using IxveNix.Common.Excel;
 			using IxveNix.Win;
-			using IxveNix.Win.Constants;
+			using static IxveNix.Win.Constants;
 			using IxveNix.Win.Controls;
-			using IxveNix.Win.DimodeDataManager;
-			using IxveNix.Win.DimodeDataManager.Interface;
-			using IxveNix.Win.DimodeSecurity;
 			using IxveNix.Win.DimodeUtils;
 			using TextBox = System.Windows.Forms.TextBox;
 

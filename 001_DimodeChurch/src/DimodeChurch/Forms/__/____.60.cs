@@ -4,9 +4,8 @@ using System.Text;
 using System.Collections;
 using IxveNix.Win.DimodeUtils;
 using System.Data.SqlClient;
-using IxveNix.Win.Constants;
 using IxveNix.Win;
-using IxveNix.Common.Model;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교적
 {

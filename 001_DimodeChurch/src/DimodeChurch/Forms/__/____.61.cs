@@ -7,8 +7,6 @@ using IxveNix.Win;
 
 namespace DimodeChurch.Forms.교적
 {
-    [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
-    [System.Runtime.InteropServices.ComVisible(true)]
     public partial class 가족등록 : DimodeBaseSDI
     {
         /// <summary>

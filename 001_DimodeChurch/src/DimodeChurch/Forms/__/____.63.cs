@@ -1,3 +1,4 @@
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using System;
@@ -73,7 +74,7 @@ namespace DimodeChurch.Forms.검색
                 alWhereFields.Add(new DictionaryEntry("NAME", this.txtName.Text.Trim()));
 
                 if (this.txtCarnum.Text.Trim().Length == 4)
-                    alWhereFields.Add(new DictionaryEntry("CARNUM", DimodeUtils.Code.GetRight(this.txtCarnum.Text.Trim(), 4)));
+                    alWhereFields.Add(new DictionaryEntry("CARNUM", IxveNix.Win.DimodeUtils.Code.GetRight(this.txtCarnum.Text.Trim(), 4)));
                 else
                     alWhereFields.Add(new DictionaryEntry("CARNUM", this.txtCarnum.Text.Trim()));
 
@@ -96,10 +97,10 @@ namespace DimodeChurch.Forms.검색
                 alOrders.Add("ID");
 
                 StringBuilder sbSql = new StringBuilder();
-                sbSql.AppendLine(DimodeUtils.SQLStringBuilder.GetSelect(alSelectFields));
+                sbSql.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(alSelectFields));
                 sbSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.PTABLE);
-                sbSql.AppendLine(DimodeUtils.SQLStringBuilder.GetWhere(alWhereFields, DimodeUtils.SQLStringBuilder.AndOr.AND));
-                sbSql.AppendLine(DimodeUtils.SQLStringBuilder.GetOrder(alOrders));
+                sbSql.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(alWhereFields, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND));
+                sbSql.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetOrder(alOrders));
 
                 DataSet rDsTarget = DataAccess.GetDataSet(sbSql.ToString());
 

@@ -1,3 +1,4 @@
+using IxveNix.Win;
 using System;
 using System.Collections;
 using System.Text;
@@ -122,24 +123,24 @@ namespace DimodeChurch.Forms.검색
 
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.PTABLE);
                             addCond.AppendLine(" WHERE ");
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetInConditionName("RVNAME", cboRvname.Text, false));
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetWhere(rangeOnlyCond, Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("RVNAME", cboRvname.Text, false));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(rangeOnlyCond, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
                             addCond.AppendLine(" UNION ");
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.G);
                             addCond.AppendLine(" WHERE  AUTH_FLAG = '1' AND  PRGGBN = '1' AND [YEAR] = " + GetYearNumber(cboGyoYear.Text));
-                            addCond.AppendLine(" AND " + Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetWhere(cgnameCond, Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
+                            addCond.AppendLine(" AND " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(cgnameCond, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
 
                             addCond.AppendLine(" UNION ");
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.PTABLE);
                             addCond.AppendLine(" WHERE ");
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetWhere(srangeOnlyCond, Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(srangeOnlyCond, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
                             addCond.AppendLine(" UNION ");
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.G);
                             addCond.AppendLine(" WHERE AUTH_FLAG = '1' AND  PRGGBN = '2' AND [YEAR] = " + GetYearNumber(cboGyoYear.Text));
-                            addCond.AppendLine(" AND " + Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetWhere(cgnameCond, Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
+                            addCond.AppendLine(" AND " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(cgnameCond, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
                             addCond.AppendLine(" ) ");
 
                         }
@@ -188,12 +189,12 @@ namespace DimodeChurch.Forms.검색
 
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.PTABLE);
                             addCond.AppendLine(" WHERE ");
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetInConditionName("RVNAME", cboRvname.Text, false));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("RVNAME", cboRvname.Text, false));
                             addCond.AppendLine(" UNION ");
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.G);
                             addCond.AppendLine(" WHERE PRGGBN = '1' AND [YEAR] = " + GetYearNumber(cboGyoYear.Text));
                             addCond.AppendLine(" AND AUTH_FLAG = '1' ");
-                            addCond.AppendLine(" AND " + Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
+                            addCond.AppendLine(" AND " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboRvname.Text, false));
                             addCond.AppendLine(" ) ");
 
                         }
@@ -204,12 +205,12 @@ namespace DimodeChurch.Forms.검색
                             addCond.AppendLine(" (");
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.PTABLE);
                             addCond.AppendLine(" WHERE ");
-                            addCond.AppendLine(Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboSrvname.Text, false));
+                            addCond.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboSrvname.Text, false));
                             addCond.AppendLine(" UNION ");
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.G);
                             addCond.AppendLine(" WHERE PRGGBN = '2' AND [YEAR] = " + GetYearNumber(cboGyoYear.Text));
                             addCond.AppendLine(" AND AUTH_FLAG = '1' ");
-                            addCond.AppendLine(" AND " + Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboSrvname.Text, false));
+                            addCond.AppendLine(" AND " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("SRVNAME", cboSrvname.Text, false));
                             addCond.AppendLine(" ) ");
                         }
 
@@ -571,10 +572,10 @@ namespace DimodeChurch.Forms.검색
 				StringBuilder strSqlState = new StringBuilder();
 				StringBuilder strSql = new StringBuilder();
 
-				strSql.AppendLine(ST.SQLStringBuilder.GetSelectClause(ST.PTable.BasicSelectItems, "[" + Win.Constants.TblNm.PTABLE + "]" , whereCond));
+				strSql.AppendLine(ST.SQLStringBuilder.GetSelectClause(ST.PTable.BasicSelectItems, "[" + IxveNix.Win.Constants.TblNm.PTABLE + "]" , whereCond));
 
 				strSqlState.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
-				strSqlState.AppendLine(" FROM [" + Win.Constants.TblNm.PTABLE + "]");
+				strSqlState.AppendLine(" FROM [" + IxveNix.Win.Constants.TblNm.PTABLE + "]");
 				strSqlState.AppendLine(ST.SQLStringBuilder.GetWhere(whereCond));
 
 				if (chkNoPic.Checked) {
@@ -592,12 +593,12 @@ namespace DimodeChurch.Forms.검색
 						strSql.AppendLine(" AND [ID] IN  ");
 						strSql.AppendLine(" (");
 						strSql.AppendLine(" SELECT [ID]  ");
-						strSql.AppendLine(" FROM " + Win.Constants.TblNm.STCA);
+						strSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.STCA);
 
 						strSqlState.AppendLine(" AND [ID] IN  ");
 						strSqlState.AppendLine(" (");
 						strSqlState.AppendLine(" SELECT [ID]  ");
-						strSqlState.AppendLine(" FROM " + Win.Constants.TblNm.STCA);
+						strSqlState.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.STCA);
 						
 
 						ArrayList tempAddCond = new ArrayList();
@@ -626,23 +627,23 @@ namespace DimodeChurch.Forms.검색
 						strSql.AppendLine(" (  ");
 						strSql.AppendLine("  SELECT HID  ");
 						strSql.AppendLine("  FROM  ");
-						strSql.AppendLine(Win.Constants.TblNm.P);
+						strSql.AppendLine(IxveNix.Win.Constants.TblNm.P);
 						strSql.AppendLine("  WHERE [ID] IN  ");
 
 						strSql.AppendLine("  (");
 						strSql.AppendLine("  SELECT [ID]  ");
-						strSql.AppendLine("  FROM " + Win.Constants.TblNm.STCA);
+						strSql.AppendLine("  FROM " + IxveNix.Win.Constants.TblNm.STCA);
 
 						strSqlState.AppendLine(" AND [HID] IN  ");
 						strSqlState.AppendLine(" (  ");
 						strSqlState.AppendLine("  SELECT HID  ");
 						strSqlState.AppendLine("  FROM  ");
-						strSqlState.AppendLine(Win.Constants.TblNm.P);
+						strSqlState.AppendLine(IxveNix.Win.Constants.TblNm.P);
 						strSqlState.AppendLine("  WHERE [ID] IN  ");
 
 						strSqlState.AppendLine("  (");
 						strSqlState.AppendLine("  SELECT [ID]  ");
-						strSqlState.AppendLine("  FROM " + Win.Constants.TblNm.STCA);
+						strSqlState.AppendLine("  FROM " + IxveNix.Win.Constants.TblNm.STCA);
 
 						ArrayList tempAddCond = new ArrayList();
 						tempAddCond.Add(new DictionaryEntry(CellNm.GNAME, cboGname.Text));
@@ -672,12 +673,12 @@ namespace DimodeChurch.Forms.검색
 					strSql.AppendLine(" AND [ID] IN  ");
 					strSql.AppendLine(" (");
 					strSql.AppendLine(" SELECT [ID]  ");
-					strSql.AppendLine(" FROM " + Win.Constants.TblNm.YOUTHCA);
+					strSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.YOUTHCA);
 
 					strSqlState.AppendLine(" AND [ID] IN  ");
 					strSqlState.AppendLine(" (");
 					strSqlState.AppendLine(" SELECT [ID]  ");
-					strSqlState.AppendLine(" FROM " + Win.Constants.TblNm.YOUTHCA);
+					strSqlState.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.YOUTHCA);
 
 					ArrayList tempAddCond = new ArrayList();
 					tempAddCond.Add(new DictionaryEntry(CellNm.YOUTH, cboYouth.Text));
@@ -716,11 +717,11 @@ namespace DimodeChurch.Forms.검색
 					}
 					strSql.AppendLine(" (");
 					strSql.AppendLine(" SELECT [ID]  ");
-					strSql.AppendLine(" FROM " + Win.Constants.TblNm.E);
+					strSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.E);
 
 					strSqlState.AppendLine(" (");
 					strSqlState.AppendLine(" SELECT [ID]  ");
-					strSqlState.AppendLine(" FROM " + Win.Constants.TblNm.E);
+					strSqlState.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.E);
 
 					ArrayList tempAddCond = new ArrayList();
 
@@ -772,14 +773,14 @@ namespace DimodeChurch.Forms.검색
 					strSqlState.AppendLine(" SELECT [ID]  ");
 
 					if (chkRealG.Checked) {
-						strSql.AppendLine(" FROM " + Win.Constants.TblNm.REALG);
+						strSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.REALG);
 
-						strSqlState.AppendLine(" FROM " + Win.Constants.TblNm.REALG);
+						strSqlState.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.REALG);
 					}
 					else {
-						strSql.AppendLine(" FROM " + Win.Constants.TblNm.G);
+						strSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.G);
 
-						strSqlState.AppendLine(" FROM " + Win.Constants.TblNm.G);
+						strSqlState.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.G);
 					}
 					
 					ArrayList tempAddCond = new ArrayList();
@@ -838,14 +839,14 @@ namespace DimodeChurch.Forms.검색
 						strSqlState.AppendLine(" SELECT [ID]  ");
 
 						if (chkRealG.Checked) {
-							strSql.AppendLine(" FROM " + Win.Constants.TblNm.REALG);
+							strSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.REALG);
 
-							strSqlState.AppendLine(" FROM " + Win.Constants.TblNm.REALG);
+							strSqlState.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.REALG);
 						}
 						else {
-							strSql.AppendLine(" FROM " + Win.Constants.TblNm.G);
+							strSql.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.G);
 
-							strSqlState.AppendLine(" FROM " + Win.Constants.TblNm.G);
+							strSqlState.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.G);
 						}
 
 						ArrayList tempAddCond = new ArrayList();
@@ -968,17 +969,17 @@ namespace DimodeChurch.Forms.검색
 				IxveNix.Win.DataAccess.WriteHistory(strSql.ToString(), Name, "검색", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, writeHistWhereCond, svurDateTime, clientDateTime);
 
 				if (IxveNix.Win.Constants.StDf.MAINNEWSTATESHOW.Equals("Y")) {
-					string strRes = Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
+					string strRes = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
 					_mdiForm._lastQry = strSql.ToString();
 					_mdiForm.ShowResForm("검색결과");
 
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(strSql.ToString(), strSqlState.ToString());
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(strSql.ToString(), strSqlState.ToString());
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 				}
 				else {
 					_mdiForm.ShowResForm("검색결과");
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(strSql.ToString());
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(strSql.ToString());
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 				}
 
 				if (!chkSearchContinue.Checked) Hide();

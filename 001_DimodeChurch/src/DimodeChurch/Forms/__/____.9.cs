@@ -3,12 +3,12 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Forms;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Properties;
+using IxveNix.Win;
 using 동명이인 = DimodeChurch.Forms.공통.동명이인선택;
 
 namespace DimodeChurch.Forms.기도

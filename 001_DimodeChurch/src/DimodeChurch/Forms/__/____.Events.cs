@@ -6,10 +6,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.교적;
-using DimodeChurch.Utils;
-using DimodeChurch.Forms.기초등록;
 using FastReport;
-using DimodeChurch.CellEdits.교적;
 
 namespace DimodeChurch.Forms.출결
 {

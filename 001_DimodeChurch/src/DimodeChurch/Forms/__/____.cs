@@ -3,13 +3,13 @@ using System.Collections;
 using System.Windows.Forms;
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 using DimodeChurch.Forms.보기;
 
 using System.Text;
-using DimodeChurch.Forms.분류;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.은사
 {

@@ -4,11 +4,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Net.Mail;
 using ThoughtWorks.QRCode.Codec;
-using System.Net.Json;
 
 using IxveNix.Common;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Library;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using DataAccess = IxveNix.Win.DataAccess.DataAccess;

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using DimodeChurch.Properties;
-using DimodeChurch.Libs;
-using DimodeChurch.Libs.Models;
 using IxveNix.Win.Controls;
 using IxveNix;
 

@@ -1,3 +1,4 @@
+using static IxveNix.Win.Constants;
 using System;
 using System.Windows.Forms;
 using IxveNix.Win;
@@ -16,7 +17,7 @@ namespace DimodeChurch.Forms.보기 {
 				string idi = txtPID.Text;
                 // The query replaces the contents of the shared _dataSetHistory. Every Fill method
                 // here reads Tables[0] from it, so only the last fill is ever bound.
-                DimodeUtils.History.FillAttendAll(ref this._dataSetHistory, _mdiForm.cboYear.Text, idi);
+                IxveNix.Win.DimodeUtils.History.FillAttendAll(ref this._dataSetHistory, _mdiForm.cboYear.Text, idi);
 
 				DvHistoryBottom.SuspendLayout();
 				DvHistoryBottom.DataSource = _dataSetHistory.Tables[0];
@@ -52,7 +53,7 @@ namespace DimodeChurch.Forms.보기 {
                 // integer, or Convert.ToInt32 throws. The column name is the week padded to two
                 // digits, e.g. 7 gives "W07". DisplayIndex is 4 + i, so week 1 sits at 5, right
                 // after ORD, and a 52-week year fills indexes 5 through 56.
-                for (int i = 1; i < DimodeUtils.Code.GetLastWeekofYear(System.Convert.ToInt32(_mdiForm.cboYear.Text)) + 1; i++) {
+                for (int i = 1; i < IxveNix.Win.DimodeUtils.Code.GetLastWeekofYear(System.Convert.ToInt32(_mdiForm.cboYear.Text)) + 1; i++) {
                     DvHistoryBottom.Columns[string.Format("W{0:00}", i)].Visible = true;
                     DvHistoryBottom.Columns[string.Format("W{0:00}", i)].HeaderText = i.ToString();
                     DvHistoryBottom.Columns[string.Format("W{0:00}", i)].Width = 20;
@@ -78,10 +79,10 @@ namespace DimodeChurch.Forms.보기 {
                 // W columns, unchecked gives per-week reasons. The layout below must match
                 // whichever query ran.
                 if (chkAttYearBottom.Checked == true) {
-                    DimodeUtils.History.FillAttendKimHae(ref this._dataSetHistory, _mdiForm.cboYear.Text, idi);
+                    IxveNix.Win.DimodeUtils.History.FillAttendKimHae(ref this._dataSetHistory, _mdiForm.cboYear.Text, idi);
                 }
 				else {
-					DimodeUtils.History.FillAttend(ref this._dataSetHistory, _mdiForm.cboYear.Text, idi);
+					IxveNix.Win.DimodeUtils.History.FillAttend(ref this._dataSetHistory, _mdiForm.cboYear.Text, idi);
 				}
 				DvHistoryBottom.SuspendLayout();
                 // Clearing DataSource first makes the grid rebind and regenerate its columns even
@@ -153,7 +154,7 @@ namespace DimodeChurch.Forms.보기 {
                     // 53 used in yearly mode. REASON columns are shown in the W columns' place:
                     // each REASON column takes display index 2 + week, and the matching W column
                     // is hidden.
-                    for (int i = 1; i < DimodeUtils.Code.GetLastWeekofYear(Convert.ToInt32(_mdiForm.cboYear.Text)) + 1; i++) {
+                    for (int i = 1; i < IxveNix.Win.DimodeUtils.Code.GetLastWeekofYear(Convert.ToInt32(_mdiForm.cboYear.Text)) + 1; i++) {
                         DvHistoryBottom.Columns[string.Format("REASON{0:00}", i)].Visible = true;
                         DvHistoryBottom.Columns[string.Format("REASON{0:00}", i)].HeaderText = i.ToString();
                         DvHistoryBottom.Columns[string.Format("REASON{0:00}", i)].Width = 20;
@@ -175,7 +176,7 @@ namespace DimodeChurch.Forms.보기 {
         private void FillSchool() {
 			try {
 				string cocode = txtPID.Text;
-                DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
+                IxveNix.Win.DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
 				DvHistory.SuspendLayout();
 				DvHistory.DataSource = _dataSetHistory.Tables[0];
                 DvHistory.ColumnsInvisibleAll();
@@ -228,7 +229,7 @@ namespace DimodeChurch.Forms.보기 {
 				string cocode = txtPID.Text;
                 // The bottom grid shows the same school data as FillSchool, but it is bound to
                 // DvHistoryBottom so both grids can be filled independently.
-                DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
+                IxveNix.Win.DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
 				DvHistoryBottom.SuspendLayout();
 				DvHistoryBottom.DataSource = _dataSetHistory.Tables[0];
                 DvHistoryBottom.ColumnsInvisibleAll();
@@ -279,7 +280,7 @@ namespace DimodeChurch.Forms.보기 {
 				string cocode = txtPID.Text;
                 // The youth group view reuses the school query, so that table must also contain
                 // ATT, ETC5 and PastorOpinion. GNAME3 is left hidden.
-                DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
+                IxveNix.Win.DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
 				DvHistory.SuspendLayout();
 				DvHistory.DataSource = _dataSetHistory.Tables[0];
                 DvHistory.ColumnsInvisibleAll();
@@ -341,7 +342,7 @@ namespace DimodeChurch.Forms.보기 {
         {
 			try {
 				string cocode = txtPID.Text;
-                DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
+                IxveNix.Win.DimodeUtils.History.FillSchool(ref this._dataSetHistory, cocode);
 				DvHistoryBottom.SuspendLayout();
 				DvHistoryBottom.DataSource = _dataSetHistory.Tables[0];
                 DvHistoryBottom.ColumnsInvisibleAll();
@@ -395,7 +396,7 @@ namespace DimodeChurch.Forms.보기 {
         {
 			try {
 				string cocode = txtPID.Text;
-                DimodeUtils.History.FillMemo(ref this._dataSetHistory, cocode);
+                IxveNix.Win.DimodeUtils.History.FillMemo(ref this._dataSetHistory, cocode);
 				DvHistory.SuspendLayout();
 				DvHistory.DataSource = _dataSetHistory.Tables[0];
 				// ColumnsInvisibleAll is not called here, so any other column the memo query

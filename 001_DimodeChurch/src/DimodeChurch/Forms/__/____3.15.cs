@@ -1,3 +1,4 @@
+using static IxveNix.Win.Constants;
 using System;
 using System.Collections;
 using System.Data;
@@ -125,7 +126,7 @@ namespace DimodeChurch.Forms.보기
             {
                 if (!this.txtHID.Text.Equals(""))
                 {
-                    DimodeUtils.PTable.SetPartnerByHid(this.txtHID.Text, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME);
+                    IxveNix.Win.DimodeUtils.PTable.SetPartnerByHid(this.txtHID.Text, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME);
                 }
             }
             catch (Exception Exp)

@@ -1,3 +1,4 @@
+using IxveNix.Win;
 #pragma warning disable CS8618
 
 using System;

@@ -1,3 +1,4 @@
+using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;

@@ -5,9 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.CustomControls;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

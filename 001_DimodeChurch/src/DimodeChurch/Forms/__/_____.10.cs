@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Collections;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.StephenUtils;
-using IxveNix.Common.DataUtils;
 using IxveNix.DataAccess;
 using DimodeChurch.Forms.공통;
 

@@ -7,11 +7,9 @@ using System.Windows.Forms;
 using System.Text;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Data.DataAccess;
-using IxveNix.Win.DDCUtils;
 using CodeVendor.Controls;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.보기;

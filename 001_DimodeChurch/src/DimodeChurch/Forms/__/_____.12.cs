@@ -1,18 +1,17 @@
 using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System;
 using System.Collections.Generic;
 using System.Collections;
 using System.Windows.Forms;
-using DimodeChurch.Forms.연도선택;
-using GlassButton;
 using System.Management;
 using System.Linq;
 using System.Data;
 using System.Diagnostics.Eventing.Reader;
 using System.Net.NetworkInformation;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.인쇄
 {

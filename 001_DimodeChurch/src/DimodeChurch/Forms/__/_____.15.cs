@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.Lib;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;

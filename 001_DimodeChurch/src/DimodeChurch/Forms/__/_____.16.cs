@@ -4,17 +4,15 @@ using System.Windows.Forms;
 using System.Data;
 
 using IxveNix.Win;
-using IxveNix.Win.DataListManager;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Helpers;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix;
 
 using Microsoft.Office.Interop.Excel;
 
-using DimodeChurch.Constants;
+using static DimodeChurch.Constants;
 
 
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Text;
 using System.Data.SqlClient;
@@ -9,6 +9,7 @@ using System.Data;
 using System.IO;
 using IxveNix.DataAccess;
 using System.Collections;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.설정
 {

@@ -10,9 +10,8 @@ namespace DimodeChurch.Forms.설정
 	using IxveNix.Common;
 	using IxveNix.DataAccess;
 	using IxveNix.Win;
-	using IxveNix.Win.Constants;
+	using static IxveNix.Win.Constants;
 	using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.Forms;
 
 	public partial class 디비컨트롤 : DimodeBaseSDI
 	{

@@ -1,9 +1,5 @@
 using CodeVendor.Controls;
-using DimodeChurch.Common.App;
-using DimodeChurch.Common.Util;
-using DimodeChurch.Common.Zip;
 using Microsoft.VisualBasic;
-using IxveNix.AFunctions;
 using IxveNix.Win.Controls;
 using System;
 using System.Drawing;

@@ -7,10 +7,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Func;
-using IxveNix.Win.Resources;
+using static IxveNix.Win.Constants;
 
 using DataAccess = IxveNix.DataAccess.DataAccess;
 

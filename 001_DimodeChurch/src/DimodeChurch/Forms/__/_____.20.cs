@@ -2,12 +2,13 @@ using System;
 using System.Collections;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using DimodeChurch.Forms.보기;
 using System.Drawing;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교적
 {

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeDBAccess;
-using IxveNix.Win.DimodeUtils.Excel;
 using System.Security.Permissions;
 using System.Runtime.InteropServices;
 using System.Linq;

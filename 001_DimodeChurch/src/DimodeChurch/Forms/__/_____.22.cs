@@ -3,13 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.PageCommand;
-using IxveNix.Win.ToolStrips;
-using DimodeChurch.Updates;
-using DimodeChurch.Updaters;
-using DimodeChurch.Classes;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교적
 {

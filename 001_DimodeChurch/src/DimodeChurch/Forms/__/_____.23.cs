@@ -5,14 +5,14 @@ using System.Collections;
 using System.Management;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using DimodeChurch.Forms.도구.조원관리;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using CheckBox = System.Windows.Forms.CheckBox;
 using ComboBox = System.Windows.Forms.ComboBox;
 using Control = System.Windows.Forms.Control;
 using Excel = Microsoft.Office.Interop.Excel;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 #endregion
 

@@ -1,25 +1,13 @@
 using System;
-using System.Net.Json;
 using System.Text;
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
 using DimodeChurch.Forms.설정;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Forms;
 using CodeVendor.Controls;
-using DimodeChurch.Common;
-using DimodeChurch.Helper;
-using DimodeChurch.Reports;
-using DimodeChurch.캠페인;
 using IxveNix.Win;
-using IxveNix.Win.DTO;
-using IxveNix.Win.DataAccess;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 using DimodeDataAccess = IxveNix.Win.DataAccess;
-using IxveNix.Win.Dao;
-using IxveNix.Win.Helper;
 
 namespace DimodeChurch.Forms.교적 
 {

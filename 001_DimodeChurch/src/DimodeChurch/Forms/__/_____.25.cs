@@ -11,15 +11,9 @@ using System.Security.Permissions;
 using IxveNix.Win;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Caches;
 using IxveNix.Win.CommonBoxs;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Controls.SqlBulider;
-using IxveNix.Win.Controls.Sql;
-using IxveNix.Win.Property;
-using CodeVendor.Controls.Grid;
-using IxveNix.Common;
+using static IxveNix.Win.Constants;
 
 
 
@@ -90,8 +84,8 @@ namespace DimodeChurch.Forms.교적
 
 
                 _mdiForm.ShowResForm("검색결과");
-                ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew[Strings.HTITLE_SEARCH_RESULT]).FillPerson(conditions, SelectColumns, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND);
-                ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew[Strings.HTITLE_SEARCH_RESULT]).SetDataToDetailForm();
+                ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(conditions, SelectColumns, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND);
+                ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 
              
             }

@@ -6,16 +6,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Biz;
 using IxveNix.Win;
-using IxveNix.Win.Classes;
-using IxveNix.Win.DimodeEnum;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Win8Point1Supports;
 #endregion;
-using DimodeChurch.Forms.교적.공통;
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Forms.문서;
 
 namespace DimodeChurch.Forms.교적
 {

@@ -1,3 +1,5 @@
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -383,20 +385,20 @@ namespace DimodeChurch.Forms.검색
                     // FillMainStateCountNewNew, so this reset must stay ahead of FillPerson.
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm(dm.검색결과);
-                    ((검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
                         FillPerson(whLog, orderByFieldNames,
                         SQLStringBuilder.AndOr.And);
                     
-                    ((검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).FillMainStateCountNewNew(_mdiForm._lastQry, sqlLog.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).FillMainStateCountNewNew(_mdiForm._lastQry, sqlLog.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm(dm.검색결과);
-                    ((검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
                         FillPerson(whereCond, orderByFieldNames,
                         SQLStringBuilder.AndOr.Or);
-                    ((검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
                         SetDataToDetailForm();
                 }
 

@@ -3,31 +3,14 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using DimodeChurch.Forms.통계타이틀TYPE.집계;
-using DimodeChurch.Forms.통계타이틀TYPE.담임목사;
-using DimodeChurch.Forms.통계타이틀TYPE._1년출석현황;
-using DimodeChurch.Forms.통계타이틀TYPE._54주출석현황;
-using DimodeChurch.Forms.통계타이틀TYPE.인구변동;
-using DimodeChurch.Forms.통계타이틀TYPE.처음방문동기;
-using DimodeChurch.Forms.통계타이틀TYPE.처음방문교회;
-using DimodeChurch.Forms.통계타이틀TYPE.타교회;
-using DimodeChurch.Forms.셀보고;
-using DimodeChurch.Forms.통계타이틀TYPE.출석;
-using DimodeChurch.Forms.통계타이틀TYPE.직분;
-using DimodeChurch.Forms.통계타이틀TYPE.방문분류;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Utils;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Collections;
 using IxveNix.Win;
-using Excel;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using DimodeChurch.Forms.기본관리.권한관리;
-using DimodeChurch.Forms.시스템관리.데이타보관;
-using IxveNix.Win._Core;
 using System.Data;
 
 namespace DimodeChurch.Forms.통계

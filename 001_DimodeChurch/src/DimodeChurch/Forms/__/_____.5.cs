@@ -4,24 +4,16 @@
 using System;
 using System.Data;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using IxveNix.Win.DatabaseUtils;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.MessageBoxFormUtils;
-using IxveNix.Win.ReportFormUtils;
 using System.Collections;
 using System.Windows.Forms;
-using IxveNix.Win.FormUtils;
-using CMtnService;
-using IxveNix.Common.IniFile;
 using DimodeChurch.Forms.관리자;
 using System.Text;
 using System.Data.OleDb;
-using DimodeChurch.Forms.코드;
 using System.Security.Cryptography;
 using Microsoft.Office.Interop.Excel;
-using GlassButton;
 using System.Windows.Forms.DataVisualization.Charting;
 
 #endregion
@@ -32,7 +24,7 @@ namespace DimodeChurch.Forms.통계
     /// <summary>
     /// 관리자통계
     /// </summary>
-    public partial class 관리자통계 : IxveNix.Win.FormUtils.DimodeBaseSDI
+    public partial class 관리자통계 : DimodeChurch.Forms.DimodeBaseSDI
     {
         #region Function
 

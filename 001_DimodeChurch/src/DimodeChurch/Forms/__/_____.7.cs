@@ -4,10 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.DataAccess;
-using IxveNix.Win.Functions;
-using IxveNix.Win.UI;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Raw.User32.Constant;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.인쇄

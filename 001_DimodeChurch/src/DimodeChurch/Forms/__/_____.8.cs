@@ -6,8 +6,6 @@ namespace DimodeChurch.Forms.인쇄
     using IxveNix.Win;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
-    using IxveNix.Win.Log;
-    using IxveNix.Win.TextUtils;
     using System;
     using System.Collections;
     using System.Data;

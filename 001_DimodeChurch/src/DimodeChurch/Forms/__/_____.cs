@@ -6,7 +6,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Controls;

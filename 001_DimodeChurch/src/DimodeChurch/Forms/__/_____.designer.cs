@@ -1,4 +1,4 @@
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 
 namespace DimodeChurch.Forms.인쇄

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Collections;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Security.Permissions;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교적
 {

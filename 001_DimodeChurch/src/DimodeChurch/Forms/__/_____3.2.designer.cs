@@ -5,28 +5,12 @@ using System.Drawing;
 using System.Web;
 using System.Windows.Forms;
 using IxveNix;
-using IxveNix.Data;
-using IxveNix.D;
 using IxveNix.DataAccess;
-using IxveNix.DataAccess.MSSQLObject;
 using System.Security.Permissions;
 using System.Drawing.Printing;
-using IxveNix.Win.Common;
-using IxveNix.Win.Connections.SSN;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Controls.DimodeButton;
-using IxveNix.Win.Controls.DimodeCheckBox;
-using IxveNix.Win.Controls.DimodeComboBox;
-using IxveNix.Win.Controls.DimodeContainer;
-using IxveNix.Win.Controls.DimodeDateTimePicker;
-using IxveNix.Win.Controls.DimodeGrid;
-using IxveNix.Win.Controls.DimodeLabel;
-using IxveNix.Win.Controls.DimodeMaskEdit;
-using IxveNix.Win.Controls.DimodeRadio;
-using IxveNix.Win.Controls.DimodeTextBox;
-using CodeVendor.Controls;
-using Diehardtech.Controls;
-using 디모데교적관리.Class;
+using static IxveNix.Win.Controls.DimodeButton;
+using static IxveNix.Win.Controls.DimodeTextBox;
 
 namespace DimodeChurch.Forms.교적
 {

@@ -9,10 +9,7 @@ using System.Security.Cryptography;
 using DimodeChurch;
 using DimodeChurch.Properties;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
 
-using GlassButton;
-using IxveNix.Win;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
 
@@ -23,12 +20,10 @@ using CodeVendor.Controls;
 using FastReport;
 using System.Data.Common;
 using AxLGUBASEOPENAPILib;
-using AxEvteNorLib;
-using ThoughtWorks.QRCode.Codec;
 
 namespace DimodeChurch.Forms.교적
 {
-    public partial class 새가족등록3 : IxveNix.Win.DimodeBaseSDI
+    public partial class 새가족등록3 : DimodeBaseSDI
     {
 
 		#region Insert, update, delete

@@ -4,11 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.AddressUtil;
 using IxveNix.Win;
 using System.Drawing;
 using System.Security.Permissions;
-using DimodeChurch.Classes;
 
 namespace DimodeChurch.Forms.교적
 {

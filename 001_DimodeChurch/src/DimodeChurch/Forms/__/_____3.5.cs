@@ -3,10 +3,10 @@ using System.Data;
 using IxveNix.Win.DimodeUtils;
 using System.Text;
 using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교적
 {
-    using IxveNix.Win.Constants;
     using System.Windows.Forms;
 
 

@@ -2,17 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
-using DIMODE.Util;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.Win.Forms;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.Web;
 using System.Drawing.Imaging;
-using IxveNix.Common.Controls;
-using IxveNix.Win.Controls.TabControl;
-using IxveNix.Common.Utility;
 
 namespace DimodeChurch.Forms.교적
 {

@@ -7,20 +7,15 @@ using System.Runtime.InteropServices;
 
 using System.Collections;
 
-using ThoughtWorks.QRCode.Codec;
 
-using DimodeChurch.Forms.common;
-using IxveNix.Win.Dialog;
 
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
-using IxveNix.Win.Validation;
 
-using IxveNix.Win.Net;
 
 using System.Net.NetworkInformation;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교적
 {

@@ -1,7 +1,5 @@
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Forms.출결.Schema;
 using IxveNix;
-using IxveNix.Win.Species;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

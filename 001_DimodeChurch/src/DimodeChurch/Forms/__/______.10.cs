@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 
 using DimodeChurch.Forms.공통;

@@ -5,11 +5,12 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
 using Interop.Excel;
+using IxveNix.Win;
 
 using _Excel = Interop.Excel;
 #endregion

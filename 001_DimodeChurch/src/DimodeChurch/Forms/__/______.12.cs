@@ -6,8 +6,9 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

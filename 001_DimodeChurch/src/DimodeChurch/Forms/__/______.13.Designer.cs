@@ -1,6 +1,6 @@
 namespace DimodeChurch.Forms.설정
 {
-    public partial class 구역명칭정의 : IxveNix.Win.Controls.DimodeBaseSDI
+    public partial class 구역명칭정의 : DimodeBaseSDI
     {
         /// <summary>
         /// 디자이너 지원에 필요한 메서드입니다.

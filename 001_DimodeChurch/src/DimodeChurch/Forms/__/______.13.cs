@@ -3,7 +3,7 @@ using System.Text;
 
 using System.Data;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 using IxveNix.DataAccess;
@@ -11,9 +11,8 @@ using System.Collections;
 
 using System.Drawing;
 using System.Windows.Forms;
+using IxveNix.Win;
 
-using DimodeChurch.Utils;
-using IxveNix.Win.DimodeUtils.Dialog;
 
 namespace DimodeChurch.Forms.출결
 {

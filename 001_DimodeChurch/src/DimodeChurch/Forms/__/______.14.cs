@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DataAccess;
-using IxveNix.Win.Constants;
-using System.Net.Json;
+using static IxveNix.Win.DataAccess;
+using static IxveNix.Win.Constants;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using DimodeChurch.Forms.보기;
-using Core;
 
 
 namespace DimodeChurch.Forms.출결

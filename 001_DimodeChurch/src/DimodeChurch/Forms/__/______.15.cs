@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
-using IxveNix.Win.Logger;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using DimodeChurch.Forms.보기;
+using IxveNix.Win;
 
 
 

@@ -7,15 +7,11 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.DataAccess;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Expressions;
-using IxveNix.Win.Runtime;
 using DimodeChurch.Properties;
-using DimodeChurch.Forms.Common;
 using IxveNix.Common;
-using IxveNix.Win.Runtime.Util;
 
 #endregion
 

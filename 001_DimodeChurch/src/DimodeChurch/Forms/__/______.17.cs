@@ -12,9 +12,6 @@ namespace DimodeChurch.Forms.출결
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms.VisualStyles;
-    using ThoughtWorks.QRCode.Codec.Matrix;
-    using ThoughtWorks.QRCode.Codec.Util;
-    using ThoughtWorks.QRCode.Codec.Data;
     using Codec = ThoughtWorks.QRCode.Codec;
     using Data = ThoughtWorks.QRCode.Codec.Data;
 

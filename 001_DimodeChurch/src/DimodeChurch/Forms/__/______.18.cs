@@ -5,10 +5,11 @@ namespace DimodeChurch.Forms.출결
     using System.Text;
     using System.Collections;
     using System.Windows.Forms;
-    using Constants;
-    using IxveNix.Win.Constants;
+    using static Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
     /// <summary>
     /// 예배출결 클래스입니다.

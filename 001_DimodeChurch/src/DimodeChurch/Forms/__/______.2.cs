@@ -5,8 +5,8 @@ namespace DimodeChurch.Forms.활동
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
-    using DimodeChurch.Common;
     using IxveNix.Win.Controls;
+using IxveNix.Win;
 
     public class 섬김입력통계 : DimodeBaseSDI
     {

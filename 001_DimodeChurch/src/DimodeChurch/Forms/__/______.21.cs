@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Collections;

@@ -1,7 +1,7 @@
 #region Using Directives
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
@@ -22,7 +22,7 @@ using Conts = IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 수요예배출결 : IxveNix.Win.Controls.DimodeBaseSDI
+    public partial class 수요예배출결 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// SQL 문자열 리터럴에 넣을 값의 작은따옴표를 이스케이프한다

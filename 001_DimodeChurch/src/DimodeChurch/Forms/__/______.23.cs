@@ -3,8 +3,9 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using System.Text;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

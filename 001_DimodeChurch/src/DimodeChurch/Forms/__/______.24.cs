@@ -4,20 +4,15 @@ using System.Data;
 using System.Text;
 using System.Collections;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms;
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Forms.본교적관리;
 using IxveNix.Common;
 using FastReport;
 using FastReport.Data;
 using FastReport.Preview;
-using FastReport.Export.Email;
-using FastReport.Export.Pdf;
 using FastReport.Utils;
-using FastReport.Export.RichText;
-using FastReport.TypeEditors;
 
 
 

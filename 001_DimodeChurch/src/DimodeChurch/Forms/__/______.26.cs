@@ -4,15 +4,13 @@ using System.Data;
 using System.Windows.Forms;
 
 using IxveNix.Common;
-using IxveNix.Win.Free;
-using IxveNix.Win.Dialogs;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 #endregion
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 임의출결인쇄 : IxveNix.Win.Controls.DimodeBaseSDI
+    public partial class 임의출결인쇄 : DimodeChurch.Forms.DimodeBaseSDI
     {
         #region Variables Declarations
         /// <summary>

@@ -1,3 +1,5 @@
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using System;
 using System.Collections;

@@ -1,9 +1,7 @@
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Forms.출결.Schema;
 using Microsoft.Office.Interop.Excel;
 using IxveNix;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Species;
+using static IxveNix.Win.Constants;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.인쇄
 {

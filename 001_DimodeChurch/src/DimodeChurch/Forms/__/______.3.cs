@@ -5,11 +5,12 @@ using System.Windows.Forms;
 
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using System.Collections;
 using System.Text;
 using DimodeChurch.Forms.공통;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.활동
 {

@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using IxveNix.Files;
 using IxveNix.Common;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win.Structs;
 using System.Text;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.설정
 {

@@ -4,17 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.Services;
-using IxveNix.Win.Classes;
-using IxveNix.DataAccess.Classes;
-using IxveNix.Common.Classes.Common;
-using DimodeChurch.Classes;
-using DimodeChurch.Classes.Dimode;
-using DimodeChurch.Classes.DAC;
-using DimodeChurch.Classes.BOL;
-using DimodeChurch.Classes.BOL._03교적관리;
 using System.Data.SqlClient;
-using DimodeChurch.Forms._01교적관리;
 
 
 namespace DimodeChurch.Forms.설정

@@ -1,7 +1,7 @@
 #pragma warning disable 1591
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System;
 using System.Windows.Forms;

@@ -3,15 +3,15 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using IxveNix.Win.Data;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.설정
 {
     /// <summary>
     /// 구역명칭정의
     /// </summary>
-    public partial class 구역명칭정의 : DimodeChurch.DimodeBaseSDI
+    public partial class 구역명칭정의 : DimodeBaseSDI
     {
         private void btnSave_Click(object sender, EventArgs e)
         {

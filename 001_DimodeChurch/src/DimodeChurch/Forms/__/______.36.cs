@@ -1,8 +1,3 @@
-using DimodeChurch.Class;
-using DimodeChurch.Forms.Base;
-using IxveNix.Common.Const;
-using IxveNix.Win.Controls.DevTextBox;
-using IxveNix.Win.Properties;
 using System.Drawing;
 using System.Windows.Forms;
 

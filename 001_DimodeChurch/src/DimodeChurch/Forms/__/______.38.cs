@@ -5,8 +5,8 @@ using System.Text;
 using System.Data;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using DimodeChurch.Mgt;
+using static IxveNix.Win.Constants;
+using IxveNix.Win.Controls;
 
 namespace DimodeChurch.Forms.설정
 {

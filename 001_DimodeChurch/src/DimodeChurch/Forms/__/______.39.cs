@@ -7,12 +7,8 @@ using System.Data;
 using System.Collections;
 
 using IxveNix.Common;
-using IxveNix.Common.RequestMessage;
-using IxveNix.Common.ResultMessage;
 
 using IxveNix.Win;
-using IxveNix.Win.Utils;
-using IxveNix.Win.WinUI;
 using IxveNix.Win.DimodeUtils;
 
 using IxveNix.Win.Controls;

@@ -4,12 +4,11 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Structs;
-using IxveNix.Common.DimodeException;
 namespace DimodeChurch.Forms.통계
 {
     /// <summary>

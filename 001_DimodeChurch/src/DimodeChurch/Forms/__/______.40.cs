@@ -6,7 +6,8 @@ using DimodeChurch.Forms;
 using DimodeChurch.Forms.설정;
 using IxveNix;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.설정
 {

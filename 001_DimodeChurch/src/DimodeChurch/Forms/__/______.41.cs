@@ -5,6 +5,7 @@ using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using System.Collections;
 using System.Text;
+using IxveNix.Win.Controls;
 
 namespace DimodeChurch.Forms.설정
 {

@@ -17,6 +17,7 @@ using CodeVendor.Controls;
 
 using ThoughtWorks.QRCode;
 using System.Drawing.Imaging;
+using IxveNix.Win;
 
 
 

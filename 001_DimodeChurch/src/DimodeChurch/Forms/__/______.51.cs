@@ -1,4 +1,3 @@
-using IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System;
@@ -7,6 +6,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.IO;
 using System.Text;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.교적
 {

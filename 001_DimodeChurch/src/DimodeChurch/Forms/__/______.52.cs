@@ -3,7 +3,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Text;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;

@@ -4,15 +4,10 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 
-using DimodeChurch.AppLibraries;
-using DimodeChurch.AppLibraries.DataMapper;
 
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Common.SQLs;
 using IxveNix.Common;
-using DimodeChurch.AppLibraries.V7;
-using DimodeChurch.AppLibraries.Local;
 using DefineLists = IxveNix.Win.DimodeUtils.DefineLists;
 
 namespace DimodeChurch.Forms.공통

@@ -1,5 +1,7 @@
 using IxveNix.Win.DimodeUtils;
 using System;
+using DimodeChurch.Forms.보기;
+using IxveNix.Win;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;

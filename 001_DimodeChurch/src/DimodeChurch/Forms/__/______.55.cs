@@ -7,9 +7,8 @@ using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 using IxveNix.DataAccess;
-using DimodeChurch.Encap;
-using DimodeChurch.DimodeUtils;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.공통
 {

@@ -5,13 +5,13 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.공통
 {
-    public partial class 회신번호관리 : DimodeUtils.DimodeBaseSDI
+    public partial class 회신번호관리 : DimodeChurch.Forms.DimodeBaseSDI
     {
         public 회신번호관리()
         {

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using GlassButton;
 using IxveNix.Common;
 using IxveNix.DataAccess;
-using IxveNix.Win.WinForm.Base;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

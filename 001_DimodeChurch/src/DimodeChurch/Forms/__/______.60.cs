@@ -262,14 +262,14 @@ namespace DimodeChurch.Forms.검색
                             // window from _htDockingFormsNew under the same "검색결과" key.
                             this._mdiForm.ShowResForm("검색결과");
                             
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(StrSql.ToString(), subSql.ToString());
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(StrSql.ToString(), subSql.ToString());
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                         }
                         else
                         {
                             this._mdiForm.ShowResForm("검색결과");
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(StrSql.ToString());
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(StrSql.ToString());
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                         }
                     }
                 }
@@ -319,14 +319,14 @@ namespace DimodeChurch.Forms.검색
                             string tagName = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
                             _mdiForm._lastQry = StrSql.ToString();
                             this._mdiForm.ShowResForm("검색결과");
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(StrSql.ToString(), subSql.ToString());
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(StrSql.ToString(), subSql.ToString());
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                         }
                         else
                         {
                             this._mdiForm.ShowResForm("검색결과");
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(StrSql.ToString());
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(StrSql.ToString());
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                         }
                     }
                 }
@@ -383,14 +383,14 @@ namespace DimodeChurch.Forms.검색
                             string tagName = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
                             _mdiForm._lastQry = StrSql.ToString();
                             this._mdiForm.ShowResForm("검색결과");
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(StrSql.ToString(), subSql.ToString());
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(StrSql.ToString(), subSql.ToString());
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                         }
                         else
                         {
                             this._mdiForm.ShowResForm("검색결과");
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(StrSql.ToString());
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(StrSql.ToString());
+                            ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                         }
                     }
                 }

@@ -9,14 +9,14 @@ using System.Text;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Extensions;
 using IxveNix.Win.Structs;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 출결그룹통계 : IxveNix.Win.DimodeBaseSDI
+    public partial class 출결그룹통계 : DimodeChurch.Forms.DimodeBaseSDI
     {
         private IxveNix.Win.Controls.DimodeComboBox comboMultiSeekDefSub;
         private IxveNix.Win.Controls.DimodeLabel dimodeLabel1;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.파일
 {

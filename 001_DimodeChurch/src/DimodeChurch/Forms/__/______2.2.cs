@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DimodeChurch.Forms.서리;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 

@@ -3,14 +3,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Common.FileHandlers;
-using IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
-using IxveNix.Win.Forms;
 using IxveNix.Win.BaseForms;
 using IxveNix.Win.Controls;
-using DimodeChurch.Forms.이미지전자출석;
 
 namespace DimodeChurch.Forms.공통 {
   public partial class 동명이인선택2 : IxveNix.Win.BaseForms.BasicPageBase {

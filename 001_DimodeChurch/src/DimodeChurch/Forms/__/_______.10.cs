@@ -7,7 +7,6 @@ using DimodeChurch.Forms.공통;
 using ThoughtWorks.QRCode.Codec;
 using System.Drawing.Imaging;
 using IxveNix.DataAccess;
-using System.Net.Json;
 using System.Web;
 
 namespace DimodeChurch.Forms.인쇄

@@ -9,9 +9,9 @@ using System.Windows.Forms;
 
 using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms.공통;
-using IxveNix.Win.DimodeControl;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.인쇄
 {

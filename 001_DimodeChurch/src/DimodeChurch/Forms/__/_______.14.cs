@@ -11,9 +11,10 @@ using EventArgs = System.EventArgs;
 using FileInfo = System.IO.FileInfo;
 using FileSystemInfo = System.IO.FileSystemInfo;
 using Timer = System.Windows.Forms.Timer;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 using Win = IxveNix.Win;
 
 namespace DimodeChurch.Forms.교육

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Common.Constants;
 using IxveNix.DataAccess;
 
 using DimodeDataGridView = IxveNix.Win.Controls.DimodeDataGridView;

@@ -5,15 +5,12 @@ using IxveNix.Win;
 using AxLGUBASEOPENAPILib;
 using ErrControl = IxveNix.Win.ErrControl;
 using IxveNix.DataAccess;
-using IxveNix.Win.NewMessageBox;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
 using System.IO.Ports;
-using IxveNix.Win.AWCollector;
 using System.Net.Mail;
 using System.Management;
 using DimodeChurch.Forms.공통;
-using IxveNix.Win.ReportPrint;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.출결

@@ -4,16 +4,14 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Text;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix;
-using IxveNix.DataAccess.Constants;
 using IxveNix.DataAccess;
-using DimodeChurch.Forms.생성;
-using DimodeChurch.Forms.변경;
 using DimodeChurch.Forms.보기;
 using  ThoughtWorks.QRCode;
 using System.Drawing;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.인쇄
 {

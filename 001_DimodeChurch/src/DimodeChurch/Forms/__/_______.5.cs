@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.보기;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 #endregion

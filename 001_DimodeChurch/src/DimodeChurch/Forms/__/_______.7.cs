@@ -3,9 +3,8 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
-using DimodeChurch.내부함수;
 using IxveNix.Win;//기본 상속 Form
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 

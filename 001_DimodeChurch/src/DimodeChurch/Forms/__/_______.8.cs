@@ -7,9 +7,7 @@ using System.Collections;
 using System.Reflection;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Common;
-using IxveNix.Win.DataAccess;
+using static IxveNix.Win.DataAccess;
 using IxveNix.Win.Controls;
 
 using DimodeChurch.Forms.공통;

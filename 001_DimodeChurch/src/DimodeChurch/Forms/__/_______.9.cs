@@ -10,10 +10,8 @@ using IxveNix.Win;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataControls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Forms;
+using static IxveNix.Win.Constants;
 
 using DimodeChurch;
 using DimodeChurch.Forms.공통;

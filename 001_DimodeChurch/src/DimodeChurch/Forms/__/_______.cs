@@ -5,7 +5,7 @@ using System.Text;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Forms.보기;
 
 namespace DimodeChurch.Forms.활동

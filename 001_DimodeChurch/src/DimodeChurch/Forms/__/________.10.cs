@@ -8,10 +8,11 @@ using System.Windows.Forms;
 using System.Collections;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using IxveNix.Common;
 using IxveNix.DataAccess;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.설정
 {

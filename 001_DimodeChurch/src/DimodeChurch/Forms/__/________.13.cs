@@ -1,9 +1,5 @@
-using Excel;
 using IxveNix.Win;
-using IxveNix.Win.Common.Processor;
-using IxveNix.Win.Constants;
-using IxveNix.Win.CommonProgram;
-using IxveNix.Win.DimodeControl;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System;
 using System.Collections;

@@ -2,7 +2,7 @@ namespace DimodeChurch.Forms.교육
 {
     using DimodeChurch.Forms.공통;
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;

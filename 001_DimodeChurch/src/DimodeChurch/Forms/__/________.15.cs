@@ -4,10 +4,8 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
-using System.Net.Json;
 
-using IxveNix.Win.Constants;
-using IxveNix.Win.Views;
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using System.Data.SqlClient;

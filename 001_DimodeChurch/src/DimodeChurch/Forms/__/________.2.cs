@@ -5,11 +5,11 @@ using System.Windows.Forms;
 using System.Collections;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Structs;
-using IxveNix.Win.Interfaces;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.공통;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.활동
 {

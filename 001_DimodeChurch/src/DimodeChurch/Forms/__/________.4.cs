@@ -5,7 +5,7 @@ using IxveNix.Win.DimodeUtils;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.출결
 {

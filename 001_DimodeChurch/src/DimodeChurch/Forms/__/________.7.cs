@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 
 using System.Text;

@@ -7,7 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
 

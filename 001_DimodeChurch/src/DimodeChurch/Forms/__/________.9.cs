@@ -1,3 +1,4 @@
+using IxveNix.Win;
 namespace DimodeChurch.Forms.설정
 {
     using System;
@@ -13,7 +14,7 @@ namespace DimodeChurch.Forms.설정
 	/// Screen that moves one member's ID to a new, unused ID across every table that stores it. The
 	/// member may be in p or in pdelete.
 	/// </summary>
-	public class 교번변경분당중앙 : IxveNix.Win.Layout.DimodeBaseSDI
+	public class 교번변경분당중앙 : DimodeBaseSDI
 	{
         //------------------------------------------------//
 		// 설명 : 디자이너 컨트롤, 필드 선언

@@ -5,9 +5,9 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.설정
 {
@@ -96,8 +96,8 @@ namespace DimodeChurch.Forms.설정
                     string strSQL = " DELETE FROM RD1 WHERE RYEAR = '" + SqlText(cboYear.Text.Trim()) + "' OR RYEAR IS NULL";
                     // The statement is logged before it runs, so the history holds it even when
                     // Execute then throws.
-                    DimodeUtils.DataAccess.WriteHistory(strSQL, "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
-                    int nRowCount = IxveNix.Win.DataAccess.DataAccess.Execute(strSQL, this.Name, ((DimodeFlatButton)sender).Text);
+                    DataAccess.WriteHistory(strSQL, "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
+                    int nRowCount = IxveNix.Win.DataAccess.Execute(strSQL, this.Name, ((DimodeFlatButton)sender).Text);
 
 
                     // The timestamps are read again so the insert's history entry carries its own
@@ -117,8 +117,8 @@ namespace DimodeChurch.Forms.설정
                     strSBSQL.AppendLine(" AND " + StDf.TRANGECODETO);
                     strSBSQL.AppendLine(" AND DEPTH = 3 ");
                     strSBSQL.AppendLine(" AND YEAR = '" + SqlText(cboYear.Text.Trim()) + "'");
-                    DimodeUtils.DataAccess.WriteHistory(strSBSQL.ToString(), "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
-                    nRowCount = IxveNix.Win.DataAccess.DataAccess.Execute(strSBSQL.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
+                    DataAccess.WriteHistory(strSBSQL.ToString(), "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
+                    nRowCount = IxveNix.Win.DataAccess.Execute(strSBSQL.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
 
                     // This message appears even when the insert added zero rows.
                     this.InformationMessage(cboYear.Text.Trim() + "년도 DB를 생성했습니다.");
@@ -154,8 +154,8 @@ namespace DimodeChurch.Forms.설정
                     string time = DimodeDate.GetCurrentDateTimeType5();
                     ArrayList alSend = new ArrayList();
                     alSend.Add(new DictionaryEntry("-1", "없음"));
-                    DimodeUtils.DataAccess.WriteHistory(strSQL, "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
-                    int nRowCount = IxveNix.Win.DataAccess.DataAccess.Execute(strSQL, "교구원편성일괄처리", ((DimodeFlatButton)sender).Text);
+                    DataAccess.WriteHistory(strSQL, "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
+                    int nRowCount = IxveNix.Win.DataAccess.Execute(strSQL, "교구원편성일괄처리", ((DimodeFlatButton)sender).Text);
                     this.InformationMessage("현재의 개인신상(P)의 교구/구역/직책 내용을 삭제하였습니다.");
                 }
             }
@@ -200,7 +200,7 @@ namespace DimodeChurch.Forms.설정
                 strSBSQL.AppendLine(" AND DEPTH = 3 ");
                 strSBSQL.AppendLine(" AND YEAR = '" + SqlText(cboYear.Text.Trim()) + "'");
 
-                DataSet ds = IxveNix.Win.DataAccess.DataAccess.GetDataSet(strSBSQL.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(strSBSQL.ToString());
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     foreach (DataRow dr in ds.Tables[0].Rows)
@@ -231,8 +231,8 @@ namespace DimodeChurch.Forms.설정
                             strSBSQL.AppendLine(" AND NAME1 = '" + SqlText(name1) + "'");
                             strSBSQL.AppendLine(" AND NAME2 = '" + SqlText(name2) + "'");
 
-                            DimodeUtils.DataAccess.WriteHistory(strSBSQL.ToString(), "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
-                            nRowCount = IxveNix.Win.DataAccess.DataAccess.Execute(strSBSQL.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
+                            DataAccess.WriteHistory(strSBSQL.ToString(), "교구원편성일괄처리", "일괄처리", Login.USERID, Login.USERPID, Login.USERNAME, alSend, DateNow, time);
+                            nRowCount = IxveNix.Win.DataAccess.Execute(strSBSQL.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
                         }
                     }
                 }
@@ -275,7 +275,7 @@ namespace DimodeChurch.Forms.설정
                 strSBSQL.AppendLine(" AND RYEAR = '" + SqlText(cboYear.Text.Trim())  + "'");
                 strSBSQL.AppendLine(" ORDER BY TORD ");
 
-                DataSet dsRd1 = IxveNix.Win.DataAccess.DataAccess.GetDataSet(strSBSQL.ToString());
+                DataSet dsRd1 = IxveNix.Win.DataAccess.GetDataSet(strSBSQL.ToString());
                 if (dsRd1.Tables[0].Rows.Count > 0)
                 {
                     foreach (DataRow dr in dsRd1.Tables[0].Rows)
@@ -306,7 +306,7 @@ namespace DimodeChurch.Forms.설정
                             // Names are appended in P.NAME order, so the member string follows the
                             // database collation.
                             strSBSQL.AppendLine(" ORDER BY P.NAME ");
-                            DataSet dsG = IxveNix.Win.DataAccess.DataAccess.GetDataSet(strSBSQL.ToString());
+                            DataSet dsG = IxveNix.Win.DataAccess.GetDataSet(strSBSQL.ToString());
                             // When a cell has no matching members, MEMBER is left untouched, so
                             // any earlier value stays.
                             if (dsG.Tables[0].Rows.Count > 0)
@@ -321,7 +321,7 @@ namespace DimodeChurch.Forms.설정
                                     // The ID comes from P.ID in the query above and goes in
                                     // unquoted.
                                     strSBSQL.AppendLine(" WHERE ID = " + iD );
-                                    DataSet dsP = IxveNix.Win.DataAccess.DataAccess.GetDataSet(strSBSQL.ToString());
+                                    DataSet dsP = IxveNix.Win.DataAccess.GetDataSet(strSBSQL.ToString());
                                     if (dsP.Tables[0].Rows.Count > 0)
                                     {
                                         // Each name is prefixed with a space, so the result starts
@@ -340,7 +340,7 @@ namespace DimodeChurch.Forms.설정
                                 strSBSQL.AppendLine(" AND NAME1 = '" + SqlText(name1) + "'");
                                 strSBSQL.AppendLine(" AND NAME2 = '" + SqlText(name2) + "'");
 
-                                nRowCount = IxveNix.Win.DataAccess.DataAccess.Execute(strSBSQL.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
+                                nRowCount = IxveNix.Win.DataAccess.Execute(strSBSQL.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
                             }
                         }
                     }

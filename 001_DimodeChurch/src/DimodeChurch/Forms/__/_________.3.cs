@@ -2,16 +2,14 @@ using System;
 using System.Windows.Forms;
 
 using IxveNix.Win.Structs;
-using IxveNix.Win.DAO;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Common.DimodeUtils;
 using System.Collections;
 
 using ThoughtWorks.QRCode.Codec;
 
 using IxveNix.Win;
-using IxveNix.Win.Structs.DO;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.설정
 {

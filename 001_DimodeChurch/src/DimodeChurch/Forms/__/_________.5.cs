@@ -6,11 +6,10 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using CodeVendor.Controls.Grouping;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.CRSP;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 namespace DimodeChurch.Forms.설정
 {
     public partial class 스마트요람권한설정 : DimodeBaseSDI

@@ -9,11 +9,9 @@ using IxveNix.Win;
 using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;
 using AxLGUBASEOPENAPILib;
-using DimodeChurch.Forms.관리;
 using System.Data.OleDb;
 using System.Security.Cryptography;
 
-using FastReport.Export.Image;
 
 namespace DimodeChurch.Forms.설정
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.DataAccess;
-using DimodeChurch.Library;
 
 namespace DimodeChurch.Forms.설정
 {

@@ -8,13 +8,12 @@ using System.Drawing;
 using System.Data.SqlClient;
 using System.Reflection;
 
-using IxveNix.Win.Dialogs;
 using IxveNix.Common;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
-using DimodeChurch.Classes;
 
 namespace DimodeChurch.Forms.인쇄 {
    /// <summary>

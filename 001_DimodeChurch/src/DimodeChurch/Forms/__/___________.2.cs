@@ -8,11 +8,9 @@ using System.Text;
 
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.검색;
-using IxveNix.Win.Extensions;
-using IxveNix.Win.Extensions.Search;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
-using DimodeChurch.Forms.상담;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {

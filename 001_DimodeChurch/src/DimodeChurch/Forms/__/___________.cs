@@ -5,15 +5,9 @@ using System.Windows.Forms;
 using System.Text;
 using System.Linq;
 using IxveNix.Win;
-using IxveNix.Win.Core.Filter;
 using IxveNix.Win.Structs;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Enums;
-using IxveNix.Win.BLL.Struct;
-using IxveNix.Win.BLL.Interface;
-using IxveNix.Win.BLL.Object;
-using IxveNix.DataAccess.Postgre;
 using DimodeChurch;
 using DimodeChurch.Forms;
 using DimodeChurch.Properties;
@@ -25,7 +19,7 @@ namespace DimodeChurch.Forms.활동
     /// Every change is written straight to SERVICE_NAME and the grid is then reloaded from the
     /// database.
     /// </summary>
-    public class 섬김그룹관리대상자입력 : IxveNix.Win.DimodeUtils.DimodeBaseSDI
+    public class 섬김그룹관리대상자입력 : DimodeChurch.Forms.DimodeBaseSDI
     {
         #region 엔티티
         private IxveNix.Win.Controls.DimodeLabel dimodeLabel5;

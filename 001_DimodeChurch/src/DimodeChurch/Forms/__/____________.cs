@@ -1,5 +1,3 @@
-using IxveNix.Win.Core;
-using IxveNix.Win.Forms;
 using System;
 using System.Windows.Forms;
 

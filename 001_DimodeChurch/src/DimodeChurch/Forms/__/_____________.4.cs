@@ -3,12 +3,9 @@ using System.Diagnostics;
 using System.Windows.Forms;
 
 using CodeVendor.Controls;
-using IxveNix.Control_Variable;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
-using IxveNix.Data_Handling;
 using IxveNix.DataAccess;
-using DimodeChurch.Function_Class;
 
 namespace DimodeChurch.Forms.공통
 {

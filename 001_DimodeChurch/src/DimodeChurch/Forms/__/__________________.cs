@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using DimodeChurch.BasePopup;
-using IxveNix.Win.Helper;
 
 namespace DimodeChurch.Forms.공통
 {

@@ -367,8 +367,8 @@ namespace DimodeChurch.Forms.보기
                 DataSet dsHID = DataAccess.GetDataSet(stbQuery.ToString());
                 if (dsHID.Tables[0].Rows.Count > 0)
                 {
-                    _oldHid = Convert.ToDecimal(DimodeUtils.Code.GetZero(dsHID.Tables[0].Rows[0][0]));
-                    if (_oldHid != Convert.ToDecimal(DimodeUtils.Code.GetZero(txtHID.Text)))
+                    _oldHid = Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(dsHID.Tables[0].Rows[0][0]));
+                    if (_oldHid != Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtHID.Text)))
                     {
                         _bAdjustCoreInfo = true;
                     }
@@ -408,7 +408,7 @@ namespace DimodeChurch.Forms.보기
                  
 
                 _oldFamList = new ArrayList();
-                _oldFamList = DimodeUtils.PTable.GetFamilyPIDsNAMEs(txtPID.Text);
+                _oldFamList = IxveNix.Win.DimodeUtils.PTable.GetFamilyPIDsNAMEs(txtPID.Text);
 
                 SetAge();
 
@@ -426,24 +426,24 @@ namespace DimodeChurch.Forms.보기
                 ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();  
 
                 //신앙세대주 가족아이디
-                if (Convert.ToDecimal(DimodeUtils.Code.GetZero(txtHID.Text)) > 0 &&
-                    Convert.ToDecimal(DimodeUtils.Code.GetZero(txtPID.Text)) > 0)
+                if (Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtHID.Text)) > 0 &&
+                    Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtPID.Text)) > 0)
                 {
                     //신앙세대주
                     stbQuery = new StringBuilder();
                     stbQuery.AppendLine(" UPDATE " + Constants.TblNm.V);
-                    stbQuery.AppendLine(" SET HID = " + Convert.ToDecimal(DimodeUtils.Code.GetZero(txtHID.Text)));
-                    stbQuery.AppendLine(" WHERE ID = " + Convert.ToDecimal(DimodeUtils.Code.GetZero(txtPID.Text)));
+                    stbQuery.AppendLine(" SET HID = " + Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtHID.Text)));
+                    stbQuery.AppendLine(" WHERE ID = " + Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtPID.Text)));
 
                     int n = DataAccess.Execute(stbQuery.ToString(), "개인신상", "저장", txtPID.Text, txtName.Text);
 
                 }
 
                 if (_bAdjustCoreInfo
-                    && Convert.ToDecimal(DimodeUtils.Code.GetZero(txtHID.Text)) > 0
+                    && Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtHID.Text)) > 0
                     && !txtHID.Text.Trim().Equals(txtPID.Text.Trim()))
                 {
-                    if (DimodeUtils.PTable.isFamid(txtHID.Text))
+                    if (IxveNix.Win.DimodeUtils.PTable.isFamid(txtHID.Text))
                     {
                         DialogResult result = ConfirmMessage("신앙세대주가 변경되었습니다. 가족 구성원의 주소, " 
                             + Constants.StDf.TRANGENAME + ", 전화번호도 변경된 신앙세대주것으로 맞출까요?");
@@ -457,8 +457,8 @@ namespace DimodeChurch.Forms.보기
                                 Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, ar111,
                                 strNowDate, strNowDate2);
 
-                            DimodeChurch.Forms.설정.일괄코드적용.SetAdjustCoreInfo(Convert.ToDecimal(DimodeUtils.Code.GetZero(txtHID.Text)),
-                                Convert.ToDecimal(DimodeUtils.Code.GetZero(txtPID.Text)));
+                            DimodeChurch.Forms.설정.일괄코드적용.SetAdjustCoreInfo(Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtHID.Text)),
+                                Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtPID.Text)));
 
                             strNowDate = DimodeDate.GetServerYearMonthDay10();
                             strNowDate2 = DimodeDate.GetCurrentDateTimeType5();
@@ -499,7 +499,7 @@ namespace DimodeChurch.Forms.보기
                 //관계를 자동으로 바뀌게 하기는 힘들것같고 선택해서 한번에 바뀌게.
                 if (Constants.StDf.C_ENV.Trim().ToLower().Equals("elleto"))
                 {
-                    if (_oldHid != Convert.ToDecimal(DimodeUtils.Code.GetZero(txtHID.Text)))
+                    if (_oldHid != Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(txtHID.Text)))
                     {
                         DimodeChurch.Forms.개인신상.관계 fm = new DimodeChurch.Forms.개인신상.관계();
                         fm._mdiForm = _mdiForm;

@@ -6,12 +6,12 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.설정
 {
-    public partial class 스마트요람권한설정 : IxveNix.Win.DimodeBaseSDI
+    public partial class 스마트요람권한설정 : DimodeBaseSDI
     {
         #region - Local Methods -
         private void FillData_CV()

@@ -3,11 +3,9 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using DimodeChurch.Forms.보고서.Controls;
-using DimodeChurch.Forms.원스포츠;
 
 namespace DimodeChurch.Forms.보고서
 {

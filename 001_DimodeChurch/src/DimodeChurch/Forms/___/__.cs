@@ -6,11 +6,9 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Classes;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.DataAccess.Constants;
 
 namespace DimodeChurch.Forms.보고서 {
     public partial class 일일사역보고서 : DimodeBaseSDI {

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 using System.Collections;

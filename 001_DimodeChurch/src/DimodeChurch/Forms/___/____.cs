@@ -6,7 +6,8 @@ using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System.Drawing.Printing ;
-using API_DAC = IxveNix.Win.AccessDataAPI.DataAccess;
+using API_DAC = IxveNix.Win.DataAccess;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.관리자
 {

@@ -7,10 +7,8 @@ using System.Windows.Forms;
 
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Attributes;
 using IxveNix.DataAccess;
 using DimodeChurch.Forms.공통;
 

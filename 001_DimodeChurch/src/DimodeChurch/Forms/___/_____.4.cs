@@ -6,12 +6,12 @@ using System.Text;
 using System.Text.RegularExpressions;
 using CodeVendor.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using DimodeChurch.Sms;
 using System.Data.SqlClient;
 using FastReport;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.관리자
 {
@@ -262,7 +262,7 @@ namespace DimodeChurch.Forms.관리자
 
 
                 string strQuery = SQLStringBuilder.GetInsertClause(TblNm.USERINFO, arrUSER);
-                int nRows = this.DataAccess.Execute(strQuery, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
+                int nRows = DataAccess.Execute(strQuery, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
 
                 strQuery = "화면출력진입";
                 // 2012-08-15 히스토리등록 쿼리문 수정 
@@ -282,7 +282,7 @@ namespace DimodeChurch.Forms.관리자
                             sbDravaVik.AppendLine(" UPDATE " + TblNm.P);
                             sbDravaVik.AppendLine(" SET PWD = PWDENCRYPT('" + this.txtPassword.Text.Trim().Replace("'", "") + "')");
                             sbDravaVik.AppendLine(" WHERE ID = " + Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(this.txtUSERPID.Text.Trim())));
-                            nRows = this.DataAccess.Execute(sbDravaVik.ToString(), this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
+                            nRows = DataAccess.Execute(sbDravaVik.ToString(), this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
                         }
                     }
                 }
@@ -295,7 +295,7 @@ namespace DimodeChurch.Forms.관리자
                     sqlKeyVal.Add(new DictionaryEntry("SUBSYSTEMNO", IxveNix.Win.Constants.SUBSYSTEMNO));
                     sqlKeyVal.Add(new DictionaryEntry("USERID", this.txtUserID.Text));
                     strQuery = SQLStringBuilder.GetDeleteClause(TblNm.MENUGROUPUSER, sqlKeyVal, SQLStringBuilder.AndOr.And);
-                    nRows = this.DataAccess.Execute(strQuery, this.Name, "적용", "-1", "없음");
+                    nRows = DataAccess.Execute(strQuery, this.Name, "적용", "-1", "없음");
 
                     arrUSER = new ArrayList();
                     arrUSER.Add(new DictionaryEntry("UserID", this.txtUserID.Text));
@@ -304,7 +304,7 @@ namespace DimodeChurch.Forms.관리자
                     arrUSER.Add(new DictionaryEntry("SUBSYSTEMNO", IxveNix.Win.Constants.SUBSYSTEMNO));
 
                     strQuery = SQLStringBuilder.GetInsertClause(TblNm.MENUGROUPUSER, arrUSER);
-                    nRows = this.DataAccess.Execute(strQuery, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
+                    nRows = DataAccess.Execute(strQuery, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
                 }
                 
                 FillGridViewInfo();

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System.Text.RegularExpressions;
@@ -14,7 +14,7 @@ using AxEvteNor;
 
 namespace DimodeChurch.Forms.관리자
 {
-    public partial class 사용자관리 : DimodeChurch.Forms.공통.DimodeBaseSDI
+    public partial class 사용자관리 : DimodeBaseSDI
     {
         private void btnGAdd_Click(object sender, EventArgs e)
         {

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using DimodeChurch.Utility;
 using IxveNix.Common;
-using Stephen.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using DimodeChurch.Tools;
 
 namespace DimodeChurch.Forms.관리자
 {

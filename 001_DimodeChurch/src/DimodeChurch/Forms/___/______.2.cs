@@ -5,7 +5,7 @@ using System.Collections;
 using System.Text;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.관리자
 {
@@ -163,7 +163,7 @@ namespace DimodeChurch.Forms.관리자
                 alOrderBy.Add(new DictionaryEntry("STIME", "DESC"));
                 string sSql = SQLStringBuilder.GetSelectClause(alTemp, "WRITEHISTORY", alWhere, alOrderBy);
 
-                DataSet ds = base.DataAccess.GetDataSet(sSql);
+                DataSet ds = DataAccess.GetDataSet(sSql);
 
                 // With no table returned, the grid keeps whatever the previous search showed.
                 if (ds.Tables.Count == 0)

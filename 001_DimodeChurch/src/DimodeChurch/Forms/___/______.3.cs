@@ -3,12 +3,10 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Report;
 using IxveNix.DataAccess;
-using IxveNix.Win.Attributes;
 using System.Data.OleDb;
 
 namespace DimodeChurch.Forms.관리자

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Text;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Forms.공통;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography;

@@ -3,13 +3,11 @@ using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using IxveNix.Common.DimodeUtils;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
-using IxveNix.MembershipManagement;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.바코드 {
     /// <summary>

@@ -4,11 +4,11 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.바코드
 {
-	public partial class 바코드출석검색 : DimodeChurch.DimodeBaseSDI
+	public partial class 바코드출석검색 : DimodeChurch.Forms.DimodeBaseSDI
 	{
 		private IxveNix.Win.Controls.DimodeComboBox cbobacCodeAttGbn2;
 

@@ -6,8 +6,6 @@ using System.Data;
 using System.Globalization;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win.DimodeUtils;
-using DimodeChurch.Printer;
-using DimodeChurch.ExcelUtils;
 using DimodeChurch.Forms.설정;
 using IxveNix.Win;
 

@@ -1,10 +1,9 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Classes;
-using IxveNix.Common.Classes;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.바코드
 {

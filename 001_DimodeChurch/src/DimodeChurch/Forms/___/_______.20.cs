@@ -8,7 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using DimodeChurch.Properties;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 

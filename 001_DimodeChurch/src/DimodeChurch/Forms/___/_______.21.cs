@@ -8,6 +8,7 @@ using IxveNix;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
 using IxveNix.DataAccess;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.관리자
 {

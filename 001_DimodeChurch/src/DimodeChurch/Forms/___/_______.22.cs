@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Text;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.관리자
 {

@@ -1,10 +1,7 @@
-using DimodeChurch.Constants;
-using DimodeChurch.DimodeUtils;
+using static DimodeChurch.Constants;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Entities;
-using IxveNix.Win.WorkComponents;
 
 using System;
 using System.Collections;
@@ -12,6 +9,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Text;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 
 namespace DimodeChurch.Forms.보고서

@@ -6,12 +6,9 @@
 	using System.Windows.Forms;
 	using System.Text;
 	using ThoughtWorks.QRCode.Codec;
-	using ThoughtWorks.QRCode.Codec.Data;
 	using IxveNix.Win;
-	using IxveNix.Win.Editors;
 	using IxveNix.Win.Controls;
 	using IxveNix.Win.DimodeUtils;
-	using IxveNix.Win.DimodeUtils.EncryptUtils;
 #endregion
 
 namespace DimodeChurch.Forms.보고서

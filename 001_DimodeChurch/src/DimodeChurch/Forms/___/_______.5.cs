@@ -5,10 +5,11 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.보고서
 {
-    public partial class 일일사역보고서 : IxveNix.Win.Controls.DimodeBaseSDI
+    public partial class 일일사역보고서 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// Printing is allowed only for the own-author day-plan view (rdoDayPlanMe). Any other

@@ -4,13 +4,11 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using System.Text;
-using IxveNix.Win.Utils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Forms;
+using static IxveNix.Win.Constants;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Extensions;
+using IxveNix.Win;
 
 #endregion
 

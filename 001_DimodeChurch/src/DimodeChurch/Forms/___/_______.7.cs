@@ -4,14 +4,13 @@ using System.Data;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.DataAccess.DataAccess;
 
 namespace DimodeChurch.Forms.보고서
 {
-    public partial class 일일사역보고서 : IxveNix.Win.DimodeUtils.DimodeBaseSDI
+    public partial class 일일사역보고서 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// 사용 중인 모든 리소스를 정리합니다.

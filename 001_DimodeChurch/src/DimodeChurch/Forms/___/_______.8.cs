@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace DimodeChurch.Forms.보고서
 {
-    public partial class 일일사역보고서 : Forms.Base.DimodeBaseSDI
+    public partial class 일일사역보고서 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// Designer layout; nextweek and memoNextDAYPLAN share one position and size.

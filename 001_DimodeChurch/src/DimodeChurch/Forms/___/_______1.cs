@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 #endregion

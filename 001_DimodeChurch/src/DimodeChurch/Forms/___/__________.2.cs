@@ -5,11 +5,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using DimodeChurch.Forms.가정행사;
 
 namespace DimodeChurch.Forms.보고서
 {

@@ -18,7 +18,7 @@ namespace DimodeChurch.Forms.보고서
     /// This is the shared notice screen: one note per day for a Monday-to-Sunday week, stored in
     /// DAYPLAN with GUBUN 전체공지, plus an Excel export and a monthly calendar preview.
     /// </summary>
-    public class 전체공지 : IxveNix.Win.DimodeBaseSDI
+    public class 전체공지 : DimodeChurch.Forms.DimodeBaseSDI
     {
         private IxveNix.Win.Controls.DimodeDataGridView DvWorkPlan;
         private IxveNix.Win.Controls.DimodeWeekPicker weekDay;

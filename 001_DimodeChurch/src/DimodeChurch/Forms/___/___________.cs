@@ -7,14 +7,13 @@ using System.Data;
 using System.Text;
 using Microsoft.Win32;
 
-using IxveNix.Win.Utils;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
 using IxveNix;
-using IxveNix.Win.Constants;
-using IxveNix.DataAccess.Connect;
+using static IxveNix.Win.Constants;
 using IxveNix.DataAccess;
 using DimodeChurch.Forms.공통;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.보고서
 {

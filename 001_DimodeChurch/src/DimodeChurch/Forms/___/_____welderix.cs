@@ -16,7 +16,6 @@ namespace DimodeChurch.Forms.보고서
 	using System.Net.Mail;
 	using IxveNix.Win.Controls;
 	using IxveNix.Win.DimodeUtils;
-	using System.Net.Json;
 	using FastReport;
 
 	public partial class 전체공지_welderix : DimodeBaseSDI

@@ -3,17 +3,14 @@ namespace DimodeChurch.Forms.구역관리
     using FastReport;
     using FastReport.Data;
     using FastReport.Preview;
-    using GlassButton;
     using IxveNix.Win;
     using IxveNix.Win.Controls;
-    using IxveNix.Win.DimodeReport;
     using IxveNix.Win.DimodeUtils;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Net.Json;
     using System.Text;
     using System.Windows.Forms;
 

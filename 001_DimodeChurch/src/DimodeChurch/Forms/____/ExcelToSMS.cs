@@ -1,13 +1,13 @@
 using System;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Data;
 using System.Collections;
 
 namespace DimodeChurch.Forms.문자전송
 {
-    public partial class ExcelToSMS : IxveNix.Win.DimodeBaseSDI
+    public partial class ExcelToSMS : DimodeChurch.Forms.DimodeBaseSDI
     {
         public ExcelToSMS()
         {

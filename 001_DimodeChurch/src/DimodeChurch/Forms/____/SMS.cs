@@ -3,6 +3,7 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.문자전송
 {

@@ -1,3 +1,5 @@
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.검색결과;
 using System;

@@ -7,13 +7,14 @@ using System.Windows.Forms;
 using DimodeChurch.Forms.보기;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.개인신상
 {
 	/// <summary>
 	/// Summary description for Extra.
 	/// </summary>
-    public class 기타 : DimodeChurch.DimodeBaseSDI
+    public class 기타 : DimodeBaseSDI
     {
         private IxveNix.Win.Controls.DimodeLabel dimodeLabel1;
         private IxveNix.Win.Controls.DimodeTextBox txtMSN;

@@ -4,13 +4,14 @@ using System.Data;
 using System.Windows.Forms;
 using System.Text;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
 
 using IxveNix.Win.Controls;
 
 
 using System.ComponentModel;
 using System.Drawing;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 
 namespace DimodeChurch.Forms.개인신상

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상
 {

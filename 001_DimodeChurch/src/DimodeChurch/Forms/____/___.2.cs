@@ -3,13 +3,13 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.보기;
 using System.Collections;
 using System.Drawing.Drawing2D;
-using DimodeChurch.Forms.기타;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상
 {

@@ -5,7 +5,7 @@ using IxveNix.Win.Controls;
 
 namespace DimodeChurch.Forms.개인신상
 {
-    public partial class 가계도 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 가계도 : DimodeBaseSDI
     {
         #region 코드
         /// <summary>

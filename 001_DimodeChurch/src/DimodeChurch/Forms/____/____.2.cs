@@ -1,3 +1,4 @@
+using IxveNix.Win;
 namespace DimodeChurch.Forms.검색결과
 {
     using System;

@@ -6,18 +6,16 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Win.Common;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Results;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeDataAccess;
 using DimodeChurch;
 using System.Collections;
+using IxveNix.Win;
 
 #endregion
 namespace DimodeChurch.Forms.개인신상
 {
-	public partial class 개인장문 : DimodeChurch.DimodeBaseSDI
+	public partial class 개인장문 : DimodeChurch.Forms.DimodeBaseSDI
 	{
 		#region FindDesignController
 		

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Text;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.디모데문자전송;
 using DimodeChurch.Forms.공통;

@@ -6,6 +6,7 @@ using IxveNix.Win.DimodeUtils;
 
 using System.Data;
 using System.Text;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.구역관리
 {

@@ -1,4 +1,3 @@
-using GlassButton;
 using System.Data.Common;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;

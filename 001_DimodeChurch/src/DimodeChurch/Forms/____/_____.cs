@@ -9,7 +9,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Text.RegularExpressions;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 

@@ -6,15 +6,12 @@ using System.Windows.Forms;
 using IxveNix.DataAccess;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
 using IxveNix.Common;
 using CodeVendor.Controls;
 using System.Security.Cryptography;
-using CodeVendor.Controls.Grouping;
-using System.Net.Json;
-using ThoughtWorks.QRCode.Codec;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상
 {

@@ -13,34 +13,7 @@ namespace DimodeChurch.Forms.개인신상
 {
     public partial class 가족단위검색 : DimodeBaseSDI
     {
-        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateEnd;
-        private IxveNix.Win.Controls.DimodeDateTimePicker timeIODateStart;
-        private IxveNix.Win.Controls.DimodeComboBox comboYear;
-        private IxveNix.Win.Controls.DimodeDataGridView personDataGridView;
-        private IxveNix.Win.Controls.DimodeTextBox txtPersonTotal;
-        private IxveNix.Win.Controls.DimodeTextBox txtAddr;
-        private IxveNix.Win.Controls.DimodeTextBox txtId;
-        private IxveNix.Win.Controls.DimodeTextBox txtName;
-        private IxveNix.Win.Controls.DimodeDataGridView gibigumDataGridView;
-        private IxveNix.Win.Controls.DimodeDataGridView familyDataGridView;
 
-        private IxveNix.Win.Controls.DimodeTextBox txtFamilyTotal;
-        private IxveNix.Win.Controls.DimodeRadioButton radioFamily;
-        private IxveNix.Win.Controls.DimodeRadioButton radioPerson;
-        private IxveNix.Win.Controls.DimodeTextBox txtHid;
-        
-        private IxveNix.Win.Controls.DimodeTextBox txtOffname;
-
-        private IxveNix.Win.Controls.DimodeCheckBox chkPartner;
-        private IxveNix.Win.Controls.DimodeCheckedComboBox cboState3;
-
-        private IxveNix.Win.Controls.DimodeTextBox txtPersnalid;
-        private IxveNix.Win.Controls.DimodeCheckBox chkBirth;
-        string _tableName;
-        System.Data.DataTable _printData;
-        System.Data.DataTable _subDataTable;
-
-        private System.ComponentModel.IContainer components;
 
         #region Form1 001 Group Control EVENT
         #region Form1 버튼 클릭시 그룹핑 이벤트 CODE, btn = 버튼 이름 입력 ex) btnAddCode1

@@ -2,16 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DimodeChurch.Common;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Utility;
 using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;
 using FastReport;
-using DimodeChurch.Common.StudyRoom;
-using DimodeChurch.Forms.기부금영수증;
 
 namespace DimodeChurch.Forms.개인신상
 {

@@ -2,12 +2,13 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System.Collections.Generic;
 using System.Text;
 using IxveNix.Win.Controls;
 using System.Drawing;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상
 {

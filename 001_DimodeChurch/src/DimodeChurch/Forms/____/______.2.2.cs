@@ -1,3 +1,4 @@
+using IxveNix.Win;
 using System;
 using System.Collections;
 using System.Windows.Forms;

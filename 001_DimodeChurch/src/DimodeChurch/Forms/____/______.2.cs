@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 using StDf = IxveNix.Win.Constants.StDf;
 using TblNm = IxveNix.Win.Constants.TblNm;
 

@@ -5,13 +5,13 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.DataControl;
+using static IxveNix.Win.Constants;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.개인신상
 {
-	public partial class 가족단위검색 : Forms.DimodeBaseSDI
+	public partial class 가족단위검색 : DimodeChurch.Forms.DimodeBaseSDI
 	{
 		#region " *** Field *** "
 			private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox2;

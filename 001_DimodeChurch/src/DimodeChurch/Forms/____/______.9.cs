@@ -2,11 +2,11 @@ using System;
 using System.Text;
 using System.Collections;
 using System.Windows.Forms;
-using IxveNix.Win.Views;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using System.Data;
 using System.Data.OleDb;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.개인신상
 {

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 
 
 using IxveNix.Common;
-using IxveNix.DataAccess.Providers;
-using IxveNix.Win.Base.Form;
-using IxveNix.Win.Interface;
 
 
 namespace DimodeChurch.Forms.개인신상

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.공통;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using System.Data;
 using System.Text;

@@ -1,7 +1,7 @@
 namespace DimodeChurch.Forms.담임목사
 {
     using CodeVendor.Controls;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;
@@ -11,6 +11,7 @@ namespace DimodeChurch.Forms.담임목사
     using System.Drawing;
     using System.Text;
     using System.Windows.Forms;
+using IxveNix.Win;
 
     public class 일일업무보고상세 : DimodeBaseSDI
     {

@@ -1,11 +1,10 @@
 using System;
 using System.Text;
 using System.Windows.Forms;
-using IxveNix.Common.Classes;
 using IxveNix.Win;
 using IxveNix.DataAccess;
 using IxveNix.Common;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using Excel = Microsoft.Office.Interop.Excel;
 using IxveNix.Win.Controls;
 using CodeVendor.Controls;

@@ -3,10 +3,9 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using DimodeChurch.Common;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using FastReport;
 using System.Drawing.Printing;

@@ -1,10 +1,8 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using com.garnoto.DAO;
-using com.garnoto.DimodeUtil;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using DimodeClass = DimodeChurch.Classes.Cls디모데교적관리용;
 

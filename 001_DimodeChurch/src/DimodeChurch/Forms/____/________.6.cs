@@ -7,17 +7,18 @@ using System.Text;
 using System.Drawing;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.교세월보
 {
 	/// <summary>
 	/// 교세월보제직현황.
 	/// </summary>
-	public class 교세월보제직현황 : IxveNix.Win.Controls.DimodeBaseSDI
+	public class 교세월보제직현황 : DimodeChurch.Forms.DimodeBaseSDI
 	{
 		private DimodeTableLayoutPanel dimodeTableLayoutPanel1;
 		private IxveNix.Win.Controls.DimodePanel dimodePanel2;

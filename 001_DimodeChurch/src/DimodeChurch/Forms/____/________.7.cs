@@ -5,13 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Forms;
+using static IxveNix.Win.Constants;
 using DimodeChurch.Forms.공통;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.교세월보
 {
-    public partial class 교세월보기본설정 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class 교세월보기본설정 : DimodeChurch.Forms.DimodeBaseSDI
     {
         private bool Dirty = false;
 

@@ -4,22 +4,15 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DB;
-using DimodeChurch.Forms.교인관리.보기;
 using DimodeChurch.Forms.공통;
-using IxveNix.Win.Utils;
-using DimodeChurch.Forms.교인관리.보기;
 using DimodeChurch.Forms.보기;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Utils;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DB;
 
-using DimodeChurch.Forms.교인관리.보기;
 using System.Data.SqlClient;
+using IxveNix.Win;
 
 
 

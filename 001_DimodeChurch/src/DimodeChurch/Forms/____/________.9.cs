@@ -3,9 +3,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using DimodeChurch.Forms.@base;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Models;
-using IxveNix.Win.Repositories;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교세월보 {
     public partial class 교인구분색인정보 : DimodeBaseSDI {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 
 namespace DimodeChurch.Forms.구역관리

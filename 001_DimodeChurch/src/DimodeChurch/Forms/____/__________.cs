@@ -10,8 +10,6 @@ using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
 using DimodeChurch.Forms.문자전송;
-using DimodeChurch.Forms.Class;
-using IxveNix.Win.SmsUtils;
 
 
 namespace DimodeChurch.Forms.장문전송

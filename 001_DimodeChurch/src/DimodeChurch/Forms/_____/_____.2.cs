@@ -1,5 +1,3 @@
-using DimodeChurch.Forms.요람관리;
-using DimodeChurch.Forms.추가관리;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;

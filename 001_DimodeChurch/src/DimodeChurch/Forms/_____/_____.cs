@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.직분자임명
 {

@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.Paintstuff;
-using IxveNix.Win.forms;
 
 using System.Drawing.Printing;///  출력
 using IxveNix.DataAccess;

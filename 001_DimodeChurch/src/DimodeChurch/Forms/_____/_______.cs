@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.UtilityClasses;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.공통;

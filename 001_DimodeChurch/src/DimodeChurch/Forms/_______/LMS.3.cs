@@ -8,12 +8,11 @@ using System.Windows.Forms;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.Constants.StDf;
 using static IxveNix.Win.DimodeUtils.Code;
-using DimodeChurch.Common;
 
 namespace DimodeChurch.Forms.디모데장문전송
 {

@@ -1,6 +1,5 @@
 using System.Management;
 using System.Windows.Forms;
-using IxveNix.Win.Tools;
 using IxveNix.Win.Controls;
 
 

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 
 using IxveNix;
-using DimodeChurch.Manage;
 using AxEvteNor;
-using DimodeChurch.Modules;
 using IxveNix.Win;
 
 namespace DimodeChurch.Forms.디모데장문전송

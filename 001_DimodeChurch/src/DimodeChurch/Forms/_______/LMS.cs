@@ -8,18 +8,17 @@ using System.Windows.Forms;
 using DimodeChurch.Forms;
 using DimodeChurch.Forms.공통;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Extensions;
 using IxveNix.Win.Controls;
 
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using System.Net.Json;
 using System.Security.Cryptography.X509Certificates;
 
 using CodeVendor.Controls;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.디모데장문전송
 {

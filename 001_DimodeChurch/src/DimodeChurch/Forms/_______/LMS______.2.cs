@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Common;
-using IxveNix.Win.DataAccess;
+using static IxveNix.Win.DataAccess;
 using IxveNix.Win.DataAccess.DimodeChurch;
-using IxveNix.Win.UserControls;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.디모데장문전송

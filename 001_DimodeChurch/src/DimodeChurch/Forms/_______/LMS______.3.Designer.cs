@@ -8,19 +8,14 @@ using System.Data.SqlClient;
 
 using FastReport;
 using FastReport.Utils;
-using FastReport.Barcode;
-using FastReport.Export.Pdf;
-using FastReport.Export;
 using FastReport.Data;
-using FastReport.Dialog;
-using FastReport.Table;
 using Microsoft.Win32;
 using System.Net.Mail;
 
 
 namespace DimodeChurch.Forms.디모데장문전송
 {
-    public partial class LMS발송내역조회 : IxveNix.Win.DimodeBaseSDI
+    public partial class LMS발송내역조회 : DimodeChurch.Forms.DimodeBaseSDI
     {
         private void InitializeComponentPart4()
         {

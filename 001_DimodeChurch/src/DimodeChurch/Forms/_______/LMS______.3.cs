@@ -5,11 +5,12 @@ using System.Text;
 using System.Windows.Forms;
 
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.디모데문자전송;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.디모데장문전송
 {

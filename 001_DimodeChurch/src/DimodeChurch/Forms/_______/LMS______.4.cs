@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
-using System.Net.Json;
 using System.Web;
 using System.Data.SqlClient;
-using LGUBASEOPENAPILib;
 
 
 
@@ -28,7 +26,7 @@ namespace DimodeChurch.Forms.디모데장문전송
     /// <newpara>SMSRESULTCODE</newpara> 
     /// </remarks>
 
-    public partial class LMS발송내역조회 : IxveNix.Win.Forms.DimodeBaseSDI
+    public partial class LMS발송내역조회 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// Sets layout and wires handlers for the LMS and verification-code tabs. Every control

@@ -8,8 +8,6 @@ using System.Drawing.Drawing2D;
 using IxveNix.Win;
 using FastReport;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 

@@ -3,9 +3,10 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Common;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.디모데문자전송
 {

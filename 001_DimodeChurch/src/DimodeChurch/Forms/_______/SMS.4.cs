@@ -8,13 +8,12 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using Excel = Microsoft.Office.Interop.Excel;
 using AxLGUBASEOPENAPILib;
 using IxveNix.DataAccess;
 using System.Text;
 using System.Windows.Forms.DataVisualization.Charting;
-using System.Net.Json;
 
 namespace DimodeChurch.Forms.디모데문자전송 {
     public class SMS : DimodeBaseSDI {

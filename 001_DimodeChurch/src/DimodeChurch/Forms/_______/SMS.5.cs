@@ -10,7 +10,7 @@ using IxveNix.Win.Controls;
 using DimodeChurch.Forms.공통;
 
 using Microsoft.Win32;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.디모데문자전송
 {

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using IxveNix.DataAccess;
 using IxveNix.Common;
-using DimodeChurch.네트워크톡;
-using DimodeChurch.Common;
 namespace DimodeChurch.Forms.디모데문자전송
 {
     public partial class SMS : DimodeBaseSDI

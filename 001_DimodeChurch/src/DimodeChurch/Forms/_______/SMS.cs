@@ -11,8 +11,6 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
-using IxveNix.Win.Utils;
-using IxveNix.Win.DimodeUtils.Covicall.SendSMS;
 
 namespace DimodeChurch.Forms.디모데문자전송
 {

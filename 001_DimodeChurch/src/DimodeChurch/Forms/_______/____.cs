@@ -6,8 +6,6 @@ using System.Text;
 
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.PublicFormUtil;
-using DimodeChurch.Dialog;
 using Excel = Microsoft.Office.Interop.Excel;
 
 

@@ -1,7 +1,5 @@
-using DimodeChurch.Commons;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.ExcelManager;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,8 +7,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using DimodeChurch.Commons.Popup;
+using static IxveNix.Win.Constants;
 using IxveNix.Common;
 using System.Linq;
 using CodeVendor.Controls;

@@ -2,7 +2,7 @@ namespace DimodeChurch.Forms.디모데장문전송
 {
     using DimodeChurch.Forms.공통;
     using DimodeChurch.Forms.디모데문자전송;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
     using System;
@@ -12,8 +12,9 @@ namespace DimodeChurch.Forms.디모데장문전송
     using System.Text;
     using System.Threading;
     using System.Windows.Forms;
+using IxveNix.Win;
 
-    public partial class 번호넣어서문자보내기 : DimodeChurch.DimodeBaseSDI
+    public partial class 번호넣어서문자보내기 : DimodeChurch.Forms.DimodeBaseSDI
     {
 
         #region Events

@@ -1,10 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using DimodeChurchDAL;
-using DimodeEntity;
-using csDimodeGlobalText;
-using StephenLibrary;
-using DataLibrary;
 
 using SI_Object = DataLibrary.SI_Object;
 using SI_Form = DataLibrary.SI_Form;
@@ -15,7 +10,7 @@ using Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.디모데장문전송
 {
-    public partial class 번호넣어서문자보내기 : DataLibrary.DimodeBaseSDI
+    public partial class 번호넣어서문자보내기 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// Selects which status message the screen shows: sending, deleting one entry, or deleting

@@ -10,12 +10,11 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Common;
 
-using DimodeChurch.Logics.일반.공통로직;
 
 
 namespace DimodeChurch.Forms.디모데문자전송

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.디모데문자전송
 {

@@ -1,4 +1,3 @@
-using DimodeChurch.CallRabix;
 using IxveNix.Common;
 using IxveNix.Win;
 using System.Windows.Forms;

@@ -6,6 +6,7 @@ using System.Text;
 using System.Drawing;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.항존직후보검색
 {

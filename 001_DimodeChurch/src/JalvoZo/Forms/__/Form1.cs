@@ -7,11 +7,10 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Library;
 
-namespace JalvoZo.Forms.통계
+namespace DimodeChurch.Forms.통계
 {
     public partial class 관리자통계 : DimodeBaseSDI
     {
@@ -694,7 +693,7 @@ namespace JalvoZo.Forms.통계
         /// </summary>
         private void btnprocsaveweeklypopulRun_Click(object sender, EventArgs e)
         {
-            JalvoZo.Forms.설정.일괄코드적용.SetRangeCode(cboYear.Text.Trim());
+            DimodeChurch.Forms.설정.일괄코드적용.SetRangeCode(cboYear.Text.Trim());
 
             SqlParameter[] param = new SqlParameter[] { };
             int result = DataAccess.Execute("procsaveweeklypopul", param, CommandType.StoredProcedure, string.Empty);

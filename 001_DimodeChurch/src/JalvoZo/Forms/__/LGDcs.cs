@@ -6,9 +6,10 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     public partial class LGDcs : DimodeBaseSDI
     {

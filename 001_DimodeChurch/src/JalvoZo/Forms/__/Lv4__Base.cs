@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.설정
+namespace DimodeChurch.Forms.설정
 {
     using IxveNix;
     using IxveNix.Win;

@@ -4,7 +4,7 @@ using System.Security.Permissions;
 using System.Runtime.InteropServices;
 using IxveNix.DataAccess;
 using System.Collections;
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
 	//--메세지 리스너 클래스 전처리
 	class NativeSdsWindowListener : System.Windows.Forms.NativeWindow

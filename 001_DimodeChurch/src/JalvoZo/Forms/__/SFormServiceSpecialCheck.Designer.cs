@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.활동 {
+namespace DimodeChurch.Forms.활동 {
 	public partial class 섬김그룹체크 {
 		/// <summary>
 		/// 필요한 디자이너 변수입니다.

@@ -14,7 +14,7 @@ using IxveNix.Win.DimodeUtils;
 
 #endregion
 
-namespace JalvoZo.Forms.활동
+namespace DimodeChurch.Forms.활동
 {
     /// <summary>
     ///     섬김그룹 출석 체크
@@ -933,7 +933,7 @@ namespace JalvoZo.Forms.활동
                     return;
                 }
                 // The main group is required. The subgroup is optional here.
-                var fr = new JalvoZo.Forms.활동.복수검색섬김저장();
+                var fr = new DimodeChurch.Forms.활동.복수검색섬김저장();
                 if (comboMultiSeekDef.SelectedIndex > -1 && !comboMultiSeekDef.Text.Equals("")
                     && comboMultiSeekDefSub.SelectedIndex > -1 && !comboMultiSeekDefSub.Text.Equals(""))
                 {
@@ -992,7 +992,7 @@ namespace JalvoZo.Forms.활동
                 perm = ExtUtil.isPerm("ServiceSpecialDef", Constants.Login.GROUPNO, Constants.StDf.CSMNUUSE);
                 if (perm)
                 {
-                    var fr = new JalvoZo.Forms.활동.섬김그룹관리();
+                    var fr = new DimodeChurch.Forms.활동.섬김그룹관리();
                     fr.Show();
                     Close();
                 }
@@ -1018,7 +1018,7 @@ namespace JalvoZo.Forms.활동
                 perm = ExtUtil.isPerm("ServiceSpecialPerson", Constants.Login.GROUPNO, Constants.StDf.CSMNUUSE);
                 if (perm)
                 {
-                    var fr = new JalvoZo.Forms.활동.섬김그룹관리대상자입력();
+                    var fr = new DimodeChurch.Forms.활동.섬김그룹관리대상자입력();
                     // Only this screen receives the MDI owner.
                     fr.Owner = (Form)_mdiForm;
                     fr.Show();
@@ -1047,7 +1047,7 @@ namespace JalvoZo.Forms.활동
                 if (perm)
                 {
 
-                    var fr = new JalvoZo.Forms.활동.섬김그룹권한설정();
+                    var fr = new DimodeChurch.Forms.활동.섬김그룹권한설정();
                     fr.Show();
                     Close();
                 }
@@ -1078,7 +1078,7 @@ namespace JalvoZo.Forms.활동
                 perm = ExtUtil.isPerm("ServiceSpecialStatistic", Constants.Login.GROUPNO, Constants.StDf.CSMNUUSE);
                 if (perm)
                 {
-                    var fr = new JalvoZo.Forms.활동.섬김그룹통계();
+                    var fr = new DimodeChurch.Forms.활동.섬김그룹통계();
                     fr.Show();
                     Close();
                 }

@@ -2,13 +2,12 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using JalvoZo.Properties;
+using DimodeChurch.Properties;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Enumerables;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     /// <summary>
     /// 출결 입력 - SDI

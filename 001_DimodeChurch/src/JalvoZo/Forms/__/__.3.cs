@@ -1,8 +1,9 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     /// <summary>
     /// 출결
@@ -333,11 +334,11 @@ namespace JalvoZo.Forms.출결
                     // entry in _htDockingFormsNew that it registers.
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htConditionList, orderList, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htConditionList, orderList, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
 
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, builder.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, builder.ToString());
 
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
@@ -379,7 +380,7 @@ namespace JalvoZo.Forms.출결
                     return;
                 }
 
-                JalvoZo.Forms.공통.동명이인선택 test = new JalvoZo.Forms.공통.동명이인선택();
+                DimodeChurch.Forms.공통.동명이인선택 test = new DimodeChurch.Forms.공통.동명이인선택();
 
                 // FindPidByNameLike does a partial name match and may ask the user to choose
                 // between people with the same name. A null key or value means nothing was picked,
@@ -416,7 +417,7 @@ namespace JalvoZo.Forms.출결
                     return;
                 }
 
-                JalvoZo.Forms.공통.동명이인선택 test = new JalvoZo.Forms.공통.동명이인선택();
+                DimodeChurch.Forms.공통.동명이인선택 test = new DimodeChurch.Forms.공통.동명이인선택();
 
                 DictionaryEntry deTemp = test.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT
                         , Constants.EVNKEY
@@ -464,7 +465,7 @@ namespace JalvoZo.Forms.출결
                     return;
                 }
 
-                JalvoZo.Forms.공통.동명이인선택 test = new JalvoZo.Forms.공통.동명이인선택();
+                DimodeChurch.Forms.공통.동명이인선택 test = new DimodeChurch.Forms.공통.동명이인선택();
                 DictionaryEntry deTemp = test.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT
                         , Constants.EVNKEY
                         , this.txtName.Text, "");

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using Glass;
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     partial class 출결
     {
@@ -1043,7 +1043,7 @@ namespace JalvoZo.Forms.출결
             this.btnPrint.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(99)))), ((int)(((byte)(107)))), ((int)(((byte)(130)))));
             this.btnPrint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnPrint.ForeColor = System.Drawing.Color.White;
-            this.btnPrint.Image = global::JalvoZo.Properties.Resources.프린트;
+            this.btnPrint.Image = global::DimodeChurch.Properties.Resources.프린트;
             this.btnPrint.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnPrint.Location = new System.Drawing.Point(709, 27);
             this.btnPrint.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.Nothing;
@@ -1063,7 +1063,7 @@ namespace JalvoZo.Forms.출결
             this.btnExcel.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(99)))), ((int)(((byte)(107)))), ((int)(((byte)(130)))));
             this.btnExcel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnExcel.ForeColor = System.Drawing.Color.White;
-            this.btnExcel.Image = global::JalvoZo.Properties.Resources.엑셀1;
+            this.btnExcel.Image = global::DimodeChurch.Properties.Resources.엑셀1;
             this.btnExcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnExcel.Location = new System.Drawing.Point(574, 27);
             this.btnExcel.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.Nothing;
@@ -1082,7 +1082,7 @@ namespace JalvoZo.Forms.출결
             this.btnSearchNotAttend.ButtonType = IxveNix.Win.Controls.DimodeButton.BtnType.Clear;
             this.btnSearchNotAttend.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.btnSearchNotAttend.ForeColor = System.Drawing.Color.Black;
-            this.btnSearchNotAttend.Image = global::JalvoZo.Properties.Resources.magnifier;
+            this.btnSearchNotAttend.Image = global::DimodeChurch.Properties.Resources.magnifier;
             this.btnSearchNotAttend.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnSearchNotAttend.InnerBorderColor = System.Drawing.Color.DimGray;
             this.btnSearchNotAttend.Location = new System.Drawing.Point(827, 27);

@@ -2,14 +2,15 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
-	public partial class 출결 : JalvoZo.Forms.DimodeBaseSDI
+	public partial class 출결 : DimodeChurch.Forms.DimodeBaseSDI
 	{
 		#region 출석_데이터 조회
 		public void FillAttendInfo()
@@ -78,8 +79,8 @@ namespace JalvoZo.Forms.출결
 				// the later HANDPHONE/TEL references then have no source column.
 				if (StDf.USEENCYPTOPT.Equals("") || StDf.USEENCYPTOPT.Equals("ALL"))
 				{
-					alFields.Add("dbo.ftnGetDecryptNData('" + JalvoZo.Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
-					alFields.Add("dbo.ftnGetDecryptNData('" + JalvoZo.Constants.EVNKEY + "', TELENC) TEL");
+					alFields.Add("dbo.ftnGetDecryptNData('" + DimodeChurch.Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
+					alFields.Add("dbo.ftnGetDecryptNData('" + DimodeChurch.Constants.EVNKEY + "', TELENC) TEL");
 				}
 				else if (StDf.USEENCYPTOPT.Equals("PART"))
 				{
@@ -108,8 +109,8 @@ namespace JalvoZo.Forms.출결
 				{
 					if (StDf.USEENCYPTOPT.Equals("") || StDf.USEENCYPTOPT.Equals("ALL"))
 					{
-                        alFields.Add("dbo.ftnGetNewRange3Boss('" + JalvoZo.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, RANGE3,'" + StDf.TRANGE3BOSSNAME + "','" + strYear + "') AS RANGE2BOSS");
-                        alFields.Add("dbo.ftnGetNewRange3Boss('" + JalvoZo.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, RANGE3,'" + StDf.TRANGE3BOSSNAME1 + "','" + strYear + "') AS RANGE2BOSS1");
+                        alFields.Add("dbo.ftnGetNewRange3Boss('" + DimodeChurch.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, RANGE3,'" + StDf.TRANGE3BOSSNAME + "','" + strYear + "') AS RANGE2BOSS");
+                        alFields.Add("dbo.ftnGetNewRange3Boss('" + DimodeChurch.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, RANGE3,'" + StDf.TRANGE3BOSSNAME1 + "','" + strYear + "') AS RANGE2BOSS1");
 					}
 					else
 					{
@@ -121,8 +122,8 @@ namespace JalvoZo.Forms.출결
 				{
 					if (StDf.USEENCYPTOPT.Equals("") || StDf.USEENCYPTOPT.Equals("ALL"))
 					{
-                        alFields.Add("dbo.ftnGetNewRange2Boss('" + JalvoZo.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, '" + StDf.TRANGE2BOSSNAME + "','" + strYear + "') AS RANGE2BOSS");
-                        alFields.Add("dbo.ftnGetNewRange2Boss('" + JalvoZo.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, '" + StDf.TRANGE2BOSSNAME1 + "','" + strYear + "') AS RANGE2BOSS1");
+                        alFields.Add("dbo.ftnGetNewRange2Boss('" + DimodeChurch.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, '" + StDf.TRANGE2BOSSNAME + "','" + strYear + "') AS RANGE2BOSS");
+                        alFields.Add("dbo.ftnGetNewRange2Boss('" + DimodeChurch.Constants.EVNKEY + "', RANGE, RANGE1, RANGE2, '" + StDf.TRANGE2BOSSNAME1 + "','" + strYear + "') AS RANGE2BOSS1");
 					}
 					else
 					{
@@ -148,8 +149,8 @@ namespace JalvoZo.Forms.출결
 				{
 					if (StDf.USEENCYPTOPT.Equals("") || StDf.USEENCYPTOPT.Equals("ALL"))
 					{
-                        alFields.Add("dbo.ftnGetNewRange3Boss('" + JalvoZo.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, SRANGE3,'" + StDf.TRANGE3BOSSNAME + "','" + strYear + "') AS SRANGE2BOSS");
-						alFields.Add("dbo.ftnGetNewRange3Boss('" + JalvoZo.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, SRANGE3,'" + StDf.TRANGE3BOSSNAME1 + "','" + strYear + "') AS SRANGE2BOSS1");
+                        alFields.Add("dbo.ftnGetNewRange3Boss('" + DimodeChurch.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, SRANGE3,'" + StDf.TRANGE3BOSSNAME + "','" + strYear + "') AS SRANGE2BOSS");
+						alFields.Add("dbo.ftnGetNewRange3Boss('" + DimodeChurch.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, SRANGE3,'" + StDf.TRANGE3BOSSNAME1 + "','" + strYear + "') AS SRANGE2BOSS1");
 					}
 					else
 					{
@@ -161,8 +162,8 @@ namespace JalvoZo.Forms.출결
 				{
 					if (StDf.USEENCYPTOPT.Equals("") || StDf.USEENCYPTOPT.Equals("ALL"))
 					{
-                        alFields.Add("dbo.ftnGetNewRange2Boss('" + JalvoZo.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, '" + StDf.TRANGE2BOSSNAME + "','" + strYear + "') AS SRANGE2BOSS");
-                        alFields.Add("dbo.ftnGetNewRange2Boss('" + JalvoZo.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, '" + StDf.TRANGE2BOSSNAME1 + "','" + strYear + "') AS SRANGE2BOSS1");
+                        alFields.Add("dbo.ftnGetNewRange2Boss('" + DimodeChurch.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, '" + StDf.TRANGE2BOSSNAME + "','" + strYear + "') AS SRANGE2BOSS");
+                        alFields.Add("dbo.ftnGetNewRange2Boss('" + DimodeChurch.Constants.EVNKEY + "', SRANGE, SRANGE1, SRANGE2, '" + StDf.TRANGE2BOSSNAME1 + "','" + strYear + "') AS SRANGE2BOSS1");
 					}
 					else
 					{

@@ -9,11 +9,11 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using CodeVendor.Controls;
 using System.Data.SqlClient;
-using JalvoZo.Forms;
+using DimodeChurch.Forms;
 
 #endregion '사용하는 using 모음 끝'
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     partial class 청년52출결보기
     {
@@ -109,7 +109,7 @@ namespace JalvoZo.Forms.출결
             this.btnExcel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnExcel.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.btnExcel.ForeColor = System.Drawing.Color.White;
-            this.btnExcel.Image = global::JalvoZo.Properties.Resources.엑셀;
+            this.btnExcel.Image = global::DimodeChurch.Properties.Resources.엑셀;
             this.btnExcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnExcel.Location = new System.Drawing.Point(822, 5);
             this.btnExcel.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.IsCancel;

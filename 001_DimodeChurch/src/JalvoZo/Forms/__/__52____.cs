@@ -6,20 +6,19 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
-using JalvoZo.Forms.보기;
-using JalvoZo;
-using JalvoZo.Forms;
-using JalvoZo.Controls.DetailView;
+using DimodeChurch.Forms.보기;
+using DimodeChurch.Forms;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
+using IxveNix.Win;
 
 #endregion 사용하는 using 모음 끝
 ///--------------------------------------------------------------
 ///--- 업  무 : 52주 출결보기폼
 ///--- 테이블 : VIEW_ATT_YTH/PTABLE
 ///--------------------------------------------------------------
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     public partial class 청년52출결보기 : DimodeBaseSDI
     {

@@ -5,12 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Forms.보기;
-using IxveNix.Win.Constants;
+using DimodeChurch.Forms.보기;
+using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using System.Text;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
 	/// <summary>
 	/// Shows one row per member with a column for each week of the chosen year for one attendance
@@ -81,7 +81,7 @@ namespace JalvoZo.Forms.출결
 		private DimodeRadioButton rdoWeeks;
 		private System.Windows.Forms.Panel panel2;
 		private DimodeFlatButton btnToResultForm;
-		private JalvoZo.Forms.보기.검색결과 setting = new JalvoZo.Forms.보기.검색결과();
+		private DimodeChurch.Forms.보기.검색결과 setting = new DimodeChurch.Forms.보기.검색결과();
 		
 		public 교구별52출결보기()
 		{

@@ -4,9 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Component;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.은사
+namespace DimodeChurch.Forms.은사
 {
     public partial class 은사정의 : DimodeBaseSDI
     {

@@ -6,17 +6,16 @@ using System.Text;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 
-using AxCallrabiX;
 using FastReport;
-using JalvoZo.Forms.보기;
+using DimodeChurch.Forms.보기;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.활동
+namespace DimodeChurch.Forms.활동
 {
-    public partial class 활동입력 : IxveNix.Win.DimodeBaseSDI
+    public partial class 활동입력 : DimodeChurch.Forms.DimodeBaseSDI
     {
         #region 엑셀처리
 

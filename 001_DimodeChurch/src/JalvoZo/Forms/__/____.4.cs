@@ -1,6 +1,3 @@
-using JalvoZo.Class;
-using JalvoZo.Commons;
-using JalvoZo.Data;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using System;
@@ -8,7 +5,7 @@ using System.Runtime.ConstrainedExecution;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 
-namespace JalvoZo.Forms.통계
+namespace DimodeChurch.Forms.통계
 {
     public partial class 교세통계 : Form
     {

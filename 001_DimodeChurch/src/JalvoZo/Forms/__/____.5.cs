@@ -1,6 +1,4 @@
-using JalvoZo.Forms.성별;
 using FastReport;
-using FastReport.Table;
 using IxveNix.Common;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
@@ -12,7 +10,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     public class 출결통계 : DimodeBaseSDI
     {

@@ -2,19 +2,14 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using task = System.Threading.Tasks.Task;
-using IxveNix;
-using IxveNix.Common;
-using DataAccess = IxveNix.DataAccess.SqlClient;
-using ExceptionManagement = IxveNix.Common.UI.ExceptionManagement;
-using JalvoZo.Class;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.설정
+namespace DimodeChurch.Forms.설정
 {
     /// <summary>
     /// 실행환경 설정
     /// </summary>
-    public partial class 환경설정 : CaldalixBaseSDI
+    public partial class 환경설정 : DimodeBaseSDI
     {
         /// <summary>
         /// Adds the smart-directory permission menu entry for subsystem 1 and grants it to every

@@ -2,8 +2,9 @@ using System;
 using System.Collections;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.교적
+namespace DimodeChurch.Forms.교적
 {
     public partial class 가족등록 : DimodeBaseSDI
     {

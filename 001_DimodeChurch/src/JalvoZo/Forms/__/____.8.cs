@@ -2,8 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Security.Permissions;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.교적
+namespace DimodeChurch.Forms.교적
 {
 	public partial class 가족등록 : DimodeBaseSDI
 	{

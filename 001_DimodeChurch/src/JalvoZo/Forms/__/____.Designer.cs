@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.은사
+namespace DimodeChurch.Forms.은사
 {
     partial class 은사정의
     {

@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using DimodeCytecSDIBase;
-using DimodeCytecMDIBase;
 using TblNm = IxveNix.Win.Constants.TblNm;
 
-namespace JalvoZo.Forms.은사
+namespace DimodeChurch.Forms.은사
 {
     /// <summary>
     /// 은사 입력 화면입니다.
@@ -621,7 +619,7 @@ namespace JalvoZo.Forms.은사
             try
             {
 
-                JalvoZo.Forms.은사.은사정의 codeForm = new 은사정의();
+                DimodeChurch.Forms.은사.은사정의 codeForm = new 은사정의();
                 codeForm.BringToFront();
                 codeForm.ShowDialog();
                 listEUName.Items.Clear();

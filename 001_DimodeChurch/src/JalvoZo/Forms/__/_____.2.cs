@@ -4,20 +4,18 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
-using JalvoZo.Classes;
-using JalvoZo.Forms.공통;
-using JalvoZo.Forms.도구;
-using JalvoZo.Forms.보기;
-using IxveNix.Win.Interfaces;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.보기;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.인쇄
+namespace DimodeChurch.Forms.인쇄
 {
     /************************************************************************/
     /// <summary>
     /// - 설     명: 교적부를 인쇄한다
     /// </summary>
     /************************************************************************/
-    public partial class 교적부인쇄 : IxveNix.Win.DimodeBaseSDI
+    public partial class 교적부인쇄 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// Builds a family and visitation report for the current member, the search results or the

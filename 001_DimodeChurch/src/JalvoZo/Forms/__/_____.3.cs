@@ -17,7 +17,7 @@ using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
 
-namespace JalvoZo.Forms.설정
+namespace DimodeChurch.Forms.설정
 {
     public partial class 디비컨트롤 : DimodeBaseSDI
     {

@@ -19,9 +19,9 @@ using System.Diagnostics;
 
 using CodeVendor.Controls;
 
-namespace JalvoZo.Forms.설정
+namespace DimodeChurch.Forms.설정
 {
-    public partial class 디비컨트롤 : IxveNix.Win.Controls.DimodeBaseSDI
+    public partial class 디비컨트롤 : DimodeChurch.Forms.DimodeBaseSDI
     {      
         private void dimodeButton13_Click(object sender, EventArgs e)
         {

@@ -6,13 +6,14 @@ using System.Windows.Forms;
 
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.설정
+namespace DimodeChurch.Forms.설정
 {
     /// <summary>
     /// Screen for the fellowship group rules stored in TblNm.ZUNDODEF. Each rule has a number (u),

@@ -4,15 +4,13 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using CodeVendor.Controls;
-using JalvoZo.Forms.공통;
-using IxveNix.Chum;
+using DimodeChurch.Forms.공통;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using System.Runtime.InteropServices;
-namespace JalvoZo.Forms.교적
+namespace DimodeChurch.Forms.교적
 {
-	[ComVisible(true), System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
-	public class 새가족등록 : CaldalixBaseSDI
+	public partial class 새가족등록 : DimodeBaseSDI
 	{
         #region ==========Methods Test====================
 

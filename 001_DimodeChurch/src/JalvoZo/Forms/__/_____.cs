@@ -4,21 +4,20 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using System.Collections;
-using JalvoZo.DbInetrface;
 
 #endregion
 
-namespace JalvoZo.Forms.인쇄
+namespace DimodeChurch.Forms.인쇄
 {
     /// <summary>
     /// 교적부인쇄 프로그램.
     /// </summary>
-    public partial class 교적부인쇄 : IxveNix.Win.Controls.CaldalixBaseSDI
+    public partial class 교적부인쇄 : DimodeChurch.Forms.CaldalixBaseSDI
     {
         /// <summary>
         /// 데이타 타입 초기화

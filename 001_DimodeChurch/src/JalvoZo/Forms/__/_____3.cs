@@ -6,7 +6,8 @@ using System.Windows.Forms;
 using System.Security.Permissions;
 using IxveNix.Win.DimodeUtils;
 using Win = IxveNix.Win;
-namespace JalvoZo.Forms.교적
+using IxveNix.Win;
+namespace DimodeChurch.Forms.교적
 {
     #region MDI Child Window 구현 클래스
     public partial class 새가족등록3 : DimodeBaseSDI
@@ -307,7 +308,7 @@ namespace JalvoZo.Forms.교적
         {
             try
             {
-                if (!base.NumberEntered)
+                if (!NumberEntered)
                 {
                     e.Handled = true;
                 }

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.활동
+namespace DimodeChurch.Forms.활동
 {
     partial class 활동검색트리
     {

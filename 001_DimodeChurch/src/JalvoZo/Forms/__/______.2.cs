@@ -3,14 +3,14 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 
-using JalvoZo.Forms.보기;
+using DimodeChurch.Forms.보기;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
 
-namespace JalvoZo.Forms.활동
+namespace DimodeChurch.Forms.활동
 {
     public partial class 활동검색트리 : DimodeBaseSDI
     {

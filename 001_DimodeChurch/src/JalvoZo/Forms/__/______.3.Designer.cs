@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     partial class 목장예배출결
     {
@@ -741,7 +741,7 @@ namespace JalvoZo.Forms.출결
             this.btnPrint.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(99)))), ((int)(((byte)(107)))), ((int)(((byte)(130)))));
             this.btnPrint.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnPrint.ForeColor = System.Drawing.Color.White;
-            this.btnPrint.Image = global::JalvoZo.Properties.Resources.프린트;
+            this.btnPrint.Image = global::DimodeChurch.Properties.Resources.프린트;
             this.btnPrint.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnPrint.Location = new System.Drawing.Point(716, 27);
             this.btnPrint.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;
@@ -761,7 +761,7 @@ namespace JalvoZo.Forms.출결
             this.btnExcel.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(99)))), ((int)(((byte)(107)))), ((int)(((byte)(130)))));
             this.btnExcel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnExcel.ForeColor = System.Drawing.Color.White;
-            this.btnExcel.Image = global::JalvoZo.Properties.Resources.엑셀1;
+            this.btnExcel.Image = global::DimodeChurch.Properties.Resources.엑셀1;
             this.btnExcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnExcel.Location = new System.Drawing.Point(574, 27);
             this.btnExcel.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;

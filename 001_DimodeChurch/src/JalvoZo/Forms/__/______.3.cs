@@ -8,11 +8,10 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Windows.Forms;
 using FastReport;
-using JalvoZo.Statics;
 using ThoughtWorks.QRCode.Codec;
 using System.Drawing.Imaging;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     public partial class 목장예배출결 : DimodeBaseSDI
     {

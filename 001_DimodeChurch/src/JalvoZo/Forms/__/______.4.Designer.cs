@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.설정 {
+namespace DimodeChurch.Forms.설정 {
     partial class 구역명칭정의 {
         private void InitializeComponentPart2() {
             this.txtTDAYPLAN.Size = new System.Drawing.Size(383, 41);

@@ -1,15 +1,16 @@
 using System;
 using System.Collections;
 using System.Data;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.BaseForms;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
 	/// <summary>		/// /수요예배출결의 요약 설명입니다.		/// </summary>
 	public partial class 수요예배출결 : CaldalixBaseSDI

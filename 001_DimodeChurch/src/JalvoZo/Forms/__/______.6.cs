@@ -5,13 +5,13 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using JalvoZo.Library;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using Excel = Microsoft.Office.Interop.Excel;
+using IxveNix.Win;
 
 
-namespace JalvoZo.Forms.설정 {	
+namespace DimodeChurch.Forms.설정 {	
 	/// <summary>
 	/// Settings screen: DvLv1 lists the scoring items, DvLv2 and the text boxes show the unit and
 	/// score stored in RVSCORE for the selected item.

@@ -1,12 +1,8 @@
-using JalvoZo.Properties;
+using DimodeChurch.Properties;
 using IxveNix.Common;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.LGUBASEOPENAPILib;
-using IxveNix.Win.SLogControl;
-using IxveNix.Common.CaldalixExceptions;
 using IxveNix.DataAccess;
 using System;
 using System.ComponentModel;
@@ -14,44 +10,43 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using CaldalixSEC.Cryptography;
 using System.Management;
-using IxveNix.Win.BarcodeControl.CaldalixBarcode;
 using System.Collections;
+using static IxveNix.Win.Constants;
 
-namespace JalvoZo.Forms.교적
+namespace DimodeChurch.Forms.교적
 {
 	/// <summary>
 	/// 가족사진개인 에 대한 요약 설명입니다.
 	/// </summary>
-	public class 가족사진개인 : CaldalixBaseSDI
+	public class 가족사진개인 : DimodeBaseSDI
     {
-        private CaldalixPictureBox picFace1;
-        private CaldalixPictureBox picFace4;
-        private CaldalixPictureBox picFace3;
-        private CaldalixPictureBox picFace2;
-        private CaldalixPictureBox picFace6;
-        private CaldalixPictureBox picFace5;
-        private CaldalixTextBox txtName6;
-        private CaldalixTextBox txtName5;
-        private CaldalixTextBox txtName4;
-        private CaldalixTextBox txtName3;
-        private CaldalixTextBox txtName2;
-        private CaldalixTextBox txtName1;
-        private CaldalixTextBox txtName12;
-        private CaldalixPictureBox picFace12;
-        private CaldalixTextBox txtName11;
-        private CaldalixPictureBox picFace11;
-        private CaldalixTextBox txtName10;
-        private CaldalixPictureBox picFace10;
-        private CaldalixTextBox txtName9;
-        private CaldalixPictureBox picFace9;
-        private CaldalixTextBox txtName8;
-        private CaldalixPictureBox picFace8;
-        private CaldalixTextBox txtName7;
-        private CaldalixPictureBox picFace7;
-        private CaldalixPictureBox picFamily;
-        private CaldalixFlatButton bntReadFamPic;
+        private DimodePictureBox picFace1;
+        private DimodePictureBox picFace4;
+        private DimodePictureBox picFace3;
+        private DimodePictureBox picFace2;
+        private DimodePictureBox picFace6;
+        private DimodePictureBox picFace5;
+        private DimodeTextBox txtName6;
+        private DimodeTextBox txtName5;
+        private DimodeTextBox txtName4;
+        private DimodeTextBox txtName3;
+        private DimodeTextBox txtName2;
+        private DimodeTextBox txtName1;
+        private DimodeTextBox txtName12;
+        private DimodePictureBox picFace12;
+        private DimodeTextBox txtName11;
+        private DimodePictureBox picFace11;
+        private DimodeTextBox txtName10;
+        private DimodePictureBox picFace10;
+        private DimodeTextBox txtName9;
+        private DimodePictureBox picFace9;
+        private DimodeTextBox txtName8;
+        private DimodePictureBox picFace8;
+        private DimodeTextBox txtName7;
+        private DimodePictureBox picFace7;
+        private DimodePictureBox picFamily;
+        private DimodeFlatButton bntReadFamPic;
         public MDIForm _mdiForm = null;
         public string hid = string.Empty;
         private IContainer components = null;
@@ -398,33 +393,33 @@ namespace JalvoZo.Forms.교적
 		/// </summary>
 		private void InitializeComponent()
         {
-            this.picFace1 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.picFace2 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.picFace4 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.picFace3 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.picFace6 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.picFace5 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.txtName1 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtName2 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtName3 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtName4 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtName5 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtName6 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtName7 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.picFace7 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.txtName8 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.picFace8 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.txtName9 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.picFace9 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.txtName10 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.picFace10 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.txtName11 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.picFace11 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.txtName12 = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.picFace12 = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.picFamily = new IxveNix.Win.Controls.CaldalixPictureBox();
-            this.bntReadFamPic = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.caldalixGroupBoxFill1.SuspendLayout();
+            this.picFace1 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.picFace2 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.picFace4 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.picFace3 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.picFace6 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.picFace5 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.txtName1 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtName2 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtName3 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtName4 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtName5 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtName6 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtName7 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.picFace7 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.txtName8 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.picFace8 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.txtName9 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.picFace9 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.txtName10 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.picFace10 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.txtName11 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.picFace11 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.txtName12 = new IxveNix.Win.Controls.DimodeTextBox();
+            this.picFace12 = new IxveNix.Win.Controls.DimodePictureBox();
+            this.picFamily = new IxveNix.Win.Controls.DimodePictureBox();
+            this.bntReadFamPic = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeGroupBoxFill1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picFace1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picFace2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picFace4)).BeginInit();
@@ -440,35 +435,35 @@ namespace JalvoZo.Forms.교적
             ((System.ComponentModel.ISupportInitialize)(this.picFamily)).BeginInit();
             this.SuspendLayout();
             // 
-            // caldalixGroupBoxFill1
+            // dimodeGroupBoxFill1
             // 
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFamily);
-            this.caldalixGroupBoxFill1.Controls.Add(this.bntReadFamPic);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName12);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace12);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName11);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace11);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName10);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace10);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName9);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace9);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName8);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace8);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName7);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace7);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName6);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName5);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName4);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName3);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName2);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtName1);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace6);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace5);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace4);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace3);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace2);
-            this.caldalixGroupBoxFill1.Controls.Add(this.picFace1);
-            this.caldalixGroupBoxFill1.Size = new System.Drawing.Size(763, 421);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFamily);
+            this.dimodeGroupBoxFill1.Controls.Add(this.bntReadFamPic);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName12);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace12);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName11);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace11);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName10);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace10);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName9);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace9);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName8);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace8);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName7);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace7);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName6);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName5);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName4);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName3);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName2);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtName1);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace6);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace5);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace4);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace3);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace2);
+            this.dimodeGroupBoxFill1.Controls.Add(this.picFace1);
+            this.dimodeGroupBoxFill1.Size = new System.Drawing.Size(763, 421);
             // 
             // picFace1
             // 
@@ -539,7 +534,7 @@ namespace JalvoZo.Forms.교적
             this.txtName1.ReadOnly = true;
             this.txtName1.Size = new System.Drawing.Size(116, 21);
             this.txtName1.TabIndex = 7;
-            this.txtName1.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName1.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // txtName2
             // 
@@ -550,7 +545,7 @@ namespace JalvoZo.Forms.교적
             this.txtName2.ReadOnly = true;
             this.txtName2.Size = new System.Drawing.Size(116, 21);
             this.txtName2.TabIndex = 8;
-            this.txtName2.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName2.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // txtName3
             // 
@@ -561,7 +556,7 @@ namespace JalvoZo.Forms.교적
             this.txtName3.ReadOnly = true;
             this.txtName3.Size = new System.Drawing.Size(116, 21);
             this.txtName3.TabIndex = 9;
-            this.txtName3.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName3.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // txtName4
             // 
@@ -572,7 +567,7 @@ namespace JalvoZo.Forms.교적
             this.txtName4.ReadOnly = true;
             this.txtName4.Size = new System.Drawing.Size(116, 21);
             this.txtName4.TabIndex = 10;
-            this.txtName4.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName4.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // txtName5
             // 
@@ -583,7 +578,7 @@ namespace JalvoZo.Forms.교적
             this.txtName5.ReadOnly = true;
             this.txtName5.Size = new System.Drawing.Size(116, 21);
             this.txtName5.TabIndex = 11;
-            this.txtName5.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName5.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // txtName6
             // 
@@ -594,7 +589,7 @@ namespace JalvoZo.Forms.교적
             this.txtName6.ReadOnly = true;
             this.txtName6.Size = new System.Drawing.Size(116, 21);
             this.txtName6.TabIndex = 12;
-            this.txtName6.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName6.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // txtName7
             // 
@@ -605,7 +600,7 @@ namespace JalvoZo.Forms.교적
             this.txtName7.ReadOnly = true;
             this.txtName7.Size = new System.Drawing.Size(116, 21);
             this.txtName7.TabIndex = 14;
-            this.txtName7.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName7.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // picFace7
             // 
@@ -626,7 +621,7 @@ namespace JalvoZo.Forms.교적
             this.txtName8.ReadOnly = true;
             this.txtName8.Size = new System.Drawing.Size(116, 21);
             this.txtName8.TabIndex = 16;
-            this.txtName8.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName8.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // picFace8
             // 
@@ -647,7 +642,7 @@ namespace JalvoZo.Forms.교적
             this.txtName9.ReadOnly = true;
             this.txtName9.Size = new System.Drawing.Size(116, 21);
             this.txtName9.TabIndex = 18;
-            this.txtName9.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName9.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // picFace9
             // 
@@ -668,7 +663,7 @@ namespace JalvoZo.Forms.교적
             this.txtName10.ReadOnly = true;
             this.txtName10.Size = new System.Drawing.Size(116, 21);
             this.txtName10.TabIndex = 20;
-            this.txtName10.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName10.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // picFace10
             // 
@@ -689,7 +684,7 @@ namespace JalvoZo.Forms.교적
             this.txtName11.ReadOnly = true;
             this.txtName11.Size = new System.Drawing.Size(116, 21);
             this.txtName11.TabIndex = 22;
-            this.txtName11.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName11.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // picFace11
             // 
@@ -710,7 +705,7 @@ namespace JalvoZo.Forms.교적
             this.txtName12.ReadOnly = true;
             this.txtName12.Size = new System.Drawing.Size(116, 21);
             this.txtName12.TabIndex = 24;
-            this.txtName12.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Phone;
+            this.txtName12.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Phone;
             // 
             // picFace12
             // 
@@ -737,13 +732,13 @@ namespace JalvoZo.Forms.교적
             // bntReadFamPic
             // 
             this.bntReadFamPic.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
-            this.bntReadFamPic.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.New;
+            this.bntReadFamPic.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.New;
             this.bntReadFamPic.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
             this.bntReadFamPic.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.bntReadFamPic.Font = new System.Drawing.Font("돋움", 9F);
             this.bntReadFamPic.ForeColor = System.Drawing.Color.Transparent;
             this.bntReadFamPic.Location = new System.Drawing.Point(610, 378);
-            this.bntReadFamPic.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.YesNo;
+            this.bntReadFamPic.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.YesNo;
             this.bntReadFamPic.Name = "bntReadFamPic";
             this.bntReadFamPic.Size = new System.Drawing.Size(142, 34);
             this.bntReadFamPic.TabIndex = 352;
@@ -758,8 +753,8 @@ namespace JalvoZo.Forms.교적
             this.Name = "가족사진개인";
             this.Text = "가족사진";
             this.Load += new System.EventHandler(this.가족사진개인_Load);
-            this.caldalixGroupBoxFill1.ResumeLayout(false);
-            this.caldalixGroupBoxFill1.PerformLayout();
+            this.dimodeGroupBoxFill1.ResumeLayout(false);
+            this.dimodeGroupBoxFill1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picFace1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picFace2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picFace4)).EndInit();

@@ -1,8 +1,8 @@
 #nullable disable
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     using IxveNix.Win;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.DimodeUtils;
     using System;
     using System.Collections;

@@ -6,19 +6,16 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using IxveNix.Common.CollectionEx;
-using IxveNix.Structs;
-using IxveNix.Constants;
 using IxveNix.DataAccess;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Structs;
 using IxveNix.Win.Controls;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
-namespace JalvoZo.Forms.활동
+namespace DimodeChurch.Forms.활동
 {
     /// <summary>
     /// 섬김그룹 통계

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.인쇄
+namespace DimodeChurch.Forms.인쇄
 {
     partial class 교인증명서인쇄
     {

@@ -1,22 +1,20 @@
 #region
 
-using JalvoZo.Forms.검색;
-using JalvoZo.Forms.공통;
-using JalvoZo.Forms.보기;
+using DimodeChurch.Forms.검색;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.보기;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.DimodeMessageBox;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using System;
 using System.Collections;
 using System.Data;
-using System.Net.Json;
 using System.Windows.Forms;
-using ErrorHandle = JalvoZo.Forms.공통.ErrorHandle;
+using ErrorHandle = DimodeChurch.Forms.공통.ErrorHandle;
 #endregion
 
-namespace JalvoZo.Forms.인쇄
+namespace DimodeChurch.Forms.인쇄
 {
     public partial class 교인증명서인쇄 : DimodeBaseSDI
     {

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.교육 
+namespace DimodeChurch.Forms.교육 
 {
 	using System;
 	using System.Drawing.Printing;
@@ -10,18 +10,16 @@ namespace JalvoZo.Forms.교육
     using System.Text;
 
 	using IxveNix.Win;
-    using IxveNix.Win.Constants;
-	using IxveNix.Win.Datas;
+    using static IxveNix.Win.Constants;
 	using Excel = Microsoft.Office.Interop.Excel;
 	using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
-	using GlassButton;
-	using JalvoZo.Forms.보기;
+	using DimodeChurch.Forms.보기;
 
 	/// <summary>
 	/// 이력을 강제로 INPUT할 수 있는 한 행정 프로그램
 	/// </summary>
-	public partial class 교육이수자입력 : IxveNix.Win.DimodeBaseSDI
+	public partial class 교육이수자입력 : DimodeChurch.Forms.DimodeBaseSDI
 	{
         #region FillHistoryEduInfoReFillSma
         private void FillHistoryEduInfoReFillSma()

@@ -3,13 +3,12 @@ using System.Collections;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
-using JalvoZo.Forms.공통;
-using JalvoZo.Forms.보기;
-using JalvoZo.Forms.설정;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.보기;
+using DimodeChurch.Forms.설정;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.PrpertyControl;
 
-namespace JalvoZo.Forms.교육
+namespace DimodeChurch.Forms.교육
 {
 	public partial class 교육이수자입력 : DimodeBaseSDI
 	{

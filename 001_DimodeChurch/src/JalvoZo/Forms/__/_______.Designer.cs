@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.활동
+namespace DimodeChurch.Forms.활동
 {
     partial class 청년부항목복사
     {

@@ -1,8 +1,7 @@
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Common;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
 using System;
 using System.Drawing.Drawing2D;
@@ -10,7 +9,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Text;
 
-namespace JalvoZo.Forms.활동
+namespace DimodeChurch.Forms.활동
 {
     public partial class 청년부항목복사 : DimodeBaseSDI
     {

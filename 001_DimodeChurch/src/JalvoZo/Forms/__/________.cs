@@ -9,9 +9,10 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Text;
 using System.Windows.Forms;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.공통;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.설정
+namespace DimodeChurch.Forms.설정
 {
     /// <summary>
     /// 교인정리팝업설정 폼에 대한 요약 설명입니다.

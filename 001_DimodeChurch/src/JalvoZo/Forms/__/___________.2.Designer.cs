@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     partial class 유튜브동영상안내_출결
     {
@@ -63,7 +63,7 @@ namespace JalvoZo.Forms.공통
             this.dimodeLabel1.BackColor = System.Drawing.Color.Transparent;
             this.dimodeLabel1.CustomDefaultBorderColor = System.Drawing.Color.Black;
             this.dimodeLabel1.CustomFocusedBorderColor = System.Drawing.Color.Blue;
-            this.dimodeLabel1.Image = global::JalvoZo.Properties.Resources.btnYou1;
+            this.dimodeLabel1.Image = global::DimodeChurch.Properties.Resources.btnYou1;
             this.dimodeLabel1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.dimodeLabel1.Location = new System.Drawing.Point(29, 39);
             this.dimodeLabel1.Name = "dimodeLabel1";

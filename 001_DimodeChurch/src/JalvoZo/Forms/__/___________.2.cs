@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     public partial class 유튜브동영상안내_출결 : Form
     {

@@ -1,3 +1,4 @@
+using static IxveNix.Win.Constants;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -44,7 +45,7 @@ namespace DimodeChurch.Forms.검색
                 String[] selectAttributeType = { "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String" };
 
                 _selectAttribute.AddRange(selectAttribute);
-                DataTable tableStructure = DimodeUtils.ExtUtil.GetTable(selectAttribute, selectAttributeType);
+                DataTable tableStructure = IxveNix.Win.DimodeUtils.ExtUtil.GetTable(selectAttribute, selectAttributeType);
                 personDataGridView.DataSource = tableStructure;
                 personDataGridView.ColumnsLabelText(new string[] { "날짜", "이름", "분류항목", "금액", "비고", "개인아이디", "CODE" });
                 personDataGridView.ColumnsSize(new int[] { 80, 70, 200, 100, 160, 60, 60 });
@@ -57,7 +58,7 @@ namespace DimodeChurch.Forms.검색
 
               String[] gibugumSelectAttributeType = { "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String", "System.String","System.String", "System.String", "System.String", "System.String", "System.String" };
                 _gibugumSelectAttribute.AddRange(gibugumSelectAttribute);
-                DataTable tableStructureGibugum = DimodeUtils.ExtUtil.GetTable(gibugumColumnAttribute, gibugumSelectAttributeType);
+                DataTable tableStructureGibugum = IxveNix.Win.DimodeUtils.ExtUtil.GetTable(gibugumColumnAttribute, gibugumSelectAttributeType);
                 gibigumDataGridView.DataSource = tableStructureGibugum;
                 gibigumDataGridView.ColumnsLabelText(new string[] { "발급자명", "증제번호", "신청자명", "발급일", "발급금액", "회기년도" + Environment.NewLine + "(부터)", "회기년도" + Environment.NewLine + "(까지)", "메모", "주소", "일련번호", "금전구분", "품명","수량","단가" });
                 gibigumDataGridView.ColumnsSize(new int[] { 70, 95, 80, 80, 80, 80, 80, 100, 300, 60 });
@@ -306,7 +307,7 @@ namespace DimodeChurch.Forms.검색
             }
             finally
             {
-                DimodeUtils.DimodeExcel excelUtils = new DimodeUtils.DimodeExcel();
+                IxveNix.Win.DimodeUtils.DimodeExcel excelUtils = new IxveNix.Win.DimodeUtils.DimodeExcel();
                 excelUtils.WriteHistory("교적-가족단위검색 인쇄", this.Name, "엑셀", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, null);
             }
         }
@@ -346,11 +347,11 @@ namespace DimodeChurch.Forms.검색
                 htPreserveColumn.Add(new DictionaryEntry("ETC", "폐기"));
                 htKeyColumn.Add(new DictionaryEntry("U", gibigumDataGridView.CurrentRow.Cells["U"].Value.ToString()));
 
-                queryString = DimodeUtils.SQLStringBuilder.GetUpdateClause(
+                queryString = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(
                     _tableName
                     , htPreserveColumn
                     , htKeyColumn
-                    , DimodeUtils.SQLStringBuilder.AndOr.AND
+                    , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND
                     );
                 int affeted = DataAccess.Execute(queryString, this.Name, "폐기");
                 InformationMessage(affeted.ToString() + "건을 처리하였습니다.");
@@ -383,11 +384,11 @@ namespace DimodeChurch.Forms.검색
                 htPreserveColumn.Add(new DictionaryEntry("ETC", txtEtc.Text.ToString()));
                 htKeyColumn.Add(new DictionaryEntry("U", gibigumDataGridView.CurrentRow.Cells["U"].Value.ToString()));
 
-                queryString = DimodeUtils.SQLStringBuilder.GetUpdateClause(
+                queryString = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(
                     _tableName
                     , htPreserveColumn
                     , htKeyColumn
-                    , DimodeUtils.SQLStringBuilder.AndOr.AND
+                    , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND
                     );
                 int affeted = DataAccess.Execute(queryString, this.Name, "수정");
 
@@ -411,14 +412,14 @@ namespace DimodeChurch.Forms.검색
         {
             if (comboMonth.Text.Equals("전체"))
             {
-                timeIODateStart.Value = DimodeUtils.DimodeDate.GetYearStartDateType1(comboYear.Text);
+                timeIODateStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(comboYear.Text);
                 int n = Convert.ToInt32(comboYear.Text) + 1;
-                string nDate = DimodeUtils.DimodeDate.GetYearStartDateType1(Convert.ToString(n));
-                timeIODateEnd.Value = DimodeUtils.DimodeDate.GetYesterDayType1(nDate);
+                string nDate = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(Convert.ToString(n));
+                timeIODateEnd.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYesterDayType1(nDate);
             }
             else
             {
-                DimodeUtils.DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월", "PRE", ref timeIODateStart, ref timeIODateEnd);
+                IxveNix.Win.DimodeUtils.DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월", "PRE", ref timeIODateStart, ref timeIODateEnd);
             }      
         }
 
@@ -428,14 +429,14 @@ namespace DimodeChurch.Forms.검색
             {
                 if (comboMonth.Text.Equals("전체"))
                 {
-                    timeIODateStart.Value = DimodeUtils.DimodeDate.GetYearStartDateType1(comboYear.Text);
+                    timeIODateStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(comboYear.Text);
                     int n = Convert.ToInt32(comboYear.Text) + 1;
-                    string nDate = DimodeUtils.DimodeDate.GetYearStartDateType1(Convert.ToString(n));
-                    timeIODateEnd.Value = DimodeUtils.DimodeDate.GetYesterDayType1(nDate);
+                    string nDate = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(Convert.ToString(n));
+                    timeIODateEnd.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYesterDayType1(nDate);
                 }
                 else
                 {
-                    DimodeUtils.DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월", "PRE", ref timeIODateStart, ref timeIODateEnd);
+                    IxveNix.Win.DimodeUtils.DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월", "PRE", ref timeIODateStart, ref timeIODateEnd);
                 }      
             }
             catch (System.Exception ex)
@@ -451,7 +452,7 @@ namespace DimodeChurch.Forms.검색
         {
             try
             {
-                _calculateCashThisYear = DimodeUtils.DimodeDate.GetCashYear(timeIODateStart.Value, "12월", "PRE");
+                _calculateCashThisYear = IxveNix.Win.DimodeUtils.DimodeDate.GetCashYear(timeIODateStart.Value, "12월", "PRE");
             }
             catch (System.Exception ex)
             {
@@ -558,12 +559,12 @@ namespace DimodeChurch.Forms.검색
                 String selectClause = String.Empty;
                 String whereClause = String.Empty;
                 DataSet ds = null;
-                selectClause = DimodeUtils.SQLStringBuilder.GetSelect(_selectAttribute);
+                selectClause = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(_selectAttribute);
                 htCondition.Add(new DictionaryEntry("IODATE1", new DictionaryEntry(Convert.ToInt32(timeIODateStart.Value.Replace("-", "")), Convert.ToInt32(timeIODateEnd.Value.Replace("-", "")))));
                 htCondition.Add(new DictionaryEntry("IO", 1));               
                 htCondition.Add(new DictionaryEntry("IOPERS", txtName.Text.Replace("'","")));
                 htCondition.Add(new DictionaryEntry("", "ISNULL(IOPERSID, 0) = 0"));
-                whereClause = DimodeUtils.SQLStringBuilder.GetWhere(htCondition, DimodeUtils.SQLStringBuilder.AndOr.AND);
+                whereClause = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(htCondition, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND);
                 if (radioAllCash.Checked)
                 {
                     queryString.AppendLine(selectClause);
@@ -646,7 +647,7 @@ namespace DimodeChurch.Forms.검색
                 String selectClause = String.Empty;
                 String whereClause = String.Empty;
                 DataSet ds = null;
-                selectClause = DimodeUtils.SQLStringBuilder.GetSelect(_selectAttribute);
+                selectClause = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(_selectAttribute);
                 if (chkCon.Checked)
                 {
                 }
@@ -658,7 +659,7 @@ namespace DimodeChurch.Forms.검색
                 htCondition.Add(new DictionaryEntry("IOSECTION", "%건축%"));                
                 htCondition.Add(new DictionaryEntry("IOPERS", txtName.Text.Replace("'", "")));
                 htCondition.Add(new DictionaryEntry("", "ISNULL(IOPERSID, 0) = 0"));
-                whereClause = DimodeUtils.SQLStringBuilder.GetWhere(htCondition, DimodeUtils.SQLStringBuilder.AndOr.AND);
+                whereClause = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(htCondition, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND);
                 queryString.AppendLine(selectClause);
                 queryString.AppendLine(" FROM ");
                 queryString.AppendLine(" (    ");
@@ -731,7 +732,7 @@ namespace DimodeChurch.Forms.검색
                     string selectClause = string.Empty;
                     string whereClause = string.Empty;
 
-                    selectClause = DimodeUtils.SQLStringBuilder.GetSelect(_gibugumSelectAttribute);
+                    selectClause = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(_gibugumSelectAttribute);
 
                     queryString.AppendLine(selectClause + " ");
                     queryString.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.GIBUGUM);
@@ -984,11 +985,11 @@ namespace DimodeChurch.Forms.검색
                 htPreserveColumn.Add(new DictionaryEntry("ETC", ""));
                 htKeyColumn.Add(new DictionaryEntry("U", gibigumDataGridView.CurrentRow.Cells["U"].Value.ToString()));
 
-                queryString = DimodeUtils.SQLStringBuilder.GetUpdateClause(
+                queryString = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(
                     _tableName
                     , htPreserveColumn
                     , htKeyColumn
-                    , DimodeUtils.SQLStringBuilder.AndOr.AND
+                    , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND
                     );
                 int affeted = DataAccess.Execute(queryString, this.Name, "폐기");
                 InformationMessage(affeted.ToString() + "건을 처리하였습니다.");

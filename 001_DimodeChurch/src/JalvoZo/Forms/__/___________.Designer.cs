@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     partial class 순복음강남출석현황통계
     {

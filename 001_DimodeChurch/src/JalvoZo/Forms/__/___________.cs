@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using IxveNix.Win;
 
-namespace JalvoZo.Forms.출결
+namespace DimodeChurch.Forms.출결
 {
     public partial class 순복음강남출석현황통계 : Form
     {
@@ -16,25 +16,25 @@ namespace JalvoZo.Forms.출결
         private void btnSetup1_Click(object sender, EventArgs e)
         {
             // Show is modeless, so each click opens one more report window.
-            var mCOPResult = new JalvoZo.Forms.출결.cyromex.교구별출석대비현황();
+            var mCOPResult = new DimodeChurch.Forms.출결.cyromex.교구별출석대비현황();
             mCOPResult.Show();
         }
 
         private void btnSetup2_Click(object sender, EventArgs e)
         {
-            var mCOPResult = new JalvoZo.Forms.출결.cyromex.주별출석현황();
+            var mCOPResult = new DimodeChurch.Forms.출결.cyromex.주별출석현황();
             mCOPResult.Show();
         }
 
         private void btnSetup3_Click(object sender, EventArgs e)
         {
-            var mCOPResult = new JalvoZo.Forms.출결.cyromex.개인별출석현황();
+            var mCOPResult = new DimodeChurch.Forms.출결.cyromex.개인별출석현황();
             mCOPResult.Show();
         }
 
         private void btnSetup4_Click(object sender, EventArgs e)
         {
-            var mCOPResult = new JalvoZo.Forms.출결.cyromex.개인별출석현황전주대비();
+            var mCOPResult = new DimodeChurch.Forms.출결.cyromex.개인별출석현황전주대비();
             mCOPResult.Show();
         }
 

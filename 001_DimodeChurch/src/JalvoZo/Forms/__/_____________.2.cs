@@ -1,14 +1,8 @@
 using System;
 using System.Windows.Forms;
-using IxveNix.Win.Common.Extentions;
-using IxveNix.Win.Common.Enum;
-using JalvoZo.Class;
 using IxveNix.DataAccess;
-using JalvoZo.DataBase;
-using JalvoZo.DataSet;
-using IxveNix.Win.Forms;
 
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     public partial class 유튜브동영상안내_검색결과 : Form
     {

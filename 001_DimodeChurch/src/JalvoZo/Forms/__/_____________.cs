@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.DataAccess;
 using System.Diagnostics;
-namespace JalvoZo.Forms.공통
+namespace DimodeChurch.Forms.공통
 {
     public partial class 유튜브동영상안내_가족등록 : Form
     {

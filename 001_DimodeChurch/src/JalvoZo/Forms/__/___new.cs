@@ -116,8 +116,16 @@ namespace DimodeChurch.Forms.공통
         {
             IntPtr buffer = IntPtr.Zero;
 
-            if (NetWkstaGetInfo(null, 100, out buffer) != 0)
+            try
             {
+                if (NetWkstaGetInfo(null, 100, out buffer) != 0)
+                {
+                    return;
+                }
+            }
+            catch (DllNotFoundException)
+            {
+                // No netapi32 (not Windows, e.g. under mono): not Windows 8.1.
                 return;
             }
 

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.관리자
+namespace DimodeChurch.Forms.관리자
 {
     partial class 권한복제
     {

@@ -6,7 +6,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.관리자
+namespace DimodeChurch.Forms.관리자
 {
     public partial class 권한복제 : DimodeBaseSDI
     {

@@ -10,7 +10,7 @@ using IxveNix.Win;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.보고서
+namespace DimodeChurch.Forms.보고서
 {
     /// <summary>
     /// Lists leadership instructions and staff daily reports in a read-only grid. Non-admins are

@@ -9,7 +9,7 @@ using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 
-namespace JalvoZo.Forms.보고서
+namespace DimodeChurch.Forms.보고서
 {
     /// <summary>
     /// 주간사역보고서
@@ -437,8 +437,8 @@ namespace JalvoZo.Forms.보고서
                 SetVisitData();
                 SetSecCount();
 
-                JalvoZo.Forms.공통.새레포트출력 newForm =
-                    new JalvoZo.Forms.공통.새레포트출력();
+                DimodeChurch.Forms.공통.새레포트출력 newForm =
+                    new DimodeChurch.Forms.공통.새레포트출력();
                 newForm._reportName = _reportName;
                 newForm._dataTable = _printTable1;
                 newForm._tReporter = comboPastor.Text;
@@ -474,7 +474,7 @@ namespace JalvoZo.Forms.보고서
                 newForm._printMode = printMode;
                 // Lets the report window close this form through CallBackGetCode.
                 newForm.FormSendEvent +=
-                    new JalvoZo.Forms.공통.새레포트출력.FormSendDataHandler(
+                    new DimodeChurch.Forms.공통.새레포트출력.FormSendDataHandler(
                     this.CallBackGetCode);
 
                 // The preview window is kept open only in preview mode with 창유지 checked.
@@ -594,8 +594,8 @@ namespace JalvoZo.Forms.보고서
                 _endDateTime22 = _startDateTime.AddDays(6);
                 //////////////////////////////////////////////////
 
-                JalvoZo.Forms.공통.새레포트출력 newForm =
-                    new JalvoZo.Forms.공통.새레포트출력();
+                DimodeChurch.Forms.공통.새레포트출력 newForm =
+                    new DimodeChurch.Forms.공통.새레포트출력();
                 newForm._reportName = _reportName;
                 newForm._dataTable = _printTable1;
                 newForm._tReporter = comboPastor.Text;
@@ -612,7 +612,7 @@ namespace JalvoZo.Forms.보고서
                 newForm._tF6 = DimodeDate.GetTimeType2(strDay3);
 
                 newForm.FormSendEvent +=
-                    new JalvoZo.Forms.공통.새레포트출력.FormSendDataHandler(CallBackGetCode);
+                    new DimodeChurch.Forms.공통.새레포트출력.FormSendDataHandler(CallBackGetCode);
                 if (printMode)
                 {
                     newForm._screenKeep = false;

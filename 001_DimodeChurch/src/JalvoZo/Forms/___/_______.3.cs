@@ -4,11 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.바코드
+namespace DimodeChurch.Forms.바코드
 {
     public partial class 바코드출석검색 : CaldalixBaseSDI
     {

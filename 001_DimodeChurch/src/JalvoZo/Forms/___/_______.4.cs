@@ -4,15 +4,14 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using IxveNix.Common;
-using IxveNix.Common.Constants;
-using IxveNix.Common.Utils;
 using IxveNix.DataAccess;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 
-namespace JalvoZo.Forms.관리자
+namespace DimodeChurch.Forms.관리자
 {
     /// <summary>
     /// Settings screen that loads the stored naming and filter values for the server's current

@@ -1,13 +1,14 @@
-namespace JalvoZo.Forms.보고서
+namespace DimodeChurch.Forms.보고서
 {
     using System;
     using System.Collections;
     using System.Data;
     using System.Text;
     using System.Windows.Forms;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
     public partial class 일일사역보고서 : DimodeBaseSDI
     {

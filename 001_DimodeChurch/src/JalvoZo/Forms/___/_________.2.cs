@@ -3,14 +3,12 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DataAccess = IxveNix.DataAccess.DataAccess;
-using IxveNix.CustomControls.Reports;
-using IxveNix.Common.File;
 using FastReport;
 
-namespace JalvoZo.Forms.보고서
+namespace DimodeChurch.Forms.보고서
 {
 	/// <summary>
 	/// Sunday-school class report list. The year and four group levels drive the cascading combos,

@@ -6,15 +6,15 @@ using System.Text;
 using IxveNix;
 using IxveNix.Win;
 using CodeVendor.Controls;
-using JalvoZo.Forms.보기;
+using DimodeChurch.Forms.보기;
 using IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.사랑방
+namespace DimodeChurch.Forms.사랑방
 {
 	/// <summary>
 	/// 사랑방사용년도검색
 	/// </summary>
-	public class 사랑방사용년도검색 : IxveNix.Win.DimodeBaseSDI
+	public class 사랑방사용년도검색 : DimodeChurch.Forms.DimodeBaseSDI
 	{
 		#region ▒▒▒▒▒ [클래스 내부 전역변수 선언 ] ▒▒▒▒▒
 		// ----------------------------------------------

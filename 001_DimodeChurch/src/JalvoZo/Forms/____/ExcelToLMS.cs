@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using JalvoZo.Forms.문자전송;
+using DimodeChurch.Forms.문자전송;
 
-namespace JalvoZo.Forms.장문전송
+namespace DimodeChurch.Forms.장문전송
 {
     public class ExcelToLMS : DimodeBaseSDI
     {
@@ -215,7 +215,7 @@ namespace JalvoZo.Forms.장문전송
                             data.Add(new DictionaryEntry("date_client_req", "getdate()"));
                         }
 						
-						  if (JalvoZo.Forms.문자전송.SMS.IsSmsMessage(Code.ChangeCellPhoneToNumber(row.Cells[0].Value.ToString()), message, this.txtReservationDate.Text, "em_mmt_tran"))
+						  if (DimodeChurch.Forms.문자전송.SMS.IsSmsMessage(Code.ChangeCellPhoneToNumber(row.Cells[0].Value.ToString()), message, this.txtReservationDate.Text, "em_mmt_tran"))
                         {
                             strErr = "[" + cnt.ToString() + " 번째 줄, 수신번호 : " + row.Cells[0].Value.ToString() + "][중복 메세지]";
                             this.DvSMS.Rows.Add(new object[] { strErr });
@@ -285,7 +285,7 @@ namespace JalvoZo.Forms.장문전송
         {
             try
             {
-                JalvoZo.Forms.문자전송.엑셀견본보기 f = new JalvoZo.Forms.문자전송.엑셀견본보기();
+                DimodeChurch.Forms.문자전송.엑셀견본보기 f = new DimodeChurch.Forms.문자전송.엑셀견본보기();
                 f.Owner = this;
                 f.strFileName = "longmessage.jpg";
                 f.ShowDialog();

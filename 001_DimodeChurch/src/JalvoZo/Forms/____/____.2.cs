@@ -1,3 +1,4 @@
+using static IxveNix.Win.Constants;
 using System;
 using System.Collections;
 using System.Data;
@@ -230,7 +231,7 @@ namespace DimodeChurch.Forms.검색결과
                 cboRange1.SelectedIndex = -1;
                 cboRange2.SelectedIndex = -1;
 
-                DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange1,
+                IxveNix.Win.DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange1,
                     cboYear.Text,
                     Constants.StDf.TRANGECODEFROM,
                     Constants.StDf.TRANGECODETO,
@@ -260,7 +261,7 @@ namespace DimodeChurch.Forms.검색결과
 
                 cboRange2.SelectedIndex = -1;
 
-                DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange2,
+                IxveNix.Win.DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange2,
                     cboYear.Text,
                     Constants.StDf.TRANGECODEFROM,
                     Constants.StDf.TRANGECODETO,
@@ -288,7 +289,7 @@ namespace DimodeChurch.Forms.검색결과
                 if (cboRange2.SelectedIndex == -1) return;
 
                 cboRange3.SelectedIndex = -1;
-                DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange3,
+                IxveNix.Win.DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange3,
                     cboYear.Text,
                     Constants.StDf.TRANGECODEFROM,
                     Constants.StDf.TRANGECODETO,
@@ -418,7 +419,7 @@ namespace DimodeChurch.Forms.검색결과
                 {
                     foreach (object[] item in ht_result)
                     {
-                        ArrayList tmpResult = DimodeUtils.PTable.GetFamilyPIDsNAMEsRANGEsRANGE1sRANGE2s(item[0].ToString());
+                        ArrayList tmpResult = IxveNix.Win.DimodeUtils.PTable.GetFamilyPIDsNAMEsRANGEsRANGE1sRANGE2s(item[0].ToString());
                         mids.AddRange(tmpResult);
                     }
                 }
@@ -478,7 +479,7 @@ namespace DimodeChurch.Forms.검색결과
 
                     int db_result = 0;
 
-                    string query = DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.G, SendDatas);
+                    string query = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.G, SendDatas);
 
                     db_result = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text, TagetId.ToString(), TagetName);
 
@@ -566,11 +567,11 @@ namespace DimodeChurch.Forms.검색결과
                     }
                 }
 
-                SendDatas.Add(new DictionaryEntry("UPDATEDATE", DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+                SendDatas.Add(new DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
 
                 SendDatas1.Add(new DictionaryEntry("ID", tagetId));
 
-                query = DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, SendDatas, SendDatas1);
+                query = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, SendDatas, SendDatas1);
 
             }
             catch (Exception ex)
@@ -704,7 +705,7 @@ namespace DimodeChurch.Forms.검색결과
                 txtRANGECODE.Text = string.Empty;
                 txtRANGE2CODE.Text = string.Empty;
 
-                DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange,
+                IxveNix.Win.DimodeUtils.DefineLists.FillGroup1Type2(ref cboRange,
                     cboYear.Text,
                     Constants.StDf.TRANGECODEFROM,
                     Constants.StDf.TRANGECODETO,
@@ -1031,18 +1032,18 @@ namespace DimodeChurch.Forms.검색결과
                 cboRange2.SelectedIndex = -1;
                 cboRange3.SelectedIndex = -1;
 
-                cboRange.Text = DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION1"].Value);
+                cboRange.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION1"].Value);
 
-                cboRange1.Text = DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION2"].Value);
+                cboRange1.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION2"].Value);
 
-                cboRange2.Text = DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION3"].Value);
+                cboRange2.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION3"].Value);
 
-                cboRange3.Text = DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION4"].Value);
+                cboRange3.Text = IxveNix.Win.DimodeUtils.Code.GetFd(grdData.Rows[RowIndex].Cells["SECTION4"].Value);
 
-                string sec1 = DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC1"].Value).ToString();
-                string sec2 = DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC2"].Value).ToString();
-                string sec3 = DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC3"].Value).ToString();
-                string sec4 = DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC4"].Value).ToString();
+                string sec1 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC1"].Value).ToString();
+                string sec2 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC2"].Value).ToString();
+                string sec3 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC3"].Value).ToString();
+                string sec4 = IxveNix.Win.DimodeUtils.Code.GetZero(grdData.Rows[RowIndex].Cells["SEC4"].Value).ToString();
 
                 txtRANGECODE.Text = sec1;
 

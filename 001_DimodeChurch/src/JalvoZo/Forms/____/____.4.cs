@@ -4,23 +4,20 @@ using System.Data;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using CodeVendor.Controls;
 using IxveNix.Win;
 using System.Data.OleDb;
-using IxveNix.DataAccess.Connection;
-using System.Net.Json;
 using Microsoft.Win32;
 using System.Management;
 using System.Data.Odbc;
-using JalvoZo.Common;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Printing;
 using IxveNix.DataAccess;
 
-namespace JalvoZo.Forms.개인신상
+namespace DimodeChurch.Forms.개인신상
 {
     public partial class 개인문자 : DimodeBaseSDI
     {
@@ -637,12 +634,12 @@ namespace JalvoZo.Forms.개인신상
                 {
                     // This cast assumes the form is already registered in _htDockingFormsNew. If
                     // it is missing, _f is null and Getid throws.
-                    보기.개인신상2 _f = (JalvoZo.Forms.보기.개인신상2)(_mdiForm._htDockingFormsNew["개인신상2"]);
+                    보기.개인신상2 _f = (DimodeChurch.Forms.보기.개인신상2)(_mdiForm._htDockingFormsNew["개인신상2"]);
                     szID = _f.Getid();
                 }
                 else if (szformName.Equals("개인신상3"))
                 {
-                    보기.개인신상3 _f = (JalvoZo.Forms.보기.개인신상3)(_mdiForm._htDockingFormsNew["개인신상3"]);
+                    보기.개인신상3 _f = (DimodeChurch.Forms.보기.개인신상3)(_mdiForm._htDockingFormsNew["개인신상3"]);
                     szID = _f.Getid();
                 }
 

@@ -7,11 +7,11 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Forms.보기;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.보기;
+using DimodeChurch.Forms.공통;
 using TblNm = IxveNix.Win.Constants.TblNm;
 
-namespace JalvoZo.Forms.개인신상 {
+namespace DimodeChurch.Forms.개인신상 {
     public class 기도환자 : DimodeBaseSDI {
         #region 컨트롤
         private IxveNix.Win.Controls.DimodeGroupBox dimodeGroupBox1;
@@ -681,7 +681,7 @@ namespace JalvoZo.Forms.개인신상 {
                     txtID.Text = string.Empty;
                 }
                 else {
-                    동명이인선택 wManager = new JalvoZo.Forms.공통.동명이인선택();
+                    동명이인선택 wManager = new DimodeChurch.Forms.공통.동명이인선택();
                     // Looks up the member number by the typed name. A null key or value leaves the
                     // text as typed and the number field as it was.
                     DictionaryEntry row = wManager.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtName.Text, "");
@@ -703,7 +703,7 @@ namespace JalvoZo.Forms.개인신상 {
                     txtPastorid.Text = string.Empty;
                 }
                 else {
-                    동명이인선택 wManager = new JalvoZo.Forms.공통.동명이인선택();
+                    동명이인선택 wManager = new DimodeChurch.Forms.공통.동명이인선택();
                     DictionaryEntry row = wManager.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtPastor.Text, "");
                     if (row.Key == null || row.Value == null)
                         return;
@@ -882,7 +882,7 @@ namespace JalvoZo.Forms.개인신상 {
             this.btnExcel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnExcel.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.btnExcel.ForeColor = System.Drawing.Color.White;
-            this.btnExcel.Image = global::JalvoZo.Properties.Resources.엑셀;
+            this.btnExcel.Image = global::DimodeChurch.Properties.Resources.엑셀;
             this.btnExcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnExcel.Location = new System.Drawing.Point(508, 43);
             this.btnExcel.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;

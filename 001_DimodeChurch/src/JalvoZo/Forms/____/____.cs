@@ -6,11 +6,10 @@ using IxveNix.Win.Controls;
 using IxveNix.DataAccess;
 using System.Net.Mail;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using System.Drawing.Imaging;
 using System.Web;
 
-namespace JalvoZo.Forms.담임목사
+namespace DimodeChurch.Forms.담임목사
 {
     /// <summary>
     /// Launcher screen. Each button opens one search form and does nothing else.

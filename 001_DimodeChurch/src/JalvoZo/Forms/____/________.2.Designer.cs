@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.개인신상
+namespace DimodeChurch.Forms.개인신상
 {
     partial class 구제장학내역검색
     {

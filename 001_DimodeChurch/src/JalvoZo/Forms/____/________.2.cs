@@ -12,15 +12,11 @@ using Excel = Microsoft.Office.Interop.Excel;
 using CodeVendor.Controls;
 using IxveNix.DataAccess;
 using IxveNix.Common;
-using IxveNix.Common.Library;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
-using JalvoZo.Library;
-using JalvoZo.Library.Member;
-using JalvoZo.Library.Organization;
+using static IxveNix.Win.Constants;
 
 
-namespace JalvoZo.Forms.교세월보
+namespace DimodeChurch.Forms.교세월보
 {
     public partial class 교세월보검색저장 : CaldalixBaseSDI
     {

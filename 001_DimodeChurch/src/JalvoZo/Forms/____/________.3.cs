@@ -2,10 +2,9 @@ using System;
 using System.Windows.Forms;
 using IxveNix.Win;
 using System.Text;
-using JalvoZo.Forms.명부;
 using System.Data;
 
-namespace JalvoZo.Forms.교세월보
+namespace DimodeChurch.Forms.교세월보
 {
     public partial class 교세월보검색저장 : DimodeBaseSDI
     {

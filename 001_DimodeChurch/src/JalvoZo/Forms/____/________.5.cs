@@ -1,15 +1,13 @@
 using Microsoft.Win32;
 using IxveNix.Win;
-using IxveNix.Win.CodeCollection;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeUtils.DB;
 using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.교세월보
+namespace DimodeChurch.Forms.교세월보
 {
     public partial class 교세월보월초자료 : DimodeBaseSDI
     {

@@ -6,10 +6,11 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Data;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.공통;
+using IxveNix.Win;
 
 
-namespace JalvoZo.Forms.개인신상
+namespace DimodeChurch.Forms.개인신상
 {
     public partial class 구제장학내역검색 : DimodeBaseSDI
     {
@@ -291,7 +292,7 @@ namespace JalvoZo.Forms.개인신상
             {
                 if (txtName.Text.Trim().Equals("")) return;
 
-                JalvoZo.Forms.공통.동명이인선택 select = new JalvoZo.Forms.공통.동명이인선택();
+                DimodeChurch.Forms.공통.동명이인선택 select = new DimodeChurch.Forms.공통.동명이인선택();
 
                 System.Collections.DictionaryEntry entry = select.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtName.Text, "");
                 if (entry.Key == null || entry.Value == null) return;

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.교세월보
+namespace DimodeChurch.Forms.교세월보
 {
     partial class 교세월보월초자료
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace JalvoZo.Forms.교세월보
+namespace DimodeChurch.Forms.교세월보
 {
 	public partial class 교세월보검색저장 : DimodeBaseSDI
 	{

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.개인신상 {
+namespace DimodeChurch.Forms.개인신상 {
     partial class 개인교육이수자입력 {
         /// <summary>
         /// 필수 디자이너 변수입니다.
@@ -1426,7 +1426,7 @@ namespace JalvoZo.Forms.개인신상 {
             this.btnExcel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnExcel.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.btnExcel.ForeColor = System.Drawing.Color.White;
-            this.btnExcel.Image = global::JalvoZo.Properties.Resources.엑셀;
+            this.btnExcel.Image = global::DimodeChurch.Properties.Resources.엑셀;
             this.btnExcel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnExcel.Location = new System.Drawing.Point(672, 8);
             this.btnExcel.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;

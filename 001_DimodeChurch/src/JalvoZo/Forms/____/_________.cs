@@ -3,13 +3,13 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using JalvoZo.Forms.공통;
-using JalvoZo.Forms.보기;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.보기;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.개인신상 {
+namespace DimodeChurch.Forms.개인신상 {
     public partial class 개인교육이수자입력 : DimodeBaseSDI {
         /// <summary>
         /// This stays null until SetMdiform runs in ShowDialog. FillTitle, FillId and the close

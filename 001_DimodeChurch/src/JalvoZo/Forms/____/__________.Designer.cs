@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.문자전송 {
+namespace DimodeChurch.Forms.문자전송 {
     partial class 번호넣어서문자보내기 {
         /// <summary>
         /// 필수 디자이너 변수입니다.

@@ -8,7 +8,7 @@ using System.Collections;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 
-namespace JalvoZo.Forms.문자전송
+namespace DimodeChurch.Forms.문자전송
 {
     public partial class 번호넣어서문자보내기 : DimodeBaseSDI
     {

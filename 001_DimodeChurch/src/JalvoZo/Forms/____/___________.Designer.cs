@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.구역관리
+namespace DimodeChurch.Forms.구역관리
 {
     partial class 구역예배현황상세리스트
     {

@@ -1,15 +1,14 @@
-using JalvoZo.DimodeUtils;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodePopup.DimodeQuickForm;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Text;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.구역관리
+namespace DimodeChurch.Forms.구역관리
 {
     public partial class 구역예배현황상세리스트 : DimodeBaseSDI
     {

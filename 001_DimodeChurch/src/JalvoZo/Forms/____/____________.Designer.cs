@@ -1,6 +1,6 @@
 using IxveNix.Win.Controls;
 
-namespace JalvoZo.Forms.교세월보
+namespace DimodeChurch.Forms.교세월보
 {
     partial class 교세월보지구역장검색저장
     {

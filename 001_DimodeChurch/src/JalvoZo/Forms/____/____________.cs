@@ -4,12 +4,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.공통;
 using System.Windows.Forms.DataVisualization.Charting;
 
-namespace JalvoZo.Forms.교세월보
+namespace DimodeChurch.Forms.교세월보
 {
     public partial class 교세월보지구역장검색저장 : DimodeBaseSDI
     {

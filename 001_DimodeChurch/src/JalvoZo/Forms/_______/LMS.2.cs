@@ -6,12 +6,12 @@ using System.Data;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 
 #endregion
 
-namespace JalvoZo.Forms.디모데장문전송
+namespace DimodeChurch.Forms.디모데장문전송
 {
     /// <summary>
     /// 장문 문자 전송 화면입니다.

@@ -5,15 +5,15 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
 
-using JalvoZo.Forms.보기;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.보기;
+using DimodeChurch.Forms.공통;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 
-namespace JalvoZo.Forms.디모데장문전송
+namespace DimodeChurch.Forms.디모데장문전송
 {
     public partial class LMS : CaldalixBaseSDI
     {
@@ -125,7 +125,7 @@ namespace JalvoZo.Forms.디모데장문전송
                 // value skips connectivity, billing and SMS-code checks altogether.
                 if (IxveNix.Win.Constants.StDf.SMSISHOSTING.Equals("Y") || IxveNix.Win.Constants.StDf.SMSISHOSTING.Equals("y"))
                 {
-                    JalvoZo.Forms.디모데문자전송.SMS.SmsWorkCheck(StDf.C_ENV, out bConn_dbCaldalix, out strCheckMessage);
+                    DimodeChurch.Forms.디모데문자전송.SMS.SmsWorkCheck(StDf.C_ENV, out bConn_dbCaldalix, out strCheckMessage);
                     if (!bConn_dbCaldalix)
                     {
                         InformationMessage(strCheckMessage.ToString());
@@ -135,7 +135,7 @@ namespace JalvoZo.Forms.디모데장문전송
 
                 if (IxveNix.Win.Constants.StDf.SMSISHOSTING.Equals("Y") || IxveNix.Win.Constants.StDf.SMSISHOSTING.Equals("y"))
                 {
-                    JalvoZo.Forms.디모데문자전송.SMS.SmsPayCheck(StDf.C_ENV, IxveNix.Win.Constants.StDf.SMSCHECKGAP, out bConn_dbCaldalix, out bResult, out strCheckMessage);
+                    DimodeChurch.Forms.디모데문자전송.SMS.SmsPayCheck(StDf.C_ENV, IxveNix.Win.Constants.StDf.SMSCHECKGAP, out bConn_dbCaldalix, out bResult, out strCheckMessage);
                     // A failed billing check stops the send. A passing check that still carries a
                     // message shows it as a warning and carries on.
                     if (!bResult && !bConn_dbCaldalix)
@@ -358,18 +358,18 @@ namespace JalvoZo.Forms.디모데장문전송
                     {
                         if (IxveNix.Win.Constants.StDf.SMS_DOCU_CHK && IxveNix.Win.DimodeUtils.Code.isDelegateNum(txtCallbackNum.Text.Trim()))
                         {
-                            if (!JalvoZo.Forms.디모데문자전송.SMS.is233Board_Docu(txtCallbackNum.Text.Trim(), _smsCode))
+                            if (!DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Docu(txtCallbackNum.Text.Trim(), _smsCode))
                             {
-                                JalvoZo.Forms.공통.회신번호안내1 rFrm = new 회신번호안내1();
+                                DimodeChurch.Forms.공통.회신번호안내1 rFrm = new 회신번호안내1();
                                 rFrm.ShowDialog();
                                 return;
                             }
                         }
                         if (IxveNix.Win.Constants.StDf.SMS_DOCU_CHK && IxveNix.Win.DimodeUtils.Code.isCellPhoneNum(txtCallbackNum.Text.Trim()))
                         {
-                            if (!JalvoZo.Forms.디모데문자전송.SMS.is233Board_Hino(txtCallbackNum.Text.Trim(), _smsCode))
+                            if (!DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Hino(txtCallbackNum.Text.Trim(), _smsCode))
                             {
-                                JalvoZo.Forms.공통.회신번호안내1 rFrm = new JalvoZo.Forms.공통.회신번호안내1();
+                                DimodeChurch.Forms.공통.회신번호안내1 rFrm = new DimodeChurch.Forms.공통.회신번호안내1();
                                 rFrm.ShowDialog();
                                 return;
                             }
@@ -398,31 +398,31 @@ namespace JalvoZo.Forms.디모데장문전송
                         arrSendWay.Add(new DictionaryEntry("-1", "없음"));
                         // Each audit entry shares the same server date and time, so one send
                         // appears as a single group in history.
-                        DataAccess.WriteHistory("교인증링크(사진O)", this.Name, "발송", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
+                        DataAccess.WriteHistory("교인증링크(사진O)", this.Name, "발송", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
                     }
                     if (ckbMobileNoPic.Checked)
                     {
                         arrSendWay = new ArrayList();
                         arrSendWay.Add(new DictionaryEntry("-1", "없음"));
-                        DataAccess.WriteHistory("교인증링크(사진X)", this.Name, "발송", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
+                        DataAccess.WriteHistory("교인증링크(사진X)", this.Name, "발송", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
                     }
 
                     arrSendWay = new ArrayList();
                     arrSendWay.Add(new DictionaryEntry("-1", "없음"));
-                    DataAccess.WriteHistory("문자내용[" + memoMsg.Text + "]", this.Name, "발송", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
+                    DataAccess.WriteHistory("문자내용[" + memoMsg.Text + "]", this.Name, "발송", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
 
                     // The key name is masked in the logged query text before it is stored.
-                    DataAccess.WriteHistory(DataAccess.PrevQueryString.Replace("ENCRYPTION_KEY", "PWPWPWPW"), this.Name, "발송", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
+                    DataAccess.WriteHistory(DataAccess.PrevQueryString.Replace("ENCRYPTION_KEY", "PWPWPWPW"), this.Name, "발송", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
 
-                    DataAccess.WriteHistory("발송 대상[" + strConfirm + "]", this.Name, "검색", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
+                    DataAccess.WriteHistory("발송 대상[" + strConfirm + "]", this.Name, "검색", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
 
                     if (chkReservation.Checked)
                     {
-                        DataAccess.WriteHistory("예약발송", this.Name, "발송", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
+                        DataAccess.WriteHistory("예약발송", this.Name, "발송", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
                     }
 
                     decimal cnt = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvRowsCount();
-                    DataAccess.WriteHistory("검색 결과 총 건수[" + cnt.ToString() + "]", this.Name, "검색", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
+                    DataAccess.WriteHistory("검색 결과 총 건수[" + cnt.ToString() + "]", this.Name, "검색", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
 
                 }
                 if (IxveNix.Win.Constants.StDf.MSGINITYN.Equals("Y") || IxveNix.Win.Constants.StDf.MSGINITYN.Equals(""))
@@ -533,7 +533,7 @@ namespace JalvoZo.Forms.디모데장문전송
                     // only the lower bound really filters.
                     sqlWhere += Environment.NewLine + " MSGTYPE = 2 AND";
                     sqlWhere += Environment.NewLine + " MYCOMPUTERNAME = '" + System.Environment.MachineName.Replace("'", "''") + "' AND";
-                    sqlWhere += Environment.NewLine + " MYUSERID = '" + JalvoZo.Constants.Login.USERID.Replace("'", "''") + "' AND";
+                    sqlWhere += Environment.NewLine + " MYUSERID = '" + DimodeChurch.Constants.Login.USERID.Replace("'", "''") + "' AND";
                     sqlWhere += Environment.NewLine + " CONVERT(VARCHAR, REGDATE, 12) = CONVERT(VARCHAR, GETDATE(), 12) AND";
                     sqlWhere += Environment.NewLine + " REGDATE between DATEADD(hh,-5,GETDATE()) and REGDATE";
 
@@ -764,7 +764,7 @@ namespace JalvoZo.Forms.디모데장문전송
                     sqlSmsPDel += Environment.NewLine + " FROM " + TblNm.SMS_POOL + " WHERE";
                     sqlSmsPDel += Environment.NewLine + " MSGTYPE = 2 AND";
                     sqlSmsPDel += Environment.NewLine + " MYCOMPUTERNAME = '" + System.Environment.MachineName.Replace("'", "''") + "' AND";
-                    sqlSmsPDel += Environment.NewLine + " MYUSERID = '" + JalvoZo.Constants.Login.USERID.Replace("'", "''") + "' AND";
+                    sqlSmsPDel += Environment.NewLine + " MYUSERID = '" + DimodeChurch.Constants.Login.USERID.Replace("'", "''") + "' AND";
                     sqlSmsPDel += Environment.NewLine + " CONVERT(VARCHAR, REGDATE, 12) = CONVERT(VARCHAR, GETDATE(), 12) AND";
                     sqlSmsPDel += Environment.NewLine + " REGDATE between DATEADD(hh,-5,GETDATE()) and REGDATE";
 
@@ -810,9 +810,9 @@ namespace JalvoZo.Forms.디모데장문전송
                 {
                     // A USERPID that is empty or "0" means there is no member record, so no copy
                     // is sent to the user.
-                    if (!JalvoZo.Constants.Login.USERPID.Equals("") && !JalvoZo.Constants.Login.USERPID.Equals("0"))
+                    if (!DimodeChurch.Constants.Login.USERPID.Equals("") && !DimodeChurch.Constants.Login.USERPID.Equals("0"))
                     {
-                        SendMessageLogin(_smsCode, JalvoZo.Constants.Login.USERPID, "로그인사용자");
+                        SendMessageLogin(_smsCode, DimodeChurch.Constants.Login.USERPID, "로그인사용자");
                     }
                 }
 
@@ -856,7 +856,7 @@ namespace JalvoZo.Forms.디모데장문전송
 
                     ArrayList arrSend2 = new ArrayList();
                     arrSend2.Add(new DictionaryEntry("-1", "없음"));
-                    DataAccess.WriteHistory("[장문 발송중 실패한내역] " + Environment.NewLine + sData, this.Name, "ErrorList", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, arrSend2, nowymd, nowhms);
+                    DataAccess.WriteHistory("[장문 발송중 실패한내역] " + Environment.NewLine + sData, this.Name, "ErrorList", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSend2, nowymd, nowhms);
                 }
 
                 lblStatus.Text = "전송완료";

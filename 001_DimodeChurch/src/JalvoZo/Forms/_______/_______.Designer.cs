@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.항존직후보검색
+namespace DimodeChurch.Forms.항존직후보검색
 {
     partial class 항존직후보검색
     {

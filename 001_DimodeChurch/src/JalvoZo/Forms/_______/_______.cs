@@ -5,12 +5,11 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Classes;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Text;
 using System.Windows.Forms.DataVisualization.Charting;
 
-namespace JalvoZo.Forms.항존직후보검색
+namespace DimodeChurch.Forms.항존직후보검색
 {
     public partial class 항존직후보검색 : DimodeBaseSDI
     {
@@ -1170,7 +1169,7 @@ namespace JalvoZo.Forms.항존직후보검색
 
                 string ID = DvLevel1.CurrentRow.Cells["ID"].Value.ToString();
 
-                JalvoZo.Forms.항존직후보검색.항존직후보개인상 frm = new JalvoZo.Forms.항존직후보검색.항존직후보개인상();
+                DimodeChurch.Forms.항존직후보검색.항존직후보개인상 frm = new DimodeChurch.Forms.항존직후보검색.항존직후보개인상();
                 frm.Owner = this;
                 frm.ShowDialog(ID, cboCodeDef.SelectedItemKey, lblSaveYn.Text.Trim());
 
@@ -1543,16 +1542,16 @@ namespace JalvoZo.Forms.항존직후보검색
                     // must have been set from Owner at load.
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(mainwhereCond, main_orderArray, SQLStringBuilder.AndOr.AND);
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, stamainQry.ToString());
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(mainwhereCond, main_orderArray, SQLStringBuilder.AndOr.AND);
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, stamainQry.ToString());
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(main_idArray1, main_orderArray, SQLStringBuilder.AndOr.OR);
-                    ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(main_idArray1, main_orderArray, SQLStringBuilder.AndOr.OR);
+                    ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
 
             }

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.항존직후보검색
+namespace DimodeChurch.Forms.항존직후보검색
 {
     partial class 항존직후보개인상
     {
@@ -221,7 +221,7 @@ namespace JalvoZo.Forms.항존직후보검색
             // picFace
             // 
             this.picFace.BackColor = System.Drawing.Color.White;
-            this.picFace.BackgroundImage = global::JalvoZo.Properties.Resources.일반사진;
+            this.picFace.BackgroundImage = global::DimodeChurch.Properties.Resources.일반사진;
             this.picFace.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.picFace.Location = new System.Drawing.Point(11, 17);
             this.picFace.Name = "picFace";

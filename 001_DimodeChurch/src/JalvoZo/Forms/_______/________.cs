@@ -9,7 +9,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 
-namespace JalvoZo.Forms.항존직후보검색
+namespace DimodeChurch.Forms.항존직후보검색
 {
     public partial class 항존직후보개인상 : DimodeBaseSDI
     {

@@ -5,12 +5,11 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
-using IxveNix.Win.Components;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
-namespace JalvoZo.Forms.항존직후보검색
+namespace DimodeChurch.Forms.항존직후보검색
 {
     /// <summary>
     /// Lets staff flag each course as required (Hangjonjik) or optional (Hangjonjik1) for

@@ -4,11 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using System.Text;
 using System.Collections;
 using DimodeChurch.Properties;
 using CodeVendor.Controls;
+using IxveNix.Win;
 
 
 namespace DimodeChurch.Forms.공통.SKBroadBand_IPC

@@ -5,10 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Common.Interfaces;
-using IxveNix.Common.ExtensionMethod;
 
 
 namespace DimodeChurch.Forms.공통.SKBroadBand_IPC

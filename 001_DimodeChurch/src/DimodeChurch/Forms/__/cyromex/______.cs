@@ -7,8 +7,9 @@ using System.Data.OleDb;
 using System.Text;
 
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결.cyromex
 {

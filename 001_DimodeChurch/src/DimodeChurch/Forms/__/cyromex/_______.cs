@@ -6,9 +6,10 @@ using System.Collections;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
+using IxveNix.Win;
 
 
 namespace DimodeChurch.Forms.출결.cyromex

@@ -11,7 +11,7 @@ namespace DimodeChurch.Forms.출결.cyromex
     using IxveNix.Win.DimodeUtils;
     using IxveNix.Win.Controls;
     using IxveNix.DataAccess;
-    using IxveNix.Win.Constants;
+    using static IxveNix.Win.Constants;
     using Excel = Microsoft.Office.Interop.Excel;
 
     /// <summary>

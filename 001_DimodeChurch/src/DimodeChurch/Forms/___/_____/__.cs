@@ -16,16 +16,12 @@ using System.Security.Cryptography;
 
 using EvteNor;
 using DimodeChurch;
-using DimodeChurch.Class;
 
 using IxveNix.Common;
-using IxveNix.Common.Telephone;
 using IxveNix.Win;
-using IxveNix.Win.FileUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.FormUtils;
 
 using IxveNix.DataAccess;
 

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -4,13 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Common.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.DimodeUtils.Constants;
 using System.Data.SqlClient;
 using System.Text;
-using IxveNix.Win.Constants;
 using DimodeChurch.Forms.보기;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -7,9 +7,9 @@ using System.Text;
 using System.Windows.Forms;
 
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -9,9 +9,9 @@ using System.Text.RegularExpressions;
 using System.Data;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.보기;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

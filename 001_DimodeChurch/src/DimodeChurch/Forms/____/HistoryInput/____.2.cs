@@ -1,8 +1,9 @@
 using System;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

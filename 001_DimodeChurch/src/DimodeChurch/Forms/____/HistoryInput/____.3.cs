@@ -11,7 +11,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
     /// <summary>
     /// 세대분가 폼
     /// </summary>
-    public partial class 세대분가 : IxveNix.Win.DimodeBaseSDI
+    public partial class 세대분가 : DimodeBaseSDI
     {
         #region -- 폼로드, 종료
 

@@ -7,8 +7,6 @@ using System.Text;
 
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.AllianceControl;
 using IxveNix.DataAccess;
 
 using IxveNix.Win.Controls;

@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
@@ -466,7 +466,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 if (oMonth != null)
                 {
-                    nCurrentMonth = (int)IxveNix.Win.DimodeUtils.Code.GetZero(oMonth);
+                    nCurrentMonth = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(oMonth));
                 }
 
                 if (new List<int> { 0, 1, 2, 3 }.Contains(nCurrentMonth))
@@ -1131,7 +1131,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 lblATTViewMonth.Tag = nCurrentMonth;
             else
             {
-                nCurrentMonth = (int)IxveNix.Win.DimodeUtils.Code.GetZero(lblATTViewMonth.Tag) - 1;
+                nCurrentMonth = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(lblATTViewMonth.Tag)) - 1;
 
                 lblATTViewMonth.Tag = nCurrentMonth;
             }
@@ -1146,7 +1146,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 lblATTViewMonth.Tag = nCurrentMonth;
             else
             {
-                nCurrentMonth = (int)IxveNix.Win.DimodeUtils.Code.GetZero(lblATTViewMonth.Tag) + 1;
+                nCurrentMonth = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(lblATTViewMonth.Tag)) + 1;
 
                 lblATTViewMonth.Tag = nCurrentMonth;
             }

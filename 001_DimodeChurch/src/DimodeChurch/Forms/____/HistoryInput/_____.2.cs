@@ -2,11 +2,11 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.DataAccess;
 using Constants = DimodeChurch.Constants;
 using Excel = Microsoft.Office.Interop.Excel;
+using static IxveNix.Win.Constants;
 
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput

@@ -2,14 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using IxveNix.Win.Constants;
-using IxveNix.Common.Defines;
-using IxveNix.Common.Utils;
-using IxveNix.Win.Interface;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
-	public partial class 대가족변경 : DimodeChurch.Forms.Common.DimodeBaseSDI
+	public partial class 대가족변경 : DimodeBaseSDI
 	{
         /// <summary>
         /// Builds ten pre-hidden member rows; chkAll is wired here, per-row checkboxes and relation

@@ -7,10 +7,10 @@ using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
 using System.Collections;
 using System.IO;
 using System.Data.SqlClient;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -7,11 +7,10 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.DimodeControls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Data;
 using IxveNix.DataAccess;
+using static IxveNix.Win.Constants;
 
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
     public partial class 대가족변경 : DimodeBaseSDI

@@ -2,10 +2,9 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
 using IxveNix.Common;
-using DimodeChurch.Forms.담임사역.담임사역;
 using DimodeChurch.Forms.공통;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

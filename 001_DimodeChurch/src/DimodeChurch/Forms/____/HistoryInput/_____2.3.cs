@@ -3,16 +3,12 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using System.Net.Json;
 using System.Security.Cryptography;
-using ThoughtWorks.QRCode.Codec;
 using System.Management;
-using IxveNix.Win.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
 
 
-using IxveNix.Data;
 using IxveNix.DataAccess;
 using Excel = Microsoft.Office.Interop.Excel;
 using FastReport;

@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.보기;
 using System.Data;
-using IxveNix.DataAccess.Database;
 using System.Collections;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Views;
-using IxveNix.Win.DimodeUtils.CustomMessageBox;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Common;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput

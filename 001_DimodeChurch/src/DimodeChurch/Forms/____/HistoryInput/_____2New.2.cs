@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.DataAccess;
 using DimodeChurch.Forms.공통;

@@ -3,16 +3,10 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 
-using IxveNix.Win.Services;
-using IxveNix.Win.Utils;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 
 using DimodeChurch.Forms.공통;
 
-using DimodeChurch.Forms.개인신상.History화면;
-using DimodeChurch.Forms.개인신상.SDI개인상세;
-using DimodeChurch.Forms.특별검색;
 
 using IxveNix.Common;
 
@@ -20,14 +14,14 @@ using IxveNix.Common;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 
-using ThoughtWorks.QRCode.Codec;
 
 using System.Web;
+using static IxveNix.Win.Constants;
 
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
-    public partial class 대가족변경2New : DimodeChurch.DimodeBaseSDI
+    public partial class 대가족변경2New : DimodeBaseSDI
     {
 
         /// <summary>

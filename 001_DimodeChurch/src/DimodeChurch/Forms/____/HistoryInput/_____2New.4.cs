@@ -1,3 +1,4 @@
+using IxveNix.Win;
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
   public partial class 대가족변경2New : DimodeBaseSDI

@@ -2,12 +2,10 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using IxveNix.Win.Common;
-using IxveNix.Win.Constants;
 using DimodeChurch.Forms.개인신상;
 using DimodeChurch.Forms.공통;
-using Stephen.Excel;
 using System.Data.SqlClient;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -2,17 +2,13 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using IxveNix.Win.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Win.CryptSecurity;
 using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms.공통;
 using Excel = Microsoft.Office.Interop.Excel;
 
-using DimodeChurch.Reports.Custom;
 using FastReport;
 using System.Data;
 

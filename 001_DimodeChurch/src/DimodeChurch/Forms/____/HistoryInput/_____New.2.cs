@@ -4,12 +4,12 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 
-using IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.보기;
 using IxveNix.DataAccess;
-using Excel;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -2,11 +2,10 @@
 
 using System;
 using System.Windows.Forms;
-using DatabaseAccess;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
+using static IxveNix.Win.Constants;
 
 #endregion
 

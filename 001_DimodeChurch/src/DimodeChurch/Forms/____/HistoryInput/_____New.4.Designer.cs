@@ -1,13 +1,8 @@
 using CodeVendor.Controls;
-using DimodeChurch.Class;
-using DimodeChurch.Forms.동적컨트롤;
-using Ralvinex.Print;
-using IxveNix.FingerPrint;
-using IxveNix.Win.Controls.DimodeCombo;
-using IxveNix.Win.Controls.DimodeTextBox;
-using System;
+using static IxveNix.Win.Controls.DimodeTextBox;
 using System.Drawing;
 using System.Windows.Forms;
+using System;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Collections;
-using IxveNix.Win.DataAccess;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.GraphUtils;
-using IxveNix.Win.Common.Utilities;
+using IxveNix.Win;
 
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput

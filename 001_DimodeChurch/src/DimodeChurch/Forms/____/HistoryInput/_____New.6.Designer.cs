@@ -2,7 +2,7 @@ using IxveNix.Win.Controls;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
-    partial class 대가족변경New : DimodeChurch.DimodeBaseSDI
+    partial class 대가족변경New : DimodeBaseSDI
     {
         private void InitializeComponentPart7()
         {

@@ -3,9 +3,9 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Data;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Exceptions;
 using DimodeChurch.Forms.공통;
+using IxveNix.Win;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

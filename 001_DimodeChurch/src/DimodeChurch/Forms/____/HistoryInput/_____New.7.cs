@@ -1,16 +1,12 @@
 using System;
 using System.Windows.Forms;
 using DimodeChurch;
-using DimodeChurch.Logic;
 using IxveNix.Common;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using IxveNix.Common.Utility;
 using CodeVendor.Controls;
-using IxveNix.DataAccess.Oracle;
 using System.Windows.Forms.DataVisualization.Charting;
 using DimodeChurch.Forms.개인신상.HistoryInput;
-using DimodeChurch.EtcForms;
 #region 사용한 네임스페이스들.
 using System.Security.Principal;
 using System.Security.Permissions;
@@ -19,13 +15,12 @@ using System.IO.Ports;
 using IxveNix.Win;
 using System.Net.Mail;
 using System.Net.NetworkInformation;
-using DimodeChurch.Forms.SubInputForm;
 #endregion
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
-    public partial class 세대주변경New : DimodeChurch.DimodeBaseSDI
+    public partial class 세대주변경New : DimodeBaseSDI
     {
         #region -> 일반 버튼 이벤트
         /// <summary>

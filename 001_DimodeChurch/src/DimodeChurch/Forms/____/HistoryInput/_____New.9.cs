@@ -4,12 +4,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Global;
 using CodeVendor.Controls;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
-	public partial class 세대주변경New : IxveNix.Win.DimodeBaseSDI
+	public partial class 세대주변경New : DimodeBaseSDI
 	{
 		#region //Event Handlers
 		private void 세대주변경_FormClosed(object sender, FormClosedEventArgs e)

@@ -1,10 +1,6 @@
-using CNX.Utility;
 using CodeVendor.Controls;
-using GlassButton;
-using IxveNix.Common;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Table;
 
 using System;
 using System.Windows.Forms;

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
-using IxveNix.Win.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Common;
-using DimodeChurch.Libs;
 using IxveNix.Win;
-using IxveNix.Objects;
-using IxveNix.Win.Grids;
 using IxveNix.DataAccess;
 using DimodeChurch.Forms.공통;
 using CodeVendor.Controls;

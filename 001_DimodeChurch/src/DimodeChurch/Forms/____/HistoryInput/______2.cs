@@ -2,17 +2,12 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
-using IxveNix.Win.Constants;
-using IxveNix.Win.QueryResult;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
 
 using DimodeChurch.Forms.공통;
-using DimodeChurch.Forms.공통.프린터;
 using DimodeChurch.Forms.보기;
-using DimodeChurch.Forms.설정.머릿글수정;
-using DimodeChurch.Forms.설정.식구양식;
-using DimodeChurch.Forms.설정.출력물TAG;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.개인신상.HistoryInput
 {

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.공통.SKBroadBand_IPC
+namespace DimodeChurch.Forms.공통.SKBroadBand_IPC
 {
     /// <summary>
     /// Base values of the failure-code ranges. 16384 is 0x4000, 32768 is 0x8000 and 36864 is

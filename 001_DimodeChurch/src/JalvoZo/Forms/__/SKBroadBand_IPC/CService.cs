@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.공통.SKBroadBand_IPC
+namespace DimodeChurch.Forms.공통.SKBroadBand_IPC
 {
     public class CService
     {

@@ -1,4 +1,3 @@
-using JalvoZo.ChurchAdmin;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using System;
@@ -6,7 +5,7 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.공통.SKBroadBand_IPC
+namespace DimodeChurch.Forms.공통.SKBroadBand_IPC
 {
     /// <summary>
     /// VOIP Call한 유저의 lookup 기능을 제공한다.

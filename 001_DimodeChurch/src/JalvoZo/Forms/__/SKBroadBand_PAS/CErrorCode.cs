@@ -1,6 +1,6 @@
 using System;
 
-namespace JalvoZo.Forms.공통.SKBroadBand_PAS
+namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
 {
     /// <summary>
     /// Stateless lookup that turns a numeric result code into its symbolic name for display or

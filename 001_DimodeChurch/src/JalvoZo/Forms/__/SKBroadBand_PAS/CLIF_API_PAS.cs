@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
-namespace JalvoZo.Forms.공통.SKBroadBand_PAS
+namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
 {
     /// <summary>
     /// Values are the interface's wire codes, grouped by range: DBF from 0x7000 (28672),

@@ -1,6 +1,6 @@
 using System;
 
-namespace JalvoZo.Forms.공통.SKBroadBand_PAS
+namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
 {
     class CService
     {

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
 
-namespace JalvoZo.Forms.관리자.직책별권한
+namespace DimodeChurch.Forms.관리자.직책별권한
 {
     /// <summary>
     /// 관리자>>직책별권한 정보를 처리

@@ -8,9 +8,9 @@ using System.Xml.XPath;
 
 using IxveNix.Common;
 using IxveNix.Win;
+using DCMessageBox = IxveNix.Win.DCMessageBox;
 
-using Stephen;
-namespace JalvoZo.Forms.관리자.직책별권한
+namespace DimodeChurch.Forms.관리자.직책별권한
 {
     /// <summary>
     /// SchoolObject의 요약 설명입니다.

@@ -4,10 +4,9 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Data;
 
-using Stephen_MSSQL = IxveNix.DataAccess.Stephen_MSSQL;
 using DataAccess = IxveNix.Win.DataAccess;
 
-namespace JalvoZo.Forms.관리자.직책별권한
+namespace DimodeChurch.Forms.관리자.직책별권한
 {
 	/// <summary>
 	/// This is one row of proofset_yth: desktop rights for the youth department (Y prefix), report
@@ -373,7 +372,7 @@ namespace JalvoZo.Forms.관리자.직책별권한
 			param.Add(new DictionaryEntry("-1", "없음"));
 			// The history entry is written only after Execute has returned non-zero, so a failed
 			// insert leaves no record. It uses the login constants for the acting user.
-			IxveNix.Win.DataAccess.WriteHistory(regCmd, "청년 직책별권한", "등록", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, param);
+			IxveNix.Win.DataAccess.WriteHistory(regCmd, "청년 직책별권한", "등록", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, param);
 			
 			// The command is disposed only after WriteHistory has read its parameters. Disposing
 			// it earlier would hand the log a released object.
@@ -497,7 +496,7 @@ namespace JalvoZo.Forms.관리자.직책별권한
 			param.Add(new DictionaryEntry("-1", "없음"));
 			// This history label differs from the one passed to Execute and from the label used in
 			// InsertData.
-			IxveNix.Win.DataAccess.WriteHistory(regCmd, "청년 직책별권한설정", "수정", JalvoZo.Constants.Login.USERID, JalvoZo.Constants.Login.USERPID, JalvoZo.Constants.Login.USERNAME, param);
+			IxveNix.Win.DataAccess.WriteHistory(regCmd, "청년 직책별권한설정", "수정", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, param);
 			
 			regCmd.Dispose();
 			regCmd = null;

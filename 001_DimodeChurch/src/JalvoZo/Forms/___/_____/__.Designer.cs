@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.관리자.직책별권한
+namespace DimodeChurch.Forms.관리자.직책별권한
 {
     partial class 청년
     {

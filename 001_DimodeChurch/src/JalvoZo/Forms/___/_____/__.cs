@@ -6,9 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
-using IxveNix.Win.Constants;
+using static IxveNix.Win.Constants;
 
-namespace JalvoZo.Forms.관리자.직책별권한
+namespace DimodeChurch.Forms.관리자.직책별권한
 {
     public partial class 청년 : DimodeBaseUC
     {

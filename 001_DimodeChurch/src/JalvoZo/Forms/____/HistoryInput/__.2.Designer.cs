@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.개인신상.HistoryInput
+namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
     partial class 주소
     {
@@ -30,7 +30,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(JalvoZo.Forms.개인신상.HistoryInput.주소));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DimodeChurch.Forms.개인신상.HistoryInput.주소));
             this.dimodeGroupBox1 = new IxveNix.Win.Controls.DimodeGroupBox();
             this.btnADDRSearch = new IxveNix.Win.Controls.DimodeFlatButton();
             this.btnE = new IxveNix.Win.Controls.DimodeFlatButton();
@@ -142,7 +142,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             this.btnE.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.Excel;
             this.btnE.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnE.ForeColor = System.Drawing.Color.White;
-            this.btnE.Image = global::JalvoZo.Properties.Resources.교적_검색_아이콘1;
+            this.btnE.Image = global::DimodeChurch.Properties.Resources.교적_검색_아이콘1;
             this.btnE.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             this.btnE.Location = new System.Drawing.Point(651, 58);
             this.btnE.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;

@@ -10,7 +10,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-namespace JalvoZo.Forms.개인신상.HistoryInput
+namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
     [System.Runtime.InteropServices.ComVisible(true)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]

@@ -1,4 +1,4 @@
-namespace JalvoZo.Forms.개인신상.HistoryInput
+namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
     partial class 목장
     {
@@ -22,58 +22,58 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(목장));
-            this.caldalixLabel35 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.comboRVNAME = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.caldalixGroupBox1 = new IxveNix.Win.Controls.CaldalixGroupBox();
-            this.txtSearchRange = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.caldalixLabel3 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.lblRange3 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.cboRange3 = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.lblRVName = new IxveNix.Win.Controls.CaldalixLabel();
-            this.lblCellATT = new IxveNix.Win.Controls.CaldalixLabel();
-            this.lblRange2 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.lblRange1 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.lblRange = new IxveNix.Win.Controls.CaldalixLabel();
-            this.chkUpdateP = new IxveNix.Win.Controls.CaldalixCheckBox();
-            this.DvHistoryArea = new IxveNix.Win.Controls.CaldalixDataGridView();
-            this.timeRANGE2CONVDAY = new IxveNix.Win.Controls.CaldalixTimePicker();
-            this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.cboYear = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.comboCEllATT = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.cboRange2 = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.cboRange1 = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.cboRange = new IxveNix.Win.Controls.CaldalixComboBox();
-            this.lblRangeNameConvday = new IxveNix.Win.Controls.CaldalixLabel();
-            this.chkFamilyModify = new IxveNix.Win.Controls.CaldalixCheckBox();
-            this.grdData = new IxveNix.Win.Controls.CaldalixDataGridView();
-            this.lblRangeName = new IxveNix.Win.Controls.CaldalixLabel();
-            this.caldalixStatusStrip1 = new IxveNix.Win.Controls.CaldalixStatusStrip();
+            this.caldalixLabel35 = new IxveNix.Win.Controls.DimodeLabel();
+            this.comboRVNAME = new IxveNix.Win.Controls.DimodeComboBox();
+            this.caldalixGroupBox1 = new IxveNix.Win.Controls.DimodeGroupBox();
+            this.txtSearchRange = new IxveNix.Win.Controls.DimodeTextBox();
+            this.caldalixLabel3 = new IxveNix.Win.Controls.DimodeLabel();
+            this.lblRange3 = new IxveNix.Win.Controls.DimodeLabel();
+            this.cboRange3 = new IxveNix.Win.Controls.DimodeComboBox();
+            this.lblRVName = new IxveNix.Win.Controls.DimodeLabel();
+            this.lblCellATT = new IxveNix.Win.Controls.DimodeLabel();
+            this.lblRange2 = new IxveNix.Win.Controls.DimodeLabel();
+            this.lblRange1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.lblRange = new IxveNix.Win.Controls.DimodeLabel();
+            this.chkUpdateP = new IxveNix.Win.Controls.DimodeCheckBox();
+            this.DvHistoryArea = new IxveNix.Win.Controls.DimodeDataGridView();
+            this.timeRANGE2CONVDAY = new IxveNix.Win.Controls.DimodeTimePicker();
+            this.caldalixLabel1 = new IxveNix.Win.Controls.DimodeLabel();
+            this.cboYear = new IxveNix.Win.Controls.DimodeComboBox();
+            this.comboCEllATT = new IxveNix.Win.Controls.DimodeComboBox();
+            this.cboRange2 = new IxveNix.Win.Controls.DimodeComboBox();
+            this.cboRange1 = new IxveNix.Win.Controls.DimodeComboBox();
+            this.cboRange = new IxveNix.Win.Controls.DimodeComboBox();
+            this.lblRangeNameConvday = new IxveNix.Win.Controls.DimodeLabel();
+            this.chkFamilyModify = new IxveNix.Win.Controls.DimodeCheckBox();
+            this.grdData = new IxveNix.Win.Controls.DimodeDataGridView();
+            this.lblRangeName = new IxveNix.Win.Controls.DimodeLabel();
+            this.caldalixStatusStrip1 = new IxveNix.Win.Controls.DimodeStatusStrip();
             this.lbStatus = new System.Windows.Forms.ToolStripStatusLabel();
-            this.txtRANGE2CODE = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.txtRANGECODE = new IxveNix.Win.Controls.CaldalixTextBox();
-            this.btnClose = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.btnDelete = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.btnModify = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.btnNew = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.caldalixGroupBoxFill1.SuspendLayout();
+            this.txtRANGE2CODE = new IxveNix.Win.Controls.DimodeTextBox();
+            this.txtRANGECODE = new IxveNix.Win.Controls.DimodeTextBox();
+            this.btnClose = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.btnDelete = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.btnModify = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.btnNew = new IxveNix.Win.Controls.DimodeFlatButton();
+            this.dimodeGroupBoxFill1.SuspendLayout();
             this.caldalixGroupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DvHistoryArea)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdData)).BeginInit();
             this.caldalixStatusStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // caldalixGroupBoxFill1
+            // dimodeGroupBoxFill1
             // 
-            this.caldalixGroupBoxFill1.Controls.Add(this.btnClose);
-            this.caldalixGroupBoxFill1.Controls.Add(this.btnDelete);
-            this.caldalixGroupBoxFill1.Controls.Add(this.btnModify);
-            this.caldalixGroupBoxFill1.Controls.Add(this.btnNew);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtRANGE2CODE);
-            this.caldalixGroupBoxFill1.Controls.Add(this.txtRANGECODE);
-            this.caldalixGroupBoxFill1.Controls.Add(this.caldalixGroupBox1);
-            this.caldalixGroupBoxFill1.Controls.Add(this.caldalixLabel35);
-            this.caldalixGroupBoxFill1.Controls.Add(this.lblRangeName);
-            this.caldalixGroupBoxFill1.Size = new System.Drawing.Size(1036, 590);
+            this.dimodeGroupBoxFill1.Controls.Add(this.btnClose);
+            this.dimodeGroupBoxFill1.Controls.Add(this.btnDelete);
+            this.dimodeGroupBoxFill1.Controls.Add(this.btnModify);
+            this.dimodeGroupBoxFill1.Controls.Add(this.btnNew);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtRANGE2CODE);
+            this.dimodeGroupBoxFill1.Controls.Add(this.txtRANGECODE);
+            this.dimodeGroupBoxFill1.Controls.Add(this.caldalixGroupBox1);
+            this.dimodeGroupBoxFill1.Controls.Add(this.caldalixLabel35);
+            this.dimodeGroupBoxFill1.Controls.Add(this.lblRangeName);
+            this.dimodeGroupBoxFill1.Size = new System.Drawing.Size(1036, 590);
             // 
             // caldalixLabel35
             // 
@@ -149,7 +149,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             this.txtSearchRange.Name = "txtSearchRange";
             this.txtSearchRange.Size = new System.Drawing.Size(240, 21);
             this.txtSearchRange.TabIndex = 254;
-            this.txtSearchRange.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Normal;
+            this.txtSearchRange.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Normal;
             this.txtSearchRange.TextChanged += new System.EventHandler(this.txtSearchRange_TextChanged);
             // 
             // caldalixLabel3
@@ -499,7 +499,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             this.txtRANGE2CODE.Size = new System.Drawing.Size(100, 21);
             this.txtRANGE2CODE.TabIndex = 241;
             this.txtRANGE2CODE.TabStop = false;
-            this.txtRANGE2CODE.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Normal;
+            this.txtRANGE2CODE.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Normal;
             this.txtRANGE2CODE.Visible = false;
             // 
             // txtRANGECODE
@@ -511,20 +511,20 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             this.txtRANGECODE.Size = new System.Drawing.Size(100, 21);
             this.txtRANGECODE.TabIndex = 240;
             this.txtRANGECODE.TabStop = false;
-            this.txtRANGECODE.TextBoxType = IxveNix.Win.Controls.CaldalixTextBox.TxtBoxType.Normal;
+            this.txtRANGECODE.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Normal;
             this.txtRANGECODE.Visible = false;
             // 
             // btnClose
             // 
             this.btnClose.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
-            this.btnClose.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.Close;
+            this.btnClose.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.Close;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClose.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
             this.btnClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnClose.Font = new System.Drawing.Font("돋움", 9F);
             this.btnClose.ForeColor = System.Drawing.Color.Transparent;
             this.btnClose.Location = new System.Drawing.Point(931, 109);
-            this.btnClose.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnClose.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;
             this.btnClose.Name = "btnClose";
             this.btnClose.Size = new System.Drawing.Size(85, 26);
             this.btnClose.TabIndex = 245;
@@ -535,13 +535,13 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             // btnDelete
             // 
             this.btnDelete.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
-            this.btnDelete.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.Delete;
+            this.btnDelete.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.Delete;
             this.btnDelete.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
             this.btnDelete.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDelete.Font = new System.Drawing.Font("돋움", 9F);
             this.btnDelete.ForeColor = System.Drawing.Color.Transparent;
             this.btnDelete.Location = new System.Drawing.Point(931, 77);
-            this.btnDelete.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnDelete.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(85, 26);
             this.btnDelete.TabIndex = 244;
@@ -552,13 +552,13 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             // btnModify
             // 
             this.btnModify.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
-            this.btnModify.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.Modify;
+            this.btnModify.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.Modify;
             this.btnModify.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
             this.btnModify.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnModify.Font = new System.Drawing.Font("돋움", 9F);
             this.btnModify.ForeColor = System.Drawing.Color.Transparent;
             this.btnModify.Location = new System.Drawing.Point(931, 45);
-            this.btnModify.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnModify.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;
             this.btnModify.Name = "btnModify";
             this.btnModify.Size = new System.Drawing.Size(85, 26);
             this.btnModify.TabIndex = 243;
@@ -569,13 +569,13 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             // btnNew
             // 
             this.btnNew.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(7)))), ((int)(((byte)(119)))), ((int)(((byte)(201)))));
-            this.btnNew.ButtonType = IxveNix.Win.Controls.CaldalixFlatButton.BtnType.New;
+            this.btnNew.ButtonType = IxveNix.Win.Controls.DimodeFlatButton.BtnType.New;
             this.btnNew.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(238)))), ((int)(((byte)(242)))));
             this.btnNew.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnNew.Font = new System.Drawing.Font("돋움", 9F);
             this.btnNew.ForeColor = System.Drawing.Color.Transparent;
             this.btnNew.Location = new System.Drawing.Point(931, 13);
-            this.btnNew.MessageBoxType = IxveNix.Win.Controls.CaldalixFlatButton.MsgType.None;
+            this.btnNew.MessageBoxType = IxveNix.Win.Controls.DimodeFlatButton.MsgType.None;
             this.btnNew.Name = "btnNew";
             this.btnNew.Size = new System.Drawing.Size(85, 26);
             this.btnNew.TabIndex = 242;
@@ -593,10 +593,10 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
             this.Text = "교구/구역 수정";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.목장_FormClosed);
             this.Load += new System.EventHandler(this.목장_Load);
-            this.Controls.SetChildIndex(this.caldalixGroupBoxFill1, 0);
+            this.Controls.SetChildIndex(this.dimodeGroupBoxFill1, 0);
             this.Controls.SetChildIndex(this.caldalixStatusStrip1, 0);
-            this.caldalixGroupBoxFill1.ResumeLayout(false);
-            this.caldalixGroupBoxFill1.PerformLayout();
+            this.dimodeGroupBoxFill1.ResumeLayout(false);
+            this.dimodeGroupBoxFill1.PerformLayout();
             this.caldalixGroupBox1.ResumeLayout(false);
             this.caldalixGroupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DvHistoryArea)).EndInit();
@@ -610,38 +610,38 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
 
         #endregion
 
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel35;
-        private IxveNix.Win.Controls.CaldalixComboBox comboRVNAME;
-        private IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox1;
-        private IxveNix.Win.Controls.CaldalixComboBox comboCEllATT;
-        private IxveNix.Win.Controls.CaldalixLabel lblRangeName;
-        private IxveNix.Win.Controls.CaldalixComboBox cboRange2;
-        private IxveNix.Win.Controls.CaldalixComboBox cboRange1;
-        private IxveNix.Win.Controls.CaldalixComboBox cboRange;
-        private IxveNix.Win.Controls.CaldalixLabel lblRangeNameConvday;
-        private IxveNix.Win.Controls.CaldalixCheckBox chkFamilyModify;
-        private IxveNix.Win.Controls.CaldalixComboBox cboYear;
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel1;
-        private IxveNix.Win.Controls.CaldalixTimePicker timeRANGE2CONVDAY;
-        private IxveNix.Win.Controls.CaldalixDataGridView DvHistoryArea;
-        private IxveNix.Win.Controls.CaldalixStatusStrip caldalixStatusStrip1;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel35;
+        private IxveNix.Win.Controls.DimodeComboBox comboRVNAME;
+        private IxveNix.Win.Controls.DimodeGroupBox caldalixGroupBox1;
+        private IxveNix.Win.Controls.DimodeComboBox comboCEllATT;
+        private IxveNix.Win.Controls.DimodeLabel lblRangeName;
+        private IxveNix.Win.Controls.DimodeComboBox cboRange2;
+        private IxveNix.Win.Controls.DimodeComboBox cboRange1;
+        private IxveNix.Win.Controls.DimodeComboBox cboRange;
+        private IxveNix.Win.Controls.DimodeLabel lblRangeNameConvday;
+        private IxveNix.Win.Controls.DimodeCheckBox chkFamilyModify;
+        private IxveNix.Win.Controls.DimodeComboBox cboYear;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel1;
+        private IxveNix.Win.Controls.DimodeTimePicker timeRANGE2CONVDAY;
+        private IxveNix.Win.Controls.DimodeDataGridView DvHistoryArea;
+        private IxveNix.Win.Controls.DimodeStatusStrip caldalixStatusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel lbStatus;
-        private IxveNix.Win.Controls.CaldalixCheckBox chkUpdateP;
-        private IxveNix.Win.Controls.CaldalixLabel lblRVName;
-        private IxveNix.Win.Controls.CaldalixLabel lblCellATT;
-        private IxveNix.Win.Controls.CaldalixLabel lblRange2;
-        private IxveNix.Win.Controls.CaldalixLabel lblRange1;
-        private IxveNix.Win.Controls.CaldalixLabel lblRange;
-        private IxveNix.Win.Controls.CaldalixLabel lblRange3;
-        private IxveNix.Win.Controls.CaldalixComboBox cboRange3;
-        private IxveNix.Win.Controls.CaldalixTextBox txtSearchRange;
-        private IxveNix.Win.Controls.CaldalixLabel caldalixLabel3;
-        private IxveNix.Win.Controls.CaldalixDataGridView grdData;
-        private IxveNix.Win.Controls.CaldalixTextBox txtRANGE2CODE;
-        private IxveNix.Win.Controls.CaldalixTextBox txtRANGECODE;
-        private IxveNix.Win.Controls.CaldalixFlatButton btnClose;
-        private IxveNix.Win.Controls.CaldalixFlatButton btnDelete;
-        private IxveNix.Win.Controls.CaldalixFlatButton btnModify;
-        private IxveNix.Win.Controls.CaldalixFlatButton btnNew;
+        private IxveNix.Win.Controls.DimodeCheckBox chkUpdateP;
+        private IxveNix.Win.Controls.DimodeLabel lblRVName;
+        private IxveNix.Win.Controls.DimodeLabel lblCellATT;
+        private IxveNix.Win.Controls.DimodeLabel lblRange2;
+        private IxveNix.Win.Controls.DimodeLabel lblRange1;
+        private IxveNix.Win.Controls.DimodeLabel lblRange;
+        private IxveNix.Win.Controls.DimodeLabel lblRange3;
+        private IxveNix.Win.Controls.DimodeComboBox cboRange3;
+        private IxveNix.Win.Controls.DimodeTextBox txtSearchRange;
+        private IxveNix.Win.Controls.DimodeLabel caldalixLabel3;
+        private IxveNix.Win.Controls.DimodeDataGridView grdData;
+        private IxveNix.Win.Controls.DimodeTextBox txtRANGE2CODE;
+        private IxveNix.Win.Controls.DimodeTextBox txtRANGECODE;
+        private IxveNix.Win.Controls.DimodeFlatButton btnClose;
+        private IxveNix.Win.Controls.DimodeFlatButton btnDelete;
+        private IxveNix.Win.Controls.DimodeFlatButton btnModify;
+        private IxveNix.Win.Controls.DimodeFlatButton btnNew;
     }
 }

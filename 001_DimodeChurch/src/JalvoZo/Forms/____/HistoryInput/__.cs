@@ -7,17 +7,15 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Constants;
 using IxveNix.Win.Structs;
 using IxveNix.Win.Controls;
 using Microsoft.Win32;
 using System.Text.RegularExpressions;
 using System.Drawing;
 
-namespace JalvoZo.Forms.개인신상.HistoryInput
+namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
-    public partial class 목장 : CaldalixBaseSDI
+    public partial class 목장 : DimodeBaseSDI
     {
         /// <summary>
         /// Builds the form for one member. The move date starts at the server's date. Below four
@@ -624,7 +622,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                 }
                 if (mFormNm.Equals("개인신상2"))
                 {
-                    JalvoZo.Forms.보기.개인신상2 frmPerson = (JalvoZo.Forms.보기.개인신상2)_mdiForm._htDockingFormsNew["개인신상2"];
+                    DimodeChurch.Forms.보기.개인신상2 frmPerson = (DimodeChurch.Forms.보기.개인신상2)_mdiForm._htDockingFormsNew["개인신상2"];
                 
                 id = frmPerson.Getid();
                 name = frmPerson.GetName();
@@ -633,7 +631,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                 }
                 else if (mFormNm.Equals("개인신상3"))
                 {
-                    JalvoZo.Forms.보기.개인신상3 frmPerson = (JalvoZo.Forms.보기.개인신상3)_mdiForm._htDockingFormsNew["개인신상3"];
+                    DimodeChurch.Forms.보기.개인신상3 frmPerson = (DimodeChurch.Forms.보기.개인신상3)_mdiForm._htDockingFormsNew["개인신상3"];
 
                     id = frmPerson.Getid();
                     name = frmPerson.GetName();
@@ -659,7 +657,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                     arrWhse.Add(new DictionaryEntry("-1", "없음"));
                     IxveNix.Win.DataAccess.WriteHistory("가족단위진입",
                                                     this.Name,
-                                                    ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                                    ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                                     Constants.Login.USERID,
                                                     Constants.Login.USERPID,
                                                     Constants.Login.USERNAME,
@@ -750,7 +748,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                             // would copy the previous move.
                             rowsaffected = DataAccess.Execute(sQry,
                                 this.Name,
-                                ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                 dr.Key.ToString(),
                                 name
                                 );                            
@@ -762,7 +760,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                                 arrWhse.Add(new DictionaryEntry(dr.Key.ToString(), dr.Value.ToString()));
                                 IxveNix.Win.DataAccess.WriteHistory("개인신상에적용",
                                                                 this.Name,
-                                                                ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                                                ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                                                 Constants.Login.USERID,
                                                                 Constants.Login.USERPID,
                                                                 Constants.Login.USERNAME,
@@ -777,7 +775,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
 
                                 rowsaffected = DataAccess.Execute(sQry,
                                     this.Name,
-                                    ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                    ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                     dr.Key.ToString(),
                                     dr.Value.ToString()
                                 );
@@ -788,7 +786,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                                 arrWhse.Add(new DictionaryEntry(dr.Key.ToString(), dr.Value.ToString()));
                                 IxveNix.Win.DataAccess.WriteHistory("개인신상에적용하지않음",
                                                                 this.Name,
-                                                                ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                                                ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                                                 Constants.Login.USERID,
                                                                 Constants.Login.USERPID,
                                                                 Constants.Login.USERNAME,
@@ -807,7 +805,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                     arrWhse.Add(new DictionaryEntry("-1", "없음"));
                     IxveNix.Win.DataAccess.WriteHistory("개인단위진입",
                                                     this.Name,
-                                                    ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                                    ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                                     Constants.Login.USERID,
                                                     Constants.Login.USERPID,
                                                     Constants.Login.USERNAME,
@@ -861,7 +859,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                     sQry = SQLStringBuilder.GetInsertClause(_RangeHistoryTableName, arrWhse);
                     rowsaffected = DataAccess.Execute(sQry,
                         this.Name,
-                        ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                        ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                         id,
                         name
                         );
@@ -874,7 +872,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                         arrWhse.Add(new DictionaryEntry(id, name));
                         IxveNix.Win.DataAccess.WriteHistory("개인신상에적용",
                                                         this.Name,
-                                                        ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                                        ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                                         Constants.Login.USERID,
                                                         Constants.Login.USERPID,
                                                         Constants.Login.USERNAME,
@@ -886,7 +884,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
 
                         rowsaffected = DataAccess.Execute(sQry,
                             this.Name,
-                            ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                            ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                             id,
                             name
                             );
@@ -897,7 +895,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                         arrWhse.Add(new DictionaryEntry(id, name));
                         IxveNix.Win.DataAccess.WriteHistory("개인신상에적용하지않음",
                                                         this.Name,
-                                                        ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                                                        ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                                                         Constants.Login.USERID,
                                                         Constants.Login.USERPID,
                                                         Constants.Login.USERNAME,
@@ -1080,7 +1078,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                 arrExpr.Add(new DictionaryEntry("U", DvHistoryArea.CurrentRow.Cells["U"].Value.ToString()));
 
                 string sQry = SQLStringBuilder.GetUpdateClause(_RangeHistoryTableName, arrItem, arrExpr, 0);
-                int rowsaffected = DataAccess.Execute(sQry, this.Name, ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text, CurrentCells["ID"].Value.ToString(), CurrentCells["NAME"].Value.ToString());
+                int rowsaffected = DataAccess.Execute(sQry, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text, CurrentCells["ID"].Value.ToString(), CurrentCells["NAME"].Value.ToString());
 
                 // No affected row means that U no longer exists. The throw skips the reload and
                 // the record rebuild.
@@ -1105,7 +1103,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
 
                     rowsaffected = DataAccess.Execute(sQry,
                         this.Name,
-                        ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                        ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                         CurrentCells["ID"].Value.ToString(),
                         CurrentCells["NAME"].Value.ToString()
                         );
@@ -1148,7 +1146,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
 
                 int rowsaffected = DataAccess.Execute(sQry,
                     this.Name,
-                    ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                    ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                     CurrentCells["ID"].Value.ToString(),
                     CurrentCells["NAME"].Value.ToString()
                     );
@@ -1179,7 +1177,7 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                     // resets both codes to "99999999".
                     rowsaffected = DataAccess.Execute(sQry,
                     this.Name,
-                    ((IxveNix.Win.Controls.CaldalixFlatButton)sender).Text,
+                    ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text,
                     CurrentCells["ID"].Value.ToString(),
                     CurrentCells["NAME"].Value.ToString());
                 }
@@ -1280,14 +1278,14 @@ namespace JalvoZo.Forms.개인신상.HistoryInput
                     {
                         _mdiForm.ShowResForm("검색결과");
                         _mdiForm.ShowPersonForm("개인신상");
-                        ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQryFirst, _mdiForm._lastQryMainCount);
-                        ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                        ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQryFirst, _mdiForm._lastQryMainCount);
+                        ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                     }
                     else
                     {
                         _mdiForm.ShowResForm("검색결과");
                         _mdiForm.ShowPersonForm("개인신상");  
-                        ((JalvoZo.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                        ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                     }
                 }
                 SetReistryInformation();

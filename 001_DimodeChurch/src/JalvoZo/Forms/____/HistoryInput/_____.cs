@@ -1,20 +1,14 @@
 using System;
 using System.Windows.Forms;
 
-using JalvoZo.Base.UserInfo;
-using JalvoZo.Base.Form;
-using JalvoZo.Base.Cell;
-using JalvoZo.Base.Remote;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.공통;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Constants;
-using IxveNix.Common.Constants;
 using IxveNix.DataAccess;
 using IxveNix.Common;
-using JalvoZo.Control.상단.조회BAK;
+using static IxveNix.Win.Constants;
 
-namespace JalvoZo.Forms.개인신상.HistoryInput
+namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
     public partial class 세대주변경
     {

@@ -3,12 +3,12 @@ using System.Collections;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.DataAccess;
-using JalvoZo.Forms.공통;
-using JalvoZo.Forms.보기;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.보기;
 
-namespace JalvoZo.Forms.개인신상.HistoryInput
+namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
-  public partial class 대가족변경New : CaldalixBaseSDI
+  public partial class 대가족변경New : DimodeBaseSDI
   {
     #region Window Form Event
     /// <summary>

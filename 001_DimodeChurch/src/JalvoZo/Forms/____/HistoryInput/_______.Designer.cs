@@ -1,10 +1,11 @@
 using System;
 using System.Data;
 using IxveNix.Win.DimodeUtils;
-using JalvoZo.Forms.보기;
-using JalvoZo.Forms.공통;
+using DimodeChurch.Forms.보기;
+using DimodeChurch.Forms.공통;
+using IxveNix.Win;
 
-namespace JalvoZo.Forms.개인신상.HistoryInput
+namespace DimodeChurch.Forms.개인신상.HistoryInput
 {
     public partial class 대가족변경New : DimodeBaseSDI
     {
