@@ -28,10 +28,10 @@ start_services() {
   sleep 1
   # MariaDB on a fresh data folder, listening on loopback only
   rm -rf "$RUN/mariadb"; mkdir -p "$RUN/mariadb/data"
-  mariadb-install-db --no-defaults --datadir="$RUN/mariadb/data" --user=root --auth-root-authentication-method=normal >"$RUN/mariadb/install.log" 2>&1
+  mariadb-install-db --no-defaults --datadir="$RUN/mariadb/data" --user=root --auth-root-authentication-method=normal --lower-case-table-names=1 >"$RUN/mariadb/install.log" 2>&1
   mariadbd --no-defaults --datadir="$RUN/mariadb/data" --user=root --bind-address=127.0.0.1 --port="$DBPORT" \
     --socket="$RUN/mariadb/mysqld.sock" --pid-file="$RUN/mariadb.pid" --sql-mode=MSSQL \
-    --character-set-server=utf8mb4 --collation-server=utf8mb4_unicode_ci --log-bin-trust-function-creators=1 \
+    --character-set-server=utf8mb4 --collation-server=utf8mb4_unicode_ci --log-bin-trust-function-creators=1 --lower-case-table-names=1 \
     >"$RUN/mariadb/server.log" 2>&1 &
   for _ in $(seq 60); do mariadb-admin --no-defaults -uroot --socket="$RUN/mariadb/mysqld.sock" ping >/dev/null 2>&1 && break; sleep 0.5; done
   # the SQL Server stand-in (stubs/SqlServer) on 127.0.0.1:$PORT, handing statements on to MariaDB

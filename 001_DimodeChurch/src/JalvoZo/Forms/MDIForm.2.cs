@@ -601,9 +601,9 @@ namespace DimodeChurch.Forms
 
                 _mdiForm._lastQry = "";
                 _mdiForm.ShowResForm("검색결과");
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(arWhere3, selOrd,SQLStringBuilder.AndOr.AND);
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, strSelect2.ToString());
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(arWhere3, selOrd,SQLStringBuilder.AndOr.AND);
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, strSelect2.ToString());
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 
                 _mdiForm.ShowPersonForm("개인신상2");
                 string personDetailForm = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
@@ -623,7 +623,7 @@ namespace DimodeChurch.Forms
                     pf3.ClearSetLastId();
                 }
 
-                if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0)
+                if (((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0)
                 {
                     txtNameNew.SelectAll();
                     txtBirth.Text = "";

@@ -554,7 +554,7 @@ namespace DimodeChurch.Forms.보기
                 {
                     // The strength is checked on the same trimmed, quote-stripped text that is
                     // saved. A score below 3 stops here with a message, and nothing is written.
-                    int StrengthPoint = PasswordAdvisor.CheckSaemoonanStrength(txtFREE8.Text.Trim().Replace("'", ""));
+                    int StrengthPoint = PasswordAdvisor.CheckDravavikanStrength(txtFREE8.Text.Trim().Replace("'", ""));
                     if (StrengthPoint < 3)
                     {
                         InformationMessage("암호는 영문자(대소문자), 숫자를 조합해서 6자리 이상으로 입력하셔야 합니다. 기존 암호가 맞다면 비밀번호를 다시 설정해주세요.");
@@ -662,7 +662,7 @@ namespace DimodeChurch.Forms.보기
             {
                 if (!txtHID.Text.Equals("")) 
                 {
-                    PTable.SetSaemoonanPartnerByHid(txtHID.Text, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME);
+                    PTable.SetLanderelPartnerByHid(txtHID.Text, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME);
                 }
             }
             catch (Exception ex)

@@ -180,15 +180,15 @@ namespace DimodeChurch.Forms.출결
                     qry.AppendLine(" GROUP BY STATE ");
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alWhere, columns, SQLStringBuilder.AndOr.And);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, qry.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alWhere, columns, SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, qry.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alWhereVoca, columns, SQLStringBuilder.AndOr.Or);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alWhereVoca, columns, SQLStringBuilder.AndOr.Or);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
                 ArrayList alHistory = new ArrayList();
                 alHistory.Add(new DictionaryEntry("-1", "없음"));

@@ -412,7 +412,7 @@ namespace DimodeChurch.Forms.출결
 
                 // The returned row count is not used. The grid reloads afterwards whether or not
                 // any row changed.
-                int rownum = IxveNix.DataAccess.DataAccess.Execute(sb.ToString(), this.Name, "헌금출결반영", "-1", "없음");
+                int rownum = IxveNix.Win.DataAccess.Execute(sb.ToString(), this.Name, "헌금출결반영", "-1", "없음");
 
                 // The grid is reloaded after the UPDATE so the newly set week marks show up on
                 // screen.
@@ -479,9 +479,9 @@ namespace DimodeChurch.Forms.출결
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(pList, orderCd, SQLStringBuilder.AndOr.AND);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, m_strQry.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(pList, orderCd, SQLStringBuilder.AndOr.AND);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, m_strQry.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {

@@ -163,7 +163,7 @@ namespace DimodeChurch.Forms.공통
 
                 // If no form is registered under "검색결과", the cast yields null and the call throws;
                 // the catch below reports it and nothing is inserted.
-                ArrayList al = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"])
+                ArrayList al = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"])
                     .GetSelectedPIDs();
 
                 // Each PID costs one lookup and one insert. Nothing checks whether the PID is
@@ -264,17 +264,17 @@ namespace DimodeChurch.Forms.공통
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(array, ar, SQLStringBuilder.AndOr.And);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sbQry.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(array, ar, SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sbQry.ToString());
                     
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
                     // Here every ID is its own term and the terms are joined with OR.
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al, ar, SQLStringBuilder.AndOr.Or);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al, ar, SQLStringBuilder.AndOr.Or);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
 
 

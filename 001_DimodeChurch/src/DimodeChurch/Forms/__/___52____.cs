@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using IxveNix.Win;
 using ST = IxveNix.Win;
-using STF = IxveNix.Win.Functions;
 using STC = IxveNix.Win.Constants;
 using DB = IxveNix.DataAccess;
 using DF = IxveNix.Win.DimodeUtils.DefineLists;

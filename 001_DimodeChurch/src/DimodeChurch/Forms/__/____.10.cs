@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.활동
 {

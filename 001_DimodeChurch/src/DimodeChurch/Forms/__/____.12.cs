@@ -11,6 +11,7 @@ using IxveNix.Win.Controls;
 using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms;
 using DimodeChurch.Forms.공통;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.활동
 {
@@ -69,20 +70,20 @@ namespace DimodeChurch.Forms.활동
                     _mdiForm.ShowResForm("검색결과");
 
                     //선택한 분 FillPerson
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).FillPerson(arrField, arrHeader, SQLStringBuilder.AndOr.AND);
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).FillPerson(arrField, arrHeader, SQLStringBuilder.AndOr.AND);
 
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).FillMainStateCountNewNew(_mdiForm._lastQry, sb.ToString());
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).FillMainStateCountNewNew(_mdiForm._lastQry, sb.ToString());
 
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).MainSelectStateData();
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
 
                     //선택한 분 FillPerson
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).FillPerson(arrSearchIDs, arrHeader, SQLStringBuilder.AndOr.OR);
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).FillPerson(arrSearchIDs, arrHeader, SQLStringBuilder.AndOr.OR);
 
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).SetDataToDetailForm();
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).SetDataToDetailForm();
                 }
 
                 #region CYCLE추가

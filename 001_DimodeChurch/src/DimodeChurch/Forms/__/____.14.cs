@@ -12,7 +12,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using static IxveNix.Win.Commons.DimodeCtrlCommon;
 
 namespace DimodeChurch.Forms.통계
 {

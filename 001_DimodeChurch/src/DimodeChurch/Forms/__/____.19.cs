@@ -79,8 +79,8 @@ namespace DimodeChurch.Forms.통계
         FillComboBox();
 
 				//항목상태를 체크박스 콤보박스에 나타내준다
-				DimodeUtils.DefineLists.FillDefineItemLv1ListType1(ref cboState, TblNm.STATE); 
-				DimodeUtils.DefineLists.FillState1New(ref cboState1, TblNm.STATE);
+				IxveNix.Win.DimodeUtils.DefineLists.FillDefineItemLv1ListType1(ref cboState, TblNm.STATE); 
+				IxveNix.Win.DimodeUtils.DefineLists.FillState1New(ref cboState1, TblNm.STATE);
 
 				// Columns change with every search, so they are sized to fit all cells.
 				DvCrossTab.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
@@ -107,8 +107,8 @@ namespace DimodeChurch.Forms.통계
 				}
 
 				#region [상태]
-				string ss = DimodeUtils.SQLStringBuilder.GetInConditionName("STATE", cboState.Text, false);
-				string ss1 = DimodeUtils.SQLStringBuilder.GetInConditionName("STATE1", cboState1.Text, false);
+				string ss = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("STATE", cboState.Text, false);
+				string ss1 = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInConditionName("STATE1", cboState1.Text, false);
 				// An empty condition string means nothing was checked, so no AND clause is added.
 				if (!ss.Equals("")) {
 					ss = " AND " + ss;

@@ -983,8 +983,8 @@ namespace DimodeChurch.Forms.심방
             // 
             // monthDay
             // 
-            this.monthDay.comboMonthSelectedItem = ((object)(4));
-            this.monthDay.comboYearSelectedItem = ((object)(2020));
+            this.monthDay.comboMonthSelectedItem = 4;
+            this.monthDay.comboYearSelectedItem = 2020;
             this.monthDay.Location = new System.Drawing.Point(12, 70);
             this.monthDay.MonthLabelText = "단기";
             this.monthDay.Name = "monthDay";

@@ -32,7 +32,7 @@ namespace DimodeChurch.Forms.출결
             {
                 _year = DimodeAtt.Instance.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
 
-                _pidArrayList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                _pidArrayList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                 dataGridView1.AllowUserToAddRows = false;
                 dataGridView1.Columns.Clear();
 
@@ -261,7 +261,7 @@ namespace DimodeChurch.Forms.출결
                 //검색 조건을 위한 Where절 처리
                 selectSql.AppendLine(SQLStringBuilder.GetWhere(whereArrayList));
 
-                DataGridView orgDgView = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvP();
+                DataGridView orgDgView = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvP();
 
                 if (radioName.Checked)
                 {

@@ -7,7 +7,6 @@ using DimodeChurch.Forms.공통;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
-using Utils = IxveNix.Win.DimodeUtils.Utils;
 using System.Text;
 using IxveNix.Win;
 #endregion

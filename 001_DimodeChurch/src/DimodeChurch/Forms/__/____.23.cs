@@ -10,6 +10,7 @@ namespace DimodeChurch.Forms.출결 {
 	using IxveNix.Win.DimodeUtils;
 
 	using IxveNix;
+using Excel = Microsoft.Office.Interop.Excel;
 
 	/// <summary>
 	/// 전체출결 summary description입니다.
@@ -261,7 +262,7 @@ namespace DimodeChurch.Forms.출결 {
 				int iCol = 1;
 				// Each export starts a new Excel instance. Row 1 holds headers and data begins on
 				// row 2, using Excel's 1-based cell indices.
-				Excel.Application excelApp = new ApplicationClass();
+				Excel.Application excelApp = new Excel.ApplicationClass();
 				Excel._Workbook excelWorkBook = excelApp.Workbooks.Add(System.Reflection.Missing.Value);
 				Excel._Worksheet excelWorkSheet = (Excel._Worksheet)(excelWorkBook.ActiveSheet);
 

@@ -449,7 +449,7 @@ FROM (
             {
                 // The search result form must already be open in the MDI form under the key
                 // "검색결과". This method reads the person IDs found by its last search.
-                ArrayList alPerson = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                ArrayList alPerson = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                 ArrayList alPersonInfo = new ArrayList();
                 ArrayList alWhereCond = new ArrayList();

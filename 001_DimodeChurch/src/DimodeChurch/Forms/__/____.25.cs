@@ -4,7 +4,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using System.Text;
-using DataAccess=IxveNix.DataAccess.StDataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 using DimodeUtils = IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using static IxveNix.Win.Constants;

@@ -359,7 +359,7 @@ namespace DimodeChurch.Forms.출결
                 InitDataType4();
                 SetDataType4();
 
-                출결.심방출결인쇄 frm = new DimodeChurch.Forms.출결.심방출결인쇄();
+                심방출결인쇄 frm = new DimodeChurch.Forms.출결.심방출결인쇄();
                 frm.Owner = this;
                 frm._printTable1 = _printTable1;
                 frm._printTable2 = _printTable2;

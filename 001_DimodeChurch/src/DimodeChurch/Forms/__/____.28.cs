@@ -9,6 +9,7 @@ using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using Excel = Microsoft.Office.Interop.Excel;
 
 #endregion
 
@@ -680,7 +681,7 @@ namespace DimodeChurch.Forms.출결
                 
                 // This cast yields null if no form is registered under that key, and the next call
                 // then throws into the catch.
-                검색결과 form = (검색결과)_mdiForm._htDockingFormsNew["검색결과"];
+                보기.검색결과 form = (보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"];
 
                 form.PerformClick (strTargetId);
             }

@@ -11,6 +11,7 @@ using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
 using IxveNix.DataAccess;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.출결
 {

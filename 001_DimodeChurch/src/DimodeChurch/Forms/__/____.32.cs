@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Collections;
 using System.Drawing;
-using DataAccess = IxveNix.DataAccess.DataAccessPresenter;
+using DataAccess = IxveNix.Win.DataAccess;
 using IxveNix.DataAccess;
 using Hashtable = System.Collections.Hashtable;
 using DimodeUtils = IxveNix.Win.DimodeUtils;

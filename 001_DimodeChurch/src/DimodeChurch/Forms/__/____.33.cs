@@ -85,15 +85,15 @@ namespace DimodeChurch.Forms.출결
                     // the query stored by this search and not one left from an earlier search.
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).FillPerson((ArrayList)p_clause, (ArrayList)fieldNames, SQLStringBuilder.AndOr.And);
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).FillMainStateCountNewNew(_mdiForm._lastQry, qry2.ToString());
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).MainSelectStateData();
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).FillPerson((ArrayList)p_clause, (ArrayList)fieldNames, SQLStringBuilder.AndOr.And);
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).FillMainStateCountNewNew(_mdiForm._lastQry, qry2.ToString());
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).FillPerson((ArrayList)checkedItems, (ArrayList)fieldNames, SQLStringBuilder.AndOr.Or);
-                    (_mdiForm._htDockingFormsNew["검색결과"] as 검색결과).SetDataToDetailForm();
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).FillPerson((ArrayList)checkedItems, (ArrayList)fieldNames, SQLStringBuilder.AndOr.Or);
+                    (_mdiForm._htDockingFormsNew["검색결과"] as 보기.검색결과).SetDataToDetailForm();
                 }
 
                 string today = IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10();

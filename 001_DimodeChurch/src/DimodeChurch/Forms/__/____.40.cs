@@ -13,6 +13,7 @@ namespace DimodeChurch.Forms.출결
     using System.Reflection;
     using System.Text;
     using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
 
     public partial class 청년출결 : DimodeBaseSDI
     {

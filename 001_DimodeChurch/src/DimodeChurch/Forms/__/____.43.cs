@@ -13,6 +13,7 @@ using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 #endregion
 

@@ -14,6 +14,7 @@ using Microsoft.Win32;
 using System.Security.Cryptography;
 using DimodeChurch.Forms.출결;
 using FastReport;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.출결
 {

@@ -16,6 +16,8 @@ using IxveNix.Common;
 
 using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms.공통;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.출결
 {
@@ -523,9 +525,9 @@ namespace DimodeChurch.Forms.출결
                     // state-count query reads it after FillPerson has set it.
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alOrWhereTmp, alOder, DimodeUtils.SQLStringBuilder.AndOr.And);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, strQueryStat.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alOrWhereTmp, alOder, DimodeUtils.SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, strQueryStat.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {

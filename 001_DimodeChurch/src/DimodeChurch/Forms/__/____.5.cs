@@ -54,36 +54,21 @@ namespace DimodeChurch.Forms.심방
                 }
                 else
                 {
-                    if (IxveNix.Win.DimodeUtils.Constants.Login.V_PERMCODE_VAU) //심양방 : 전체 심방 수정 사용자
+                    if (IxveNix.Win.Constants.Login.V_PERMCODE_VAU) //심양방 : 전체 심방 수정 사용자
                     {
                         this.btnVisitNew.Visible = true;
                         this.btnVisitModify.Visible = true;
                         this.btnVisitDelete.Visible = true;
                     }
-                    else if (IxveNix.Win.DimodeUtils.Constants.Login.V_PERMCODE_VRU && IxveNix.Win.DimodeUtils.Constants.Login.V_PERMCODE_VPU) //심양방 : 등록명단 전체 수정, 본인명단 심방 수정 가능
+                    else if (IxveNix.Win.Constants.Login.V_PERMCODE_VRU && IxveNix.Win.Constants.Login.V_PERMCODE_VPU) //심양방 : 등록명단 전체 수정, 본인명단 심방 수정 가능
                     {
-                        if (IxveNix.Win.DimodeUtils.Constants.VisitRange(this.txtID.Text, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeLevel, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeStrLevel1, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeStrLevel2, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeStrLevel3)) //본인 담당인 경우
+                        if (IxveNix.Win.Constants.VisitRange(this.txtID.Text, IxveNix.Win.Constants.Login.m_RangeLevel, IxveNix.Win.Constants.Login.m_RangeStrLevel1, IxveNix.Win.Constants.Login.m_RangeStrLevel2, IxveNix.Win.Constants.Login.m_RangeStrLevel3)) //본인 담당인 경우
                         {
                             this.btnVisitNew.Visible = true;
                             this.btnVisitModify.Visible = true;
                             this.btnVisitDelete.Visible = true;
                         }
-                        else if (IxveNix.Win.DimodeUtils.Constants.VisitMy(DvHistoryVisit.CurrentRow.Cells["U"].Value.ToString()))
-                        {
-                            this.btnVisitNew.Visible = true;
-                            this.btnVisitModify.Visible = true;
-                            this.btnVisitDelete.Visible = true;
-                        }
-                        else
-                        {
-                            this.btnVisitNew.Visible = false;
-                            this.btnVisitModify.Visible = false;
-                            this.btnVisitDelete.Visible = false;
-                        }
-                    }
-                    else if (IxveNix.Win.DimodeUtils.Constants.Login.V_PERMCODE_VRU) //심양방 : 등록명단 전체 수정 가능
-                    {
-                        if (IxveNix.Win.DimodeUtils.Constants.VisitRange(this.txtID.Text, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeLevel, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeStrLevel1, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeStrLevel2, IxveNix.Win.DimodeUtils.Constants.Login.m_RangeStrLevel3)) //본인 담당인 경우
+                        else if (IxveNix.Win.Constants.VisitMy(DvHistoryVisit.CurrentRow.Cells["U"].Value.ToString()))
                         {
                             this.btnVisitNew.Visible = true;
                             this.btnVisitModify.Visible = true;
@@ -96,9 +81,24 @@ namespace DimodeChurch.Forms.심방
                             this.btnVisitDelete.Visible = false;
                         }
                     }
-                    else if (IxveNix.Win.DimodeUtils.Constants.Login.V_PERMCODE_VPU) //심양방 : 본인 명단 심방 수정 가능
+                    else if (IxveNix.Win.Constants.Login.V_PERMCODE_VRU) //심양방 : 등록명단 전체 수정 가능
                     {
-                        if (IxveNix.Win.DimodeUtils.Constants.VisitMy(DvHistoryVisit.CurrentRow.Cells["U"].Value.ToString()))
+                        if (IxveNix.Win.Constants.VisitRange(this.txtID.Text, IxveNix.Win.Constants.Login.m_RangeLevel, IxveNix.Win.Constants.Login.m_RangeStrLevel1, IxveNix.Win.Constants.Login.m_RangeStrLevel2, IxveNix.Win.Constants.Login.m_RangeStrLevel3)) //본인 담당인 경우
+                        {
+                            this.btnVisitNew.Visible = true;
+                            this.btnVisitModify.Visible = true;
+                            this.btnVisitDelete.Visible = true;
+                        }
+                        else
+                        {
+                            this.btnVisitNew.Visible = false;
+                            this.btnVisitModify.Visible = false;
+                            this.btnVisitDelete.Visible = false;
+                        }
+                    }
+                    else if (IxveNix.Win.Constants.Login.V_PERMCODE_VPU) //심양방 : 본인 명단 심방 수정 가능
+                    {
+                        if (IxveNix.Win.Constants.VisitMy(DvHistoryVisit.CurrentRow.Cells["U"].Value.ToString()))
                         {
                             this.btnVisitNew.Visible = true;
                             this.btnVisitModify.Visible = true;

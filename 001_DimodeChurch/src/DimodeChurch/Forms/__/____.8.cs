@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win.Controls;
 
 #endregion
 

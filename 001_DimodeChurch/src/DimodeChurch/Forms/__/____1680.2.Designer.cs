@@ -9,7 +9,7 @@ using IxveNix.Common;
 using IxveNix.Win.Controls;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
-using DataAccess = IxveNix.Win.DataAccess.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 
 namespace DimodeChurch.Forms.통계

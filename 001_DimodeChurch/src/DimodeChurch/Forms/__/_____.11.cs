@@ -36,7 +36,7 @@ namespace DimodeChurch.Forms.인쇄 {
                 StringBuilder stbQuery = new StringBuilder();
 
                 if(!radioEmpty.Checked) {
-                    IsExistData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    IsExistData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if(!IsExistData) {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
                         return;
@@ -79,7 +79,7 @@ namespace DimodeChurch.Forms.인쇄 {
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs1();
+                    hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs1();
                     pidstr = String.Join(",", hids.ToArray());
                 } else if(radioSELECT.Checked) {
                     String currentPid3 = String.Empty;
@@ -94,14 +94,14 @@ namespace DimodeChurch.Forms.인쇄 {
 
                     _seqNo = 1;
 
-                    IsExistData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    IsExistData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if(!IsExistData) {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs1();
+                    hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs1();
                     pidstr = String.Join(",", hids.ToArray());
                 }
 
@@ -318,7 +318,7 @@ namespace DimodeChurch.Forms.인쇄 {
             try {
                 Boolean IsExistData = false;
                 if(!radioEmpty.Checked) {
-                    IsExistData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    IsExistData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if(!IsExistData) {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
                         return;
@@ -420,8 +420,8 @@ namespace DimodeChurch.Forms.인쇄 {
                     _mdiForm.ShowResForm("검색결과");
                     // Member IDs feed the personal, education, group and history tables, while
                     // household IDs feed only the family table.
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList hids1 = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList hids1 = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                     InitDataPFast();
                     foreach(String pid in hids) {
                         SetDataPFast(pid);
@@ -460,15 +460,15 @@ namespace DimodeChurch.Forms.인쇄 {
 
                     // A selection print stops before any table is touched when nothing is selected
                     // in the result list.
-                    IsExistData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    IsExistData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if(!IsExistData) {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList hids1 = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList hids1 = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                     InitDataPFast();
                     foreach(string pid in hids) {
                         SetDataPFast(pid);
@@ -541,7 +541,7 @@ namespace DimodeChurch.Forms.인쇄 {
             // empty result list blocks every mode.
             try {
                 Boolean IsExistData =
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
 
                 if(!IsExistData) {
                     InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -574,8 +574,8 @@ namespace DimodeChurch.Forms.인쇄 {
                     _seqNo = 1;
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList hids1 = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList hids1 = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
 
                     InitDataFamFast();
                     foreach(String pid in hids1) {
@@ -585,15 +585,15 @@ namespace DimodeChurch.Forms.인쇄 {
                     _seqNo = 1;
 
                     IsExistData =
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if(!IsExistData) {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList hids1 = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList hids1 = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
 
                     InitDataFamFast();
                     foreach(String pid in hids1) {

@@ -28,7 +28,7 @@ namespace DimodeChurch.Forms.인쇄
                 // current-member mode, which reads from the personal form rather than the results.
                 if (!radioEmpty.Checked)
                 {
-                    exist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    exist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if (exist == false)
                     {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -124,9 +124,9 @@ namespace DimodeChurch.Forms.인쇄
 
                     // Brings the search-result form forward before its lists are read.
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList searchedPIDList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList searchedHIDList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
-                    ArrayList searchedRidList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedRids();
+                    ArrayList searchedPIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedHIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedRidList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedRids();
 
                     //환경변수 세팅
                     InitDataPFast();
@@ -169,7 +169,7 @@ namespace DimodeChurch.Forms.인쇄
 
                     // Selection mode also checks that at least one row is selected, after the
                     // general check that results exist.
-                    exist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    exist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (exist == false)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -178,10 +178,10 @@ namespace DimodeChurch.Forms.인쇄
 
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList searchedPIDList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList searchedPIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
                     // The household list here comes from the searched rows, not the selected ones.
-                    ArrayList searchedHIDList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
-                    ArrayList searchedRidList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedRids();
+                    ArrayList searchedHIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedRidList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedRids();
 
                     //환경변수 세팅
                     InitDataPFast();
@@ -268,7 +268,7 @@ namespace DimodeChurch.Forms.인쇄
                 bool exist = false;
                 if (!radioEmpty.Checked)
                 {
-                    exist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    exist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if (exist == false)
                     {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -320,7 +320,7 @@ namespace DimodeChurch.Forms.인쇄
                     _seqNo = 1;
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList searchedPIDList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedPIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                     //환경변수 세팅
                     InitDataPFast();
@@ -337,7 +337,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
 
-                    exist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    exist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (exist == false)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -346,7 +346,7 @@ namespace DimodeChurch.Forms.인쇄
 
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList searchedPIDList = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList searchedPIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                     //환경변수 세팅
                     InitDataPFast();

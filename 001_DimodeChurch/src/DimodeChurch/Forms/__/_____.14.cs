@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace DimodeChurch.Forms.인쇄
 {
 
-    public partial class 교적부인쇄 : DimodeChurch.Forms.인쇄.DimodeBaseSDI
+    public partial class 교적부인쇄 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// Builds the layout radios, target choices, visit-count and title boxes; radioList1 and

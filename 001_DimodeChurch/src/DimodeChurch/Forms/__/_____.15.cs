@@ -405,7 +405,7 @@ namespace DimodeChurch.Forms.인쇄
         {
             try
             {
-                bool bExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool bExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
 
                 if (!bExist)
                 {
@@ -418,7 +418,7 @@ namespace DimodeChurch.Forms.인쇄
                     _seqNo = 1;
                     _mdiForm.ShowResForm("검색결과");
 
-                    ArrayList alTarget = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchPidByDataGridViewRowDatas();
+                    ArrayList alTarget = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchPidByDataGridViewRowDatas();
 
                     InitDataType();
                     SetEmptyData();
@@ -435,7 +435,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
 
-                    bExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    bExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
 
                     if (!bExist)
                     {
@@ -445,7 +445,7 @@ namespace DimodeChurch.Forms.인쇄
 
                     _mdiForm.ShowResForm("검색결과");
 
-                    ArrayList alTarget = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPidByDataGridViewRowDatas();
+                    ArrayList alTarget = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPidByDataGridViewRowDatas();
 
                     InitDataType();
                     SetEmptyData();
@@ -479,7 +479,7 @@ namespace DimodeChurch.Forms.인쇄
                 btn_Preview.Enabled = false;
                 btnPrint.Enabled = false;
 
-                bool bExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool bExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
 
                 if (!bExist)
                 {
@@ -509,7 +509,7 @@ namespace DimodeChurch.Forms.인쇄
                     _seqNo = 1;
                     _mdiForm.ShowResForm("검색결과");
 
-                    ArrayList alTarget = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchPidByDataGridViewRowDatas();
+                    ArrayList alTarget = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchPidByDataGridViewRowDatas();
 
                     // The schema is rebuilt before the blank rows are added, so blank labels
                     // always come first and take the lowest SEQNO values.
@@ -530,7 +530,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
 
-                    bExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    bExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
 
                     if (!bExist)
                     {
@@ -540,7 +540,7 @@ namespace DimodeChurch.Forms.인쇄
 
                     _mdiForm.ShowResForm("검색결과");
 
-                    ArrayList alTarget = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPidByDataGridViewRowDatas();
+                    ArrayList alTarget = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPidByDataGridViewRowDatas();
 
                     InitDataTypeFastReport();
                     SetEmptyData();
@@ -1059,16 +1059,16 @@ namespace DimodeChurch.Forms.인쇄
                     // The state-count display path keeps the last query on the MDI form. The other
                     // path fills the grid directly.
                     _mdiForm._lastQry = query.ToString();
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(query.ToString(), stateQuery.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(query.ToString(), stateQuery.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
 
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(query.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(query.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
 
             }
@@ -1145,16 +1145,16 @@ namespace DimodeChurch.Forms.인쇄
                     string prevButtonName = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("MDIFORM", "STATEBTNTAGNAME");
 
                     _mdiForm._lastQry = query.ToString();
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(query.ToString(), stateQuery.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(query.ToString(), stateQuery.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
 
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(query.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(query.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
             }
             catch (Exception E)

@@ -9,7 +9,7 @@ using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
 using static IxveNix.Win.Constants;
 
-using DataAccess = IxveNix.DataAccess.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 
 namespace DimodeChurch.Forms.통계
 {

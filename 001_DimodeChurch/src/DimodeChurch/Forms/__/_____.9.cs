@@ -11,7 +11,6 @@ namespace DimodeChurch.Forms.인쇄
 {
     public partial class 교적부인쇄 : DimodeBaseSDI
     {
-        private DimodeRadioButton radioPicType55;
 
         #region 교적부 상세 Fast로 인쇄
 

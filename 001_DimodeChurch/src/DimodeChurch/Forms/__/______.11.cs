@@ -9,10 +9,8 @@ using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 
-using Interop.Excel;
 using IxveNix.Win;
 
-using _Excel = Interop.Excel;
 #endregion
 
 namespace DimodeChurch.Forms.출결

@@ -425,7 +425,7 @@ namespace DimodeChurch.Forms.출결
             try
             {
                 timeWeek.Value = DimodeDate.GetServerYearMonthDay10();
-                _mdiForm = ((DimodeChurch.MDIForm)Owner)._mdiForm;
+                _mdiForm = ((DimodeChurch.Forms.MDIForm)Owner)._mdiForm;
 
                 DefineLists.FillDefineItemLv1ListType1(ref cboState, TblNm.STATE);
                 DefineLists.FillState1New(ref cboState1, TblNm.STATE);

@@ -12,6 +12,7 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using IxveNix.Win;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 
 namespace DimodeChurch.Forms.출결
@@ -216,7 +217,7 @@ namespace DimodeChurch.Forms.출결
                     }
                     else if (Constants.Login.V_PERMCODE_VRU)//구역 심방수정 
                     {
-                        if (DimodeChurch.Utils.Constants.VisitRange(
+                        if (Constants.VisitRange(
             this.txtID.Text,
             Constants.Login.m_RangeLevel,
             Constants.Login.m_RangeStrLevel1,

@@ -220,17 +220,17 @@ namespace DimodeChurch.Forms.출결
                     // earlier search.
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alParameterNew, alHeaderC, SQLStringBuilder.AndOr.And);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sbQueryNewStateCnt.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alParameterNew, alHeaderC, SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sbQueryNewStateCnt.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 
                 }
                 else
                 {
                     // In the other mode each ID is a separate condition joined with OR.
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(arrayList, alHeaderC, SQLStringBuilder.AndOr.Or);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(arrayList, alHeaderC, SQLStringBuilder.AndOr.Or);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
 
                 string LogYEARMONTHDAY = DimodeDate.GetServerYearMonthDay10();

@@ -463,13 +463,13 @@ namespace DimodeChurch.Forms.출결
                     // The docked "검색결과" form is shown first so the hashtable entry exists before
                     // it is cast and used.
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alWhereCoreWorkers, alOrder, SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alWhereCoreWorkers, alOrder, SQLStringBuilder.AndOr.And);
 
 
 
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, GetCoreStateSql1.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, GetCoreStateSql1.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 
                 }
                 else

@@ -13,7 +13,6 @@ namespace DimodeChurch.Forms.출결
     using System.Linq;
     using System.Windows.Forms.VisualStyles;
     using Codec = ThoughtWorks.QRCode.Codec;
-    using Data = ThoughtWorks.QRCode.Codec.Data;
 
     using Excel = Microsoft.Office.Interop.Excel;
     using IxveNix.Win;

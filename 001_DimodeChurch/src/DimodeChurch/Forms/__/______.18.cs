@@ -10,6 +10,7 @@ namespace DimodeChurch.Forms.출결
     using IxveNix.Win.Controls;
     using IxveNix.Win.DimodeUtils;
 using IxveNix.Win;
+using Excel = Microsoft.Office.Interop.Excel;
 
     /// <summary>
     /// 예배출결 클래스입니다.

@@ -11,7 +11,7 @@ namespace DimodeChurch.Forms.출결
     /// <summary>
     /// 출석인쇄 화면
     /// </summary>
-    public class 청년출결인쇄 : DimodeChurch.Forms.공통.DimodeBaseSDI
+    public class 청년출결인쇄 : DimodeChurch.Forms.DimodeBaseSDI
     {
         #region << 중요 컴포넌트 >>
 

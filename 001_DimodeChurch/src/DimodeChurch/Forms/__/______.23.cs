@@ -412,7 +412,7 @@ namespace DimodeChurch.Forms.출결
                 sb.AppendLine(" AND " + StDf.TRANGECODETO);
                 sb.AppendLine(" ORDER BY [ID] ");
 
-                DataSet num = this.DataAccess.GetDataSet(sb.ToString());
+                DataSet num = DataAccess.GetDataSet(sb.ToString());
                 // With no departments for the selected year, the statistics table stays empty and
                 // is still printed.
                 if(num.Tables[0].Rows.Count == 0)
@@ -620,7 +620,7 @@ namespace DimodeChurch.Forms.출결
 
                     // sender must be a DimodeFlatButton, because its text is recorded as the
                     // action name.
-                    int result = this.DataAccess.Execute(query, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
+                    int result = DataAccess.Execute(query, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
 
                     // 로그 기록
                     ArrayList newItems = new ArrayList();
@@ -634,7 +634,7 @@ namespace DimodeChurch.Forms.출결
                     newItems.Add(new DictionaryEntry("ATTGBN", "수요출결"));
                     String newQuery = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, newItems);
                     // The log row is written whatever the update's result was.
-                    int newResult = this.DataAccess.Execute(newQuery, this.Name, "전체출석", "-1", "없음");
+                    int newResult = DataAccess.Execute(newQuery, this.Name, "전체출석", "-1", "없음");
                 }
 
                 // 검색된 교인 전체를 출석처리 했으며 현재 데이터로 다시 보여준다
@@ -686,7 +686,7 @@ namespace DimodeChurch.Forms.출결
                     whereClause.Add(new DictionaryEntry("YEAR", year));
                     String query = SQLStringBuilder.GetUpdateClause(TblNm.ATT_WEN, items, whereClause);
 
-                    int result = this.DataAccess.Execute(query, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
+                    int result = DataAccess.Execute(query, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
 
                     // 로그 기록
                     ArrayList newItems = new ArrayList();
@@ -699,7 +699,7 @@ namespace DimodeChurch.Forms.출결
                     newItems.Add(new DictionaryEntry("ATT", ""));
                     newItems.Add(new DictionaryEntry("ATTGBN", "수요출결"));
                     String newQuery = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, newItems);
-                    int newResult = this.DataAccess.Execute(newQuery, this.Name, "전체결석", "-1", "없음");
+                    int newResult = DataAccess.Execute(newQuery, this.Name, "전체결석", "-1", "없음");
                 }
 
                 // 검색된 교인 전체를 결석처리 했으며 현재 데이터로 다시 보여준다

@@ -11,6 +11,7 @@ using System.Collections;
 using System.Text;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.활동
 {

@@ -879,7 +879,7 @@ AND [STATE] IN ('교인') AND AGE NOT IN ('71') ";
                 this.btn_Preview.Enabled = false;
                 this.btnPrint.Enabled = false;
 
-                bool isExistData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool isExistData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                 if (isExistData == false)
                 {
                     this.InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -920,8 +920,8 @@ AND [STATE] IN ('교인') AND AGE NOT IN ('71') ";
                 {
                     _seqNo = 1;
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList arrSearchPid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList arrSearchHid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList arrSearchPid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList arrSearchHid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
 
                     this.InitDataType1();
 
@@ -935,15 +935,15 @@ AND [STATE] IN ('교인') AND AGE NOT IN ('71') ";
                 {
                     _seqNo = 1;
 
-                    isExistData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isExistData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (isExistData == false)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList arrSearchPid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList arrSearchHid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList arrSearchPid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList arrSearchHid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
 
                     this.InitDataType1();
 
@@ -969,7 +969,7 @@ AND [STATE] IN ('교인') AND AGE NOT IN ('71') ";
         {
             try
             {
-                bool isExistData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool isExistData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                 if (isExistData == false)
                 {
                     this.InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -1010,8 +1010,8 @@ AND [STATE] IN ('교인') AND AGE NOT IN ('71') ";
                 {
                     _seqNo = 1;
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList arrSearchPid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList arrSearchHid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList arrSearchPid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList arrSearchHid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
 
                     this.InitDataFast();
 
@@ -1024,15 +1024,15 @@ AND [STATE] IN ('교인') AND AGE NOT IN ('71') ";
                 else if (radioSELECT.Checked == true)
                 {
                     _seqNo = 1;
-                    isExistData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isExistData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (isExistData == false)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList arrSearchPid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList arrSearchHid = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList arrSearchPid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList arrSearchHid = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                     this.InitDataFast();
 
                     foreach (string hid in arrSearchHid)

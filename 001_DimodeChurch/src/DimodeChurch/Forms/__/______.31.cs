@@ -13,7 +13,7 @@ namespace DimodeChurch.Forms.인쇄
     /// <summary>
     /// 주소라벨인쇄에 대한 요약 설명입니다.
     /// </summary>
-    public class 주소라벨인쇄 : global::DimodeBaseSDI
+    public class 주소라벨인쇄 : DimodeChurch.Forms.DimodeBaseSDI
     {
         private MDIForm _mdiForm = null;
 
@@ -371,7 +371,7 @@ namespace DimodeChurch.Forms.인쇄
             {
                 // This path builds _printTable the same way as PrintDataFastReport but opens no
                 // report window and ignores printMode.
-                bool hasData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool hasData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                 if (!hasData)
                 {
                     this.InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -415,7 +415,7 @@ namespace DimodeChurch.Forms.인쇄
                     this._mdiForm.ShowResForm("검색결과");
                     // ShowResForm is called before reading the PIDs, so the 검색결과 form is shown
                     // whenever its list is used.
-                    ArrayList targetPIDs = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList targetPIDs = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                     this.InitDataFast();
                     this.SetEmptyData();
@@ -429,14 +429,14 @@ namespace DimodeChurch.Forms.인쇄
                 else if (this.radioSELECT.Checked)
                 {
                     this._seqNo = 1;
-                    hasData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    hasData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (!hasData)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList targetPIDs = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList targetPIDs = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                     this.InitDataFast();
                     this.SetEmptyData();
@@ -589,7 +589,7 @@ namespace DimodeChurch.Forms.인쇄
             {
                 // This check runs before the mode dispatch, so when the 검색결과 list is empty even
                 // the current-member mode prints nothing.
-                bool hasData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool hasData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                 if (!hasData)
                 {
                     this.InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -637,7 +637,7 @@ namespace DimodeChurch.Forms.인쇄
                     this._seqNo = 1;
 
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList targetPIDs = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList targetPIDs = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                     this.InitDataFast();
                     this.SetEmptyData();
@@ -658,14 +658,14 @@ namespace DimodeChurch.Forms.인쇄
                     this._seqNo = 1;
                     // The selection is checked before the result form is shown, so an empty
                     // selection stops here with a message.
-                    hasData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    hasData = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (!hasData)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList targetPIDs = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList targetPIDs = ((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                     this.InitDataFast();
                     this.SetEmptyData();

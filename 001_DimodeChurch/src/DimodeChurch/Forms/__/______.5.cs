@@ -173,7 +173,7 @@ namespace DimodeChurch.Forms.통계 {
                 if (!txtCode.Text.Equals("")) sbCashCodeList.AppendLine(" AND CODE = " + Convert.ToInt64(txtCode.Text.Trim()));
                 sbCashCodeList.AppendLine(" ORDER BY CODE ");
 
-                DataSet dsCashCodeList = IxveNix.DataAccess.DataAccess.GetDataSet(sbCashCodeList.ToString());
+                DataSet dsCashCodeList = IxveNix.Win.DataAccess.GetDataSet(sbCashCodeList.ToString());
 
                 foreach (DataRow drCashCodeList in dsCashCodeList.Tables[0].Rows) {
                     sbFTotal.AppendLine(String.Format(sbOutputTotalFormat, drCashCodeList["CODE"].ToString()));
@@ -187,7 +187,7 @@ namespace DimodeChurch.Forms.통계 {
                 string strSql = sbFStatistics.ToString();
                 string strMergeSql = String.Format(strSql, sbFDesc.ToString(), sbFTotal.ToString(), comboYear.Text, this.CASHGUBUNBASIC, this.CASHGUBUNEACH);
 
-                DataSet dsFMerge = IxveNix.DataAccess.DataAccess.GetDataSet(strMergeSql);
+                DataSet dsFMerge = IxveNix.Win.DataAccess.GetDataSet(strMergeSql);
                 DataTable dtFIOData = dsFMerge.Tables[0];
                 dtFIOData.Columns.Add(new DataColumn("항목합계", typeof(int)));
 

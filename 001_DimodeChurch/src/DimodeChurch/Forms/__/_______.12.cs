@@ -251,7 +251,7 @@ namespace DimodeChurch.Forms.인쇄
 				StringBuilder sb=new StringBuilder();
 				// Every mode requires the search result window to hold data, even when printing
 				// only the current person.
-				bool isExist=((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+				bool isExist=((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
 				if (!isExist)
 				{
 					InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -291,7 +291,7 @@ namespace DimodeChurch.Forms.인쇄
 						// added or logged.
 						if (this.radio1.Checked || radio2.Checked || radio4.Checked)
 						{
-							bool isbapt=IxveNix.Win.DimodeUtils.PTable.isSaemoonanBaptChurch(targetPID);
+							bool isbapt=IxveNix.Win.DimodeUtils.PTable.isLanderelBaptChurch(targetPID);
 							if (!isbapt)
 							{
 								InformationMessage("타교회에서 세례 받은 분을 제외하세요.[" + targetName + "]");
@@ -301,7 +301,7 @@ namespace DimodeChurch.Forms.인쇄
 
 						if (this.radio5.Checked)
 						{
-							bool isbapt=IxveNix.Win.DimodeUtils.PTable.isSaemoonanipGyoChurch(targetPID);
+							bool isbapt=IxveNix.Win.DimodeUtils.PTable.isLanderelipGyoChurch(targetPID);
 							if (!isbapt)
 							{
 								InformationMessage("신급이 입교가 아닌 분들을 제외하세요.[" + targetName + "]");
@@ -344,7 +344,7 @@ namespace DimodeChurch.Forms.인쇄
 				}
 				else if (this.radioSELECT.Checked)
 				{
-					isExist=((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+					isExist=((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
 					if (!isExist)
 					{
 						InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -355,7 +355,7 @@ namespace DimodeChurch.Forms.인쇄
 					this._mdiForm.ShowResForm("검색결과");
 
 
-					ArrayList selectedArrayList=((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+					ArrayList selectedArrayList=((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 				
 					if (StDf.C_ENV.Trim().ToLower().Equals("saemoonan"))
 					{
@@ -364,7 +364,7 @@ namespace DimodeChurch.Forms.인쇄
 							sb=new StringBuilder();
 							foreach (string pid in selectedArrayList)
 							{
-								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isSaemoonanBaptChurch(pid);
+								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isLanderelBaptChurch(pid);
 								if (!isbapt)
 								{
 									string name=IxveNix.Win.DimodeUtils.PTable.GetNameById(pid);
@@ -385,7 +385,7 @@ namespace DimodeChurch.Forms.인쇄
 							sb=new StringBuilder();
 							foreach (string pid in selectedArrayList)
 							{
-								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isSaemoonanipGyoChurch(pid);
+								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isLanderelipGyoChurch(pid);
 								if (!isbapt)
 								{
 									string name=IxveNix.Win.DimodeUtils.PTable.GetNameById(pid);
@@ -426,7 +426,7 @@ namespace DimodeChurch.Forms.인쇄
 				else if (this.radioSEARCH.Checked)
 				{
 					this._mdiForm.ShowResForm("검색결과");
-					ArrayList searchedPIDs=((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+					ArrayList searchedPIDs=((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
 					if (StDf.C_ENV.Trim().ToLower().Equals("saemoonan"))
 					{
@@ -435,7 +435,7 @@ namespace DimodeChurch.Forms.인쇄
 							sb=new StringBuilder();
 							foreach (string pid in searchedPIDs)
 							{
-								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isSaemoonanBaptChurch(pid);
+								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isLanderelBaptChurch(pid);
 								if (!isbapt)
 								{
 									string name=IxveNix.Win.DimodeUtils.PTable.GetNameById(pid);
@@ -454,7 +454,7 @@ namespace DimodeChurch.Forms.인쇄
 							sb=new StringBuilder();
 							foreach (string pid in searchedPIDs)
 							{
-								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isSaemoonanipGyoChurch(pid);
+								bool isbapt=IxveNix.Win.DimodeUtils.PTable.isLanderelipGyoChurch(pid);
 								if (!isbapt)
 								{
 									string name=IxveNix.Win.DimodeUtils.PTable.GetNameById(pid);

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win;
 using AxLGUBASEOPENAPILib;
-using ErrControl = IxveNix.Win.ErrControl;
 using IxveNix.DataAccess;
 using IxveNix.Win.Controls;
 using IxveNix.Common;

@@ -216,7 +216,7 @@ namespace DimodeChurch.Forms.인쇄
                 StringBuilder scriptNotIncluded = new StringBuilder();
                 // Even the current-member mode needs the search-result pane to report data before
                 // anything prints.
-                bool isExistData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool isExistData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                 if (isExistData == false)
                 {
                     InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -294,7 +294,7 @@ namespace DimodeChurch.Forms.인쇄
                 else if (radioSELECT.Checked)
                 {
                     #region 선택된 교인 출력
-                    isExistData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isExistData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (isExistData == false)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -302,7 +302,7 @@ namespace DimodeChurch.Forms.인쇄
                     }
                     // Brings the search-result pane to the front before its selection is read.
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList selectedPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList selectedPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                     if (StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                     {
@@ -373,7 +373,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     #region 검색된 교인 출력
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList searchedPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                     if (StDf.C_ENV.Trim().ToLower().Equals("landerel"))
                     {

@@ -221,7 +221,7 @@ namespace DimodeChurch.Forms.인쇄
                 // included, stops when 검색결과 holds no data. 검색결과 must already be registered in
                 // _htDockingFormsNew under that key; a missing entry ends in a
                 // NullReferenceException caught below.
-                var exist = (((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistData());
+                var exist = (((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistData());
                 if (!exist)
                 {
                     InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -264,7 +264,7 @@ namespace DimodeChurch.Forms.인쇄
                 else if (radioSEARCH.Checked)
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    var targetPIDS = ((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    var targetPIDS = ((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                     InitData();
                     var targetNumber = 1;
                     if (!txtNUMBER.Text.Equals("")) targetNumber = Convert.ToInt32(txtNUMBER.Text);
@@ -280,14 +280,14 @@ namespace DimodeChurch.Forms.인쇄
                 else if (radioSELECT.Checked)
                 {
                     // The selected-members mode also needs at least one selected row.
-                    exist = (((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData());
+                    exist = (((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData());
                     if (!exist)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     _mdiForm.ShowResForm("검색결과");
-                    var targetPIDS = ((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    var targetPIDS = ((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
                     InitData();
                     var targetNumber = 1;
                     if (!txtNUMBER.Text.Equals("")) targetNumber = Convert.ToInt32(txtNUMBER.Text);
@@ -318,7 +318,7 @@ namespace DimodeChurch.Forms.인쇄
             {
                 _seqNo = 1;
 
-                var exist = (((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistData());
+                var exist = (((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistData());
                if (!exist)
                 {
                     InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -374,7 +374,7 @@ namespace DimodeChurch.Forms.인쇄
                     
 
                     _mdiForm.ShowResForm("검색결과");
-                    var targetPIDS = ((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    var targetPIDS = ((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                     InitDataFastReport();
                     var targetNumber = 1;
                     if (!txtNUMBER.Text.Equals("")) targetNumber = Convert.ToInt32(txtNUMBER.Text);
@@ -403,14 +403,14 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (radioSELECT.Checked)
                 {
-                    exist = (((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData());
+                    exist = (((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData());
                     if (!exist)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     _mdiForm.ShowResForm("검색결과");
-                    var targetPIDS = ((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    var targetPIDS = ((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
                     InitDataFastReport();
                     var targetNumber = 1;
                     if (!txtNUMBER.Text.Equals("")) targetNumber = Convert.ToInt32(txtNUMBER.Text);

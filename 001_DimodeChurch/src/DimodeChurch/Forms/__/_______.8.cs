@@ -87,18 +87,18 @@ namespace DimodeChurch.Forms.인쇄
 				int cnt = 0;
                 //현재상태 정상화
 				sql = " UPDATE " + tbl + " SET " + tbl + ".RVORD = 999999 ";
-				cnt = IxveNix.Win.DataAccess.DataAccess.Execute(sql, Name, "인쇄");
+				cnt = IxveNix.Win.DataAccess.Execute(sql, Name, "인쇄");
 
 				// Copies the order from RVD for every member with a non-empty RVNAME.
 				sql = " update " + tbl + " SET " + tbl + ".RVORD = [RVD].[ord] from " + tbl + " INNER JOIN RVD ON RVD.NAME = " + tbl + ".RVNAME WHERE " + tbl + ".RVNAME <> ''";
-				cnt = IxveNix.Win.DataAccess.DataAccess.Execute(sql, Name, "인쇄");
+				cnt = IxveNix.Win.DataAccess.Execute(sql, Name, "인쇄");
 
 				// Then every other member of a household that has a 구역장 or 권찰 (same HID) takes
 				// that person's RVORD, so the family sorts together with that person.
 				sql = "update " + tbl + " SET " + tbl + ".RVORD=A.RVORD from " + tbl + " INNER JOIN ";
 				sql += " (SELECT ID,HID,RVORD  from " + tbl + " WHERE (RVNAME = '구역장' OR  RVNAME = '권찰')) AS A";
 				sql += " ON P.HID =A.HID Where " + tbl + ".ID <> a.ID";
-				cnt = IxveNix.Win.DataAccess.DataAccess.Execute(sql, Name, "인쇄");
+				cnt = IxveNix.Win.DataAccess.Execute(sql, Name, "인쇄");
 
                   //데이터가 없으면
 
@@ -110,7 +110,7 @@ namespace DimodeChurch.Forms.인쇄
                 // including the current-person mode.
                 if (!((교적부인쇄)this.ParentForm).radioEmpty.Checked)
                 {
-                    exsit = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    exsit = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if (!exsit)
                     {
                         InformationMessage("출력할 데이터가 존재하지 않습니다."); return;
@@ -165,8 +165,8 @@ namespace DimodeChurch.Forms.인쇄
                     _seqNo = 1;
 
                     _mdiForm.ShowResForm("검색결과");
-                    _searchedPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-					if (radioList5.Checked) _searchedHIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    _searchedPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+					if (radioList5.Checked) _searchedHIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                     //인쇄할 자료 만들기
 					InitDataPFast();
                     foreach (string targetPID in _searchedPIDs)
@@ -179,14 +179,14 @@ namespace DimodeChurch.Forms.인쇄
                     _seqNo = 1;
                     // The selection is checked before the result window is brought up, after the
                     // general data check above.
-                    exsit = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    exsit = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (!exsit)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다."); return;
                     }
                     _mdiForm.ShowResForm("검색결과");
-                    _searchedPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-					if (radioList5.Checked) _searchedHIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    _searchedPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+					if (radioList5.Checked) _searchedHIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                     //인쇄할 자료 만들기
 					InitDataPFast();
                     foreach (string targetPID in _searchedPIDs)
@@ -303,7 +303,7 @@ namespace DimodeChurch.Forms.인쇄
 
                 if (radioList1.Checked || radioList2.Checked)
                 {
-                    myDataSet = DataAccess.GetDataSet(PTable.GetSampleIxsavan());
+                    myDataSet = DataAccess.GetDataSet(PTable.GetSampleNrjch());
                 }
                 else if (radioList3.Checked || radioList5.Checked)
                 {
@@ -543,7 +543,7 @@ namespace DimodeChurch.Forms.인쇄
                     newDataRow["BUNJI"] = thisRow["BUNJI"];
                     // Parts are joined with single spaces, so an empty part leaves a double space.
                     newDataRow["ADDR"] = thisRow["SIDO"] + " " + thisRow["GUGUN"] + " " + thisRow["DONG"] + " " + thisRow["BUNJI"];
-                    newDataRow["FAM"] = PTable.GetFamilyIxsavan(thisRow["ID"].ToString());
+                    newDataRow["FAM"] = PTable.GetFamilyNrjch(thisRow["ID"].ToString());
 					newDataRow["RVORD"] = thisRow["RVORD"];
                     _printTable.Rows.Add(newDataRow);
                 }

@@ -77,7 +77,7 @@ namespace DimodeChurch.Forms.인쇄
                 if (((교적부인쇄)this.ParentForm).radioEmpty.Checked == false)
                 {
                     //데이터 존재여부 체크
-                    isData = ((검색결과)((MDIForm)_mdiForm)._htDockingFormsNew["검색결과"]).IsExistData();
+                    isData = ((보기.검색결과)((MDIForm)_mdiForm)._htDockingFormsNew["검색결과"]).IsExistData();
                     if (isData == false)
                     {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -151,8 +151,8 @@ namespace DimodeChurch.Forms.인쇄
                     _seqNo = 1;
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList searchPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList searchHIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchHIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
 
                     InitDataPFast();
                     foreach (string targetPID in searchPIDs)
@@ -180,15 +180,15 @@ namespace DimodeChurch.Forms.인쇄
 
                     // Selection is checked before the result form is shown, so an empty selection
                     // returns without showing it.
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (isData == false)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList searchPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList searchHIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList searchPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList searchHIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
 
                     InitDataPFast();
                     foreach (string targetPID in searchPIDs)

@@ -217,15 +217,15 @@ namespace DimodeChurch.Forms.활동
 
                         _mdiForm.ShowResForm("검색결과");
 
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"])
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"])
                             .FillMainStateCountNewNew(query.ToString(), statecnt.ToString());
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                     }
                     else
                     {
                         _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(query.ToString());
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(query.ToString());
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                     }
 
 

@@ -9,7 +9,6 @@ using static IxveNix.Win.Constants;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using System.Data.SqlClient;
-using IxveNix.Win.Constants.Callrabi;
 
 
 namespace DimodeChurch.Forms.교육

@@ -6,6 +6,7 @@ using IxveNix.DataAccess;
 using ThoughtWorks.QRCode;
 using CodeVendor.Controls;
 using IxveNix.Win.Controls;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.활동
 {

@@ -266,7 +266,7 @@ namespace DimodeChurch.Forms.인쇄
                 _seqNo = 1;
 
                 // Even current-member mode needs data in the search results form before it prints.
-                bool isExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool isExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
 
                 if (!isExist)
                 {
@@ -321,7 +321,7 @@ namespace DimodeChurch.Forms.인쇄
                     _mdiForm.ShowResForm("검색결과");
 
                     // 검색된 ID들을 가져온다.
-                    ArrayList arylist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList arylist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                     // Data를 보고서용으로 초기화.
                     InitData();
@@ -344,7 +344,7 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (radioSELECT.Checked)
                 {
-                    isExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
 
                     if (!isExist)
                     {
@@ -356,7 +356,7 @@ namespace DimodeChurch.Forms.인쇄
                     _mdiForm.ShowResForm("검색결과");
 
                     // 선택된 PID 값을 가져온다.
-                    ArrayList arylist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList arylist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                     // Data를 보고서용으로 초기화.
                     InitData();
@@ -398,7 +398,7 @@ namespace DimodeChurch.Forms.인쇄
                 // The search results form is checked even in current-member mode, so an empty
                 // result list blocks every target. This requires a "검색결과" entry in
                 // _htDockingFormsNew.
-                bool isExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool isExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
 
                 if (!isExist)
                 {
@@ -465,7 +465,7 @@ namespace DimodeChurch.Forms.인쇄
                     _mdiForm.ShowResForm("검색결과");
 
                     // 검색된 ID들을 가져온다.
-                    ArrayList arylist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList arylist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                     // Data를 보고서용으로 초기화.
                     InitDataFastReport();
@@ -501,7 +501,7 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (radioSELECT.Checked)
                 {
-                    isExist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isExist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
 
                     if (!isExist)
                     {
@@ -513,7 +513,7 @@ namespace DimodeChurch.Forms.인쇄
                     _mdiForm.ShowResForm("검색결과");
 
                     // 선택된 PID 값을 가져온다.
-                    ArrayList arylist = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList arylist = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                     // Data를 보고서용으로 초기화.
                     InitDataFastReport();

@@ -11,6 +11,7 @@ using IxveNix.Win.Controls;
 using DimodeChurch;
 using DimodeChurch.Forms;
 using DimodeChurch.Properties;
+using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.활동
 {

@@ -340,7 +340,7 @@ namespace DimodeChurch.Forms.보고서
 				// made.
 				if(!hid.Equals("") && !hid.Equals("0"))
 				{
-					DimodeUtils.PTable.SetLastVisitDay(hid, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME);
+					IxveNix.Win.DimodeUtils.PTable.SetLastVisitDay(hid, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME);
 				}
 			}
 			catch (Exception ex)
@@ -602,9 +602,9 @@ namespace DimodeChurch.Forms.보고서
 				{
 					// Each button is shown only when its rights column holds the flag
 					// GetBoolByStar accepts. With no matching row, all three stay hidden.
-					btnVisitNew.Visible		= DimodeUtils.Code.GetBoolByStar(ds.Tables[0].Rows[0]["NEW"].ToString());
-					btnVisitModify.Visible	= DimodeUtils.Code.GetBoolByStar(ds.Tables[0].Rows[0]["MODIFY"].ToString());
-					btnVisitDelete.Visible	= DimodeUtils.Code.GetBoolByStar(ds.Tables[0].Rows[0]["DELETE"].ToString());
+					btnVisitNew.Visible		= IxveNix.Win.DimodeUtils.Code.GetBoolByStar(ds.Tables[0].Rows[0]["NEW"].ToString());
+					btnVisitModify.Visible	= IxveNix.Win.DimodeUtils.Code.GetBoolByStar(ds.Tables[0].Rows[0]["MODIFY"].ToString());
+					btnVisitDelete.Visible	= IxveNix.Win.DimodeUtils.Code.GetBoolByStar(ds.Tables[0].Rows[0]["DELETE"].ToString());
 				}
 
 				// Character 21 of the permission code turns the visit history tab on or off. The

@@ -152,10 +152,10 @@ namespace DimodeChurch.Forms.보고서
                 arrOrder.Add(" ISNULL(RANGECODE,9999) ");
                 arrOrder.Add(" NAME ");
 
-                string strSqlYosel = DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
+                string strSqlYosel = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
                                                                                     , Constants.TblNm.PTABLE
                                                                                     , ALwhere
-                                                                                    , DimodeUtils.SQLStringBuilder.AndOr.And
+                                                                                    , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And
                                                                                     , arrOrder);
 
                 DataSet _DsYoungSelect = DataAccess.GetDataSet(strSqlYosel);
@@ -255,10 +255,10 @@ namespace DimodeChurch.Forms.보고서
                 arrOrder.Add(" ISNULL(RANGECODE,9999) ");
                 arrOrder.Add(" NAME ");
 
-                string strSqlYosel = DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
+                string strSqlYosel = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
                                                                                     , Constants.TblNm.PTABLE
                                                                                     , ALwhere
-                                                                                    , DimodeUtils.SQLStringBuilder.AndOr.And
+                                                                                    , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And
                                                                                     , arrOrder);
 
                 DataSet _DsYoungSelect = DataAccess.GetDataSet(strSqlYosel);
@@ -350,10 +350,10 @@ namespace DimodeChurch.Forms.보고서
                 arrOrder.Add(" ISNULL(RANGECODE,9999) ");
                 arrOrder.Add(" NAME ");
 
-                string strSqlYosel = DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
+                string strSqlYosel = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
                                                                                     , Constants.TblNm.PTABLE
                                                                                     , ALwhere
-                                                                                    , DimodeUtils.SQLStringBuilder.AndOr.And
+                                                                                    , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And
                                                                                     , arrOrder);
 
                 DataSet _DsYoungSelect = DataAccess.GetDataSet(strSqlYosel);
@@ -440,7 +440,7 @@ namespace DimodeChurch.Forms.보고서
 
                 // No order list is passed, so the rows come back in whatever order the database
                 // returns them.
-                string strSqlYosel = DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
+                string strSqlYosel = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
                                                                                     , Constants.TblNm.PTABLE
                                                                                     , ALwhere
                                                                                     , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -535,10 +535,10 @@ namespace DimodeChurch.Forms.보고서
                 arrOrder.Add(" ISNULL(CODE,9999) ");
                 arrOrder.Add(" NAME ");
 
-                string strSqlYosel = DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
+                string strSqlYosel = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(ALselect
                                                                                     , Constants.TblNm.VIEW_YOUTH
                                                                                     , ALwhere
-                                                                                    , DimodeUtils.SQLStringBuilder.AndOr.And
+                                                                                    , IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And
                                                                                     , arrOrder);
 
                 DataSet _DsYoungSelect = DataAccess.GetDataSet(strSqlYosel);

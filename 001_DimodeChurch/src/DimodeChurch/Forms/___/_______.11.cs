@@ -8,6 +8,7 @@ using IxveNix.DataAccess;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using static IxveNix.Win.Constants;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.바코드 {
     /// <summary>

@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.Constants;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.바코드
 {
 	public partial class 바코드출석검색 : DimodeChurch.Forms.DimodeBaseSDI
 	{
-		private IxveNix.Win.Controls.DimodeComboBox cbobacCodeAttGbn2;
 
 		private void SetBarcodeVisibleFirst()
 		{

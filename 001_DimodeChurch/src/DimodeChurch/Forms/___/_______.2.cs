@@ -246,8 +246,8 @@ namespace DimodeChurch.Forms.보고서
                 if (timeIODateStart.Value == "" || timeIODateEnd.Value == "") return;
 
                 string yearDt = DimodeDate.GetServerYear();
-                double fromGid = System.Convert.ToDouble(DimodeUtils.Code.GetZero(StDf.TRANGECODEFROM));
-                double toGid = System.Convert.ToDouble(DimodeUtils.Code.GetZero(StDf.TRANGECODETO));
+                double fromGid = System.Convert.ToDouble(IxveNix.Win.DimodeUtils.Code.GetZero(StDf.TRANGECODEFROM));
+                double toGid = System.Convert.ToDouble(IxveNix.Win.DimodeUtils.Code.GetZero(StDf.TRANGECODETO));
 
                 StringBuilder sb_pid = new StringBuilder();
                 StringBuilder sb_level = new StringBuilder();

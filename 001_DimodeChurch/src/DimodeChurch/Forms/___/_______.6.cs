@@ -16,8 +16,6 @@ namespace DimodeChurch.Forms.보고서
 {
     public partial class 일일사역보고서 : DimodeBaseSDI
     {
-        IxveNix.Win.Controls.DimodeTextBox txtP1ID;
-        private DataTable _printDataPlan = null;
 
 
         /// <summary>

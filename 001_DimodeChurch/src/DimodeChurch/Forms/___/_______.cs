@@ -569,7 +569,7 @@ public class 교구목자보고서 : DimodeBaseSDI
         // year comes straight from the combo text.
         var query2
             = "SELECT B.ID, B.NAME, B.BIRTH\r\n"
-              + $", dbo.ftnGetDecryptNData('{Constants.Constants.EVNKEY}', B.HANDPHONEENC) HANDPHONE\r\n"
+              + $", dbo.ftnGetDecryptNData('{Constants.EVNKEY}', B.HANDPHONEENC) HANDPHONE\r\n"
               + ", B.GRADE, B.[STATE], B.STATE1, B.STATE3\r\n"
               + ", B.RANGE, B.RANGE1, B.RANGE2 \r\n"
               + ", REPORT.ATTDATE AS 'FREE1'\r\n"
@@ -710,8 +710,8 @@ public class 교구목자보고서 : DimodeBaseSDI
             // HANDPHONE out of the select.
             if (USEENCYPTOPT.Equals("") || USEENCYPTOPT.Equals("ALL"))
             {
-                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.Constants.EVNKEY}', TELENC) TEL");
-                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.Constants.EVNKEY}', HANDPHONEENC) HANDPHONE");
+                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.EVNKEY}', TELENC) TEL");
+                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.EVNKEY}', HANDPHONEENC) HANDPHONE");
             }
             else if (USEENCYPTOPT.Equals("PART"))
             {
@@ -750,8 +750,8 @@ public class 교구목자보고서 : DimodeBaseSDI
                 // school reports get no RANGE2BOSS columns.
                 if (radioList1.Checked || radioList2.Checked)
                 {
-                    dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME}','{_mdiformYear}') AS RANGE2BOSS");
-                    dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME1}','{_mdiformYear}') AS RANGE2BOSS1");
+                    dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME}','{_mdiformYear}') AS RANGE2BOSS");
+                    dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME1}','{_mdiformYear}') AS RANGE2BOSS1");
                 }
             }
             else if (USEENCYPTOPT.Equals("PART"))
@@ -857,8 +857,8 @@ public class 교구목자보고서 : DimodeBaseSDI
             dataColumnString.Add("RELATIVE");
             if (USEENCYPTOPT.Equals("") || USEENCYPTOPT.Equals("ALL"))
             {
-                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.Constants.EVNKEY}', TELENC) TEL");
-                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.Constants.EVNKEY}', HANDPHONEENC) HANDPHONE");
+                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.EVNKEY}', TELENC) TEL");
+                dataColumnString.Add($"dbo.ftnGetDecryptNData('{Constants.EVNKEY}', HANDPHONEENC) HANDPHONE");
             }
             else if (USEENCYPTOPT.Equals("PART"))
             {
@@ -879,8 +879,8 @@ public class 교구목자보고서 : DimodeBaseSDI
             dataColumnString.Add("STATE");
             if (USEENCYPTOPT.Equals("") || USEENCYPTOPT.Equals("ALL"))
             {
-                dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME}','{_mdiformYear}') AS RANGE2BOSS");
-                dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME1}','{_mdiformYear}') AS RANGE2BOSS1");
+                dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME}','{_mdiformYear}') AS RANGE2BOSS");
+                dataColumnString.Add($"dbo.ftnGetNewRange2Boss('{Constants.EVNKEY}', RANGE, RANGE1, RANGE2, '{TRANGE2BOSSNAME1}','{_mdiformYear}') AS RANGE2BOSS1");
             }
             else if (USEENCYPTOPT.Equals("PART"))
             {

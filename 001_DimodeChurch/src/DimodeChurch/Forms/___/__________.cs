@@ -258,7 +258,7 @@ namespace DimodeChurch.Forms.보고서
                         // emptying a note stores an empty note and keeps the row. Single quotes
                         // are removed from the text before it is saved.
                         alUpdateColumn.Add(new
-                            DictionaryEntry("DAYPLAN", DimodeUtils.Code.GetFd(DvWorkPlan.Rows[i].Cells["DAYPLAN"].Value).ToString().Replace("'", "")));
+                            DictionaryEntry("DAYPLAN", IxveNix.Win.DimodeUtils.Code.GetFd(DvWorkPlan.Rows[i].Cells["DAYPLAN"].Value).ToString().Replace("'", "")));
 
                         ArrayList alWhere = new ArrayList();
 
@@ -272,11 +272,11 @@ namespace DimodeChurch.Forms.보고서
                     {
                         // A day with no row gets one only when its text is non-empty after quotes
                         // are removed.
-                        if (!(DimodeUtils.Code.GetFd(DvWorkPlan.Rows[i].Cells["DAYPLAN"].Value.ToString()).Replace("'", "").Equals("")))
+                        if (!(IxveNix.Win.DimodeUtils.Code.GetFd(DvWorkPlan.Rows[i].Cells["DAYPLAN"].Value.ToString()).Replace("'", "").Equals("")))
                         {
                             ArrayList alInsertColumn = new ArrayList();
 
-                            alInsertColumn.Add(new DictionaryEntry("DAYPLAN", DimodeUtils.Code.GetFd(DvWorkPlan.Rows[i].Cells["DAYPLAN"].Value.ToString()).Replace("'", "")));
+                            alInsertColumn.Add(new DictionaryEntry("DAYPLAN", IxveNix.Win.DimodeUtils.Code.GetFd(DvWorkPlan.Rows[i].Cells["DAYPLAN"].Value.ToString()).Replace("'", "")));
                             alInsertColumn.Add(new DictionaryEntry("IODATE", dtWeekStart.AddDays(i).ToString("yyyy-MM-dd")));
                             alInsertColumn.Add(new DictionaryEntry("GUBUN", "전체공지"));
                             

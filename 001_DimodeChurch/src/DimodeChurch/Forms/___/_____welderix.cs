@@ -11,7 +11,6 @@ namespace DimodeChurch.Forms.보고서
 	using System.Text;
 	using System.Windows.Forms;
 	using IxveNix.Win;
-	using DimodeChurch;
 	using Excel = Microsoft.Office.Interop.Excel;
 	using System.Net.Mail;
 	using IxveNix.Win.Controls;

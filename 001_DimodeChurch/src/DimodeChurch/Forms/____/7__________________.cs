@@ -1,3 +1,4 @@
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 namespace DimodeChurch.Forms.구역관리
 {
     using FastReport;

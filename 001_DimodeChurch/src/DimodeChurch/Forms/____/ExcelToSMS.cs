@@ -5,6 +5,8 @@ using IxveNix.Win.DimodeUtils;
 using System.Data;
 using System.Collections;
 
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+
 namespace DimodeChurch.Forms.문자전송
 {
     public partial class ExcelToSMS : DimodeChurch.Forms.DimodeBaseSDI

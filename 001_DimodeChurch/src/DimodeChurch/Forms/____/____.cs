@@ -42,7 +42,8 @@ namespace DimodeChurch.Forms.연초설정
 
         /// <summary>
         /// Opens 활동정의 only if the login group has a GROUPMENUPROGRAM row for 'DefineGroup' in this
-        /// subsystem. The other two buttons repeat this check with their own PROGRAMID.
+        /// subsystem. The other two buttons repeat this check with their own PROGRAMID
+        /// ('InsertOrganization' for 활동입력, 'SetEnvFrm' for 환경설정).
         /// </summary>
         private void btnSetup1_Click(object sender, EventArgs e)
         {
@@ -87,7 +88,7 @@ namespace DimodeChurch.Forms.연초설정
             sb.AppendLine(" SELECT * FROM " + IxveNix.Win.Constants.TblNm.GROUPMENUPROGRAM);
             sb.AppendLine(" WHERE  GROUPNO = " + Convert.ToInt32(Constants.Login.GROUPNO));
             sb.AppendLine(" AND SUBSYSTEMNO = " + IxveNix.Win.Constants.SUBSYSTEMNO);
-            sb.AppendLine(" AND PROGRAMID = 'SetEnvFrm' ");
+            sb.AppendLine(" AND PROGRAMID = 'InsertOrganization' ");
             if (IxveNix.Win.Constants.StDf.CSMNUUSE.Equals("Y"))
             {
                 sb.AppendLine(" AND CS = '*' ");
@@ -119,7 +120,7 @@ namespace DimodeChurch.Forms.연초설정
             sb.AppendLine(" SELECT * FROM " + IxveNix.Win.Constants.TblNm.GROUPMENUPROGRAM);
             sb.AppendLine(" WHERE  GROUPNO = " + Convert.ToInt32(Constants.Login.GROUPNO));
             sb.AppendLine(" AND SUBSYSTEMNO = " + IxveNix.Win.Constants.SUBSYSTEMNO);
-            sb.AppendLine(" AND PROGRAMID = 'InsertOrganization' ");
+            sb.AppendLine(" AND PROGRAMID = 'SetEnvFrm' ");
             if (IxveNix.Win.Constants.StDf.CSMNUUSE.Equals("Y"))
             {
                 sb.AppendLine(" AND CS = '*' ");

@@ -1,4 +1,5 @@
 using System;
+using Excel = Microsoft.Office.Interop.Excel;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;

@@ -43,8 +43,8 @@ namespace DimodeChurch.Forms.교세월보
 
                 // Years are filled before the month is selected, because selecting a month raises
                 // cboMonth_SelectedIndexChanged, which reads cboYear.Text.
-                DimodeUtils.DefineLists.FillYears(ref cboYear);
-                DimodeUtils.DefineLists.FillBungiType2(ref cboMonth);
+                IxveNix.Win.DimodeUtils.DefineLists.FillYears(ref cboYear);
+                IxveNix.Win.DimodeUtils.DefineLists.FillBungiType2(ref cboMonth);
 
                 // 현재 달로 Setting...
                 string curMonth = DimodeDate.GetMonthType3();

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using IxveNix.DataAccess;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
-using DimodeClass = DimodeChurch.Classes.Cls디모데교적관리용;
 
 namespace DimodeChurch.Forms.교세월보
 {

@@ -311,15 +311,15 @@ namespace DimodeChurch.Forms.교세월보
                     // order.
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).FillPerson(inwherePair, listItems, SQLStringBuilder.AndOr.And);
-                    ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).FillMainStateCountNewNew(_mdiForm._lastQry, qry.ToString());
-                    ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).MainSelectStateData();
+                    ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).FillPerson(inwherePair, listItems, SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).FillMainStateCountNewNew(_mdiForm._lastQry, qry.ToString());
+                    ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).FillPerson(wherePair, listItems, SQLStringBuilder.AndOr.Or);
-                    ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).SetDataToDetailForm();
+                    ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).FillPerson(wherePair, listItems, SQLStringBuilder.AndOr.Or);
+                    ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).SetDataToDetailForm();
                 }
 
 

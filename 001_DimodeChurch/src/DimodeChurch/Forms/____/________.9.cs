@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using DimodeChurch.Forms.@base;
 using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교세월보 {

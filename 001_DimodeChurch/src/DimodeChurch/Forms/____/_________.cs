@@ -76,7 +76,7 @@ namespace DimodeChurch.Forms.구역관리
                 Int32 maxOrd = 0;
                 foreach (DataGridViewRow dr in this.DvDefLv1.Rows)
                 {
-                    Int32 k = Code.GetZero(dr.Cells["CategoryItemORD"].Value);
+                    Int32 k = Convert.ToInt32(Code.GetZero(dr.Cells["CategoryItemORD"].Value));
                     if (maxOrd < k)
                         maxOrd = k;
                 }
@@ -212,7 +212,7 @@ namespace DimodeChurch.Forms.구역관리
             Int32 maxOrd = 0;
             foreach(DataGridViewRow dr in this.DvDefLv1.Rows)
             {
-                Int32 k = Code.GetZero(dr.Cells["CategoryItemORD"].Value);
+                Int32 k = Convert.ToInt32(Code.GetZero(dr.Cells["CategoryItemORD"].Value));
                 if (maxOrd < k)
                     maxOrd = k;
             }

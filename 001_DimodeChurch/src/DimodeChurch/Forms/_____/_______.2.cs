@@ -14,7 +14,7 @@ using IxveNix.Win.DimodeUtils;
 using System.Drawing.Printing;///  출력
 using IxveNix.DataAccess;
 using CodeVendor.Controls;
-using CodeVendor.Controls.Grouper.StyleProviders;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.온라인행정
 {

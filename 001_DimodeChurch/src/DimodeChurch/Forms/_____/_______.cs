@@ -8,6 +8,7 @@ using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.Controls;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Properties;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.직분자임명
 {
@@ -869,7 +870,7 @@ namespace DimodeChurch.Forms.직분자임명
                 Excel.Application excelApp = new Excel.ApplicationClass();
 
                 Excel._Workbook workbook = excelApp.Workbooks.Add("");
-                Excel._Worksheet sheet = (Excel._Worksheet)workbook.Sheets.get_Item(1);
+                Excel._Worksheet sheet = (Excel._Worksheet)workbook.Sheets[1];
                 excelApp.Visible = true;
                 sheet.Cells[i, 1] = "ID";
                 sheet.Cells[i, 2] = "이름";

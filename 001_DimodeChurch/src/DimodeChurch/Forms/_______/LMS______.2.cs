@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using IxveNix.Win;
 using static IxveNix.Win.DataAccess;
-using IxveNix.Win.DataAccess.DimodeChurch;
 using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.디모데장문전송

@@ -395,8 +395,8 @@ namespace DimodeChurch.Forms.디모데장문전송
 
                 // The sender-ID search boxes start with the logged-in user's ID. When disabled,
                 // non-admin users can only search their own sent messages.
-                txtSmsTran_Etc1.Text = DimodeChurch.Forms.Constants.Login.USERPID;
-                txtLmsTran_Etc1.Text = DimodeChurch.Forms.Constants.Login.USERPID;
+                txtSmsTran_Etc1.Text = DimodeChurch.Constants.Login.USERPID;
+                txtLmsTran_Etc1.Text = DimodeChurch.Constants.Login.USERPID;
 
                 // For this church every user may change the sender-ID filter; elsewhere only
                 // administrators may.
@@ -407,7 +407,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 }
                 else
                 {
-                    if (DimodeChurch.Forms.Constants.Login.IS_ADMIN)
+                    if (DimodeChurch.Constants.Login.IS_ADMIN)
                     {
                         txtSmsTran_Etc1.Enabled = true;
                         txtLmsTran_Etc1.Enabled = true;
@@ -420,7 +420,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 }
                 // This grants one user at one site the same search rights as an administrator,
                 // overriding the result of the block above.
-                if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("sydalio") && DimodeChurch.Forms.Constants.Login.USERID.Equals("홍길동"))
+                if (IxveNix.Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("sydalio") && DimodeChurch.Constants.Login.USERID.Equals("홍길동"))
                 {
                     txtSmsTran_Etc1.Enabled = true;
                     txtLmsTran_Etc1.Enabled = true;
@@ -433,8 +433,8 @@ namespace DimodeChurch.Forms.디모데장문전송
                 {
                     btnSmsSendOkDelete.Visible = false;
                     btnSendOkDelete.Visible = false;
-                    if (DimodeChurch.Forms.Constants.Login.USERNAME.Equals("김민지") || 
-                        DimodeChurch.Forms.Constants.Login.USERNAME.Equals("박성우"))
+                    if (DimodeChurch.Constants.Login.USERNAME.Equals("김민지") || 
+                        DimodeChurch.Constants.Login.USERNAME.Equals("박성우"))
                     {
                         dimodeGroupSmsSta.Visible = true;
                         dimodeGroupLmsSta.Visible = true;

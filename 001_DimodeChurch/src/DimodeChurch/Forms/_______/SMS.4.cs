@@ -15,29 +15,10 @@ using IxveNix.DataAccess;
 using System.Text;
 using System.Windows.Forms.DataVisualization.Charting;
 
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+
 namespace DimodeChurch.Forms.디모데문자전송 {
-    public class SMS : DimodeBaseSDI {
-        DimodeRadioButton radioCurrentPerson;
-        DimodeRadioButton radioSelectedPerson;
-        DimodeRadioButton radioSearchedPerson;
-        DimodeTextBox txtCallbackNum;
-        DimodeCheckBox chkReservation;
-        DimodeMonthCalendar monthReservation;
-        DimodeTextBox txtReservationDate;
-        DimodeComboBox comboReservationMinute;
-        DimodeComboBox comboReservationHour;
-        DimodeDataGridView DvSMS;
-        DimodeTextBox txtPageCnt;
-        DimodeComboBox comboFREE;
-        DimodeCheckBox chkSendUser;
-        DimodeCheckBox chkSendName;
-        DimodeTextBox txtSendName;
-        DimodeTextBox txtMin;
-        private System.Windows.Forms.DataGridViewTextBoxColumn 실패내역;
-        DimodeRadioButton rdoMyRegNo;
-        DimodeRadioButton rdoAllRegNo;
-        DimodeCheckBox chkNoCheck;
-        private MDIForm _mdiForm;
+    public partial class SMS : DimodeBaseSDI {
 
         /// <summary>
         /// sms발송 메서드

@@ -319,7 +319,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                     insertQuery.AppendLine(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhere(where, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And));                                        
                     insertQuery.AppendLine(" ) AA  ");
                     
-                    int count2 = base.DataAccess.Execute(insertQuery.ToString(), base.Name, "당회추천");
+                    int count2 = DataAccess.Execute(insertQuery.ToString(), base.Name, "당회추천");
                 }
 
                 base.InformationMessage("당회 추천을 완료하였습니다.");
@@ -623,7 +623,7 @@ namespace DimodeChurch.Forms.항존직후보검색
 
                 _eduSearch.AppendLine(" ORDER BY NAME ");
 
-                System.Data.DataSet rtn = base.DataAccess.GetDataSet(_eduSearch.ToString());
+                System.Data.DataSet rtn = DataAccess.GetDataSet(_eduSearch.ToString());
 
                 this.lblTotal.Text = "검색건수 : " + rtn.Tables[0].Rows.Count.ToString();
                 this.DvLevel1.DataSource = rtn.Tables[0];
@@ -881,7 +881,7 @@ namespace DimodeChurch.Forms.항존직후보검색
 
                     string id = this.DvLevel1.CurrentRow.Cells["ID"].Value.ToString();
 
-                    DimodeChurch.Dialog.항존직후보개인상 person = new DimodeChurch.Dialog.항존직후보개인상();
+                    항존직후보개인상 person = new 항존직후보개인상();
                     person.Owner = this;
                     person.ShowDialog(id, _hangjonjikU, "1");
                 }

@@ -7,6 +7,8 @@ using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.항존직후보검색
 {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using EXCEL = Excel;
+using EXCEL = Microsoft.Office.Interop.Excel;
 
 
 namespace DimodeChurch.Forms.항존직후보검색

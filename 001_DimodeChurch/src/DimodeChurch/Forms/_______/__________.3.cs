@@ -1,10 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using SI_Object = DataLibrary.SI_Object;
-using SI_Form = DataLibrary.SI_Form;
-using SI_Common = DataLibrary.SI_Common;
-using SI_TypeConv = DataLibrary.SI_TypeConv;
 
 using Microsoft.Office.Interop.Excel;
 

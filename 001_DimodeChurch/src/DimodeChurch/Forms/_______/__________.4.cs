@@ -17,6 +17,8 @@ using IxveNix.Common;
 
 
 
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+
 namespace DimodeChurch.Forms.디모데문자전송
 {
 	public partial class 번호넣어서단문보내기 : DimodeBaseSDI

@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 
+using DimodeUtils = IxveNix.Win.DimodeUtils;
+
 namespace DimodeChurch.Forms.디모데장문전송
 {
     public partial class 번호넣어서문자보내기 : DimodeBaseSDI
@@ -430,7 +432,6 @@ namespace DimodeChurch.Forms.디모데장문전송
         #endregion 그리드뷰 DataTable 만들기
 
         #region "1.Form 관련 전역변수 생성:mdiform"
-        private bool _bNosSendingFlag = false;
         private bool _bSendFlag = false;
         #endregion
 

@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using Structs = IxveNix.Win.Structs;
 
 #endregion
 

@@ -2,13 +2,14 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 using IxveNix.Win;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.출결
 {
     /// <summary>
     /// 출결
     /// </summary>
-    public partial class 출결 : CaldalixBaseSDI
+    public partial class 출결 : DimodeBaseSDI
     {
 
 
@@ -612,7 +613,7 @@ namespace DimodeChurch.Forms.출결
                         , "0");
                 }
 
-                if (this.caldalixCheckBox2.Checked)
+                if (this.dimodeCheckBox2.Checked)
                 {
                     IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("ATT"
                         , "HIDONLY"
@@ -727,11 +728,11 @@ namespace DimodeChurch.Forms.출결
                 string hidonly = IxveNix.Win.DimodeUtils.DimodeRegistry.GetRigistryProfile("ATT", "HIDONLY");
                 if (hidonly.Equals("1"))
                 {
-                    this.caldalixCheckBox2.Checked = true;
+                    this.dimodeCheckBox2.Checked = true;
                 }
                 else
                 {
-                    this.caldalixCheckBox2.Checked = false;
+                    this.dimodeCheckBox2.Checked = false;
                 }
             }
             catch (Exception exc)

@@ -413,14 +413,6 @@ namespace DimodeChurch.Forms.출결
 		}
 		#endregion
 
-		/// <summary>
-		/// Quotes are doubled for embedding in single-quoted SQL literals. A null value passes
-		/// through unchanged.
-		/// </summary>
-		private static string EscapeSql(string value)
-		{
-			return value == null ? value : value.Replace("'", "''");
-		}
 
 		#region 장년부 RANGE 정보 셋업한다.
 		/// <summary>

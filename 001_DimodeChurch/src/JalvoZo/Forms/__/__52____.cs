@@ -807,9 +807,9 @@ namespace DimodeChurch.Forms.출결
                     _mdiForm._lastQry = string.Empty;
                     _mdiForm.ShowResForm("검색결과");
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htPersonState, htOrderBy, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sbQuery.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htPersonState, htOrderBy, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sbQuery.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {

@@ -793,12 +793,12 @@ namespace DimodeChurch.Forms.출결
 
 				// With no layout selected, the method returns with the grid already cleared, so
 				// the grid stays empty.
-				if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).comboPViewStyle.SelectedIndex == -1)
+				if (((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).comboPViewStyle.SelectedIndex == -1)
 				{
 					return;
 				}
 
-				ToolStripComboBox combo = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).comboPViewStyle;
+				ToolStripComboBox combo = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).comboPViewStyle;
 				string no = ((IxveNix.Win.Structs.DictionaryEntryPair)(combo.SelectedItem)).Key;
 
 				// An empty key becomes -1, so the numeric regmanid comparison still gets a value.
@@ -1664,9 +1664,9 @@ namespace DimodeChurch.Forms.출결
 					// FillMainStateCountNewNew next is whatever FillPerson leaves there.
 					_mdiForm._lastQry = "";
 					_mdiForm.ShowResForm("검색결과");
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(newState, orderList, SQLStringBuilder.AndOr.And);
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, query.ToString());
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(newState, orderList, SQLStringBuilder.AndOr.And);
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, query.ToString());
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 
 				}
 				else
@@ -1964,15 +1964,15 @@ namespace DimodeChurch.Forms.출결
 
 					_mdiForm._lastQry = "";
 					_mdiForm.ShowResForm("검색결과");
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(newState, orderList, SQLStringBuilder.AndOr.And);
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, query.ToString());
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(newState, orderList, SQLStringBuilder.AndOr.And);
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, query.ToString());
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 				}
 				else
 				{
 					_mdiForm.ShowResForm("검색결과");
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(where, orderList, SQLStringBuilder.AndOr.Or);
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(where, orderList, SQLStringBuilder.AndOr.Or);
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 				}
 
 				ArrayList arrayuserId = new ArrayList();

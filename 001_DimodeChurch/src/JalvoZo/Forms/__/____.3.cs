@@ -12,6 +12,7 @@ using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.활동
 {
@@ -385,7 +386,7 @@ namespace DimodeChurch.Forms.활동
                     _mdiForm.ShowResForm("검색결과");
                     _mdiForm.ShowPersonForm("개인신상");
                     _mdiForm.ShowPersonForm("개인신상2");
-                    ((검색결과) _mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                    ((보기.검색결과) _mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                 }
                 //----------------------------------------
             }

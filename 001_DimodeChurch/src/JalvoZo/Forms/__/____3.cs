@@ -671,7 +671,7 @@ namespace DimodeChurch.Forms.보기
                     ArrayList values = new ArrayList();
                     ArrayList arrs = new ArrayList();
 
-                    int powerLevel = PasswordAdvisor.CheckSaemoonanStrength(this.txtFREE8.Text.Trim().Replace("'", ""));
+                    int powerLevel = PasswordAdvisor.CheckDravavikanStrength(this.txtFREE8.Text.Trim().Replace("'", ""));
                     if (powerLevel < 3)
                     {
                         InformationMessage("암호는 영문자(대소문자), 숫자를 조합해서 6자리 이상으로 입력하셔야 합니다. 기존 암호가 맞다면 비밀번호를 다시 설정해주세요.");
@@ -711,7 +711,7 @@ namespace DimodeChurch.Forms.보기
             {
                 if (!this.txtHID.Text.Equals(""))
                 {                    
-                    PTable.SetSaemoonanPartnerByHid(this.txtHID.Text, DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME);
+                    PTable.SetLanderelPartnerByHid(this.txtHID.Text, DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME);
                 }
             }
             catch (Exception ex)

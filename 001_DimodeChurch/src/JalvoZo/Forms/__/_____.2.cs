@@ -27,7 +27,7 @@ namespace DimodeChurch.Forms.인쇄
             try
             {
                 // 검색결과 List의 상태를 가져온다
-                bool isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                bool isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
 
                 // The check runs before any branch, so an empty search list stops every mode here,
                 // the current-member mode included.
@@ -83,8 +83,8 @@ namespace DimodeChurch.Forms.인쇄
                     // The result form is shown before its id lists are read. The lists are then
                     // taken from the same docked instance.
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
-                    ArrayList hids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
+                    ArrayList pids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
+                    ArrayList hids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
 
                     InitDataFamFast();
                     // One family call runs per household id. If several listed members share a
@@ -107,7 +107,7 @@ namespace DimodeChurch.Forms.인쇄
                     _seqNo = 1;
 
                     // 검색결과 List의 상태를 가져온다
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (!isData)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -115,8 +115,8 @@ namespace DimodeChurch.Forms.인쇄
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList pids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
 
                     InitDataFamFast();
                     foreach (string hid in hids)
@@ -189,7 +189,7 @@ namespace DimodeChurch.Forms.인쇄
                 if (!radioEmpty.Checked)
                 {
                     // 검색결과 List의 상태를 가져온다
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if (!isData)
                     {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -293,8 +293,8 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
-                    ArrayList hids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
+                    ArrayList pids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
+                    ArrayList hids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
 
                     InitDataPFast();
                     foreach (string pid in pids)
@@ -348,7 +348,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
                     // 검색결과 List의 상태를 가져온다
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (!isData)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -356,8 +356,8 @@ namespace DimodeChurch.Forms.인쇄
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList pids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
 
                     InitDataPFast();
                     foreach (string pid in pids)
@@ -459,7 +459,7 @@ namespace DimodeChurch.Forms.인쇄
                 if (!radioEmpty.Checked)
                 {
                     // 검색결과 List의 상태를 가져온다
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if (!isData)
                     {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -548,11 +548,11 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
-                    ArrayList hids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
+                    ArrayList pids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
+                    ArrayList hids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
                     // The relation ids come from the same result form, so rids and hids describe
                     // the same listed members.
-                    ArrayList rids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedRids();
+                    ArrayList rids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedRids();
 
                     InitDataPFast();
                     foreach (string pid in pids)
@@ -588,7 +588,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
                     // 검색결과 List의 상태를 가져온다
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (!isData)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -596,9 +596,9 @@ namespace DimodeChurch.Forms.인쇄
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
-                    ArrayList rids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedRids();
+                    ArrayList pids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList rids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedRids();
 
                     InitDataPFast();
                     foreach (string pid in pids)
@@ -678,7 +678,7 @@ namespace DimodeChurch.Forms.인쇄
                 if (!radioEmpty.Checked)
                 {
                     // 검색결과 List의 상태를 가져온다
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                     if (!isData)
                     {
                         InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -753,8 +753,8 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
-                    ArrayList hids = ((검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
+                    ArrayList pids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedPIDs();
+                    ArrayList hids = ((보기.검색결과)(_mdiForm._htDockingFormsNew["검색결과"])).GetSearchedHIDs();
 
                     InitDataPFast();
                     foreach (string pid in pids)
@@ -784,7 +784,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     _seqNo = 1;
                     // 검색결과 List의 상태를 가져온다
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     if (!isData)
                     {
                         InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -792,8 +792,8 @@ namespace DimodeChurch.Forms.인쇄
                     }
 
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList pids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList hids = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList pids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList hids = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
 
                     InitDataPFast();
                     foreach (string pid in pids)

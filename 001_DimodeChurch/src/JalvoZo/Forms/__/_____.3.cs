@@ -5,14 +5,10 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using System.Net.Json;
 
 using IxveNix.Win;
 using IxveNix.Win.Controls;
-using IxveNix.Win.Enums;
-using IxveNix.Win.Forms;
-using IxveNix.Win.Constants;
-using IxveNix.Win.Keys;
+using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
 using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;

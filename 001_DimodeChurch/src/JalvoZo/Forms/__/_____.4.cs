@@ -10,7 +10,6 @@ using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using System.Drawing.Imaging;
 using Excel = Microsoft.Office.Interop.Excel;
-using Stephen;
 using System.IO;
 using System.Data.SqlClient;
 using System.Xml;

@@ -17,7 +17,7 @@ namespace DimodeChurch.Forms.인쇄
     /// <summary>
     /// 교적부인쇄 프로그램.
     /// </summary>
-    public partial class 교적부인쇄 : DimodeChurch.Forms.CaldalixBaseSDI
+    public partial class 교적부인쇄 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// 데이타 타입 초기화

@@ -196,16 +196,16 @@ namespace DimodeChurch.Forms.활동
 
                         _mdiForm.ShowResForm("검색결과");
                                                                         
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sb.ToString(), sbStateCount.ToString());
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sb.ToString(), sbStateCount.ToString());
 
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                     }
                     else
                     {
                         _mdiForm.ShowResForm("검색결과");
                         
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sb.ToString());
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sb.ToString());
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                     }
 
                     #region 이력입력

@@ -13,7 +13,7 @@ using IxveNix.Win;
 namespace DimodeChurch.Forms.출결
 {
 	/// <summary>		/// /수요예배출결의 요약 설명입니다.		/// </summary>
-	public partial class 수요예배출결 : CaldalixBaseSDI
+	public partial class 수요예배출결 : DimodeBaseSDI
 	{
 		/// <summary>
 		/// 심방정보를 채워준다.

@@ -507,7 +507,7 @@ namespace DimodeChurch.Forms.활동
                     for (int i = startCellIndex; i < dt.Columns.Count; i++)
                     {
                         object value = row.Cells[i].Value.ToString();
-                        total += Convert.ToDecimal(value.GetZero());
+                        total += Convert.ToDecimal(Code.GetZero(value));
                     }
                     row.Cells["TT"].Value = total;
                 }
@@ -536,13 +536,13 @@ namespace DimodeChurch.Forms.활동
                         // adds nothing to that column.
                         if (int.TryParse(value.ToString(), out intValue))
                         {
-                            int total = Convert.ToInt32(totals[i].GetZero());
+                            int total = Convert.ToInt32(Code.GetZero(totals[i]));
                             totals[i] = total + intValue;
                             continue;
                         }
                         if (double.TryParse(value.ToString(), out doubleValue))
                         {
-                            double total = Convert.ToDouble(totals[i].GetZero());
+                            double total = Convert.ToDouble(Code.GetZero(totals[i]));
                             totals[i] = total + doubleValue;
                             continue;
                         }

@@ -11,7 +11,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Windows.Forms;
-using ErrorHandle = DimodeChurch.Forms.공통.ErrorHandle;
 #endregion
 
 namespace DimodeChurch.Forms.인쇄
@@ -307,7 +306,7 @@ namespace DimodeChurch.Forms.인쇄
 
                 // 등록된 데이터가 없으면...
                 bool isData;
-                isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                 if (!isData)
                 {
                     InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -357,7 +356,7 @@ namespace DimodeChurch.Forms.인쇄
                     {
                         _mdiForm.ShowResForm("검색결과");
 
-                        ArrayList arrSearchPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                        ArrayList arrSearchPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                         InitData();
 
@@ -378,7 +377,7 @@ namespace DimodeChurch.Forms.인쇄
                     else if (radioSELECT.Checked)
                     {
                         // 선택데이터 구해야 되기때문에
-                        isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                        isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                         if (!isData)
                         {
                             InformationMessage("선택한 데이터가 존재하지 않습니다.");
@@ -387,7 +386,7 @@ namespace DimodeChurch.Forms.인쇄
 
                         _mdiForm.ShowResForm("검색결과");
 
-                        ArrayList arrSelectPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                        ArrayList arrSelectPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                         InitData();
 
@@ -427,7 +426,7 @@ namespace DimodeChurch.Forms.인쇄
                 bool isData;
                 // This check applies to every target, including the current member, so an empty
                 // result list blocks all printing.
-                isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
                 if (!isData)
                 {
                     InformationMessage("출력할 데이터가 존재하지 않습니다.");
@@ -502,7 +501,7 @@ namespace DimodeChurch.Forms.인쇄
                     // The result form is brought forward before its PIDs are read.
                     _mdiForm.ShowResForm("검색결과");
 
-                    ArrayList arrSearchPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList arrSearchPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
 
                     InitDataFastReport();
 
@@ -538,7 +537,7 @@ namespace DimodeChurch.Forms.인쇄
                 else if (radioSELECT.Checked)
                 {
                     // 선택데이터 구해야 되기때문에
-                    isData = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    isData = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
                     // Selected mode has a second check, because a search can have results but no
                     // selection.
                     if (!isData)
@@ -549,7 +548,7 @@ namespace DimodeChurch.Forms.인쇄
 
                     _mdiForm.ShowResForm("검색결과");
 
-                    ArrayList arrSelectPIDs = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList arrSelectPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
 
                     InitDataFastReport();
 
@@ -646,7 +645,7 @@ namespace DimodeChurch.Forms.인쇄
             {
                 // The query is run with "-1" only for its column layout. Clone copies the
                 // structure without rows, so this table starts empty for each run.
-                DataSet dsPrint = DataAccess.GetDataSet(DimodeUtils.PTable.GetPersonQueryType1("-1", false));
+                DataSet dsPrint = DataAccess.GetDataSet(IxveNix.Win.DimodeUtils.PTable.GetPersonQueryType1("-1", false));
                 DataTable dtTable = dsPrint.Tables[0];
                 _printTable = dtTable.Clone();
             }
@@ -666,7 +665,7 @@ namespace DimodeChurch.Forms.인쇄
         {
             try
             {
-                DataSet dsPrint = DataAccess.GetDataSet(DimodeUtils.PTable.GetPersonQueryType1(targetPID, false));
+                DataSet dsPrint = DataAccess.GetDataSet(IxveNix.Win.DimodeUtils.PTable.GetPersonQueryType1(targetPID, false));
                 DataTable dtTable = dsPrint.Tables[0];
 
                 foreach (DataRow row in dtTable.Rows)
@@ -705,7 +704,7 @@ namespace DimodeChurch.Forms.인쇄
                 // Same idea as InitData, but the layout comes from the encrypted-option query.
                 // SetDataFastReport must use the same query, or ImportRow will not line up with
                 // these columns.
-                DataSet dsPrint = DataAccess.GetDataSet(DimodeUtils.PTable.GetPQueryNew(StDf.USEENCYPTOPT, Constants.EVNKEY, "-1", false));
+                DataSet dsPrint = DataAccess.GetDataSet(IxveNix.Win.DimodeUtils.PTable.GetPQueryNew(StDf.USEENCYPTOPT, Constants.EVNKEY, "-1", false));
                 DataTable dtTable = dsPrint.Tables[0];
                 _printTable = dtTable.Clone();
             }
@@ -725,7 +724,7 @@ namespace DimodeChurch.Forms.인쇄
         {
             try
             {
-                DataSet dsPrint = DataAccess.GetDataSet(DimodeUtils.PTable.GetPQueryNew(StDf.USEENCYPTOPT, Constants.EVNKEY, targetPID, false));
+                DataSet dsPrint = DataAccess.GetDataSet(IxveNix.Win.DimodeUtils.PTable.GetPQueryNew(StDf.USEENCYPTOPT, Constants.EVNKEY, targetPID, false));
                 DataTable dtTable = dsPrint.Tables[0];
 
                 foreach (DataRow row in dtTable.Rows)

@@ -1,3 +1,4 @@
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 namespace DimodeChurch.Forms.교육 
 {
 	using System;
@@ -190,9 +191,9 @@ namespace DimodeChurch.Forms.교육
 
 					_mdiForm._lastQry = "";
 					_mdiForm.ShowResForm("검색결과");
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htWhereConditionTmp, htOrderCondition);
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, strQry.ToString());
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(htWhereConditionTmp, htOrderCondition);
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, strQry.ToString());
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 				}
 				else
 				{

@@ -376,15 +376,15 @@ namespace DimodeChurch.Forms.교육
 					// that point.
 					_mdiForm._lastQry = "";
 					_mdiForm.ShowResForm("검색결과");
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alNewState, alBigo);
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, dr.ToString());
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(alNewState, alBigo);
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, dr.ToString());
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
 				}
 				else
 				{
 					_mdiForm.ShowResForm("검색결과");
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(searchAL, alBigo, SQLStringBuilder.AndOr.Or);
-					((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(searchAL, alBigo, SQLStringBuilder.AndOr.Or);
+					((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 				}
 
 			ArrayList adac = new ArrayList();

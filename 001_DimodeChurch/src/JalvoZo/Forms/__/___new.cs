@@ -116,16 +116,8 @@ namespace DimodeChurch.Forms.공통
         {
             IntPtr buffer = IntPtr.Zero;
 
-            try
+            if (NetWkstaGetInfo(null, 100, out buffer) != 0)
             {
-                if (NetWkstaGetInfo(null, 100, out buffer) != 0)
-                {
-                    return;
-                }
-            }
-            catch (DllNotFoundException)
-            {
-                // No netapi32 (not Windows, e.g. under mono): not Windows 8.1.
                 return;
             }
 

@@ -10,7 +10,7 @@ using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.바코드
 {
-    public partial class 바코드출석검색 : CaldalixBaseSDI
+    public partial class 바코드출석검색 : DimodeBaseSDI
     {
         /// <summary>
         /// Every column is hidden first, and only the ones set below are shown, so a column the
@@ -365,7 +365,7 @@ namespace DimodeChurch.Forms.바코드
                 // An empty grid exits quietly, so no spreadsheet is opened with only headers.
                 if (DvHistoryVisit.Rows.Count.Equals(0))
                     return;
-                CaldalixExcel excel = new CaldalixExcel();
+                DimodeExcel excel = new DimodeExcel();
 
                 // The export takes the grid itself, so it contains what is on screen.
                 excel.ShowExcel(DvHistoryVisit);
@@ -388,7 +388,7 @@ namespace DimodeChurch.Forms.바코드
         /// This fills a sort-choice combo with a fixed list. CODE is the label shown, CODENAME is
         /// the grid column it sorts by, and ORDERING is the direction.
         /// </summary>
-        public void FillOrder(ref CaldalixComboBox Combo)
+        public void FillOrder(ref DimodeComboBox Combo)
         {
             try
             {

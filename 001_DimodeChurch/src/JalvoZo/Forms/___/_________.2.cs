@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
-using DataAccess = IxveNix.DataAccess.DataAccess;
+using DataAccess = IxveNix.Win.DataAccess;
 using FastReport;
 
 namespace DimodeChurch.Forms.보고서
@@ -92,7 +92,7 @@ namespace DimodeChurch.Forms.보고서
 
                 // The date field serves as both the selected column and the sort key, so dates are
                 // listed in DATE1 order for the year.
-                DataSet ds = DataAccess.GetDataSet(DimodeUtils.SQLStringBuilder.GetSelectClause(arr, TblNm.TBLDATENEW, where, arr));
+                DataSet ds = DataAccess.GetDataSet(IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(arr, TblNm.TBLDATENEW, where, arr));
 
                 //년도
                 DataTable dt = ds.Tables[0];
@@ -147,7 +147,7 @@ namespace DimodeChurch.Forms.보고서
                 // are shown as 3, 2, 1.
                 orderBy.Add("ROW_NUMBER() OVER(ORDER BY ATTDATE) DESC");
 
-                string SQL = DimodeUtils.SQLStringBuilder.GetSelectClause(arr, TblNm.SREPORTBAN, where, orderBy);
+                string SQL = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelectClause(arr, TblNm.SREPORTBAN, where, orderBy);
 
                 DataSet ds = DataAccess.GetDataSet(SQL);
 
@@ -373,7 +373,7 @@ namespace DimodeChurch.Forms.보고서
 			try
 			{
 
-				int DeptDepth = Convert.ToInt32(DimodeUtils.Code.GetZero((object) (StDf.TSCHOOLBANDEPTH)));
+				int DeptDepth = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero((object) (StDf.TSCHOOLBANDEPTH)));
 
 				// A depth of zero is treated as 1, so level 1 is always required.
 				if (DeptDepth == 0)

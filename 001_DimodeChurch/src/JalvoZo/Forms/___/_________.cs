@@ -178,7 +178,7 @@ namespace DimodeChurch.Forms.사랑방
 				}
 
 				this._mdiForm.ShowResForm("검색결과");
-				((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(strSql.ToString());
+				((보기.검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(strSql.ToString());
 			}
 			catch(Exception ex) 
 			{

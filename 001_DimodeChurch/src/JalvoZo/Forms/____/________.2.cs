@@ -18,7 +18,7 @@ using static IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.교세월보
 {
-    public partial class 교세월보검색저장 : CaldalixBaseSDI
+    public partial class 교세월보검색저장 : DimodeBaseSDI
     {
         private void DataSearch1()
         {

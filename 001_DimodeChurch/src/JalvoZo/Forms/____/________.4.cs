@@ -8,7 +8,7 @@ using IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.교세월보
 {
-    public partial class 교세월보검색저장 : CaldalixBaseSDI
+    public partial class 교세월보검색저장 : DimodeBaseSDI
     {
         /*fast report
         */

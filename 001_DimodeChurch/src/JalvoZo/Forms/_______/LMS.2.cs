@@ -16,7 +16,7 @@ namespace DimodeChurch.Forms.디모데장문전송
     /// <summary>
     /// 장문 문자 전송 화면입니다.
     /// </summary>
-    public partial class LMS : CaldalixBaseSDI
+    public partial class LMS : DimodeBaseSDI
     {
         #region  메서드(Method)
 

@@ -15,7 +15,7 @@ using IxveNix.DataAccess;
 
 namespace DimodeChurch.Forms.디모데장문전송
 {
-    public partial class LMS : CaldalixBaseSDI
+    public partial class LMS : DimodeBaseSDI
     {
         #region 전송하기
 

@@ -8,6 +8,7 @@ using IxveNix.Win.Controls;
 using static IxveNix.Win.Constants;
 using System.Text;
 using System.Windows.Forms.DataVisualization.Charting;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.항존직후보검색
 {

@@ -305,7 +305,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                 aryWhere.Add(new DictionaryEntry("DELETE_FLAG", "S"));
                 aryWhere.Add(new DictionaryEntry("ID", Convert.ToDecimal(_id)));
 
-                string sSelect = SQLStringBuilder.GetSelectClause(arySel, Constants.TblNm.E, aryWhere, wO: SQLStringBuilder.AndOr.AND, aryOrder: aryOrder);
+                string sSelect = SQLStringBuilder.GetSelectClause(arySel, Constants.TblNm.E, aryWhere, whereOp: SQLStringBuilder.AndOr.AND, orderCond: aryOrder);
                 DataSet ds = DataAccess.GetDataSet(sSelect);
                 if (ds.Tables.Count == 0) return;
 

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Text;
 using System.Windows.Forms;
 using System.Data;
+using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.Constants;
@@ -44,7 +45,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                 query.AppendLine(" SELECT NAME, NAME1, NAME2, EDUCODE, DEPTH , Hangjonjik, Hangjonjik1, ID ");
                 query.AppendLine(" FROM " + TblNm.EDUCATION);
                 query.AppendLine(" ORDER BY EDUCODE ");
-                DataSet ds = this.DataAccess.GetDataSet(query.ToString());
+                DataSet ds = DataAccess.GetDataSet(query.ToString());
                 // With no result table the grid stays unbound and the load loop finds no rows.
                 if (ds.Tables.Count == 0) return;
                 this.DvEduDef.DataSource = ds.Tables[0];
@@ -201,7 +202,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                             if (uniquekeyup.Count > 0 && fieldValuup.Count > 0)
                             {
                                 query = SQLStringBuilder.GetUpdateClause(TblNm.EDUCATION, fieldValuup, uniquekeyup);
-                                bSuccess = this.DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
+                                bSuccess = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
                             }
                         }
                         else
@@ -211,7 +212,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                             if (uniquekeyup.Count > 0 && fieldValuup.Count > 0)
                             {
                                 query = SQLStringBuilder.GetUpdateClause(TblNm.EDUCATION, fieldValuup, uniquekeyup);
-                                bSuccess = this.DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
+                                bSuccess = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
                             }
                         }
 
@@ -231,7 +232,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                             if (uniquekeyup.Count > 0 && fieldValuup.Count > 0)
                             {
                                 query = SQLStringBuilder.GetUpdateClause(TblNm.EDUCATION, fieldValuup, uniquekeyup);
-                                bSuccess = this.DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
+                                bSuccess = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
                             }
                         }
                         else
@@ -241,7 +242,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                             if (uniquekeyup.Count > 0 && fieldValuup.Count > 0)
                             {
                                 query = SQLStringBuilder.GetUpdateClause(TblNm.EDUCATION, fieldValuup, uniquekeyup);
-                                bSuccess = this.DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
+                                bSuccess = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
                             }
                         }
                     
@@ -332,7 +333,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                 queryEdu.AppendLine(" where  Hangjonjik = 1 ");
 
                 StringBuilder queryEdu1;
-                DataSet ds = this.DataAccess.GetDataSet(queryEdu.ToString());
+                DataSet ds = DataAccess.GetDataSet(queryEdu.ToString());
                 // If no course is flagged required, the reset is skipped too, so the old
                 // e_essential values stay as they were.
                 if (ds.Tables[0].Rows.Count > 0)
@@ -344,7 +345,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                     fieldValuup.Add(new System.Collections.DictionaryEntry("e_essential", "0"));  
                     ArrayList uniquekeyup = new ArrayList();
                     query = SQLStringBuilder.GetUpdateClause(TblNm.P, fieldValuup, uniquekeyup);
-                    bSuccess = this.DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
+                    bSuccess = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
                     //필수 교육과정
                     foreach (DataRow drEdu in ds.Tables[0].Rows)
                     {
@@ -368,7 +369,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                         queryEdu1.AppendLine("  ) ");
                         Console.WriteLine(queryEdu1.ToString());
 
-                        bSuccess = this.DataAccess.Execute(queryEdu1.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
+                        bSuccess = DataAccess.Execute(queryEdu1.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
                         // Keeps the window painting between statements. Each statement runs on its
                         // own, so if one fails, the counts already added stay and the error is
                         // shown.
@@ -382,7 +383,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                 queryEdu.AppendLine(" where  Hangjonjik1 = 1 ");
 
                 queryEdu1 = new StringBuilder();
-                ds = this.DataAccess.GetDataSet(queryEdu.ToString());
+                ds = DataAccess.GetDataSet(queryEdu.ToString());
                 // Same as the required pass: no optional course flagged means e_select is neither
                 // reset nor recounted.
                 if (ds.Tables[0].Rows.Count > 0)
@@ -392,7 +393,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                     fieldValuup.Add(new System.Collections.DictionaryEntry("e_select", "0"));
                     ArrayList uniquekeyup = new ArrayList();
                     query = SQLStringBuilder.GetUpdateClause(TblNm.P, fieldValuup, uniquekeyup);
-                    bSuccess = this.DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
+                    bSuccess = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
                     foreach (DataRow drEdu in ds.Tables[0].Rows)
                     {
                         uniquekeyup = new ArrayList();
@@ -409,7 +410,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                         queryEdu1.AppendLine("  ) ");
                         Console.WriteLine(queryEdu1.ToString());
 
-                        bSuccess = this.DataAccess.Execute(queryEdu1.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
+                        bSuccess = DataAccess.Execute(queryEdu1.ToString(), this.Name, ((DimodeFlatButton)sender).Text);
                         Application.DoEvents();
                     }
                 }

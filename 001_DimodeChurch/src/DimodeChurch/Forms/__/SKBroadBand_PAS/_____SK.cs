@@ -439,7 +439,7 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
                 ArrayList wherecol = new ArrayList();
                 wherecol.Add(new DictionaryEntry("USERNO", Constants.Login.USERNO));
                 string query = SQLStringBuilder.GetSelectClause(slctcols, Constants.TblNm.WD, wherecol, SQLStringBuilder.AndOr.And, orderby);
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(query);
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(query);
 
                 // With no row for this user the text boxes keep their designer values and _appKey
                 // stays empty.
@@ -792,7 +792,7 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
                 }
 
                 //쿼리문작성
-                DataSet ds = IxveNix.DataAccess.DataAccess.GetDataSet(sb.ToString());
+                DataSet ds = IxveNix.Win.DataAccess.GetDataSet(sb.ToString());
 
                 // When several people share a number, only the first returned row sets _pid.
                 if (ds.Tables[0].Rows.Count > 0)

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.출결.cyromex
 {
