@@ -1930,7 +1930,6 @@ namespace IxveNix.Win
             public static string vwE_P = "E_P"; // P_EDP : 교육뷰 : EDS  교육뷰(가족포함)
 
             public static string EUNSA = "EUNSA"; //은사이력
-            public static string EUNSADEF = "EUNSADEF"; //은사정의 (EUNAME / EUNAME1 / EUNSACODE 의 코드 테이블)
 
             public static string CELLSPECIAL = "CELLSPECIAL"; //30명과교제
 

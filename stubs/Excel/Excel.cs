@@ -9,7 +9,12 @@ using ClosedXML.Excel;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public class Application
+    public interface _Application
+    {
+        Workbooks Workbooks { get; }
+    }
+
+    public class Application : _Application
     {
         private bool _visible;
 

@@ -178,7 +178,7 @@ namespace SqlServerStandIn
 
         // ------------------------------------------------------------------ batches
         /// <summary>Runs a T-SQL batch; writes result tokens; returns the error text or null.</summary>
-        public string RunBatch(string sql, List<Param> pars, TokenWriter w, bool rpc)
+        public string RunBatch(string sql, List<Param> pars, TokenWriter w, bool rpc, Action returnValues = null)
         {
             _params = pars; _w = w; _rpc = rpc;
             _ctx = new Ctx { IsStringColumn = IsStringColumn, ColumnsOf = ColumnsOf };
@@ -194,7 +194,7 @@ namespace SqlServerStandIn
             catch (MySqlException ex) { err = ex.Message; Error(ex.Message, MapError(ex)); }
             catch (Exception ex) { err = ex.Message; Log("internal: " + ex); Error(ex.Message, 50000); }
             if (err != null) Log("error: " + err + "\n    statement: " + Program.Short(LastStatement, 2000));
-            if (rpc) { w.ReturnStatus(0); w.Done(0xFE, err != null ? 0x02 : 0, 0, 0); }
+            if (rpc) { w.ReturnStatus(0); returnValues?.Invoke(); w.Done(0xFE, err != null ? 0x02 : 0, 0, 0); }
             else w.Done(0xFD, err != null ? 0x02 : 0, 0, 0);
             _params = null;
             return err;
@@ -341,7 +341,12 @@ namespace SqlServerStandIn
             }
             var sql = Translate(t);
             if (sql == null) return;
-            Run(sql, true);
+            try { Run(sql, true); }
+            catch (MySqlException ex) when (RowTooLarge(ex) && k1 == "TABLE" && (k0 == "CREATE" || k0 == "ALTER"))
+            {
+                Log("row size: " + ex.Message);
+                if (k0 == "CREATE") CreateTableFitted(t); else AlterTableFitted(t, sql);
+            }
             if (k0 == "CREATE" || k0 == "ALTER" || k0 == "DROP") SchemaChanged();
         }
 

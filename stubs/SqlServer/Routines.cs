@@ -181,7 +181,7 @@ namespace SqlServerStandIn
             return Convert.ToInt64(cmd.ExecuteScalar()) > 0;
         }
 
-        static void WriteReturnValue(TokenWriter w, int ordinal, Param p, object v)
+        internal static void WriteReturnValue(TokenWriter w, int ordinal, Param p, object v)
         {
             var c = new Column { Name = p.Name };
             switch (p.TypeByte)

@@ -37,6 +37,8 @@ namespace SqlServerStandIn
         readonly Executor _exec;
         readonly string _id;
         long _txId;
+        readonly Dictionary<int, string> _prepared = new Dictionary<int, string>();  // sp_prepexec/sp_prepare handles
+        int _lastHandle;
 
         public Session(TcpClient client, string mariaHost, int mariaPort, int id)
         {
@@ -174,7 +176,34 @@ namespace SqlServerStandIn
                 return;
             }
             var w = new TokenWriter();
-            if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            if (proc.Equals("sp_prepexec", StringComparison.OrdinalIgnoreCase) || proc.Equals("sp_prepare", StringComparison.OrdinalIgnoreCase))
+            {
+                // @handle int OUTPUT, @params (declarations), @stmt, then (sp_prepexec) the values: kept by handle, run as sp_executesql
+                if (pars.Count < 3) { SendError(proc + " expects @handle, @params and @stmt", 8144, true); return; }
+                int handle = ++_lastHandle;
+                string sql = Convert.ToString(pars[2].Value);
+                _prepared[handle] = sql;
+                var hp = pars[0];
+                Log("rpc " + proc + " -> handle " + handle + ": " + Program.Short(sql));
+                Action ret = () => { if (hp.Output) Executor.WriteReturnValue(w, 0, hp, handle); };
+                if (proc.Equals("sp_prepare", StringComparison.OrdinalIgnoreCase)) { w.ReturnStatus(0); ret(); w.Done(0xFE, 0, 0, 0); }
+                else _exec.RunBatch(sql, pars.GetRange(3, pars.Count - 3), w, true, ret);
+            }
+            else if (proc.Equals("sp_execute", StringComparison.OrdinalIgnoreCase))
+            {
+                // handle, then the values
+                int handle = pars.Count > 0 && pars[0].Value is not DBNull ? Convert.ToInt32(pars[0].Value) : 0;
+                if (!_prepared.TryGetValue(handle, out var sql)) { SendError($"Could not find prepared statement with handle {handle}.", 8179, true); return; }
+                Log("rpc sp_execute " + handle + ": " + Program.Short(sql));
+                _exec.RunBatch(sql, pars.GetRange(1, pars.Count - 1), w, true);
+            }
+            else if (proc.Equals("sp_unprepare", StringComparison.OrdinalIgnoreCase))
+            {
+                if (pars.Count > 0 && pars[0].Value is not DBNull) _prepared.Remove(Convert.ToInt32(pars[0].Value));
+                w.ReturnStatus(0);
+                w.Done(0xFE, 0, 0, 0);
+            }
+            else if (proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
                 string sql = pars.Count > 0 ? Convert.ToString(pars[0].Value) : "";
                 var named = new List<Param>();

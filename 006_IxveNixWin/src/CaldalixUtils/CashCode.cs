@@ -20,7 +20,7 @@ namespace IxveNix.Win.DimodeUtils
         }
 
         #region 수입지출등록 창 기초코드값 정의
-        public static void FillCashBuseo(ref CaldalixComboBox Combo)
+        public static void FillCashBuseo(ref DimodeComboBox Combo)
         {
             try
             {
@@ -39,7 +39,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashInOut(ref CaldalixComboBox Combo)
+        public static void FillCashInOut(ref DimodeComboBox Combo)
         {
             try {
                 Combo.Items.Add(CashInoutName.입금.ToString());
@@ -49,7 +49,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashList(ref CaldalixComboBox Combo)
+        public static void FillCashList(ref DimodeComboBox Combo)
         {
             try
             {
@@ -68,7 +68,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashList(ref CaldalixComboBox Combo, string data)
+        public static void FillCashList(ref DimodeComboBox Combo, string data)
         {
             try {
                 var ds = DataAccess.GetDataSet("SELECT NAME, ORD FROM " + Constants.TblNm.CASHLIST + " ORDER BY ORD");
@@ -90,7 +90,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashPart(ref CaldalixComboBox Combo)
+        public static void FillCashPart(ref DimodeComboBox Combo)
         {
             try {
                 StringBuilder sbSQL = new StringBuilder();
@@ -114,7 +114,7 @@ namespace IxveNix.Win.DimodeUtils
 
         #region 수입지출부 조회 정렬 기초코드값 정의
 
-        public static void FillCashOrderListType1(ref CaldalixComboBox Combo)
+        public static void FillCashOrderListType1(ref DimodeComboBox Combo)
         {
             try
             {
@@ -139,7 +139,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashOrderListType2(ref CaldalixComboBox Combo)
+        public static void FillCashOrderListType2(ref DimodeComboBox Combo)
         {
             try {
                 Combo.Items.Clear();
@@ -161,7 +161,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashOrderListType3(ref CaldalixComboBox Combo)
+        public static void FillCashOrderListType3(ref DimodeComboBox Combo)
         {
             try {
                 Combo.Items.Clear();
@@ -184,7 +184,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashOrderListType4(ref CaldalixComboBox Combo)
+        public static void FillCashOrderListType4(ref DimodeComboBox Combo)
         {
             try {
                 Combo.Items.Clear();
@@ -205,7 +205,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashOrderListType5(ref CaldalixComboBox Combo)
+        public static void FillCashOrderListType5(ref DimodeComboBox Combo)
         {
             try {
                 Combo.Items.Clear();
@@ -227,7 +227,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCashOrderListType6(ref CaldalixComboBox Combo, string rangeName)
+        public static void FillCashOrderListType6(ref DimodeComboBox Combo, string rangeName)
         {
             try {
                 Combo.Items.Clear();
@@ -252,7 +252,7 @@ namespace IxveNix.Win.DimodeUtils
 
         #region 기부금영수증 조회 정렬 기초코드값 정의
 
-        public static void FillGibugumSearchOrderListType1(ref CaldalixComboBox Combo)
+        public static void FillGibugumSearchOrderListType1(ref DimodeComboBox Combo)
         {
             try {
                 Combo.Items.Clear();
@@ -279,7 +279,7 @@ namespace IxveNix.Win.DimodeUtils
 
         #region 기초 입력값 정의
 
-        public static void FillCashCode(ref CaldalixComboBox Combo, string tableName, string ioGbn, string cashYear, int maxCode)
+        public static void FillCashCode(ref DimodeComboBox Combo, string tableName, string ioGbn, string cashYear, int maxCode)
         {
             try {
                 string filterInOut = string.Empty;
@@ -335,7 +335,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCountMan(ref CaldalixComboBox Combo)
+        public static void FillCountMan(ref DimodeComboBox Combo)
         {
             DataSet ds = null;
             string table = Constants.TblNm.COUNTMAN;
@@ -358,7 +358,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillCountPart(ref CaldalixComboBox Combo)
+        public static void FillCountPart(ref DimodeComboBox Combo)
         {
             try {
                 for (int i = 1; i < 10; i++)
@@ -369,7 +369,7 @@ namespace IxveNix.Win.DimodeUtils
             }
         }
 
-        public static void FillSubdef(ref CaldalixComboBox Combo, string cashYear, string targetCode)
+        public static void FillSubdef(ref DimodeComboBox Combo, string cashYear, string targetCode)
         {
             try
             {

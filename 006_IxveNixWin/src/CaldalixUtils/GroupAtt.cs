@@ -293,7 +293,7 @@ namespace IxveNix.Win.DimodeUtils
         /// 第1層檢索文號下拉選單
         /// </summary>
         /// <param name="Combo"></param>
-        public static void FillLevel1ReadCreateData(bool admin, ref Controls.CaldalixComboBox Combo, string userPid, string tYear, bool tFindAllAtt)
+        public static void FillLevel1ReadCreateData(bool admin, ref Controls.DimodeComboBox Combo, string userPid, string tYear, bool tFindAllAtt)
         {
             try
             {
@@ -417,7 +417,7 @@ namespace IxveNix.Win.DimodeUtils
         /// 第 1 層下拉指定在該來源下具有新增許可權的種別
         /// </summary>
         /// <param name="Combo"></param>
-        public static void FillMultiSeekDefAttLevel1(bool admin, ref Controls.CaldalixComboBox Combo, string strTagetPid)
+        public static void FillMultiSeekDefAttLevel1(bool admin, ref Controls.DimodeComboBox Combo, string strTagetPid)
         {
             try
             {
@@ -483,7 +483,7 @@ namespace IxveNix.Win.DimodeUtils
         /// 第 1 層下拉指定在該來源下具有新增許可權的種別
         /// </summary>
         /// <param name="Combo"></param>
-        public static void FillMultiSeekDefAttLevel1New(bool admin, ref Controls.CaldalixComboBox Combo, string strTagetPid, string tYear, bool tFindAllAtt)
+        public static void FillMultiSeekDefAttLevel1New(bool admin, ref Controls.DimodeComboBox Combo, string strTagetPid, string tYear, bool tFindAllAtt)
         {
             try
             {
@@ -568,7 +568,7 @@ namespace IxveNix.Win.DimodeUtils
         /// 第 2 層檢索文號下拉選單
         /// </summary>
         /// <param name="Combo"></param>
-        public static void FillMultiSeekDefAttLevel2(ref Controls.CaldalixComboBox Combo, string u)
+        public static void FillMultiSeekDefAttLevel2(ref Controls.DimodeComboBox Combo, string u)
         {
             try
             {

@@ -58,20 +58,35 @@ namespace IxveNix.Win.Controls
         /// <summary>Hides the named columns.</summary>
         public void ColumnsInvisible(params string[] names)
         {
-            foreach (string name in names)
-                if (Columns.Contains(name)) Columns[name].Visible = false;
+            ColumnsInvisible((IList)names);
+        }
+
+        public void ColumnsInvisible(IList names)
+        {
+            foreach (object name in names)
+                if (name != null && Columns.Contains(name.ToString())) Columns[name.ToString()].Visible = false;
         }
 
         /// <summary>Sets the header texts of the columns in their order, the first text to the first column.</summary>
         public void ColumnsLabelText(params string[] texts)
         {
-            for (int i = 0; i < texts.Length && i < Columns.Count; i++) Columns[i].HeaderText = texts[i];
+            ColumnsLabelText((IList)texts);
+        }
+
+        public void ColumnsLabelText(IList texts)
+        {
+            for (int i = 0; i < texts.Count && i < Columns.Count; i++) Columns[i].HeaderText = Convert.ToString(texts[i]);
         }
 
         /// <summary>Sets the widths of the columns in their order.</summary>
         public void ColumnsSize(params int[] widths)
         {
-            for (int i = 0; i < widths.Length && i < Columns.Count; i++) Columns[i].Width = widths[i];
+            ColumnsSize((IList)widths);
+        }
+
+        public void ColumnsSize(IList widths)
+        {
+            for (int i = 0; i < widths.Count && i < Columns.Count; i++) Columns[i].Width = Convert.ToInt32(widths[i]);
         }
 
         /// <summary>Aligns the cells of the named columns.</summary>
@@ -94,14 +109,14 @@ namespace IxveNix.Win.Controls
             foreach (DataGridViewColumn c in Columns) c.ReadOnly = readOnly;
         }
 
-        /// <summary>Shows a column with its header text and width at the given display position.</summary>
-        public void SetColumnStyle(string name, string headerText, int width, int displayIndex)
+        /// <summary>Sets a column's header text, width and display position; shown unless visible is false.</summary>
+        public void SetColumnStyle(string name, string headerText, int width, int displayIndex, bool visible = true)
         {
             DataGridViewColumn c = Columns[name];
             c.HeaderText = headerText;
             c.Width = width;
             c.DisplayIndex = Math.Min(displayIndex, Columns.Count - 1);
-            c.Visible = true;
+            c.Visible = visible;
         }
 
         /// <summary>True when a row holds value (compared as trimmed text) in the named column.</summary>
@@ -110,15 +125,26 @@ namespace IxveNix.Win.Controls
             return ColumnContainsIndex(columnName, value) >= 0;
         }
 
-        /// <summary>Index of the first row holding value in the named column, or -1.</summary>
-        public int ColumnContainsIndex(string columnName, string value)
+        /// <summary>As above, not counting the rows whose value is exceptValue (the row being edited).</summary>
+        public bool ColumnContains(string columnName, string value, string exceptValue)
+        {
+            return ColumnContainsIndex(columnName, value, exceptValue) >= 0;
+        }
+
+        /// <summary>Index of the first row holding value in the named column (rows holding exceptValue
+        /// aside), or -1.</summary>
+        public int ColumnContainsIndex(string columnName, string value, string exceptValue = null)
         {
             string wanted = (value ?? string.Empty).Trim();
+            string except = exceptValue == null ? null : exceptValue.Trim();
             foreach (DataGridViewRow row in Rows)
             {
                 if (row.IsNewRow) continue;
                 object v = row.Cells[columnName].Value;
-                if (v != null && v != DBNull.Value && v.ToString().Trim().Equals(wanted)) return row.Index;
+                if (v == null || v == DBNull.Value) continue;
+                string text = v.ToString().Trim();
+                if (text.Equals(except)) continue;
+                if (text.Equals(wanted)) return row.Index;
             }
             return -1;
         }

@@ -69,11 +69,15 @@ namespace IxveNix.Win.Controls
             }
         }
 
-        /// <summary>The chosen month, 1-12 (0 when none).</summary>
-        public int comboMonthSelectedItem
+        /// <summary>The chosen month, 1-12, or "전체" for the whole year (0 when none).</summary>
+        public object comboMonthSelectedItem
         {
-            get { return _cboMonth.SelectedItem == null ? 0 : (int)_cboMonth.SelectedItem; }
-            set { _cboMonth.SelectedItem = value; }
+            get { return _cboMonth.SelectedItem ?? 0; }
+            set
+            {
+                if (!_cboMonth.Items.Contains(value)) _cboMonth.Items.Insert(0, value);
+                _cboMonth.SelectedItem = value;
+            }
         }
 
         /// <summary>First day of the range, "yyyy-MM-dd" ("" when blank).</summary>
@@ -92,11 +96,13 @@ namespace IxveNix.Win.Controls
 
         void SetRangeFromMonth()
         {
-            int year = comboYearSelectedItem, month = comboMonthSelectedItem;
-            if (year < 1 || month < 1) return;
-            DateTime first = new DateTime(year, month, 1);
+            int year = comboYearSelectedItem;
+            object month = comboMonthSelectedItem;
+            if (year < 1 || Equals(month, 0)) return;
+            bool wholeYear = !(month is int);
+            DateTime first = new DateTime(year, wholeYear ? 1 : (int)month, 1);
             _start.timeDateValue = first.ToString("yyyy-MM-dd");
-            _end.timeDateValue = first.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
+            _end.timeDateValue = first.AddMonths(wholeYear ? 12 : 1).AddDays(-1).ToString("yyyy-MM-dd");
         }
     }
 }

@@ -20,7 +20,7 @@ namespace IxveNix.Win.DimodeUtils
             return (value == null || value.Trim().Length == 0) ? "0" : value.Trim();
         }
 
-        public static string GetZero(object value)
+        public static string GetZero(this object value)
         {
             return GetZero((value == null || value == DBNull.Value) ? null : value.ToString());
         }

@@ -11,14 +11,14 @@ namespace IxveNix.Win.DimodeUtils
 {
     /// <summary>
     /// 콤보박스 목록 채우기. 코드 테이블(STATE, SEX, RELATIVE ...)은 U, NAME, ORD, [USE] 열을 가지며,
-    /// 2단계 테이블(STATE, VD, VISD, SV, OCCU, REGMOTIVE, VACCINE, BARCODE_*)은 DEPTH 1 이 1단계 항목,
+    /// 2단계 테이블(STATE, VD, VISD, SV, OCCU, REGMOTIVE, VACCINE, BARCODE_*, ED)은 DEPTH 1 이 1단계 항목,
     /// DEPTH 2 가 NAME 아래의 2단계 항목(NAME1, ORD1)이다 (정의관리 화면과 같은 규칙). [USE] '*' 만 쓴다.
     /// 항목은 DictionaryEntryPair(코드, 이름)이고, 화면이 글자로 고르는 목록(SelectedItem = "..")은 글자다.
     /// </summary>
     public partial class DefineLists
     {
         /// <summary>DEPTH 열로 2단계를 나누는 코드 테이블 (정의관리 화면이 DEPTH 1 을 쓰는 테이블).</summary>
-        private static readonly string[] TwoLevelTables = { "STATE", "VD", "VISD", "SV", "OCCU", "REGMOTIVE", "VACCINE", "BARCODE_ATTGUBUN", "BARCODE_PLACEGUBUN" };
+        private static readonly string[] TwoLevelTables = { "STATE", "VD", "VISD", "SV", "OCCU", "REGMOTIVE", "VACCINE", "BARCODE_ATTGUBUN", "BARCODE_PLACEGUBUN", "ED" };
 
         private static bool IsTwoLevel(string tableName)
         {
@@ -230,12 +230,12 @@ namespace IxveNix.Win.DimodeUtils
                 Combo.Items.Add(new DictionaryEntryPair("4", Constants.StDf.TRANGE3NAME));
         }
 
-        /// <summary>교인 테이블 선택: 0 교적(P), 1 새가족(PNEW).</summary>
+        /// <summary>교인 테이블 선택: 0 교인(P), 1 StDf.PDELETENAME(PDELETE), the two tables 보류 and DB이동 move people between.</summary>
         public static void FillPTable(ref ToolStripComboBox Combo)
         {
             Combo.Items.Clear();
-            Combo.Items.Add(new DictionaryEntryPair(Constants.TblNm.P, "교적"));
-            Combo.Items.Add(new DictionaryEntryPair(Constants.TblNm.PNEW, "새가족"));
+            Combo.Items.Add(new DictionaryEntryPair(Constants.TblNm.P, "교인"));
+            Combo.Items.Add(new DictionaryEntryPair(Constants.TblNm.PDELETE, Constants.StDf.PDELETENAME));
         }
 
         /// <summary>가족 검색 방식: 본인만, 가족 포함.</summary>
@@ -659,27 +659,27 @@ namespace IxveNix.Win.DimodeUtils
         }
         #endregion
 
-        #region 은사 (EUNSADEF: 은사이력 EUNSA 의 EUNAME/EUNAME1/EUNSACODE 정의, 2단계 코드 테이블)
+        #region 은사 (ED: 은사정의 화면이 저장하는 2단계 코드 테이블; 은사이력 EUNSA 의 EUNAME/EUNAME1/EUNSACODE)
         /// <summary>은사(1단계). 키는 코드(U).</summary>
         public static void FillEunsaList(ref DimodeComboBox Combo)
         {
-            FillPairs(Combo.Items, DefineLv1(Constants.TblNm.EUNSADEF), false);
+            FillPairs(Combo.Items, DefineLv1(Constants.TblNm.ED), false);
         }
 
         public static void FillEunsaList(ref DimodeListBox List)
         {
-            FillPairs(List.Items, DefineLv1(Constants.TblNm.EUNSADEF), false);
+            FillPairs(List.Items, DefineLv1(Constants.TblNm.ED), false);
         }
 
         /// <summary>은사 아래 세부은사(2단계).</summary>
         public static void FillEunsa1List(ref DimodeComboBox Combo, string name)
         {
-            FillPairs(Combo.Items, DefineLv2(Constants.TblNm.EUNSADEF, name), false);
+            FillPairs(Combo.Items, DefineLv2(Constants.TblNm.ED, name), false);
         }
 
         public static void FillEunsa1List(ref DimodeListBox List, string name)
         {
-            FillPairs(List.Items, DefineLv2(Constants.TblNm.EUNSADEF, name), false);
+            FillPairs(List.Items, DefineLv2(Constants.TblNm.ED, name), false);
         }
         #endregion
 

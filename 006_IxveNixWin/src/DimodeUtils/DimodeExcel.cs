@@ -43,6 +43,25 @@ namespace IxveNix.Win.DimodeUtils
         /// </summary>
         public void LoadExcelToDataGridView(string fileName, ref DimodeDataGridView grid)
         {
+            grid.DataSource = ReadFirstSheet(fileName);
+        }
+
+        /// <summary>
+        /// 파일 열기 창에서 고른 엑셀 파일의 첫 시트를 표로 (첫 줄이 열 이름, 빈 줄이 나오면 끝).
+        /// 고르지 않으면 빈 표.
+        /// </summary>
+        public DataTable FileExcelOpenByDataTable()
+        {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "Excel 파일|*.xls;*.xlsx|모든 파일|*.*";
+                if (dlg.ShowDialog() != DialogResult.OK) return new DataTable();
+                return ReadFirstSheet(dlg.FileName);
+            }
+        }
+
+        private static DataTable ReadFirstSheet(string fileName)
+        {
             Excel.Application app = new Excel.Application();
             Excel.Workbook wb = app.Workbooks.Open(fileName);
             try
@@ -64,7 +83,7 @@ namespace IxveNix.Win.DimodeUtils
                     if (!any) break;
                     table.Rows.Add(values);
                 }
-                grid.DataSource = table;
+                return table;
             }
             finally
             {

@@ -1016,6 +1016,12 @@ namespace IxveNix.Win.DimodeUtils
 			}
 		}
 
+		/// <summary>제자양육 이력: FillEduBdcChurch 와 같은 열(EIO, EDNAME ... A1 ~ A19)과 순서.</summary>
+		public static void FillEduAlriTia(ref DataSet DsHistory, string PID)
+		{
+			FillEduBdcChurch(ref DsHistory, PID);
+		}
+
 		public static void FillEduBdcChurch(ref DataSet DsHistory, string PID)
 		{
 			try

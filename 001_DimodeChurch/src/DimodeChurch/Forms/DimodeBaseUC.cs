@@ -9,7 +9,6 @@ using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using IxveNix.Win.BaseForms;
 using IxveNix.DataAccess;
-using DimodeChurch.Forms.ETC;
 
 namespace DimodeChurch.Forms
 {

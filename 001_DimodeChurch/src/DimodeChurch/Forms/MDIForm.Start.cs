@@ -86,44 +86,12 @@ namespace DimodeChurch.Forms
         }
 
         /// <summary>
-        /// Shortcut keys: F2 이름검색, F3 검색, F4 복수검색, F5 출결, F6 목장, F7 수요출결, F8 금요출결,
-        /// F9 사역보고, Ctrl+U 사용자전환. A key acts only while its button is shown.
+        /// The shortcut keys (F2-F9, Ctrl+U 새가족등록) are the ShortcutKeys of the menu items that
+        /// ConstructMenu makes from the menu rows, and ProcessCmdKey handles F1 and Ctrl+Delete; the
+        /// form's own KeyDown adds nothing to them.
         /// </summary>
         private void MDIForm_KeyDown(object sender, KeyEventArgs e)
         {
-            try
-            {
-                if (_use_barcode_only) return;
-
-                ToolStripButton target = null;
-                switch (e.KeyCode)
-                {
-                    case Keys.F2: target = StDf.MAINNEWSTATESHOW.Equals("Y") ? 이름검색1 : 이름검색; break;
-                    case Keys.F3: target = 검색; break;
-                    case Keys.F4: target = 복수검색; break;
-                    case Keys.F5: target = 출결; break;
-                    case Keys.F6: target = 목장; break;
-                    case Keys.F7: target = 수요출결; break;
-                    case Keys.F8: target = 금요출결; break;
-                    case Keys.F9: target = 사역보고; break;
-                    case Keys.U:
-                        if (e.Control)
-                        {
-                            e.Handled = true;
-                            Application.Restart();
-                        }
-                        return;
-                }
-                if (target != null && target.Visible)
-                {
-                    e.Handled = true;
-                    target.PerformClick();
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(this.Name, ex.Message, ex);
-            }
         }
 
         #region 메뉴 사용 통계, 창 닫기
@@ -426,12 +394,17 @@ namespace DimodeChurch.Forms
         }
 
         /// <summary>
-        /// Which person table the searches read: 0 the members (P), 1 the new comers (PNEW).
-        /// Ctrl+D switches between them.
+        /// Which person table the searches read: 0 the members (P), 1 the held members (PDELETE).
         /// </summary>
-        private void comboPTableSelect_SelectedIndexChanged(object sender, EventArgs e)
+        public void comboPTableSelect_SelectedIndexChanged(object sender, EventArgs e)
         {
-            TblNm.PTABLE = comboPTableSelect.SelectedIndex == 1 ? TblNm.PNEW : TblNm.P;
+            TblNm.PTABLE = comboPTableSelect.SelectedIndex == 1 ? TblNm.PDELETE : TblNm.P;
+        }
+
+        /// <summary>The name of the person table chosen (교인, or StDf.PDELETENAME).</summary>
+        public string GetPTableSelect()
+        {
+            return comboPTableSelect.Text;
         }
 
         /// <summary>

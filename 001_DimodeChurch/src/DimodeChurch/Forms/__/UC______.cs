@@ -417,7 +417,7 @@ namespace DimodeChurch.Forms.출결 {
             for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                 _array.Add(50);
 
-            dimodeDataGridViewPersonAtt.ColumnsSize(_array);
+            dimodeDataGridViewPersonAtt.ColumnsSize((int[])_array.ToArray(typeof(int)));
             // Centering starts at index 2 so that only the week mark columns are centered, not the
             // ID and name.
             for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++) {

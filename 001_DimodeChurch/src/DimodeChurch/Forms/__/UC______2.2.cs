@@ -87,7 +87,7 @@ namespace DimodeChurch.Forms.출결
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                     arrColSize.Add(50);
 
-                dimodeDataGridViewPersonAtt.ColumnsSize(arrColSize);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])arrColSize.ToArray(typeof(int)));
 
                 // Every column after ID and name is centred.
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)

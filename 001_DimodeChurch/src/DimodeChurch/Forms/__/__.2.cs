@@ -237,7 +237,7 @@ namespace DimodeChurch.Forms.출결
 
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                     arSize.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(arSize);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])arSize.ToArray(typeof(int)));
 
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)
                 {
@@ -266,7 +266,7 @@ namespace DimodeChurch.Forms.출결
                 // widths of 50.
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                     arSize.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(arSize);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])arSize.ToArray(typeof(int)));
 
                 // Columns from index 2 onward are centred, leaving the ID and name columns with
                 // their default alignment.

@@ -253,7 +253,7 @@ namespace DimodeChurch.Forms.출결
                 // table with 12 columns gives 2 widths of 80 and 10 widths of 50.
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                     al.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(al);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])al.ToArray(typeof(int)));
                 // Columns from index 2 on hold attendance marks, so they are centred. The ID and
                 // name columns keep their default alignment.
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)
@@ -283,7 +283,7 @@ namespace DimodeChurch.Forms.출결
                 al.AddRange(new int[] { 80, 80 });
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                     al.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(al);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])al.ToArray(typeof(int)));
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)
                 {
                     this.dimodeDataGridViewPersonAtt.Columns[i].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -299,7 +299,7 @@ namespace DimodeChurch.Forms.출결
 					aryCol.Add(50);
 				}
 
-				dimodeDataGridViewPersonAtt.ColumnsSize(aryCol);
+				dimodeDataGridViewPersonAtt.ColumnsSize((int[])aryCol.ToArray(typeof(int)));
 
 				//정렬
 				for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)
@@ -345,7 +345,7 @@ namespace DimodeChurch.Forms.출결
 					aryCol.Add(50);
 				}
 
-				dimodeDataGridViewPersonAtt.ColumnsSize(aryCol);
+				dimodeDataGridViewPersonAtt.ColumnsSize((int[])aryCol.ToArray(typeof(int)));
 
 				//정렬
 				for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)

@@ -281,7 +281,7 @@ namespace DimodeChurch.Forms.출결 {
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++) {
                     arl.Add(50);
                 }
-                dimodeDataGridViewPersonAtt.ColumnsSize(arl);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])arl.ToArray(typeof(int)));
 
                 // Alignment starts at index 2 so that only the per-date columns are centered.
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++) {

@@ -238,7 +238,7 @@ using IxveNix.Win;
                 arrayList.AddRange(new int[] {80, 80});
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                     arrayList.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(arrayList);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])arrayList.ToArray(typeof(int)));
 
                 // The loop starts at 2 so the ID and name columns keep their default alignment.
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)

@@ -1808,7 +1808,7 @@ namespace DimodeChurch.Forms.출결
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++)
                     alSize.Add(50);
 
-                dimodeDataGridViewPersonAtt.ColumnsSize(alSize);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])alSize.ToArray(typeof(int)));
 
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)
                 {

@@ -2149,7 +2149,7 @@ namespace DimodeChurch.Forms.보기
 
 				IxveNix.Win.DataAccess.WriteHistory(strKey, this.Name, "검색결과", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, where, strLocalDate, strLocalDateTime);
                 
-                검색결과인쇄 pop = new 검색결과인쇄();
+                DimodeChurch.Forms.검색결과.검색결과인쇄 pop = new DimodeChurch.Forms.검색결과.검색결과인쇄();
                 pop.Owner = _mdiForm;
                 pop.Show();
 			}

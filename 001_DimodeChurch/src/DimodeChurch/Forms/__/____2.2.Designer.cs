@@ -73,7 +73,7 @@ namespace DimodeChurch.Forms.보기
         IxveNix.Win.Controls.DimodeCheckBox chkExcludeAbsent;
         System.Windows.Forms.TabPage tabPage1;
         IxveNix.Win.Controls.DimodeButton btnSaveYoram;
-        System.Windows.Forms.ComboBox cboYORAMRELATIVE;
+        IxveNix.Win.Controls.DimodeComboBox cboYORAMRELATIVE;
         IxveNix.Win.Controls.DimodeTextBox txtYORAMID;
         IxveNix.Win.Controls.DimodeTextBox txtYORAMNAME;
         System.Windows.Forms.TabPage tabPage6;
@@ -101,7 +101,7 @@ namespace DimodeChurch.Forms.보기
         System.Windows.Forms.TabPage tabPage10;
         IxveNix.Win.Controls.DimodeTableLayoutPanel tableLayoutPanelHistory2;
         IxveNix.Win.Controls.DimodeDataGridView DvHistoryBottom;
-        IxveNix.Win.Controls.DimodePanel panel2;
+        System.Windows.Forms.Panel panel2;
         IxveNix.Win.Controls.DimodeLabel dimodeLabel24;
         IxveNix.Win.Controls.DimodeMaskedTextBox txtToYms;
         IxveNix.Win.Controls.DimodeLabel dimodeLabel23;

@@ -651,7 +651,7 @@ namespace DimodeChurch.Forms.인쇄
             {
                 DataSet ds;
 
-                ds = DataAccess.GetDataSet(PTable.GetPQueryNew(IxveNix.Win.Constants.StDf.USEENCYPTOPT, DimodeChurch.Lib.Constants.EVNKEY, "-1", true));
+                ds = DataAccess.GetDataSet(PTable.GetPQueryNew(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, "-1", true));
                 DataTable dsField = ds.Tables[0];
 
                 _printTable = dsField.Clone();
@@ -1011,7 +1011,7 @@ namespace DimodeChurch.Forms.인쇄
                 StringBuilder query = new StringBuilder();
                 string strFields = IxveNix.Win.Constants.StDf.TPITEMS.Replace("PTABLE", IxveNix.Win.Constants.TblNm.PTABLE);
 
-                query.AppendLine(" SELECT " + strFields.Replace("PWPWPWPW", DimodeChurch.Lib.Constants.EVNKEY));
+                query.AppendLine(" SELECT " + strFields.Replace("PWPWPWPW", Constants.EVNKEY));
                 query.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.PTABLE);
                 query.AppendLine(" WHERE [ID] IN ");
                 query.AppendLine("              (");
@@ -1111,7 +1111,7 @@ namespace DimodeChurch.Forms.인쇄
                 // copies those two columns onto the label.
                 strFields = strFields.Replace(IxveNix.Win.Constants.TblNm.PTABLE + ".FREE12", "PLAN1.MONEY AS [FREE12]");
                 strFields = strFields.Replace(IxveNix.Win.Constants.TblNm.PTABLE + ".FREE11", "PLAN1.CODE AS [FREE11]");
-                query.AppendLine(" SELECT " + strFields.Replace("PWPWPWPW", DimodeChurch.Lib.Constants.EVNKEY));
+                query.AppendLine(" SELECT " + strFields.Replace("PWPWPWPW", Constants.EVNKEY));
                 query.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.PTABLE);
                 // A plain join, so a person with several matching PLAN1 rows appears once per row.
                 // The state counts count them the same way.

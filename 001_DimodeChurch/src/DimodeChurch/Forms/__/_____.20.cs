@@ -1667,17 +1667,17 @@ namespace DimodeChurch.Forms.교적
                     // FillPerson to build the state counts. Keep this order.
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al3, alOrder, SQLStringBuilder.AndOr.AND);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, stateQry.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al3, alOrder, SQLStringBuilder.AndOr.AND);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, stateQry.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al,
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al,
                                                                                 alOrder,
                                                                                 SQLStringBuilder.AndOr.OR);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
             }
             catch (Exception ex)

@@ -384,21 +384,21 @@ namespace DimodeChurch.Forms.검색
                     // _lastQry is cleared before FillPerson and read again after it for
                     // FillMainStateCountNewNew, so this reset must stay ahead of FillPerson.
                     _mdiForm._lastQry = "";
-                    _mdiForm.ShowResForm(dm.검색결과);
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
+                    _mdiForm.ShowResForm("검색결과");
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).
                         FillPerson(whLog, orderByFieldNames,
                         SQLStringBuilder.AndOr.And);
                     
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).FillMainStateCountNewNew(_mdiForm._lastQry, sqlLog.ToString());
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sqlLog.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
-                    _mdiForm.ShowResForm(dm.검색결과);
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
+                    _mdiForm.ShowResForm("검색결과");
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).
                         FillPerson(whereCond, orderByFieldNames,
                         SQLStringBuilder.AndOr.Or);
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[dm.검색결과]).
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).
                         SetDataToDetailForm();
                 }
 

@@ -365,7 +365,7 @@ namespace DimodeChurch.Forms.인쇄
                         // names match. Each MyRangeTable row rewrites Selected on every grid row,
                         // so with several rows the last one decides. A depth outside 1 to 4 leaves
                         // the cells unchanged.
-                        int Depth = (int)dr["DEPTH"].GetZero();
+                        int Depth = Convert.ToInt32(Code.GetZero(dr["DEPTH"]));
                         string C1 = dr["CGNAME1"].ToString();
                         string C2 = dr["CGNAME2"].ToString();
                         string C3 = dr["CGNAME3"].ToString();

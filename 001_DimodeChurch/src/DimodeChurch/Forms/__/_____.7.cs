@@ -184,7 +184,7 @@ namespace DimodeChurch.Forms.인쇄
               // differ from what was previewed.
               if (IxveNix.Win.Constants.StDf.C_ENV.Equals("bratazo1372"))
               {
-                  PrintDataPFamRVisitFast_bratazo1372(false);
+                  PrintDataPFamRVisitFast_baleum1372(false);
               }
               else
               {

@@ -219,6 +219,14 @@ namespace DimodeChurch.Forms.교적
             }
         }
 
+        /// <summary>
+        /// FillComboBox calls this, but no file of the program holds it and nothing else names
+        /// what it sets, so it sets nothing.
+        /// </summary>
+        private void SetSirenData()
+        {
+        }
+
         // 현재 입력된 가장 최신의 데이터 다음, 즉 자동 번호 매김 중..
         private void FillNextPID()
         {

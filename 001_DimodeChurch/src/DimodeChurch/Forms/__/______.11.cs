@@ -234,7 +234,7 @@ namespace DimodeChurch.Forms.출결
                 // The first two columns are the ID and name. Each remaining column, one per
                 // attendance date, gets a width of 50.
                 for (int i = 0; i < this._dataSetPersonAtt.Tables[0].Columns.Count - 2; i++) siz.Add(50);
-                this.dimodeDataGridViewPersonAtt.ColumnsSize(siz);
+                this.dimodeDataGridViewPersonAtt.ColumnsSize((int[])siz.ToArray(typeof(int)));
 
                 // Alignment starts at index 2 so the ID and name keep their default alignment.
                 for (int i = 2; i < this._dataSetPersonAtt.Tables[0].Columns.Count; i++)
@@ -257,7 +257,7 @@ namespace DimodeChurch.Forms.출결
                 System.Collections.ArrayList siz = new ArrayList();
                 siz.AddRange(new int[] { 80, 80 });
                 for (int i = 0; i < this._dataSetPersonAtt.Tables[0].Columns.Count - 2; i++) siz.Add(50);
-                this.dimodeDataGridViewPersonAtt.ColumnsSize(siz);
+                this.dimodeDataGridViewPersonAtt.ColumnsSize((int[])siz.ToArray(typeof(int)));
 
                 for (int i = 2; i < this._dataSetPersonAtt.Tables[0].Columns.Count; i++)
                 {

@@ -237,7 +237,7 @@ namespace DimodeChurch.Forms.출결
                     }
                     else if (Constants.Login.V_PERMCODE_VPU)//담임 심방수정
                     {
-                        if (DimodeChurch.Utils.Constants.VisitMy(this.DvVisit.Rows[RowIndex].Cells["U"].Value.ToString()))
+                        if (Constants.VisitMy(this.DvVisit.Rows[RowIndex].Cells["U"].Value.ToString()))
                         {
                             this.btnNew.Visible = true;
                             this.btnModify.Visible = true;

@@ -244,7 +244,7 @@ namespace DimodeChurch.Forms.출결
                 // The size list has two fixed entries plus one for each remaining column, so it
                 // always matches the table's column count.
                 for (int i = 0; i < this._dataSetPersonAtt.Tables[0].Columns.Count - 2; i++) sizeList.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(sizeList);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])sizeList.ToArray(typeof(int)));
 
                 int j = 2;
                 for ( j = 2; j < _dataSetPersonAtt.Tables[0].Columns.Count; j++) {
@@ -270,7 +270,7 @@ namespace DimodeChurch.Forms.출결
                 ArrayList sizeList = new ArrayList();
                 sizeList.AddRange(new int[] { 80, 80 });
                 for (int i = 0; i < this._dataSetPersonAtt.Tables[0].Columns.Count - 2; i++) sizeList.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(sizeList);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])sizeList.ToArray(typeof(int)));
 
                 int j = 2;
                 for ( j = 2; j < _dataSetPersonAtt.Tables[0].Columns.Count; j++) {

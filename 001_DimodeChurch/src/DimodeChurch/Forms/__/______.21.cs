@@ -202,7 +202,7 @@ namespace DimodeChurch.Forms.출결
                 ArrayList al = new ArrayList();
                 al.AddRange(new int[] { 80, 80 });
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++) al.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(al);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])al.ToArray(typeof(int)));
 
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)
                 {
@@ -226,7 +226,7 @@ namespace DimodeChurch.Forms.출결
                 // The first two columns (ID and name) are 80 wide and every later column is 50.
                 // For example, 7 columns gives 80, 80, 50, 50, 50, 50, 50.
                 for (int i = 0; i < _dataSetPersonAtt.Tables[0].Columns.Count - 2; i++) al.Add(50);
-                dimodeDataGridViewPersonAtt.ColumnsSize(al);
+                dimodeDataGridViewPersonAtt.ColumnsSize((int[])al.ToArray(typeof(int)));
 
                 // Only the attendance columns after ID and name are centred.
                 for (int i = 2; i < _dataSetPersonAtt.Tables[0].Columns.Count; i++)

@@ -111,11 +111,11 @@ namespace DimodeChurch.Forms.출결
                 foreach(DataRow dr in dt.Rows)
                 {
                     //전월
-                    int pm1 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM1"]);
-                    int pm2 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM2"]);
-                    int pm3 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM3"]);
-                    int pm4 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM4"]);
-                    int pm5 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM5"]);
+                    int pm1 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM1"]));
+                    int pm2 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM2"]));
+                    int pm3 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM3"]));
+                    int pm4 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM4"]));
+                    int pm5 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["PM5"]));
 
                     int pmcount = 0;
 
@@ -129,11 +129,11 @@ namespace DimodeChurch.Forms.출결
                         dr["PMAVG"] = string.Format("{0:#,#0}", (pm1 + pm2 + pm3 + pm4 + pm5) / pmcount);
 
                     //올월
-                    int tm1 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM1"]);
-                    int tm2 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM2"]);
-                    int tm3 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM3"]);
-                    int tm4 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM4"]);
-                    int tm5 = (int)IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM5"]);
+                    int tm1 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM1"]));
+                    int tm2 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM2"]));
+                    int tm3 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM3"]));
+                    int tm4 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM4"]));
+                    int tm5 = Convert.ToInt32(IxveNix.Win.DimodeUtils.Code.GetZero(dr["TM5"]));
 
                     int tmcount = 0;
 

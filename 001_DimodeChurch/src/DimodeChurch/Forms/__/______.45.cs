@@ -248,12 +248,12 @@ namespace DimodeChurch.Forms.보기
             // first call. Later calls only pass it new data.
             if (this._mdiForm._htDockingFormsNew.ContainsKey("분당만나공동체관리화면").Equals(false))
             {
-                _mdiForm._htDockingFormsNew.Add("분당만나공동체관리화면", DimodeChurch.Forms.통계.분당만나공동체관리보기Service.Instance);
+                _mdiForm._htDockingFormsNew.Add("분당만나공동체관리화면", DimodeChurch.Forms.보기.분당만나공동체관리보기Service.Instance);
 			}
 			// The one shared service instance takes the new table and this form's MDI parent each
 			// time.
-			DimodeChurch.Forms.통계.분당만나공동체관리보기Service.Instance.SetListData(MannaGroupManagerDatatable);
-			DimodeChurch.Forms.통계.분당만나공동체관리보기Service.Instance._mdiForm = this._mdiForm;
+			DimodeChurch.Forms.보기.분당만나공동체관리보기Service.Instance.SetListData(MannaGroupManagerDatatable);
+			DimodeChurch.Forms.보기.분당만나공동체관리보기Service.Instance._mdiForm = this._mdiForm;
 
 
 

@@ -173,7 +173,7 @@ namespace DimodeChurch.Forms.보고서
 
                 alField.Clear();
                 alField.AddRange(new object[] { "ID", "RANGE", "RANGE1", "RANGE2", "RANGE3" ,"HANDPHONE", "TEL","HANDPHONEENC", "TELENC", "NAME" });
-                string sqlB = SQLStringBuilder.GetSelectClause(alField, TblNm.PTABLE);
+                string sqlB = SQLStringBuilder.GetSelectClause(alField, TblNm.PTABLE, null);
 
                 alField.Clear();
                 alField.AddRange(new object[] { "DATE1", "HOUR1", "NAME", "PASTORID", "RANGE", "RANGE1", "RANGE2", "RANGE3", "VISIT_PLAN1", "LF.ID", "U" });
@@ -190,7 +190,7 @@ namespace DimodeChurch.Forms.보고서
                 }
 
                 alField.Add("dbo.ftnGetnamebyid(PASTORID) PASTORNAME");
-                string str = SQLStringBuilder.GetLeftOuterJoinClause(sqlA, sqlB, "ID", alField);
+                string str = SQLStringBuilder.GetLeftOuterJoinClause(sqlA, sqlB, "ID", alField, null, null);
 
                 DataSet ds = DataAccess.GetDataSet(str);
 

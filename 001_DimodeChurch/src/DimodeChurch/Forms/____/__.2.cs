@@ -144,7 +144,7 @@ namespace DimodeChurch.Forms.개인신상
                 // _htDockingFormsNew before the cast and the move.
                 _mdiForm.ShowResForm("검색결과");
 
-				((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordFirst();
+				((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordFirst();
 
                 // Fields are cleared first so that if reading the new current member fails, the
                 // previous member's values are not left on screen.
@@ -168,7 +168,7 @@ namespace DimodeChurch.Forms.개인신상
 			{
                 _mdiForm.ShowResForm("검색결과");
 
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordPrev();
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordPrev();
 
                 ClearControl();
                 FillId();
@@ -190,7 +190,7 @@ namespace DimodeChurch.Forms.개인신상
 			{
                 _mdiForm.ShowResForm("검색결과");
 
-				((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordFwd();
+				((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordFwd();
 
                 ClearControl();
                 FillId();
@@ -212,7 +212,7 @@ namespace DimodeChurch.Forms.개인신상
 			{
                 _mdiForm.ShowResForm("검색결과");
 
-				((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordEnd();
+				((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordEnd();
 
                 ClearControl();
                 FillId();
@@ -407,7 +407,7 @@ namespace DimodeChurch.Forms.개인신상
                 _mdiForm.ShowPersonForm("개인신상");
                 _mdiForm.ShowPersonForm("개인신상2");
 
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
             }
             catch (Exception ex)
             {

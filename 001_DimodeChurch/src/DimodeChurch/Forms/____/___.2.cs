@@ -693,18 +693,18 @@ namespace DimodeChurch.Forms.개인신상
                     // afterwards is not left over from an earlier search.
                     _mdiForm._lastQry = "";
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al, htItem, SQLStringBuilder.AndOr.And);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(al, htItem, SQLStringBuilder.AndOr.And);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).
                         FillMainStateCountNewNew(_mdiForm._lastQry, sbSql.ToString());
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
                     // htAnd holds a single condition, so Or filters the same as And here.
                     _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).
                         FillPerson(htAnd, htItem, SQLStringBuilder.AndOr.Or);
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
 
                 string dt = DimodeDate.GetServerYearMonthDay10();

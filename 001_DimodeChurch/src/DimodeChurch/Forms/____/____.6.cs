@@ -78,7 +78,7 @@ namespace DimodeChurch.Forms.검색결과
                 DvTotal.Columns.Add("Width", "열너비");
                 DvTotal.Columns.Add("Color", "열색상");
 
-                foreach (IxveNix.Win.Structs.StyleEntry se in PTable.StyleItems)
+                foreach (DimodeChurch.Forms.보기.바로수정.StyleEntry se in PTable.StyleItems)
                 {
                     if (StDf.C_ENV.Trim().ToLower().Equals("elleto"))
                     {

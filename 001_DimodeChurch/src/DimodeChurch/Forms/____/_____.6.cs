@@ -2,6 +2,7 @@ using DimodeChurch.Forms.보기;
 using IxveNix.Win;
 using static IxveNix.Win.Constants;
 using IxveNix.Win.DimodeUtils;
+using IxveNix.Win.Controls;
 using System;
 using System.Collections;
 using System.Windows.Forms;

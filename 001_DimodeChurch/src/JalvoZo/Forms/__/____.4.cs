@@ -436,15 +436,15 @@ namespace DimodeChurch.Forms.통계
             // 
             this.pnlSiteMap.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(248)))), ((int)(((byte)(249)))), ((int)(((byte)(251)))));
             this.pnlSiteMap.Controls.Add(this.pnlStatus);
-            this.pnlSiteMap.Controls.Add(this.caldalixLabel6);
-            this.pnlSiteMap.Controls.Add(this.caldalixLabel7);
-            this.pnlSiteMap.Controls.Add(this.caldalixLabel4);
+            this.pnlSiteMap.Controls.Add(this.dimodeLabel6);
+            this.pnlSiteMap.Controls.Add(this.dimodeLabel7);
+            this.pnlSiteMap.Controls.Add(this.dimodeLabel4);
             this.pnlSiteMap.Controls.Add(this.lblSELECT2_3);
-            this.pnlSiteMap.Controls.Add(this.caldalixLabel5);
-            this.pnlSiteMap.Controls.Add(this.caldalixLabel3);
+            this.pnlSiteMap.Controls.Add(this.dimodeLabel5);
+            this.pnlSiteMap.Controls.Add(this.dimodeLabel3);
             this.pnlSiteMap.Controls.Add(this.lblSELECT1_8);
             this.pnlSiteMap.Controls.Add(this.lblSELECT1_3);
-            this.pnlSiteMap.Controls.Add(this.caldalixLabel1);
+            this.pnlSiteMap.Controls.Add(this.dimodeLabel1);
             this.pnlSiteMap.Controls.Add(this.tblSELECT6);
             this.pnlSiteMap.Controls.Add(this.tblSELECT2);
             this.pnlSiteMap.Controls.Add(this.tblSELECT5);
@@ -492,12 +492,12 @@ namespace DimodeChurch.Forms.통계
             this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 236F));
-            this.tableLayoutPanel4.Controls.Add(this.caldalixLabel8, 6, 0);
-            this.tableLayoutPanel4.Controls.Add(this.caldalixGroupBox8, 3, 0);
+            this.tableLayoutPanel4.Controls.Add(this.dimodeLabel8, 6, 0);
+            this.tableLayoutPanel4.Controls.Add(this.dimodeGroupBox8, 3, 0);
             this.tableLayoutPanel4.Controls.Add(this.lblUPDOWN, 4, 0);
-            this.tableLayoutPanel4.Controls.Add(this.caldalixGroupBox7, 1, 0);
-            this.tableLayoutPanel4.Controls.Add(this.caldalixLabel20, 2, 0);
-            this.tableLayoutPanel4.Controls.Add(this.caldalixLabel24, 0, 0);
+            this.tableLayoutPanel4.Controls.Add(this.dimodeGroupBox7, 1, 0);
+            this.tableLayoutPanel4.Controls.Add(this.dimodeLabel20, 2, 0);
+            this.tableLayoutPanel4.Controls.Add(this.dimodeLabel24, 0, 0);
             this.tableLayoutPanel4.Location = new System.Drawing.Point(126, 105);
             this.tableLayoutPanel4.Name = "tableLayoutPanel4";
             this.tableLayoutPanel4.RowCount = 1;
@@ -505,44 +505,44 @@ namespace DimodeChurch.Forms.통계
             this.tableLayoutPanel4.Size = new System.Drawing.Size(717, 35);
             this.tableLayoutPanel4.TabIndex = 44;
             // 
-            // caldalixLabel8
+            // dimodeLabel8
             // 
-            this.caldalixLabel8.AutoSize = true;
-            this.caldalixLabel8.BackColor = System.Drawing.Color.Transparent;
-            this.caldalixLabel8.CustomDefaultBorderColor = System.Drawing.Color.Black;
-            this.caldalixLabel8.CustomFocusedBorderColor = System.Drawing.Color.Blue;
-            this.caldalixLabel8.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.caldalixLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.caldalixLabel8.Location = new System.Drawing.Point(369, 0);
-            this.caldalixLabel8.Margin = new System.Windows.Forms.Padding(0);
-            this.caldalixLabel8.Name = "caldalixLabel8";
-            this.caldalixLabel8.Size = new System.Drawing.Size(92, 35);
-            this.caldalixLabel8.TabIndex = 43;
-            this.caldalixLabel8.Text = "하였습니다.";
-            this.caldalixLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.caldalixLabel8.UseCustomBorder = false;
+            this.dimodeLabel8.AutoSize = true;
+            this.dimodeLabel8.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel8.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel8.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dimodeLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.dimodeLabel8.Location = new System.Drawing.Point(369, 0);
+            this.dimodeLabel8.Margin = new System.Windows.Forms.Padding(0);
+            this.dimodeLabel8.Name = "dimodeLabel8";
+            this.dimodeLabel8.Size = new System.Drawing.Size(92, 35);
+            this.dimodeLabel8.TabIndex = 43;
+            this.dimodeLabel8.Text = "하였습니다.";
+            this.dimodeLabel8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.dimodeLabel8.UseCustomBorder = false;
             // 
-            // caldalixGroupBox8
+            // dimodeGroupBox8
             // 
-            this.caldalixGroupBox8.BackgroundColor = System.Drawing.Color.White;
-            this.caldalixGroupBox8.BackgroundGradientColor = System.Drawing.Color.White;
-            this.caldalixGroupBox8.BackgroundGradientMode = CodeVendor.Controls.Grouper.GroupBoxGradientMode.Vertical;
-            this.caldalixGroupBox8.BorderColor = System.Drawing.Color.DarkGray;
-            this.caldalixGroupBox8.BorderThickness = 1F;
-            this.caldalixGroupBox8.Controls.Add(this.lblStatus_Percent2Cnt_2);
-            this.caldalixGroupBox8.CustomGroupBoxColor = System.Drawing.Color.White;
-            this.caldalixGroupBox8.GroupImage = null;
-            this.caldalixGroupBox8.GroupTitle = "";
-            this.caldalixGroupBox8.Location = new System.Drawing.Point(230, 3);
-            this.caldalixGroupBox8.Name = "caldalixGroupBox8";
-            this.caldalixGroupBox8.Padding = new System.Windows.Forms.Padding(4);
-            this.caldalixGroupBox8.PaintGroupBox = false;
-            this.caldalixGroupBox8.RoundCorners = 10;
-            this.caldalixGroupBox8.ShadowColor = System.Drawing.Color.DarkGray;
-            this.caldalixGroupBox8.ShadowControl = false;
-            this.caldalixGroupBox8.ShadowThickness = 1;
-            this.caldalixGroupBox8.Size = new System.Drawing.Size(91, 27);
-            this.caldalixGroupBox8.TabIndex = 43;
+            this.dimodeGroupBox8.BackgroundColor = System.Drawing.Color.White;
+            this.dimodeGroupBox8.BackgroundGradientColor = System.Drawing.Color.White;
+            this.dimodeGroupBox8.BackgroundGradientMode = CodeVendor.Controls.Grouper.GroupBoxGradientMode.Vertical;
+            this.dimodeGroupBox8.BorderColor = System.Drawing.Color.DarkGray;
+            this.dimodeGroupBox8.BorderThickness = 1F;
+            this.dimodeGroupBox8.Controls.Add(this.lblStatus_Percent2Cnt_2);
+            this.dimodeGroupBox8.CustomGroupBoxColor = System.Drawing.Color.White;
+            this.dimodeGroupBox8.GroupImage = null;
+            this.dimodeGroupBox8.GroupTitle = "";
+            this.dimodeGroupBox8.Location = new System.Drawing.Point(230, 3);
+            this.dimodeGroupBox8.Name = "dimodeGroupBox8";
+            this.dimodeGroupBox8.Padding = new System.Windows.Forms.Padding(4);
+            this.dimodeGroupBox8.PaintGroupBox = false;
+            this.dimodeGroupBox8.RoundCorners = 10;
+            this.dimodeGroupBox8.ShadowColor = System.Drawing.Color.DarkGray;
+            this.dimodeGroupBox8.ShadowControl = false;
+            this.dimodeGroupBox8.ShadowThickness = 1;
+            this.dimodeGroupBox8.Size = new System.Drawing.Size(91, 27);
+            this.dimodeGroupBox8.TabIndex = 43;
             // 
             // lblStatus_Percent2Cnt_2
             // 
@@ -578,27 +578,27 @@ namespace DimodeChurch.Forms.통계
             this.lblUPDOWN.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lblUPDOWN.UseCustomBorder = false;
             // 
-            // caldalixGroupBox7
+            // dimodeGroupBox7
             // 
-            this.caldalixGroupBox7.BackgroundColor = System.Drawing.Color.White;
-            this.caldalixGroupBox7.BackgroundGradientColor = System.Drawing.Color.White;
-            this.caldalixGroupBox7.BackgroundGradientMode = CodeVendor.Controls.Grouper.GroupBoxGradientMode.Vertical;
-            this.caldalixGroupBox7.BorderColor = System.Drawing.Color.DarkGray;
-            this.caldalixGroupBox7.BorderThickness = 1F;
-            this.caldalixGroupBox7.Controls.Add(this.lblStatus_Percent2Cnt_1);
-            this.caldalixGroupBox7.CustomGroupBoxColor = System.Drawing.Color.White;
-            this.caldalixGroupBox7.GroupImage = null;
-            this.caldalixGroupBox7.GroupTitle = "";
-            this.caldalixGroupBox7.Location = new System.Drawing.Point(98, 3);
-            this.caldalixGroupBox7.Name = "caldalixGroupBox7";
-            this.caldalixGroupBox7.Padding = new System.Windows.Forms.Padding(4);
-            this.caldalixGroupBox7.PaintGroupBox = false;
-            this.caldalixGroupBox7.RoundCorners = 10;
-            this.caldalixGroupBox7.ShadowColor = System.Drawing.Color.DarkGray;
-            this.caldalixGroupBox7.ShadowControl = false;
-            this.caldalixGroupBox7.ShadowThickness = 1;
-            this.caldalixGroupBox7.Size = new System.Drawing.Size(91, 27);
-            this.caldalixGroupBox7.TabIndex = 42;
+            this.dimodeGroupBox7.BackgroundColor = System.Drawing.Color.White;
+            this.dimodeGroupBox7.BackgroundGradientColor = System.Drawing.Color.White;
+            this.dimodeGroupBox7.BackgroundGradientMode = CodeVendor.Controls.Grouper.GroupBoxGradientMode.Vertical;
+            this.dimodeGroupBox7.BorderColor = System.Drawing.Color.DarkGray;
+            this.dimodeGroupBox7.BorderThickness = 1F;
+            this.dimodeGroupBox7.Controls.Add(this.lblStatus_Percent2Cnt_1);
+            this.dimodeGroupBox7.CustomGroupBoxColor = System.Drawing.Color.White;
+            this.dimodeGroupBox7.GroupImage = null;
+            this.dimodeGroupBox7.GroupTitle = "";
+            this.dimodeGroupBox7.Location = new System.Drawing.Point(98, 3);
+            this.dimodeGroupBox7.Name = "dimodeGroupBox7";
+            this.dimodeGroupBox7.Padding = new System.Windows.Forms.Padding(4);
+            this.dimodeGroupBox7.PaintGroupBox = false;
+            this.dimodeGroupBox7.RoundCorners = 10;
+            this.dimodeGroupBox7.ShadowColor = System.Drawing.Color.DarkGray;
+            this.dimodeGroupBox7.ShadowControl = false;
+            this.dimodeGroupBox7.ShadowThickness = 1;
+            this.dimodeGroupBox7.Size = new System.Drawing.Size(91, 27);
+            this.dimodeGroupBox7.TabIndex = 42;
             // 
             // lblStatus_Percent2Cnt_1
             // 
@@ -616,39 +616,39 @@ namespace DimodeChurch.Forms.통계
             this.lblStatus_Percent2Cnt_1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.lblStatus_Percent2Cnt_1.UseCustomBorder = false;
             // 
-            // caldalixLabel20
+            // dimodeLabel20
             // 
-            this.caldalixLabel20.AutoSize = true;
-            this.caldalixLabel20.BackColor = System.Drawing.Color.Transparent;
-            this.caldalixLabel20.CustomDefaultBorderColor = System.Drawing.Color.Black;
-            this.caldalixLabel20.CustomFocusedBorderColor = System.Drawing.Color.Blue;
-            this.caldalixLabel20.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.caldalixLabel20.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.caldalixLabel20.Location = new System.Drawing.Point(195, 0);
-            this.caldalixLabel20.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.caldalixLabel20.Name = "caldalixLabel20";
-            this.caldalixLabel20.Size = new System.Drawing.Size(32, 35);
-            this.caldalixLabel20.TabIndex = 39;
-            this.caldalixLabel20.Text = "명 ";
-            this.caldalixLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.caldalixLabel20.UseCustomBorder = false;
+            this.dimodeLabel20.AutoSize = true;
+            this.dimodeLabel20.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel20.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel20.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel20.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dimodeLabel20.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.dimodeLabel20.Location = new System.Drawing.Point(195, 0);
+            this.dimodeLabel20.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
+            this.dimodeLabel20.Name = "dimodeLabel20";
+            this.dimodeLabel20.Size = new System.Drawing.Size(32, 35);
+            this.dimodeLabel20.TabIndex = 39;
+            this.dimodeLabel20.Text = "명 ";
+            this.dimodeLabel20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.dimodeLabel20.UseCustomBorder = false;
             // 
-            // caldalixLabel24
+            // dimodeLabel24
             // 
-            this.caldalixLabel24.AutoSize = true;
-            this.caldalixLabel24.BackColor = System.Drawing.Color.Transparent;
-            this.caldalixLabel24.CustomDefaultBorderColor = System.Drawing.Color.Black;
-            this.caldalixLabel24.CustomFocusedBorderColor = System.Drawing.Color.Blue;
-            this.caldalixLabel24.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.caldalixLabel24.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.caldalixLabel24.Location = new System.Drawing.Point(3, 0);
-            this.caldalixLabel24.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.caldalixLabel24.Name = "caldalixLabel24";
-            this.caldalixLabel24.Size = new System.Drawing.Size(92, 35);
-            this.caldalixLabel24.TabIndex = 21;
-            this.caldalixLabel24.Text = "전년대비 총";
-            this.caldalixLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.caldalixLabel24.UseCustomBorder = false;
+            this.dimodeLabel24.AutoSize = true;
+            this.dimodeLabel24.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel24.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel24.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel24.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dimodeLabel24.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.dimodeLabel24.Location = new System.Drawing.Point(3, 0);
+            this.dimodeLabel24.Margin = new System.Windows.Forms.Padding(3, 0, 0, 0);
+            this.dimodeLabel24.Name = "dimodeLabel24";
+            this.dimodeLabel24.Size = new System.Drawing.Size(92, 35);
+            this.dimodeLabel24.TabIndex = 21;
+            this.dimodeLabel24.Text = "전년대비 총";
+            this.dimodeLabel24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.dimodeLabel24.UseCustomBorder = false;
             // 
             // tableLayoutPanel3
             // 
@@ -662,14 +662,14 @@ namespace DimodeChurch.Forms.통계
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
             this.tableLayoutPanel3.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 277F));
-            this.tableLayoutPanel3.Controls.Add(this.caldalixLabel17, 7, 0);
-            this.tableLayoutPanel3.Controls.Add(this.caldalixLabel18, 5, 0);
-            this.tableLayoutPanel3.Controls.Add(this.caldalixGroupBox4, 6, 0);
-            this.tableLayoutPanel3.Controls.Add(this.caldalixGroupBox5, 4, 0);
-            this.tableLayoutPanel3.Controls.Add(this.caldalixLabel21, 3, 0);
+            this.tableLayoutPanel3.Controls.Add(this.dimodeLabel17, 7, 0);
+            this.tableLayoutPanel3.Controls.Add(this.dimodeLabel18, 5, 0);
+            this.tableLayoutPanel3.Controls.Add(this.dimodeGroupBox4, 6, 0);
+            this.tableLayoutPanel3.Controls.Add(this.dimodeGroupBox5, 4, 0);
+            this.tableLayoutPanel3.Controls.Add(this.dimodeLabel21, 3, 0);
             this.tableLayoutPanel3.Controls.Add(this.lblStatus_Year, 0, 0);
-            this.tableLayoutPanel3.Controls.Add(this.caldalixLabel23, 1, 0);
-            this.tableLayoutPanel3.Controls.Add(this.caldalixGroupBox6, 2, 0);
+            this.tableLayoutPanel3.Controls.Add(this.dimodeLabel23, 1, 0);
+            this.tableLayoutPanel3.Controls.Add(this.dimodeGroupBox6, 2, 0);
             this.tableLayoutPanel3.Location = new System.Drawing.Point(126, 64);
             this.tableLayoutPanel3.Name = "tableLayoutPanel3";
             this.tableLayoutPanel3.RowCount = 1;
@@ -677,12 +677,12 @@ namespace DimodeChurch.Forms.통계
             this.tableLayoutPanel3.Size = new System.Drawing.Size(879, 35);
             this.tableLayoutPanel3.TabIndex = 41;
             // 
-            // caldalixLabel17
+            // dimodeLabel17
             // 
-            this.caldalixLabel17.AutoSize = true;
-            this.caldalixLabel17.BackColor = System.Drawing.Color.Transparent;
-            this.caldalixLabel17.CustomDefaultBorderColor = System.Drawing.Color.Black;
-            this.caldalixLabel17.CustomFocusedBorderColor = System.Drawing.Color.Blue;
+            this.dimodeLabel17.AutoSize = true;
+            this.dimodeLabel17.BackColor = System.Drawing.Color.Transparent;
+            this.dimodeLabel17.CustomDefaultBorderColor = System.Drawing.Color.Black;
+            this.dimodeLabel17.CustomFocusedBorderColor = System.Drawing.Color.Blue;
         }
     }
 }

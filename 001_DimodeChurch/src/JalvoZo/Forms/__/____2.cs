@@ -340,7 +340,7 @@ namespace DimodeChurch.Forms.보기
                     }
                     else
                     {
-                        심방 심방 = new 심방();
+                        DimodeChurch.Forms.개인신상.심방 심방 = new DimodeChurch.Forms.개인신상.심방();
                         심방._mdiForm = _mdiForm;
                         심방.ShowDialog();
                     }
@@ -373,7 +373,7 @@ namespace DimodeChurch.Forms.보기
 
                 if (_CurrentCells != null)
                 {
-                    기도환자 기도환자 = new 기도환자();
+                    DimodeChurch.Forms.개인신상.기도환자 기도환자 = new DimodeChurch.Forms.개인신상.기도환자();
 
                     기도환자._mdiForm = _mdiForm;
 
@@ -409,7 +409,7 @@ namespace DimodeChurch.Forms.보기
                 }
                 if (_CurrentCells != null)
                 {
-                    돌봄 돌봄 = new 돌봄();
+                    DimodeChurch.Forms.개인신상.돌봄 돌봄 = new DimodeChurch.Forms.개인신상.돌봄();
                     돌봄._mdiForm = _mdiForm;
                     돌봄.ShowDialog();
                 }

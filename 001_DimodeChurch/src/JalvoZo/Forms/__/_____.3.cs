@@ -629,7 +629,7 @@ namespace DimodeChurch.Forms.설정
             frm.Show();
         }
 
-        private void btnServiceBDHS_Click(object sender, EventArgs e)
+        private void btnServiceVELTANO_Click(object sender, EventArgs e)
         {
         }
     }

@@ -24,7 +24,7 @@ namespace DimodeChurch.Forms.설정
     {
         IxveNix.Win.Controls.CaldalixDataGridView dvZundoDef;
         IxveNix.Win.Controls.CaldalixGroupBox caldalixGroupBox1;
-        IxveNix.Win.Controls.CaldalixComboBox cboSex;
+        IxveNix.Win.Controls.DimodeComboBox cboSex;
         IxveNix.Win.Controls.CaldalixLabel caldalixLabel5;
         IxveNix.Win.Controls.CaldalixLabel caldalixLabel4;
         IxveNix.Win.Controls.CaldalixLabel caldalixLabel3;
@@ -46,13 +46,13 @@ namespace DimodeChurch.Forms.설정
         IxveNix.Win.Controls.CaldalixTextBox txtAge1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private IxveNix.Win.Controls.CaldalixComboBox cboBirthBungi;
+        private IxveNix.Win.Controls.DimodeComboBox cboBirthBungi;
         private IxveNix.Win.Controls.CaldalixLabel caldalixLabel9;
         private IxveNix.Win.Controls.CaldalixLabel caldalixLabel6;
         private IxveNix.Win.Controls.CaldalixLabel caldalixLabel2;
-        private IxveNix.Win.Controls.CaldalixCheckedComboBox cboState2;
-        private IxveNix.Win.Controls.CaldalixCheckedComboBox cboState1;
-        private IxveNix.Win.Controls.CaldalixCheckedComboBox cboState;
+        private IxveNix.Win.Controls.DimodeCheckedComboBox cboState2;
+        private IxveNix.Win.Controls.DimodeCheckedComboBox cboState1;
+        private IxveNix.Win.Controls.DimodeCheckedComboBox cboState;
         private IxveNix.Win.Controls.CaldalixFlatButton cmdConvertAll;
         private IxveNix.Win.Controls.CaldalixFlatButton btnSearch;
         private IxveNix.Win.Controls.CaldalixFlatButton btnAdjust;
@@ -62,7 +62,7 @@ namespace DimodeChurch.Forms.설정
         private IxveNix.Win.Controls.CaldalixFlatButton btnNew;
         private IxveNix.Win.Controls.CaldalixFlatButton caldalixButton1;
         private IxveNix.Win.Controls.CaldalixFlatButton cmdConvert;
-        IxveNix.Win.Controls.CaldalixCheckedComboBox cboRELINLAW;
+        IxveNix.Win.Controls.DimodeCheckedComboBox cboRELINLAW;
         public 전도회정의()
         {
             InitializeComponent();
@@ -1102,7 +1102,7 @@ namespace DimodeChurch.Forms.설정
             this.dvZundoDef = new IxveNix.Win.Controls.CaldalixDataGridView();
             this.caldalixGroupBox1 = new IxveNix.Win.Controls.CaldalixGroupBox();
             this.cmdConvert = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.cboBirthBungi = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.cboBirthBungi = new IxveNix.Win.Controls.DimodeComboBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.txtAge2 = new IxveNix.Win.Controls.CaldalixTextBox();
@@ -1114,7 +1114,7 @@ namespace DimodeChurch.Forms.설정
             this.timeBirthYear2 = new IxveNix.Win.Controls.CaldalixTimePicker();
             this.timeBirthYear1 = new IxveNix.Win.Controls.CaldalixTimePicker();
             this.caldalixLabel14 = new IxveNix.Win.Controls.CaldalixLabel();
-            this.cboSex = new IxveNix.Win.Controls.CaldalixComboBox();
+            this.cboSex = new IxveNix.Win.Controls.DimodeComboBox();
             this.caldalixLabel5 = new IxveNix.Win.Controls.CaldalixLabel();
             this.caldalixLabel4 = new IxveNix.Win.Controls.CaldalixLabel();
             this.caldalixLabel3 = new IxveNix.Win.Controls.CaldalixLabel();
@@ -1124,9 +1124,9 @@ namespace DimodeChurch.Forms.설정
             this.caldalixLabel1 = new IxveNix.Win.Controls.CaldalixLabel();
             this.caldalixStatusStrip2 = new IxveNix.Win.Controls.CaldalixStatusStrip();
             this.lblStatus = new System.Windows.Forms.ToolStripStatusLabel();
-            this.cboState2 = new IxveNix.Win.Controls.CaldalixCheckedComboBox();
-            this.cboState1 = new IxveNix.Win.Controls.CaldalixCheckedComboBox();
-            this.cboState = new IxveNix.Win.Controls.CaldalixCheckedComboBox();
+            this.cboState2 = new IxveNix.Win.Controls.DimodeCheckedComboBox();
+            this.cboState1 = new IxveNix.Win.Controls.DimodeCheckedComboBox();
+            this.cboState = new IxveNix.Win.Controls.DimodeCheckedComboBox();
             this.caldalixLabel2 = new IxveNix.Win.Controls.CaldalixLabel();
             this.caldalixLabel6 = new IxveNix.Win.Controls.CaldalixLabel();
             this.caldalixLabel9 = new IxveNix.Win.Controls.CaldalixLabel();
@@ -1138,7 +1138,7 @@ namespace DimodeChurch.Forms.설정
             this.cmdConvertAll = new IxveNix.Win.Controls.CaldalixFlatButton();
             this.btnSearch = new IxveNix.Win.Controls.CaldalixFlatButton();
             this.caldalixButton1 = new IxveNix.Win.Controls.CaldalixFlatButton();
-            this.cboRELINLAW = new IxveNix.Win.Controls.CaldalixCheckedComboBox();
+            this.cboRELINLAW = new IxveNix.Win.Controls.DimodeCheckedComboBox();
             this.caldalixGroupBoxFill1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dvZundoDef)).BeginInit();
             this.caldalixGroupBox1.SuspendLayout();

@@ -9,6 +9,7 @@ using DimodeChurch.Forms.공통;
 using FastReport;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.검색 
 {

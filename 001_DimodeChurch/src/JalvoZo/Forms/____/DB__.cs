@@ -14,7 +14,7 @@ namespace DimodeChurch.Forms.검색결과
     /// Dialog that moves members between the member table and the removed-members table. The target
     /// is always the table not currently selected in the main form.
     /// </summary>
-    public class DB이동 : DimodeBaseSDI
+    public class DB이동 : CaldalixBaseSDI
     {
         private System.ComponentModel.IContainer components = null;
         private IxveNix.Win.Controls.CaldalixListBox listPTable;

@@ -191,8 +191,8 @@ namespace DimodeChurch.Forms.개인신상 {
                 // Header texts and widths are applied by position. There are 13 + 53 = 66 of each,
                 // and they must stay in the same order as hsList. E_ID, the last column, gets none
                 // and is hidden.
-                DvHistoryEdu.ColumnsLabelText(alistColText);
-                DvHistoryEdu.ColumnsSize(alistColSize);
+                DvHistoryEdu.ColumnsLabelText((string[])alistColText.ToArray(typeof(string)));
+                DvHistoryEdu.ColumnsSize((int[])alistColSize.ToArray(typeof(int)));
                 DvHistoryEdu.ColumnsInvisible(new string[] { "E_ID" });
 
                 lbStatus.Text = "총 : " + DvHistoryEdu.Rows.Count.ToString();
@@ -254,8 +254,8 @@ namespace DimodeChurch.Forms.개인신상 {
                 _lastQry = sQry.ToString();
                 DvHistoryEdu.DataSource = DsHistoryEdu.Tables[0];
 
-                DvHistoryEdu.ColumnsLabelText(alistColText);
-                DvHistoryEdu.ColumnsSize(alistColSize);
+                DvHistoryEdu.ColumnsLabelText((string[])alistColText.ToArray(typeof(string)));
+                DvHistoryEdu.ColumnsSize((int[])alistColSize.ToArray(typeof(int)));
                 DvHistoryEdu.ColumnsInvisible(new string[] { "E_ID" });
 
                 lbStatus.Text = "총 : " + DvHistoryEdu.Rows.Count.ToString();
@@ -748,7 +748,7 @@ namespace DimodeChurch.Forms.개인신상 {
                 _mdiForm.ShowPersonForm("개인신상");
                 _mdiForm.ShowPersonForm("개인신상2");
 
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
             } catch (Exception err) {
                 DisplayError(this.Name, err.Message, err);
             } finally { }

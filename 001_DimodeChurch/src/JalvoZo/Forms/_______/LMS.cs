@@ -238,20 +238,20 @@ namespace DimodeChurch.Forms.디모데장문전송
                     {
                         // If any search rows are selected, the prompt says so but still reports
                         // the total search count.
-                        decimal dSearchRowsCnt = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvSelectedRowsCount();
+                        decimal dSearchRowsCnt = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvSelectedRowsCount();
 
                         if (dSearchRowsCnt > 0)
                         {
-                            strConfirm = string.Format("발송 대상이 검색된 교인({0}건), 그 중에 선택된 교인이 있습니다. 회신번호 [{1}]로 작성된 내역으로 발송하시겠습니까?{2}{3}", ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvRowsCount(), txtCallbackNum.Text, Environment.NewLine, Encoding.Default.GetString(bytMsg));
+                            strConfirm = string.Format("발송 대상이 검색된 교인({0}건), 그 중에 선택된 교인이 있습니다. 회신번호 [{1}]로 작성된 내역으로 발송하시겠습니까?{2}{3}", ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvRowsCount(), txtCallbackNum.Text, Environment.NewLine, Encoding.Default.GetString(bytMsg));
                         }
                         else
                         {
-                            strConfirm = string.Format("발송 대상이 검색된 교인({0}건)으로 선택되어 있습니다. 회신번호 [{1}]로 작성된 내역으로 발송하시겠습니까?{2}{3}", ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvRowsCount(), txtCallbackNum.Text, Environment.NewLine, Encoding.Default.GetString(bytMsg));
+                            strConfirm = string.Format("발송 대상이 검색된 교인({0}건)으로 선택되어 있습니다. 회신번호 [{1}]로 작성된 내역으로 발송하시겠습니까?{2}{3}", ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvRowsCount(), txtCallbackNum.Text, Environment.NewLine, Encoding.Default.GetString(bytMsg));
                         }
                     }
                     else if (radioSelectedPerson.Checked)
                     {
-                        decimal dSelectedRowsCnt = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvSelectedRowsCount();
+                        decimal dSelectedRowsCnt = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvSelectedRowsCount();
                         strConfirm = string.Format("발송 대상이 선택된 교인({0}건)으로 선택되어 있습니다. 회신번호 [{1}]로 작성된 내역으로 발송하시겠습니까?{2}{3}", dSelectedRowsCnt, txtCallbackNum.Text, Environment.NewLine, Encoding.Default.GetString(bytMsg));
 
                         // The count is checked only after the prompt text is built. A zero
@@ -421,7 +421,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                         DataAccess.WriteHistory("예약발송", this.Name, "발송", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
                     }
 
-                    decimal cnt = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvRowsCount();
+                    decimal cnt = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetDvRowsCount();
                     DataAccess.WriteHistory("검색 결과 총 건수[" + cnt.ToString() + "]", this.Name, "검색", DimodeChurch.Constants.Login.USERID, DimodeChurch.Constants.Login.USERPID, DimodeChurch.Constants.Login.USERNAME, arrSendWay, nowymd, nowhms);
 
                 }
@@ -462,7 +462,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 else if (radioSelectedPerson.Checked)
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList selArr = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList selArr = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
                     strSendGubun = "선택교인";
                     // This assignment repeats the one on the line before and has no extra effect.
                     strSendGubun = "선택교인";
@@ -471,7 +471,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 else if (radioSearchedPerson.Checked)
                 {
                     _mdiForm.ShowResForm("검색결과");
-                    ArrayList schArr = ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList schArr = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                     strSendGubun = "검색교인";
                     arrPersons = schArr;
                 }

@@ -48,7 +48,7 @@ namespace DimodeChurch.Forms.보기.바로수정
         {
             if (cR == null) return;
 
-            int _ID = Code.GetZero(cR.Cells["ID"].Value);
+            int _ID = Convert.ToInt32(Code.GetZero(cR.Cells["ID"].Value));
             string _NAME = cR.Cells["NAME"].Value.ToString();
             
             // History is keyed by member ID and field name, and HNO is always 1 here, so each cell

@@ -594,7 +594,7 @@ namespace DimodeChurch.Forms.출결.cyromex
                     drEachRow["weekname"] = "출석율(%)";
 
                     object sumVal = DsChange.Tables[0].Compute("Sum(all_register)", "");
-                    object val = Convert.ToInt32(sumVal.GetZero()) / Convert.ToInt32(txtWeek.Text);
+                    object val = Convert.ToInt32(Code.GetZero(sumVal)) / Convert.ToInt32(txtWeek.Text);
                     drEachRow["all_register"] = val;
 
                     // val is a boxed int, so Equals(0) is true only when the register average is
@@ -606,8 +606,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(ALL_ATT)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["ALL_ATT"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(ALL_ATT)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["ALL_ATT"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
                     if (val.Equals(0))
@@ -616,8 +616,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(ALL_ATTW)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["ALL_ATTW"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(ALL_ATTW)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["ALL_ATTW"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
                     if (val.Equals(0))
                     {
@@ -625,8 +625,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(ALL_ATTF)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["ALL_ATTF"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(ALL_ATTF)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["ALL_ATTF"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
 
@@ -634,7 +634,7 @@ namespace DimodeChurch.Forms.출결.cyromex
                     // reassigned per group, so each group's rates divide by that group's own
                     // register average.
                     sumVal = DsChange.Tables[0].Compute("Sum(A_REGISTER)", "");
-                    val = Convert.ToInt32(sumVal.GetZero()) / Convert.ToInt32(txtWeek.Text);
+                    val = Convert.ToInt32(Code.GetZero(sumVal)) / Convert.ToInt32(txtWeek.Text);
                     drEachRow["A_REGISTER"] = val;
 
                     if (val.Equals(0))
@@ -643,8 +643,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(A_ATT)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["A_ATT"] = Convert.ToInt32(sumVal.GetZero())*100 / Convert.ToInt32(val.GetZero()); ;
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(A_ATT)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["A_ATT"] = Convert.ToInt32(Code.GetZero(sumVal))*100 / Convert.ToInt32(Code.GetZero(val)); ;
                     }
 
                     if (val.Equals(0))
@@ -653,8 +653,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(A_ATTW)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["A_ATTW"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(A_ATTW)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["A_ATTW"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
                     if (val.Equals(0))
                     {
@@ -662,24 +662,24 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(A_ATTF)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["A_ATTF"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(A_ATTF)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["A_ATTF"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
 
 
                     sumVal = DsChange.Tables[0].Compute("Sum(B_REGISTER)", "");
-                    val = Convert.ToInt32(sumVal.GetZero()) / Convert.ToInt32(txtWeek.Text);
+                    val = Convert.ToInt32(Code.GetZero(sumVal)) / Convert.ToInt32(txtWeek.Text);
                     drEachRow["B_REGISTER"] = val;
 
-                    sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(B_ATT)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
+                    sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(B_ATT)", ""))) / Convert.ToInt32(txtWeek.Text);
                        if (val.Equals(0))
                     {
                         drEachRow["B_ATT"] = 0;
                     }
                     else
                     {
-                        drEachRow["B_ATT"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero()); 
+                        drEachRow["B_ATT"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val)); 
                     }
                     if (val.Equals(0))
                     {
@@ -687,8 +687,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(B_ATTW)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["B_ATTW"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(B_ATTW)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["B_ATTW"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
                     if (val.Equals(0))
                     {
@@ -696,12 +696,12 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(B_ATTF)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["B_ATTF"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(B_ATTF)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["B_ATTF"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
                     sumVal = DsChange.Tables[0].Compute("Sum(C_REGISTER)", "");
-                    val = Convert.ToInt32(sumVal.GetZero()) / Convert.ToInt32(txtWeek.Text);
+                    val = Convert.ToInt32(Code.GetZero(sumVal)) / Convert.ToInt32(txtWeek.Text);
                     drEachRow["C_REGISTER"] = val;
 
                     if (val.Equals(0))
@@ -710,8 +710,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(C_ATT)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["C_ATT"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(C_ATT)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["C_ATT"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
                     if (val.Equals(0))
@@ -720,8 +720,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(C_ATTW)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["C_ATTW"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(C_ATTW)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["C_ATTW"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
                     if (val.Equals(0))
                     {
@@ -729,12 +729,12 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(C_ATTF)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["C_ATTF"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(C_ATTF)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["C_ATTF"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
                     sumVal = DsChange.Tables[0].Compute("Sum(D_REGISTER)", "");
-                    val = Convert.ToInt32(sumVal.GetZero()) / Convert.ToInt32(txtWeek.Text);
+                    val = Convert.ToInt32(Code.GetZero(sumVal)) / Convert.ToInt32(txtWeek.Text);
                     drEachRow["D_REGISTER"] = val;
 
                     if (val.Equals(0))
@@ -743,8 +743,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(D_ATT)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["D_ATT"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(D_ATT)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["D_ATT"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
                     if (val.Equals(0))
                     {
@@ -752,8 +752,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(D_ATTW)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["D_ATTW"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(D_ATTW)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["D_ATTW"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
                     if (val.Equals(0))
                     {
@@ -761,12 +761,12 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(D_ATTF)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["D_ATTF"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(D_ATTF)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["D_ATTF"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
                     sumVal = DsChange.Tables[0].Compute("Sum(E_REGISTER)", "");
-                    val = Convert.ToInt32(sumVal.GetZero()) / Convert.ToInt32(txtWeek.Text);
+                    val = Convert.ToInt32(Code.GetZero(sumVal)) / Convert.ToInt32(txtWeek.Text);
                     drEachRow["E_REGISTER"] = val;
 
                     if (val.Equals(0))
@@ -775,8 +775,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(E_ATT)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["E_ATT"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(E_ATT)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["E_ATT"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
                     if (val.Equals(0))
@@ -785,8 +785,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(E_ATTW)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["E_ATTW"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(E_ATTW)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["E_ATTW"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
                     if (val.Equals(0))
                     {
@@ -794,8 +794,8 @@ namespace DimodeChurch.Forms.출결.cyromex
                     }
                     else
                     {
-                        sumVal = Convert.ToInt32(DsChange.Tables[0].Compute("Sum(E_ATTF)", "").GetZero()) / Convert.ToInt32(txtWeek.Text);
-                        drEachRow["E_ATTF"] = Convert.ToInt32(sumVal.GetZero()) * 100 / Convert.ToInt32(val.GetZero());
+                        sumVal = Convert.ToInt32(Code.GetZero(DsChange.Tables[0].Compute("Sum(E_ATTF)", ""))) / Convert.ToInt32(txtWeek.Text);
+                        drEachRow["E_ATTF"] = Convert.ToInt32(Code.GetZero(sumVal)) * 100 / Convert.ToInt32(Code.GetZero(val));
                     }
 
                     // The rate row is added only to the local DataTable. It is not written back to
@@ -1172,7 +1172,7 @@ namespace DimodeChurch.Forms.출결.cyromex
                 timeWeek.Value = monthWeekPicker.SelectionStart.ToString("yyyy'-'MM'-'dd");
                 // The week number is both the loop count in SearchData and the divisor for the
                 // averages in the rate row.
-                txtWeek.Text = monthWeekPicker.SelectionStart.GetWeekOfYear().ToString();
+                txtWeek.Text = Code.GetWeekOfYear(monthWeekPicker.SelectionStart).ToString();
 
             }
             finally

@@ -470,15 +470,15 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     if (StDf.MAINNEWSTATESHOW.Equals("Y"))
                     {
                         _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew
                             (_mdiForm._lastQryFirst, _mdiForm._lastQryMainCount);
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                     }
 
                     else
                     {
                         _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                        ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                     }
                 }
 
@@ -501,7 +501,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 // for whichever member CurrentCellsNew now holds. The input boxes keep their
                 // previous values.
                 _mdiForm.ShowResForm("검색결과");
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordFwd();
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RecordFwd();
 
                 FillHistoryBaptInfo();
                 FillTitle();

@@ -876,7 +876,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     this._mdiForm.ShowResForm("검색결과");
                     this._mdiForm.ShowPersonForm("개인신상");
 
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
                 }
             }
             catch (Exception ex)

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using IxveNix.Win.Controls;
 using IxveNix.Win;
 using static IxveNix.Win.Constants;
+using DimodeUtils = IxveNix.Win.DimodeUtils;
 
 namespace DimodeChurch.Forms.관리자.직책별권한
 {

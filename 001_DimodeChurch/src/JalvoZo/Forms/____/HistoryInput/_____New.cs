@@ -25,7 +25,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           // be in _htDockingFormsNew when it is cast and refreshed.
           _mdiForm.ShowResForm("검색결과");
           _mdiForm.ShowPersonForm("개인신상");
-          ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+          ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
         }
 
         // _frmYou is closed together with this form, so it is not left open after the head change
