@@ -66,7 +66,7 @@ case "${1:-}" in
     RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
     rc=0
     for asm in tests/*/bin/*.Tests.dll; do
-      mono "$RUNNER" "$asm" -noshadow -xml "$RUN/$(basename "$asm" .dll).xml" || rc=1
+      timeout 1800 mono "$RUNNER" "$asm" -noshadow -parallel none -xml "$RUN/$(basename "$asm" .dll).xml" || rc=1
     done
     for ex in examples/*/bin/*.exe; do
       [ -f "$ex" ] || continue

@@ -49,6 +49,42 @@ CREATE TABLE [SMS_CONFIRMMSG] (
 )
 GO
 
+-- A member's "no messages" mark (1 = refuses): every send skips such members with [문자 거부].
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'P' AND COLUMN_NAME = 'CHKSMS')
+ALTER TABLE [P] ADD [CHKSMS] NVARCHAR(5) NULL
+GO
+-- The phone windows (공통: 세종텔레콤, 삼성SDS, LG센트릭스, LGDcs, 브로드밴드SK): DEFNAME.VOIP names the church's phone
+-- system (SJ, S, B, BC, LGC, LGDCS; empty: none); V_S_URL / V_S_PT its server, each user's line and password in
+-- WD.V_S_ENV1..4, all encrypted with the program's key; VOIP_HIS logs the calls the windows pop up for.
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'DEFNAME' AND COLUMN_NAME = 'VOIP')
+ALTER TABLE [DEFNAME] ADD [VOIP] NVARCHAR(10) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'DEFNAME' AND COLUMN_NAME = 'V_S_URL')
+ALTER TABLE [DEFNAME] ADD [V_S_URL] VARBINARY(256) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'DEFNAME' AND COLUMN_NAME = 'V_S_PT')
+ALTER TABLE [DEFNAME] ADD [V_S_PT] VARBINARY(256) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'WD' AND COLUMN_NAME = 'V_S_ENV1')
+ALTER TABLE [WD] ADD [V_S_ENV1] VARBINARY(256) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'WD' AND COLUMN_NAME = 'V_S_ENV2')
+ALTER TABLE [WD] ADD [V_S_ENV2] VARBINARY(256) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'WD' AND COLUMN_NAME = 'V_S_ENV3')
+ALTER TABLE [WD] ADD [V_S_ENV3] VARBINARY(256) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'WD' AND COLUMN_NAME = 'V_S_ENV4')
+ALTER TABLE [WD] ADD [V_S_ENV4] VARBINARY(256) NULL
+GO
+IF OBJECT_ID('VOIP_HIS') IS NULL
+CREATE TABLE [VOIP_HIS] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [TEL] NVARCHAR(50) NULL, [IODATE1] NVARCHAR(10) NULL, [HHMMSS] NVARCHAR(20) NULL,
+    [ID] DECIMAL(18,0) NULL, [USERNAME] NVARCHAR(50) NULL
+)
+GO
+
 -- The LG message agent (DataBaseLgSMS / DataBaseLgSMSR): short messages in SC_TRAN, long and picture
 -- messages in MMS_MSG; the agent moves what it sent to SC_LOG_yyyymm / MMS_LOG_yyyymm.
 USE dimodelgsms
@@ -91,7 +127,8 @@ SELECT MSGKEY, SUBJECT, PHONE, CALLBACK, STATUS, REQDATE, MSG, FILE_CNT, FILE_PA
 FROM MMS_MSG
 GO
 
--- The other message agent (DataBaseSMS / SMSDB / DvSMSDB), used by 문자전송 / 장문전송.
+-- The other message agent, Infobank's (DataBaseSMS / SMSDB / DvSMSDB), used by 문자전송 / 장문전송 and
+-- 개인문자인포뱅크 / 개인장문인포뱅크: short messages in em_smt_tran, long ones in em_mmt_tran.
 USE dimodesms
 GO
 IF OBJECT_ID('em_smt_tran') IS NULL
@@ -104,7 +141,7 @@ CREATE TABLE [em_smt_tran] (
     [mt_report_code_ibtype] NVARCHAR(1) NULL, [carrier] INT NULL, [rs_id] NVARCHAR(20) NULL, [recipient_net] INT NULL,
     [recipient_npsend] NVARCHAR(1) NULL, [country_code] NVARCHAR(8) NULL DEFAULT '82', [charset] NVARCHAR(20) NULL,
     [msg_type] INT NULL, [crypto_yn] NVARCHAR(1) NULL DEFAULT 'Y', [ttl] INT NULL, [emma_id] NVARCHAR(2) NULL,
-    [reg_date] DATETIME NULL, [etc1] NVARCHAR(100) NULL, [etc2] NVARCHAR(100) NULL, [etc3] NVARCHAR(100) NULL
+    [reg_date] DATETIME NULL, [tran_etc1] NVARCHAR(100) NULL, [tran_etc2] NVARCHAR(100) NULL, [tran_etc3] NVARCHAR(100) NULL, [tran_etc4] NVARCHAR(100) NULL
 )
 GO
 IF OBJECT_ID('em_mmt_tran') IS NULL
@@ -117,7 +154,7 @@ CREATE TABLE [em_mmt_tran] (
     [recipient_num] NVARCHAR(25) NULL, [date_mt_sent] DATETIME NULL, [date_rslt] DATETIME NULL, [date_mt_report] DATETIME NULL,
     [mt_report_code_ib] NVARCHAR(4) NULL, [carrier] INT NULL, [country_code] NVARCHAR(8) NULL DEFAULT '82',
     [msg_type] INT NULL, [crypto_yn] NVARCHAR(1) NULL DEFAULT 'Y', [reg_date] DATETIME NULL,
-    [etc1] NVARCHAR(100) NULL, [etc2] NVARCHAR(100) NULL, [etc3] NVARCHAR(100) NULL
+    [tran_etc1] NVARCHAR(100) NULL, [tran_etc2] NVARCHAR(100) NULL, [tran_etc3] NVARCHAR(100) NULL, [tran_etc4] NVARCHAR(100) NULL
 )
 GO
 

@@ -12,6 +12,7 @@ namespace Microsoft.Office.Interop.Excel
     public interface _Application
     {
         Workbooks Workbooks { get; }
+        bool Visible { get; set; }
     }
 
     public class Application : _Application

@@ -180,7 +180,7 @@ namespace SqlServerStandIn
         /// <summary>Runs a T-SQL batch; writes result tokens; returns the error text or null.</summary>
         public string RunBatch(string sql, List<Param> pars, TokenWriter w, bool rpc, Action returnValues = null)
         {
-            _params = pars; _w = w; _rpc = rpc;
+            _params = pars; _w = w; _rpc = rpc; _fmtOnly = false;
             _ctx = new Ctx { IsStringColumn = IsStringColumn, ColumnsOf = ColumnsOf };
             if (pars != null) foreach (var p in pars) if (p.Value is string && p.Name != null) _ctx.VarTypes[p.Name.StartsWith("@") ? p.Name : "@" + p.Name] = "nvarchar";
             string err = null;
@@ -267,6 +267,7 @@ namespace SqlServerStandIn
                 if (r.FieldCount > 0)
                 {
                     var rs = ResultSet.Read(r);
+                    if (_fmtOnly) rs.Rows.Clear();
                     rs.WriteMetadata(_w);
                     rs.WriteRows(_w);
                     Done(_nocount ? 0 : 0x10, 0xC1, rs.Rows.Count);
@@ -305,6 +306,7 @@ namespace SqlServerStandIn
                 case "SET":
                     if (t.Count > 1 && t[1].Kind == T.Var) { ExecSet(t); return; }
                     if (k1 == "NOCOUNT") { _nocount = Kw(t, 2) == "ON"; return; }
+                    if (k1 == "FMTONLY") { _fmtOnly = Kw(t, 2) == "ON"; return; }
                     if (k1 == "TRANSACTION") { RunRaw(Lexer.Render(t)); return; }
                     return; // ANSI_NULLS, QUOTED_IDENTIFIER, IDENTITY_INSERT, DATEFORMAT, XACT_ABORT ... have no MariaDB counterpart needed here
                 case "DECLARE": ExecDeclare(t); return;
@@ -333,6 +335,9 @@ namespace SqlServerStandIn
                 case "EXECUTE":
                     ExecExec(t); return;
                 case "BACKUP": Backup(t); return;
+                case "INSERT":
+                    if (k1 == "BULK") { InsertBulk(t); return; }
+                    break;
                 case "CREATE":
                 case "ALTER":
                     if (CreateObject(t)) return;
@@ -347,6 +352,7 @@ namespace SqlServerStandIn
                 Log("row size: " + ex.Message);
                 if (k0 == "CREATE") CreateTableFitted(t); else AlterTableFitted(t, sql);
             }
+            catch (MySqlException ex) when ((ex.Number == 1170 || ex.Number == 1071) && k0 == "CREATE" && t.Any(z => z.Is("INDEX"))) { CreateIndexOnText(t); }
             if (k0 == "CREATE" || k0 == "ALTER" || k0 == "DROP") SchemaChanged();
         }
 
@@ -554,6 +560,5 @@ namespace SqlServerStandIn
             Done(0, 0, 0);
         }
 
-        public long BulkLoad(byte[] d) => throw new TsqlError("The stand-in does not support bulk load (SqlBulkCopy)");
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server: a small console host that speaks the part of the TDS protocol (7.4) that the
 // SqlClient of Mono's System.Data uses (pre-login without encryption, LOGIN7 with any user and password, SQL
-// batches, RPC sp_executesql with typed parameters and stored-procedure RPCs, transaction requests, several result
+// batches, RPC sp_executesql with typed parameters, prepared statements (sp_prepexec/sp_execute/sp_unprepare) and
+// stored-procedure RPCs, bulk load (SqlBulkCopy, Bulk.cs), transaction requests, several result
 // sets with row counts, errors as ERROR tokens so the client raises SqlException) and hands every statement on to
 // MariaDB through MySqlConnector, one MariaDB connection per client connection. The T-SQL that the program and db/
 // use is rewritten where MariaDB differs (TOP, + concatenation, ISNULL, CONVERT styles, DATEPART/DATEADD/DATEDIFF,

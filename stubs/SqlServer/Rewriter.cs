@@ -138,7 +138,8 @@ namespace SqlServerStandIn
                     string u = x.Text.ToUpperInvariant();
                     if (u == "@@IDENTITY") { r.AddRange(L("LAST_INSERT_ID()")); continue; }
                     if (u == "@@ROWCOUNT") { r.AddRange(L("ROW_COUNT()")); continue; }
-                    if (u == "@@ERROR" || u == "@@TRANCOUNT" || u == "@@NESTLEVEL") { r.Add(N("0")); continue; }
+                    if (u == "@@TRANCOUNT") { r.AddRange(L("@@in_transaction")); continue; }
+                    if (u == "@@ERROR" || u == "@@NESTLEVEL") { r.Add(N("0")); continue; }
                     if (u == "@@SPID") { r.AddRange(L("CONNECTION_ID()")); continue; }
                     if (u == "@@FETCH_STATUS") { r.Add(N("0")); continue; }
                     var v = x.Clone(); v.Text = c.VarName(x.Text);

@@ -86,6 +86,7 @@ namespace SqlServerStandIn
 
         void ExecExec(List<Tok> t)
         {
+            if (TableCollations(t)) return;
             int p = 1;
             if (p < t.Count && t[p].IsOp("("))
             {

@@ -13,7 +13,7 @@ namespace SqlServerStandIn
 {
     sealed partial class Executor
     {
-        const int RowLimit = 65535 - 1024;   // MariaDB's limit less room for row overhead and later columns
+        const int RowLimit = 65535 - 8192;   // MariaDB's limit less room for row overhead and columns added later
 
         static bool RowTooLarge(MySqlException ex) => ex.Number == 1118 || ex.Number == 1074;
 
@@ -81,6 +81,40 @@ namespace SqlServerStandIn
                 }
                 catch (MySqlException ex) when (RowTooLarge(ex) && next < order.Count) { }
             }
+        }
+
+        /// <summary>CREATE INDEX on a column made TEXT above (error 1170 / 1071): the index takes the column's first 255 characters.</summary>
+        void CreateIndexOnText(List<Tok> t)
+        {
+            var s = Rw.Strip(Rw.Names(t, _ctx));
+            int inc = s.FindIndex(z => z.Is("INCLUDE"));
+            if (inc > 0) s.RemoveRange(inc, Rw.Close(s, inc + 1) - inc + 1);
+            int wh = Rw.FindTop(s, z => z.Is("WHERE"));
+            if (wh > 0) s.RemoveRange(wh, s.Count - wh);
+            int on = s.FindIndex(z => z.Is("ON"));
+            int open = s.FindIndex(on, z => z.IsOp("("));
+            string table = s[open - 1].Text, db = open - 3 > on && s[open - 2].IsOp(".") ? s[open - 3].Text : Database;
+            var text = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            using (var cmd = new MySqlCommand("SELECT COLUMN_NAME FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = @d AND TABLE_NAME = @t AND (DATA_TYPE LIKE '%text' OR DATA_TYPE LIKE '%blob')", _conn))
+            {
+                cmd.Parameters.AddWithValue("@d", db ?? "");
+                cmd.Parameters.AddWithValue("@t", table);
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) text.Add(r.GetString(0));
+            }
+            int cl = Rw.Close(s, open);
+            var o = s.GetRange(0, open + 1);
+            var items = Rw.SplitCommas(s.GetRange(open + 1, cl - open - 1));
+            for (int i = 0; i < items.Count; i++)
+            {
+                if (i > 0) o.Add(Lexer.Op(","));
+                var it = items[i];
+                o.Add(it[0]);
+                if (it[0].IsName && text.Contains(it[0].Text) && (it.Count == 1 || !it[1].IsOp("("))) o.AddRange(Rw.Lex("(255)"));
+                o.AddRange(it.Skip(1));
+            }
+            o.AddRange(s.GetRange(cl, s.Count - cl));
+            Run(Lexer.Render(o), true);
         }
 
         /// <summary>ALTER TABLE .. ADD that failed on the row size: the table's widest non-key VARCHAR columns become TEXT, then it runs again.</summary>

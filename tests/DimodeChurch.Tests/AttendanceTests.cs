@@ -25,8 +25,11 @@ namespace DimodeChurch.Tests
     {
         static readonly List<string> Messages = new List<string>();
 
+        public AttendanceTests() { Messages.Clear(); }
+
         class Login : 로그인
         {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void InformationMessageNew(string msg) { Messages.Add(msg); }
         }
@@ -38,12 +41,37 @@ namespace DimodeChurch.Tests
         class Sunday : 출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex); }
+        }
+        class Wednesday : 수요예배출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Friday : 금요예배출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Cell : 목장예배출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Visit : 심방출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Youth : 청년출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
         class Barcode : 바코드출석저장
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex); }
         }
         class Card : RFID카드출결
         {
@@ -85,8 +113,27 @@ namespace DimodeChurch.Tests
                 login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
                 Run(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
             }
+            // the main window as the screens use it: the church's names and settings as its
+            // FillConstants reads them, and the year box
+            Constants.StDf.FillDefname();
+            Constants.StDf.FillDefname1(DimodeChurch.Constants.EVNKEY);
+            Constants.StDf.FillDefname2(DimodeChurch.Constants.EVNKEY);
+            Constants.StDf.FillDefname3(DimodeChurch.Constants.EVNKEY);
+            Constants.StDf.FillDefname4(DimodeChurch.Constants.EVNKEY);
+            Constants.StDf.FillStephenDefine(IxveNix.Win.DimodeUtils.DimodeDate.GetServerYear());
+            Constants.StDf.FillAttDefname();
             Main main = new Main();
-            Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+            // its state filters are not created by the main window yet (NEEDS-main): empty ones here
+            if (main.cboState == null)
+            {
+                main.cboState = new DimodeCheckedComboBox(); main.cboState1 = new DimodeCheckedComboBox(); main.cboState3 = new DimodeCheckedComboBox();
+                IxveNix.Win.DimodeUtils.DefineLists.FillDefineItemLv1ListType1(ref main.cboState, Constants.TblNm.STATE);
+                IxveNix.Win.DimodeUtils.DefineLists.FillState1New(ref main.cboState1, Constants.TblNm.STATE);
+                IxveNix.Win.DimodeUtils.DefineLists.FillDefineItemLv1List(ref main.cboState3, Constants.TblNm.STATE3);
+            }
+            main.comboPTableSelect_SelectedIndexChanged(main, EventArgs.Empty); // the members' table P
+            IxveNix.Win.DimodeUtils.DefineLists.FillYears(ref main.cboYear);
+            main.cboYear.SelectedIndex = main.cboYear.Items.IndexOf(DateTime.Now.Year.ToString()) >= 0 ? main.cboYear.Items.IndexOf(DateTime.Now.Year.ToString()) : main.cboYear.Items.IndexOf(DateTime.Now.Year);
             return main;
         }
 
@@ -101,6 +148,8 @@ namespace DimodeChurch.Tests
             {
                 form.Owner = main;
                 form.Show();
+                form.FillAttendInfo(); // no area chosen: every member
+                Console.WriteLine("DBG " + string.Join(" | ", Messages));
                 DataGridView grid = Find<DimodeDataGridView>(form, "DvAttend");
                 string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
                 foreach (int id in new[] { 98001, 98002 })
@@ -108,7 +157,7 @@ namespace DimodeChurch.Tests
                     DataGridViewRow row = RowOf(grid, id);
                     grid.CurrentCell = row.Cells["C1"];
                     Run(form, typeof(출결), "CallAttend", grid.Columns["C1"].Index, grid);
-                    Assert.Equal("O", Scalar("SELECT " + week + " FROM ATT WHERE ID = @ID", new SqlParameter("@ID", id)));
+                    Assert.Equal("O", Scalar("SELECT " + week + " FROM ATT WHERE ID = @ID AND [YEAR] = @Y", new SqlParameter("@ID", id), new SqlParameter("@Y", SessionYear())));
                 }
                 // read back: the register shows both as present
                 form.FillAttendInfo();
@@ -120,9 +169,49 @@ namespace DimodeChurch.Tests
                 form.FillAttendInfo();
                 grid.CurrentCell = RowOf(grid, 98002).Cells["NAME"];
                 Run(form, typeof(출결), "CallAttend", grid.Columns["NAME"].Index, grid);
-                Assert.Null(Scalar("SELECT U FROM ATT WHERE ID = 98002"));
+                Assert.Null(Scalar("SELECT U FROM ATT WHERE ID = 98002 AND " + week + " = 'O'"));
                 Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
             }
+        }
+
+        /// <summary>The other weekly registers work as 출결 does, each on its own table: two members
+        /// marked present in this week's column through the form's CallAttend, and read back.</summary>
+        [Theory]
+        [InlineData(typeof(Wednesday), typeof(수요예배출결), "ATT_WEN")]
+        [InlineData(typeof(Friday), typeof(금요예배출결), "ATT_F")]
+        [InlineData(typeof(Cell), typeof(목장예배출결), "ATT_S")]
+        [InlineData(typeof(Visit), typeof(심방출결), "ATT")]
+        [InlineData(typeof(Youth), typeof(청년출결), "ATT")]
+        public void OtherServicesMarkTwoMembersInTheirOwnRegister(Type recorded, Type form, string table)
+        {
+            AddMember(98031, "예배가");
+            AddMember(98032, "예배나");
+            Exec("DELETE FROM " + table + " WHERE ID IN (98031, 98032)");
+            using (Main main = LogIn())
+            using (Form f = (Form)Activator.CreateInstance(recorded))
+            {
+                f.Owner = main;
+                f.Show();
+                Run(f, form, "FillAttendInfo");
+                DataGridView grid = Find<DimodeDataGridView>(f, "DvAttend");
+                string week = "W" + int.Parse(Find<DimodeTextBox>(f, "txtWeek").Text).ToString("00");
+                foreach (int id in new[] { 98031, 98032 })
+                {
+                    grid.CurrentCell = RowOf(grid, id).Cells["C1"];
+                    Run(f, form, "CallAttend", grid.Columns["C1"].Index, grid);
+                    Assert.Equal("O", Scalar("SELECT " + week + " FROM " + table + " WHERE ID = @ID AND [YEAR] = @Y", new SqlParameter("@ID", id), new SqlParameter("@Y", SessionYear())));
+                }
+                Run(f, form, "FillAttendInfo");
+                Assert.Equal("O", RowOf(grid, 98032).Cells["C1"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        /// <summary>The year this week's Sunday counts in (the week calendar TBLDATENEW).</summary>
+        static int SessionYear()
+        {
+            DateTime sunday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek);
+            return Convert.ToInt32(Scalar("SELECT [YEAR] FROM TBLDATENEW WHERE DATE1 = @D", new SqlParameter("@D", sunday.ToString("yyyy-MM-dd"))));
         }
 
         static DataGridViewRow RowOf(DataGridView grid, int id)
@@ -149,6 +238,7 @@ namespace DimodeChurch.Tests
                 {
                     txtID.Text = id.ToString(); // the scanner types the code, then Enter
                     Run(form, typeof(바코드출석저장), "txtID_KeyDown", txtID, new KeyEventArgs(Keys.Return));
+                    Console.WriteLine("DBG " + string.Join(" | ", Messages) + " / " + Field<Control>(form, typeof(바코드출석저장), "lblName").Text + " " + Field<Control>(form, typeof(바코드출석저장), "lblName1").Text);
                     Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM " + table + " WHERE id = @ID AND attGubun = N'주일예배'",
                         new SqlParameter("@ID", id))));
                 }

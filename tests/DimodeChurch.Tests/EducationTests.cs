@@ -4,7 +4,10 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
+using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.활동;
+using DimodeChurch.Forms.교육;
+using DimodeChurch.Forms.심방;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
@@ -18,20 +21,95 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class EducationTests
     {
+        static readonly List<string> Messages = new List<string>();
+
+        class Login : 로그인
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void InformationMessageNew(string msg) { Messages.Add(msg); }
+        }
+
+        class CourseDefine : 교육과정설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        class Completion : 교육이수자입력
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        class ServiceGroups : 섬김그룹관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        class ServiceMembers : 섬김그룹관리대상자입력
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.Yes; }
+        }
+
+        class Visit : 심방등록
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        class VisitSearch : 심방검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
         class Activity : 활동입력
         {
-            public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
-
-            public void Run(string method)
-            {
-                typeof(활동입력).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(this, new object[] { this, EventArgs.Empty });
-            }
-
-            public T Control<T>(string name) where T : Control { return (T)Controls.Find(name, true)[0]; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.Yes; }
         }
+
+        /// <summary>Logs the admin in and sets what the main window sets before any screen opens.</summary>
+        public EducationTests()
+        {
+            Messages.Clear();
+            using (Login login = new Login())
+            {
+                login.Controls.Find("txtID", true)[0].Text = "admin";
+                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
+                Run(login, typeof(로그인), "Login_Click");
+            }
+            Constants.StDf.FillDefname();
+            Constants.StDf.FillDefname1(DimodeChurch.Constants.EVNKEY);
+            Constants.TblNm.PTABLE = Constants.TblNm.P; // MDIForm's person-table choice: the members
+            Messages.Clear();
+        }
+
+        /// <summary>Runs a handler of the form; button: the control it is raised by (handlers read its caption).</summary>
+        static void Run(Form form, Type t, string method, string button = null)
+        {
+            t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .Invoke(form, new object[] { button == null ? (object)form : form.Controls.Find(button, true)[0], EventArgs.Empty });
+        }
+
+        static int Count(string sql, params SqlParameter[] prms)
+        {
+            DataSet ds = new DataSet();
+            DataAccess.GetDataSet(ref ds, sql, prms, CommandType.Text, "");
+            return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+        }
+
+        static void Err(Exception ex) { Messages.Add("error: " + ex); System.IO.File.AppendAllText("/tmp/edu2-msgs.txt", ex + "\n"); }
+
+        static void NoErrors() { Assert.False(Messages.Exists(m => m.StartsWith("error")), string.Join("\n", Messages)); }
+
+        static T Ctl<T>(Form form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
 
         static void Exec(string sql, params SqlParameter[] prms)
         {
@@ -40,10 +118,7 @@ namespace DimodeChurch.Tests
 
         static int CountG(int id, string gid)
         {
-            DataSet ds = new DataSet();
-            DataAccess.GetDataSet(ref ds, "SELECT COUNT(*) FROM G WHERE ID = @ID AND GID = @GID",
-                new IDataParameter[] { new SqlParameter("@ID", id), new SqlParameter("@GID", gid) }, CommandType.Text, "");
-            return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+            return Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND GID = @GID", new SqlParameter("@ID", id), new SqlParameter("@GID", gid));
         }
 
         static Activity OpenWithGroup(string year)
@@ -54,8 +129,8 @@ namespace DimodeChurch.Tests
             Exec("DELETE FROM G WHERE ID IN (97001, 97002)");
             Activity form = new Activity();
             form.Show(); // Load fills the years, roles and the year's groups
-            form.Control<DimodeComboBox>("cboYear").SelectedItem = Convert.ToInt32(year);
-            form.Control<DimodeListBox>("listCGName").SelectedIndex = form.Control<DimodeListBox>("listCGName").FindStringExact("찬양대");
+            Ctl<DimodeComboBox>(form, "cboYear").SelectedItem = Convert.ToInt32(year);
+            Ctl<DimodeListBox>(form, "listCGName").SelectedIndex = Ctl<DimodeListBox>(form, "listCGName").FindStringExact("찬양대");
             return form;
         }
 
@@ -65,19 +140,19 @@ namespace DimodeChurch.Tests
             string year = DimodeDate.GetServerYear();
             using (Activity form = OpenWithGroup(year))
             {
-                Assert.Equal("970001", form.Control<DimodeTextBox>("txtCode").Text);
+                Assert.Equal("970001", Ctl<DimodeTextBox>(form, "txtCode").Text);
                 foreach (var m in new[] { new { Id = 97001, Name = "활동가" }, new { Id = 97002, Name = "활동나" } })
                 {
-                    form.Control<DimodeTextBox>("txtID").Text = m.Id.ToString();
-                    form.Control<DimodeTextBox>("txtName").Text = m.Name;
-                    form.Control<DimodeComboBox>("comboJD").Text = "대원";
-                    form.Run("btnNew_Click");
+                    Ctl<DimodeTextBox>(form, "txtID").Text = m.Id.ToString();
+                    Ctl<DimodeTextBox>(form, "txtName").Text = m.Name;
+                    Ctl<DimodeComboBox>(form, "comboJD").Text = "대원";
+                    Run(form, typeof(활동입력), "btnNew_Click");
                 }
-                Assert.DoesNotContain(form.Messages, s => s.StartsWith("error"));
+                NoErrors();
                 Assert.Equal(1, CountG(97001, "970001"));
                 Assert.Equal(1, CountG(97002, "970001"));
                 // the grid shows the group's rows of the year
-                Assert.Equal(2, ((DataTable)form.Control<DimodeDataGridView>("DvHistoryGroup").DataSource).Rows.Count);
+                Assert.Equal(2, ((DataTable)Ctl<DimodeDataGridView>(form, "DvHistoryGroup").DataSource).Rows.Count);
             }
         }
 
@@ -86,12 +161,156 @@ namespace DimodeChurch.Tests
         {
             using (Activity form = OpenWithGroup(DimodeDate.GetServerYear()))
             {
-                form.Control<DimodeTextBox>("txtID").Text = "97001";
-                form.Control<DimodeTextBox>("txtName").Text = "활동가";
-                form.Control<DimodeComboBox>("comboJD").Text = "  ";
-                form.Run("btnNew_Click");
-                Assert.Equal(new[] { "직책란이 비어 있습니다." }, form.Messages.ToArray());
+                Ctl<DimodeTextBox>(form, "txtID").Text = "97001";
+                Ctl<DimodeTextBox>(form, "txtName").Text = "활동가";
+                Ctl<DimodeComboBox>(form, "comboJD").Text = "  ";
+                Run(form, typeof(활동입력), "btnNew_Click");
+                Assert.Equal(new[] { "직책란이 비어 있습니다." }, Messages.ToArray());
                 Assert.Equal(0, CountG(97001, "970001"));
+            }
+        }
+
+        [Fact]
+        public void ACourseWithItsStepIsDefinedAndCodedButARowWithTwoNamesIsRefused()
+        {
+            Exec("DELETE FROM EDUCATION WHERE NAME = N'제자훈련'");
+            using (CourseDefine form = new CourseDefine())
+            {
+                form.Show();
+                DataGridView grid = Ctl<DataGridView>(form, "DvEduDef");
+                grid.Rows.Add(new object[] { "제자훈련", "", "", "", "", "", "", "", "" });
+                grid.Rows.Add(new object[] { "", "1학기", "", "", "", "", "", "", "" });
+                grid.Rows.Add(new object[] { "세례교육", "2학기", "", "", "", "", "", "", "" });
+                Run(form, typeof(교육과정설정), "btnSave_Click", "btnSave");
+                Assert.Contains("코드 자동부여를 눌러 주시고 다시 저장을 눌러 주세요. ", Messages);
+                Run(form, typeof(교육과정설정), "btnAutoCode_Click", "btnAutoCode");
+                Assert.Contains(grid.Rows.Count - 1 + "번째 줄에서 항목을 하나도 입력하지 않거나 두개 이상 입력하셨습니다.", Messages);
+                grid.Rows.RemoveAt(grid.Rows.Count - 2);
+                Messages.Clear();
+                Run(form, typeof(교육과정설정), "btnAutoCode_Click", "btnAutoCode");
+                Run(form, typeof(교육과정설정), "btnSave_Click", "btnSave");
+                NoErrors();
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM EDUCATION WHERE NAME = N'제자훈련' AND DEPTH = 1 AND HASCHILD = 1"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM EDUCATION WHERE NAME = N'제자훈련' AND NAME1 = N'1학기' AND DEPTH = 2"));
+        }
+
+        [Fact]
+        public void TwoMembersAreEnteredAsHavingCompletedACourse()
+        {
+            Exec("DELETE FROM EDUCATION WHERE NAME = N'새가족교육'; INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH, HASCHILD) VALUES ('9000000', N'새가족교육', '', '', 1, 0)");
+            Exec("DELETE FROM P WHERE ID IN (97011, 97012); INSERT INTO P (ID, NAME, STATE) VALUES (97011, N'수료가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97012, N'수료나', N'교인')");
+            Exec("DELETE FROM E WHERE EDNAME = N'새가족교육'");
+            using (Completion form = new Completion())
+            {
+                form.Show();
+                Ctl<DimodeTextBox>(form, "txtID").Text = "97011";
+                Ctl<DimodeTextBox>(form, "txtName").Text = "수료가";
+                Run(form, typeof(교육이수자입력), "btnNew_Click", "btnNew");
+                Assert.Equal(new[] { "교육과정을 선택해주세요. 교육과정설정 화면에서 코드를 정의해 주세요." }, Messages.ToArray());
+                DimodeListBox courses = Ctl<DimodeListBox>(form, "listEDName");
+                courses.SelectedIndex = courses.FindStringExact("새가족교육");
+                Assert.Equal("9000000", Ctl<DimodeTextBox>(form, "txtCode").Text);
+                Ctl<DimodeComboBox>(form, "cboOkNok").Text = "수료";
+                foreach (var m in new[] { new { Id = "97011", Name = "수료가" }, new { Id = "97012", Name = "수료나" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtID").Text = m.Id;
+                    Ctl<DimodeTextBox>(form, "txtName").Text = m.Name;
+                    Run(form, typeof(교육이수자입력), "btnNew_Click", "btnNew");
+                }
+                NoErrors();
+                Assert.Equal(2, Ctl<DataGridView>(form, "DvHistoryEdu").Rows.Count);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM E WHERE EDNAME = N'새가족교육' AND ECODE = '9000000' AND OKNOK = N'수료' AND ID IN (97011, 97012)"));
+        }
+
+        [Fact]
+        public void ServiceGroupsAreDefinedOnceEachAndANamelessOneIsRefused()
+        {
+            Exec("DELETE FROM SERVICE_DEF WHERE NAME IN (N'안내봉사', N'주차봉사')");
+            using (ServiceGroups form = new ServiceGroups())
+            {
+                form.Show();
+                Ctl<DimodeTextBox>(form, "txtLv1Name").Text = "";
+                Run(form, typeof(섬김그룹관리), "btnLv1New_Click", "btnLv1New");
+                Assert.Equal(new[] { "이름은 반드시 입력하셔야 합니다." }, Messages.ToArray());
+                Messages.Clear();
+                foreach (string name in new[] { "안내봉사", "주차봉사", "안내봉사" })
+                {
+                    Ctl<DimodeTextBox>(form, "txtLv1Name").Text = name;
+                    Run(form, typeof(섬김그룹관리), "btnLv1New_Click", "btnLv1New");
+                }
+                Assert.Equal(new[] { "[안내봉사]는 이미 등록된 명칭입니다.!" }, Messages.ToArray());
+                Assert.Equal(2, ((DataTable)Ctl<DataGridView>(form, "DvLevel1").DataSource).Select("NAME IN ('안내봉사', '주차봉사')").Length);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM SERVICE_DEF WHERE NAME IN (N'안내봉사', N'주차봉사') AND DEPTH = 1 AND attyear = @Y",
+                new SqlParameter("@Y", DimodeDate.GetServerYear())));
+        }
+
+        [Fact]
+        public void TwoMembersAreAddedToAServiceGroupAndAWrongNameIsRefused()
+        {
+            Exec("DELETE FROM SERVICE_NAME WHERE DEFID IN (SELECT U FROM SERVICE_DEF WHERE NAME = N'새신자섬김'); DELETE FROM SERVICE_DEF WHERE NAME = N'새신자섬김'");
+            Exec("INSERT INTO SERVICE_DEF (NAME, PID, ISSECRET, DEPTH, HASCHILD, useattspecial, attyear, attclose) VALUES (N'새신자섬김', 0, 1, 1, 0, 1, @Y, 0)",
+                new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            Exec("DELETE FROM P WHERE ID IN (97021, 97022); INSERT INTO P (ID, NAME, STATE) VALUES (97021, N'섬김가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97022, N'섬김나', N'교인')");
+            using (ServiceMembers form = new ServiceMembers())
+            {
+                form.Show();
+                DimodeComboBox groups = Ctl<DimodeComboBox>(form, "comboMultiSeekDef");
+                groups.SelectedIndex = groups.FindStringExact("새신자섬김");
+                Ctl<DimodeTextBox>(form, "txtPID").Text = "97021";
+                Ctl<DimodeTextBox>(form, "txtPNAME").Text = "섬김나";
+                Run(form, typeof(섬김그룹관리대상자입력), "btnNewPerson_Click", "btnNewPerson");
+                Assert.Equal(new[] { "현재 입력된 아이디와 이름이 정확하지 않습니다. 아이디와 이름을 다시 입력 해 주시기 바랍니다!" }, Messages.ToArray());
+                Messages.Clear();
+                foreach (var m in new[] { new { Id = "97021", Name = "섬김가" }, new { Id = "97022", Name = "섬김나" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtPID").Text = m.Id;
+                    Ctl<DimodeTextBox>(form, "txtPNAME").Text = m.Name;
+                    Run(form, typeof(섬김그룹관리대상자입력), "btnNewPerson_Click", "btnNewPerson");
+                }
+                NoErrors();
+                Assert.Equal(2, Ctl<DataGridView>(form, "DvMultiSeekName").Rows.Count);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM SERVICE_NAME S JOIN SERVICE_DEF D ON D.U = S.DEFID WHERE D.NAME = N'새신자섬김' AND S.ID IN (97021, 97022)"));
+        }
+
+        [Fact]
+        public void TwoVisitsAreRegisteredAndFoundBySearchButOneWithoutADayIsRefused()
+        {
+            Exec("DELETE FROM WD WHERE USERID = 'edu97visit'; INSERT INTO WD (USERID, USERNAME, USERPID, IS_DAYPLAN) VALUES ('edu97visit', N'심방목사', 97030, '*')");
+            Exec("DELETE FROM P WHERE ID = 97031; INSERT INTO P (ID, NAME, STATE) VALUES (97031, N'심방가', N'교인')");
+            Exec("DELETE FROM V WHERE ID = 97031");
+            using (Visit form = new Visit())
+            {
+                form.Show();
+                DimodeComboBox pastors = Ctl<DimodeComboBox>(form, "comboP1");
+                pastors.SelectedIndex = pastors.FindStringExact("심방목사");
+                Ctl<DimodeTextBox>(form, "txtID").Text = "97031";
+                Ctl<DimodeTextBox>(form, "txtName").Text = "심방가";
+                Ctl<DimodeTimePicker>(form, "timeDAY").timeDateValue = "";
+                Run(form, typeof(심방등록), "btnVisitNew_Click", "btnVisitNew");
+                Assert.Equal(new[] { "심방일자를 입력해 주세요." }, Messages.ToArray());
+                Messages.Clear();
+                foreach (string place in new[] { "가정", "병원" })
+                {
+                    Ctl<DimodeTimePicker>(form, "timeDAY").timeDateValue = DimodeDate.GetServerYearMonthDay10();
+                    Ctl<DimodeTextBox>(form, "txtID").Text = "97031";
+                    Ctl<DimodeTextBox>(form, "txtName").Text = "심방가";
+                    Ctl<DimodeTextBox>(form, "txtVPlace").Text = place;
+                    Run(form, typeof(심방등록), "btnVisitNew_Click", "btnVisitNew");
+                }
+                NoErrors();
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM V WHERE ID = 97031 AND P1ID = 97030 AND DELETE_FLAG = 'S'"));
+            using (VisitSearch form = new VisitSearch())
+            {
+                form.Show();
+                Ctl<DimodeTextBox>(form, "txtTARGETNAME").Text = "심방가";
+                Run(form, typeof(심방검색), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                Assert.Equal(2, Ctl<DataGridView>(form, "DvHistoryVisit").Rows.Count);
             }
         }
     }

@@ -2,18 +2,25 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DimodeChurch.Forms;
+using DimodeChurch.Forms.개인신상;
 using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.보기;
 using DimodeChurch.Forms.디모데문자전송;
+using DimodeChurch.Forms.디모데장문전송;
 using IxveNix.Win;
 using Xunit;
 
 namespace DimodeChurch.Tests
 {
     /// <summary>
-    /// Text messages: a short message to typed numbers lands in the agent's table (SC_TRAN), an empty
-    /// text is refused, and the message-fee check reads the church's paid months.
+    /// Text messages: a short message to typed numbers lands in the agent's table (SC_TRAN), a long one in
+    /// MMS_MSG, an empty text is refused, reply numbers are listed and removed (회신번호관리), a member card's
+    /// message goes through Infobank's agent (em_smt_tran), 세종텔레콤 dials, and the message-fee check reads the
+    /// church's paid months.
     /// </summary>
     public class MessagesTests
     {
@@ -27,6 +34,93 @@ namespace DimodeChurch.Tests
             public void Type(string control, string text) { ((Control)Field(control)).Text = text; }
             public object Field(string name) { return typeof(번호넣어서단문보내기).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this); }
             public void Send() { typeof(번호넣어서단문보내기).GetMethod("btnSend_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { this, EventArgs.Empty }); }
+        }
+
+        class TypedLms : 번호넣어서문자보내기
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessageNew(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage); }
+            public void Type(string control, string text) { Controls.Find(control, true)[0].Text = text; }
+            public void Send() { typeof(번호넣어서문자보내기).GetMethod("btnSend_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { this, EventArgs.Empty }); }
+        }
+
+        class ReplyNumbers : 회신번호관리
+        {
+            public void Delete() { typeof(회신번호관리).GetMethod("btnDelete_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { this, EventArgs.Empty }); }
+        }
+
+        class Login : 로그인
+        {
+            public override void InformationMessage(string msg) { }
+            public override void InformationMessageNew(string msg) { }
+        }
+
+        class Main : MDIForm
+        {
+            public override void InformationMessage(string msg) { }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { }
+        }
+
+        class InfobankSms : 개인문자인포뱅크
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessageNew(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage); }
+            public void Type(string control, string text) { Controls.Find(control, true)[0].Text = text; }
+            public void Send() { typeof(개인문자).GetMethod("btnSend_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { this, EventArgs.Empty }); }
+        }
+
+        static void Run(object target, Type type, string method, params object[] args)
+        {
+            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        class SejongCall : 세종텔레콤
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage); }
+            public string Text(string control) { return Controls.Find(control, true)[0].Text; }
+            public void Type(string control, string text) { Controls.Find(control, true)[0].Text = text; }
+            public void Click(string handler) { Run(this, typeof(세종텔레콤), handler, this, EventArgs.Empty); }
+        }
+
+        static void LogIn()
+        {
+            using (Login login = new Login())
+            {
+                login.Controls.Find("txtID", true)[0].Text = "admin";
+                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
+                Run(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// 회신번호관리 calls base.InformationMessage / base.ConfirmMessage, so its boxes are real: each modal box
+        /// it opens is answered OK and its text kept.
+        /// </summary>
+        static List<string> AnswerBoxes(Form owner)
+        {
+            List<string> seen = new List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (open != owner && open.Modal && open.DialogResult == DialogResult.None) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
+            };
+            t.Start();
+            owner.Disposed += (s, e) => t.Dispose();
+            return seen;
+        }
+
+        static string AllText(Control c)
+        {
+            string text = c.Text;
+            foreach (Control child in c.Controls) text += " " + AllText(child);
+            return text;
         }
 
         static int Count(string sql, string db, params SqlParameter[] prms)
@@ -69,6 +163,111 @@ namespace DimodeChurch.Tests
                 Assert.Contains(" 보내는 내용이 없습니다. 다시 확인하세요.", f.Messages);
             }
             Assert.Equal(0, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '01055556666'", "DataBaseLgSMS"));
+        }
+
+        [Fact]
+        public void LongMessageToTypedNumbersLandsOneRowEachInMmsMsg()
+        {
+            string text = "수련회 안내: 다음 주 금요일부터 이틀 동안 수련회가 열립니다. 참석하실 분은 주일까지 교회 사무실로 알려 주세요. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (TypedLms f = new TypedLms())
+            {
+                f.Show(); // Load fills the reservation lists and the waiting list
+                f.Type("txtCallbackNum", "02-555-1234");
+                f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
+                f.Type("txtSubject", "수련회");
+                f.Type("memoMsg", text);
+                f.Type("txtPhone", "010-7777-1111");
+                f.Type("txtPhone1", "010-7777-2222");
+                f.Send();
+                Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM MMS_MSG WHERE MSG = @M AND CALLBACK = '02-555-1234' AND PHONE IN ('01077771111', '01077772222')",
+                "DataBaseLgSMS", new SqlParameter("@M", text)));
+        }
+
+        [Fact]
+        public void ReplyNumbersAreListedAndOneIsRemovedToItsDeleteTable()
+        {
+            string key = IxveNix.Win.Constants.RETNUMKEY;
+            DataAccess.Execute("DELETE FROM BOARD_DOCU WHERE SCODE = '-998877'; DELETE FROM BOARD_HINO WHERE SCODE = '-998877'; DELETE FROM BOARD_HINO_DELETE WHERE SCODE = '-998877'; " +
+                "INSERT INTO BOARD_DOCU (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('D', dbo.ftnGetEncryptNData(@K, '02-555-1234'), '-998877', N'대표번호', '1'); " +
+                "INSERT INTO BOARD_HINO (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('H', dbo.ftnGetEncryptNData(@K, '010-9999-0000'), '-998877', N'목사님', '0')",
+                new SqlParameter[] { new SqlParameter("@K", key) }, CommandType.Text, "DataBaseSalvation");
+            using (ReplyNumbers f = new ReplyNumbers())
+            {
+                f.Show(); // Load lists the church's numbers (not hosted: code -998877)
+                DataGridView grid = (DataGridView)f.Controls.Find("DvHistorySms", true)[0];
+                Assert.Equal(2, grid.Rows.Count);
+                List<string> boxes = AnswerBoxes(f);
+                grid.CurrentCell = null;
+                f.Delete();
+                Assert.Contains(boxes, b => b.Contains("삭제할 열을 선택해주세요"));
+
+                DataGridViewRow hino = null;
+                foreach (DataGridViewRow r in grid.Rows) if (r.Cells["TBL"].Value.ToString() == "BOARD_HINO") hino = r;
+                grid.CurrentCell = hino.Cells["NAME"];
+                f.Delete();
+                Assert.Equal(1, grid.Rows.Count);
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM BOARD_HINO WHERE SCODE = '-998877'", "DataBaseSalvation"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM BOARD_HINO_DELETE WHERE SCODE = '-998877' AND NAME = N'목사님'", "DataBaseSalvation"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM BOARD_DOCU WHERE SCODE = '-998877'", "DataBaseSalvation"));
+        }
+
+        [Fact]
+        public void MemberCardShortMessageThroughInfobankLandsInItsTable()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 98101; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98101, N'문자가', N'교인', dbo.ftnGetEncryptNData(@K, '010-8888-1111'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            LogIn();
+            using (Main main = new Main())
+            {
+                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                // the member card the message goes from (개인신상2, the default card)
+                개인신상2 card = main._htDockingFormsNew["개인신상2"] as 개인신상2 ?? new 개인신상2();
+                main._htDockingFormsNew["개인신상2"] = card;
+                card.Controls.Find("txtPID", true)[0].Text = "98101";
+                using (InfobankSms f = new InfobankSms())
+                {
+                    f.Owner = main;
+                    f.Show();
+                    f.Type("txtCallbackNum", "02-555-1234");
+                    f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
+                    f.Type("memoMsg", "[NAME]님 심방 안내 " + tag);
+                    f.Send();
+                    Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+                }
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND recipient_num = '01088881111' AND callback = '02-555-1234'",
+                "DataBaseSMS", new SqlParameter("@M", "문자가님 심방 안내 " + tag)));
+        }
+
+        [Fact]
+        public void SejongClickToCallDialsTheCheckedNumberWithTheSavedLine()
+        {
+            LogIn();
+            using (SejongCall f = new SejongCall())
+            {
+                f.Show();
+                f.Type("txtCallingTel", "070-1234-5678");
+                f.Type("txtPwd", "pw1");
+                f.Click("btnCodeSave_Click");
+                Assert.Equal(new[] { "저장되었습니다." }, f.Messages);
+            }
+            using (SejongCall f = new SejongCall())
+            {
+                f.Show(); // the member card shows the window, then fills the numbers and checks one
+                Assert.Equal("070-1234-5678", f.Text("txtCallingTel"));
+                f.txtHandPhone.Text = "010-1111-2222";
+                f.radioTel.Checked = true;
+                f.Click("btnCall_Click");
+                Assert.Contains("전화번호가 없습니다.", f.Messages);
+                f.txtTel.Text = "02-333-4444";
+                f.Click("btnCall_Click");
+                // no provider server here: the stand-in device answers -1 and the window shows it
+                Assert.Equal("023334444 전화 연결에 실패했습니다. (-1)", f.Text("lblState"));
+            }
         }
 
         [Fact]

@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using DimodeChurch.Forms;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.교적;
 using DimodeChurch.Forms.개인신상;
 using DimodeChurch.Forms.개인신상.HistoryInput;
 using IxveNix.Win;
@@ -24,28 +26,96 @@ namespace DimodeChurch.Tests
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { throw ex; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
         class Office : 직분
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { throw ex; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
         class Care : 돌봄
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { throw ex; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class NewFamily : 새가족등록
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class FamilyMember : 가족등록
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class HeadChange : 세대주변경
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Address : 주소
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Login : 로그인
+        {
+            public override void InformationMessage(string msg) { }
+            public override void InformationMessageNew(string msg) { }
+        }
+
+        class Window : MDIForm
+        {
+            public override void InformationMessage(string msg) { }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        /// <summary>The admin logs in and the main window is loaded, as at the program's start.</summary>
+        static Window Started()
+        {
+            using (Login login = new Login())
+            {
+                login.Controls.Find("txtID", true)[0].Text = "admin";
+                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
+                Call(login, "Login_Click", login, EventArgs.Empty);
+            }
+            Window main = new Window();
+            Call(main, "MDIForm_Load", main, EventArgs.Empty);
+            return main;
+        }
+
+        /// <summary>The member card (개인신상2) of the main window showing this member.</summary>
+        static void ShowCard(MDIForm main, string id, string hid, string name)
+        {
+            DimodeChurch.Forms.보기.개인신상2 card = main._htDockingFormsNew["개인신상2"] as DimodeChurch.Forms.보기.개인신상2 ?? new DimodeChurch.Forms.보기.개인신상2();
+            main._htDockingFormsNew["개인신상2"] = card;
+            card.Controls.Find("txtPID", true)[0].Text = id;
+            card.Controls.Find("txtHID", true)[0].Text = hid;
+            card.Controls.Find("txtName", true)[0].Text = name;
+        }
+
+        static void Pick(object form, string combo, string item)
+        {
+            DimodeComboBox box = (DimodeComboBox)Field(form, combo);
+            box.SelectedIndex = box.FindStringExact(item);
         }
 
         /// <summary>The card's current row: a member with this id and name.</summary>
         static DataGridViewCellCollection Card(int id, string name)
         {
             DataAccess.Execute("DELETE FROM P WHERE ID = @ID; INSERT INTO P (ID, HID, NAME, STATE) VALUES (@ID, @ID, @NAME, '등록')",
-                new IDataParameter[] { new SqlParameter("@ID", id), new SqlParameter("@NAME", name) }, CommandType.Text, "");
+                new SqlParameter[] { new SqlParameter("@ID", id), new SqlParameter("@NAME", name) }, CommandType.Text, "");
             DataGridView grid = new DataGridView();
             grid.Columns.Add("ID", "ID");
             grid.Columns.Add("NAME", "NAME");
@@ -84,7 +154,7 @@ namespace DimodeChurch.Tests
 
         static int Count(string sql, int id)
         {
-            return Convert.ToInt32(DataAccess.ExecuteScalar(sql, new IDataParameter[] { new SqlParameter("@ID", id) }, CommandType.Text, ""));
+            return Convert.ToInt32(DataAccess.ExecuteScalar(sql, new SqlParameter[] { new SqlParameter("@ID", id) }, CommandType.Text, ""));
         }
 
         [Fact]
@@ -151,6 +221,146 @@ namespace DimodeChurch.Tests
                 ((DimodeTextBox)Field(form, "txtContent")).Text = "병원 방문";
                 Call(form, "btnNew_Click", null, EventArgs.Empty);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM DOLBOM WHERE ID = @ID AND CONTENT = N'병원 방문'", 92003));
+            }
+        }
+
+        [Fact]
+        public void NewFamilyOfTwoIsRegisteredAndFoundBySearchAndNoSexIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (Window main = Started())
+            using (NewFamily form = new NewFamily())
+            {
+                form.Owner = main;
+                form.Show();
+                DimodeFlatButton family = (DimodeFlatButton)Field(form, "btnFamilySaveAndContinue");
+                ((DimodeTextBox)Field(form, "txtName")).Text = "가장" + tag;
+                Pick(form, "comboSTATE", "새가족");
+                Pick(form, "comboRELTIVE", "세대주");
+                Call(form, "btnFamilySaveAndContinue_Click", family, EventArgs.Empty);
+                Assert.Equal(new[] { "성별을 선택하세요." }, form.Messages.ToArray());
+
+                Pick(form, "cboSex", "남");
+                Call(form, "btnFamilySaveAndContinue_Click", family, EventArgs.Empty);
+                // the next member of the family starts with the householder filled in
+                Assert.Equal("가장" + tag, ((DimodeTextBox)Field(form, "txtCore")).Text);
+                ((DimodeTextBox)Field(form, "txtName")).Text = "아내" + tag;
+                Pick(form, "comboSTATE", "새가족");
+                Pick(form, "cboSex", "여");
+                Pick(form, "comboRELTIVE", "배우자");
+                Call(form, "btnSaveAndContinue_Click", Field(form, "btnSaveAndContinue"), EventArgs.Empty);
+                Assert.Single(form.Messages);
+
+                DataTable rows = DataAccess.GetDataSet("SELECT ID, HID, RELATIVE FROM P WHERE NAME LIKE '%" + tag + "' ORDER BY ID").Tables[0];
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.Equal(rows.Rows[0]["ID"].ToString(), rows.Rows[1]["HID"].ToString());
+                Assert.Equal("배우자", rows.Rows[1]["RELATIVE"].ToString());
+
+                ((ToolStripTextBox)Field(main, "txtName")).Text = tag;
+                Call(main, "이름검색_Click", main, EventArgs.Empty);
+                Assert.Equal(2, ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).GetSearchedPersonCount());
+            }
+        }
+        [Fact]
+        public void MemberIsAddedToTheChosenFamilyAndNoNameIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 92010 OR HID = 92010; INSERT INTO P (ID, HID, NAME, CORE, STATE, RELATIVE) VALUES (92010, 92010, N'세대가', N'세대가', N'등록', N'세대주')");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "CORE", "NAME" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92010", "92010", "세대가", "세대가");
+            using (Window main = Started())
+            using (FamilyMember form = new FamilyMember())
+            {
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                form._mdiForm = main;
+                form.Show();
+                Assert.Equal("92010", ((DimodeTextBox)Field(form, "txtHID")).Text);
+                Pick(form, "comboSTATE", "새가족");
+                Pick(form, "cboSex", "여");
+                Pick(form, "comboRELTIVE", "자녀");
+                object save = Field(form, "btnSaveAndContinue");
+                Call(form, "btnSaveAndContinue_Click", save, EventArgs.Empty);
+                Assert.Equal(new[] { "이름을 입력하세요." }, form.Messages.ToArray());
+
+                ((DimodeTextBox)Field(form, "txtName")).Text = "자녀가";
+                Call(form, "btnSaveAndContinue_Click", save, EventArgs.Empty);
+                Assert.Single(form.Messages);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM P WHERE HID = @ID AND CORE = N'세대가'", 92010));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE HID = @ID AND NAME = N'자녀가' AND RELATIVE = N'자녀'", 92010));
+            }
+        }
+        [Fact]
+        public void HouseholderPassesToTheSpouseAndSelectAllWithoutNewHeadIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE HID = 92020; INSERT INTO P (ID, HID, NAME, CORE, STATE, RELATIVE, RELAORD) VALUES (92020, 92020, N'남편가', N'남편가', N'등록', N'세대주', 1), (92021, 92020, N'아내가', N'남편가', N'등록', N'배우자', 3)");
+            using (Window main = Started())
+            using (HeadChange form = new HeadChange())
+            {
+                ShowCard(main, "92021", "92020", "아내가");
+                form._mdiForm = main;
+                form.Show();
+                Assert.Equal("92020", ((DimodeLabel)Field(form, "lblid1")).Text);
+                Assert.Equal("92021", ((DimodeLabel)Field(form, "lblid2")).Text);
+
+                ((DimodeCheckBox)Field(form, "chkAll")).Checked = true;
+                ((DimodeTextBox)Field(form, "txtNewid")).Text = "";
+                Call(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "변경할 세대주 정보가 정확하지 않습니다." }, form.Messages.ToArray());
+                ((DimodeCheckBox)Field(form, "chkAll")).Checked = false;
+
+                for (int i = 1; i <= 2; i++)
+                {
+                    ((DimodeTextBox)Field(form, "txtHid" + i)).Text = "92021";
+                    ((DimodeTextBox)Field(form, "txtCore" + i)).Text = "아내가";
+                    ((DimodeCheckBox)Field(form, "chk" + i)).Checked = true;
+                }
+                Pick(form, "cboRelative1", "배우자");
+                Pick(form, "cboRelative2", "세대주");
+                Call(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal("완료하였습니다.", form.Messages[1]);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM P WHERE HID = @ID AND CORE = N'아내가'", 92021));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND RELATIVE = N'세대주'", 92021));
+            }
+        }
+
+        [Fact]
+        public void NewAddressFoundByRoadNameIsKeptInTheHistoryAndOnTheMember()
+        {
+            DataAccess.Execute("DELETE FROM ADDR WHERE ID = 92030; DELETE FROM P WHERE ID = 92030; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92030, 92030, N'이사가', N'등록')");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME", "CVNAME", "RANGE", "RANGE1", "RANGE2", "STATE", "STATE1" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92030", "92030", "이사가", "", "", "", "", "등록", "");
+            using (Window main = Started())
+            using (Address form = new Address())
+            {
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                ShowCard(main, "92030", "92030", "이사가");
+                form._mdiForm = main;
+                form.Show();
+                ((RadioButton)Field(form, "radioADDRNew")).Checked = true;
+                ((DimodeTextBox)Field(form, "txtDONG")).Text = "세종대로";
+                // 새주소찾기 lists the roads of that name; the first is chosen as by a double click
+                EventHandler choose = null;
+                choose = (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open is IxveNix.Win.CommonBoxs.새주소찾기 && open.Visible)
+                        {
+                            Application.Idle -= choose;
+                            Call(open, "DvSearch_CellDoubleClick", open, new DataGridViewCellEventArgs(0, 0));
+                            return;
+                        }
+                };
+                Application.Idle += choose;
+                Call(form, "txtDONG_Leave", form, EventArgs.Empty);
+                Application.Idle -= choose;
+                Assert.Equal("04524", ((DimodeTextBox)Field(form, "txtZIPCode")).Text);
+                Assert.StartsWith("110 (", ((DimodeTextBox)Field(form, "txtBUNJI")).Text);
+
+                ((DimodeTimePicker)Field(form, "timeCONVDAY")).timeDateValue = "2024-05-01";
+                Call(form, "btnNew_Click", null, EventArgs.Empty);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM ADDR WHERE ID = @ID AND ZIPCODE = '04524' AND DONG = N'세종대로' AND CONVDAY = '2024-05-01'", 92030));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND ZIPCODE = '04524' AND DONG = N'세종대로'", 92030));
             }
         }
     }

@@ -58,7 +58,7 @@ namespace IxveNix.Win.CommonBoxs
             DataSet ds = new DataSet();
             string sql = "SELECT ZIPCODE, SIDO, GUGUN, DONG, BUNJI FROM " + Constants.TblNm.ZIP
                 + " WHERE DONG LIKE @DONG ORDER BY SIDO, GUGUN, DONG, BUNJI";
-            DataAccess.GetDataSet(ref ds, sql, new IDataParameter[] { new SqlParameter("@DONG", "%" + dong.Trim() + "%") }, CommandType.Text, zipType);
+            DataAccess.GetDataSet(ref ds, sql, new SqlParameter[] { new SqlParameter("@DONG", "%" + dong.Trim() + "%") }, CommandType.Text, zipType);
             DvSearch.DataSource = null;
             DvSearch.DataSource = ds.Tables[0];
             string[] heads = { "우편번호", "시/도", "구/군", "동", "번지" };

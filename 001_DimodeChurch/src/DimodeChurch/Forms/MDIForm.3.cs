@@ -114,6 +114,8 @@ namespace DimodeChurch.Forms
             {
                 // defname
                 StDf.FillDefname();
+                // 기준일: the server date (yyyy-MM-dd) that the backup and the date screens read
+                StDf.ServerYearMonth10 = DimodeDate.GetServerYearMonthDay10();
                 // The Fill calls run before the label and header assignments below, because those
                 // read values these calls set.
                 StDf.FillDefname1(Constants.EVNKEY);
@@ -693,6 +695,7 @@ namespace DimodeChurch.Forms
                 #region 년,월,일 콤보 채움
                 //Event : 년, 월, 일 설정
                 DefineLists.FillYears(ref cboYear);
+                cboYear.SelectedItem = Convert.ToInt32(DimodeDate.GetServerYear());
                 DefineLists.FillMonths(ref comboMonth);
 
                 // 현재 일자로 초기화, 마지막 일까지만
@@ -716,8 +719,7 @@ namespace DimodeChurch.Forms
                 #endregion
 
                 #region 지역 초기 리스트 설정
-                // This relies on FillYears having left a selected item in cboYear. With no
-                // selection, SelectedItem is null and ToString throws.
+                // cboYear holds the server year selected above.
                 DefineLists.FillGroup1Type3(ref cboRange, cboYear.SelectedItem.ToString(), StDf.TRANGECODEFROM, StDf.TRANGECODETO, "", "", "", "", 1);
                 #endregion
 

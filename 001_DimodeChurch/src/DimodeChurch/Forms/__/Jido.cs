@@ -43,7 +43,7 @@ namespace DimodeChurch.Forms.공통
             {
                 DataSet ds = new DataSet();
                 DataAccess.GetDataSet(ref ds, "SELECT NAME, SIDO, GUGUN, DONG, BUNJI FROM " + TblNm.P + " WHERE ID = @ID",
-                    new IDataParameter[] { new SqlParameter("@ID", Convert.ToInt32(_mdiForm.CurrentCellsNew["ID"].Value.ToString())) }, CommandType.Text, "");
+                    new SqlParameter[] { new SqlParameter("@ID", Convert.ToInt32(_mdiForm.CurrentCellsNew["ID"].Value.ToString())) }, CommandType.Text, "");
                 if (ds.Tables[0].Rows.Count == 0) return;
                 DataRow r = ds.Tables[0].Rows[0];
                 Text = "지도 (" + r["NAME"] + ")";

@@ -16,7 +16,6 @@ namespace DimodeChurch.Forms.출결
     using Constants = DimodeChurch.Constants;
     using TblNm = IxveNix.Win.Constants.TblNm;
     using StDf = IxveNix.Win.Constants.StDf;
-    using msgForm = DimodeChurch.Forms.gr전체메세지;
     using DimodeChurch.Forms.교적;
     using DimodeChurch.Forms.통계;
     using IxveNix.Win.DimodeUtils;

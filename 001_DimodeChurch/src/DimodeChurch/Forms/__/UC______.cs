@@ -34,6 +34,7 @@ namespace DimodeChurch.Forms.출결 {
         DataSet _dataSetPersonAtt   = null;
 
         DataTable _printTable1      = null;
+        DataTable _printTable1_fenlerio = null;
         DataTable _printTable1_bdc  = null;
         DataTable _printTable2      = null;
         DataTable _printTable3      = null;
@@ -102,7 +103,6 @@ namespace DimodeChurch.Forms.출결 {
         DimodeCheckBox          chkDepth3;
         DimodeCheckBox          chkDepth4;
 
-        IContainer components = null;
         
         public UC교회학교출결() {
             InitializeComponent();

@@ -252,10 +252,10 @@ namespace DimodeChurch.Forms.활동
                 this.DvMultiSeekName.Columns["ID"].Width = 80;
                 nInitDisplayIndex++;
 
-                this.DvMultiSeekName.Columns["NAME"].HeaderText = "이름";
-                this.DvMultiSeekName.Columns["NAME"].Visible = true;
-                this.DvMultiSeekName.Columns["NAME"].DisplayIndex = nInitDisplayIndex;
-                this.DvMultiSeekName.Columns["NAME"].Width = 80;
+                this.DvMultiSeekName.Columns["name"].HeaderText = "이름";
+                this.DvMultiSeekName.Columns["name"].Visible = true;
+                this.DvMultiSeekName.Columns["name"].DisplayIndex = nInitDisplayIndex;
+                this.DvMultiSeekName.Columns["name"].Width = 80;
                 nInitDisplayIndex++;
 
                 this.DvMultiSeekName.Columns["namedistinct"].HeaderText = " ";

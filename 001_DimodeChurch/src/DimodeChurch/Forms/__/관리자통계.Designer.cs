@@ -57,7 +57,8 @@ namespace DimodeChurch.Forms.통계
             this.lstReport.RowHeadersVisible = false;
             this.lstReport.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.lstReport.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            this.lstReport.CurrentCellChanged += new System.EventHandler(this.lstReport_CurrentCellChanged);
+            // Mono raises CurrentCellChanged while a report row is being added, before the row holds its title.
+            this.lstReport.CurrentCellChanged += (s, e) => { if (this.lstReport.CurrentRow != null && this.lstReport.CurrentRow.Cells[0].Value != null) this.lstReport_CurrentCellChanged(s, e); };
 
             // conditions (top right)
             this.panel1.Dock = DockStyle.Top;
@@ -124,6 +125,7 @@ namespace DimodeChurch.Forms.통계
             this.tableLayoutPanel1.Controls.Add(this.splitContainer2, 0, 0);
 
             this.splitContainer1.Dock = DockStyle.Fill;
+            this.splitContainer1.FixedPanel = FixedPanel.Panel1;
             this.splitContainer1.Panel1.Controls.Add(this.lstReport);
             this.splitContainer1.Panel1.Controls.Add(this.cboListSetting);
             this.splitContainer1.Panel2.Controls.Add(this.tableLayoutPanel1);

@@ -68,7 +68,7 @@ namespace DimodeChurch.Forms.보고서
                        + (_strState == "" ? "" : " AND " + _strState) + (_strState1 == "" ? "" : " AND " + _strState1)
                        + " ORDER BY P.NAME";
             DataSet ds = new DataSet();
-            DataAccess.GetDataSet(ref ds, sql, new IDataParameter[] {
+            DataAccess.GetDataSet(ref ds, sql, new SqlParameter[] {
                 new SqlParameter("@YEAR", monthWeekPicker.SelectionStart.Year), new SqlParameter("@VALUE", value) }, CommandType.Text, "");
             DvRangeNotAttend.DataSource = ds.Tables[0];
             DvRangeNotAttend.Columns["ID"].Visible = false;
@@ -86,7 +86,7 @@ namespace DimodeChurch.Forms.보고서
             string sql = "SELECT " + string.Join(", ", parts) + " FROM P JOIN ATT A ON A.ID = P.ID AND A.[YEAR] = @YEAR"
                        + " WHERE P.[STATE] = '교인' AND P." + column + " = @VALUE";
             DataSet ds = new DataSet();
-            DataAccess.GetDataSet(ref ds, sql, new IDataParameter[] {
+            DataAccess.GetDataSet(ref ds, sql, new SqlParameter[] {
                 new SqlParameter("@YEAR", monthWeekPicker.SelectionStart.Year), new SqlParameter("@VALUE", value) }, CommandType.Text, "");
             DvRangeAttendStatistic.DataSource = ds.Tables[0];
         }
@@ -97,7 +97,7 @@ namespace DimodeChurch.Forms.보고서
             DataAccess.GetDataSet(ref ds,
                 "SELECT DATE1, HOUR1, " + column + ", dbo.ftnGetnamebyid(PASTORID) PASTORNAME, U FROM " + table
                 + " WHERE DATE1 >= @FROM AND DATE1 < @TO ORDER BY DATE1, HOUR1",
-                new IDataParameter[] {
+                new SqlParameter[] {
                     new SqlParameter("@FROM", WeekDay),
                     new SqlParameter("@TO", monthWeekPicker.SelectionStart.AddDays(days).ToString("yyyy'-'MM'-'dd")) }, CommandType.Text, "");
             return ds.Tables[0];

@@ -77,7 +77,7 @@ namespace DimodeChurch.Forms.개인신상
         {
             DataSet ds = new DataSet();
             DataAccess.GetDataSet(ref ds, "SELECT DOLBOMDAY, DOLBOMPART, PASTORNAME, CONTENT, U FROM " + TblNm.DOLBOM + " WHERE ID = @ID ORDER BY DOLBOMDAY DESC, U DESC",
-                new IDataParameter[] { new SqlParameter("@ID", Convert.ToInt32(PersonId)) }, CommandType.Text, "");
+                new SqlParameter[] { new SqlParameter("@ID", Convert.ToInt32(PersonId)) }, CommandType.Text, "");
             DvDolbom.DataSource = ds.Tables[0];
             DvDolbom.ColumnsLabelText(new string[] { "날짜", "구분", "돌본이", "내용", "일련번호" });
             DvDolbom.ColumnsInvisible(new string[] { "U" });

@@ -458,7 +458,7 @@ namespace DimodeChurch.Forms.개인신상
 
 						if (IxveNix.Win.Constants.StDf.MSGDUPLICATEYN.Equals("Y"))
 						{
-							if (LMS.IsLgLmsMessage(IxveNix.Win.DimodeUtils.Code.ChangeCellPhoneToNumber(Rs.Tables[0].Rows[i]["HANDPHONE"].ToString()), strMsg, txtReservationDate.Text))
+							if (IsAgentDuplicate("MMS_MSG", IxveNix.Win.DimodeUtils.Code.ChangeCellPhoneToNumber(Rs.Tables[0].Rows[i]["HANDPHONE"].ToString()), strMsg, txtReservationDate.Text))
 							{
 								msg = Rs.Tables[0].Rows[i]["ID"].ToString() + Rs.Tables[0].Rows[i]["NAME"].ToString() + "[중복 메세지]";
 								DvSMS.Rows.Add((new object[] { msg }));
@@ -467,16 +467,14 @@ namespace DimodeChurch.Forms.개인신상
 							{
                                 sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("SMS_HISTORY", smsColumn);
                                 int result = DataAccess.Execute(sql, this.Name, "발송");
-								sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("MMS_MSG", mmsColumn);
-								result = IxveNix.Win.DataAccess.Execute(sql, CommandType.Text, "DataBaseLgSMS");
+								result = InsertAgentRow("MMS_MSG", mmsColumn);
 							}
 						}
 						else
 						{
                             sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("SMS_HISTORY", smsColumn);
                             int result = DataAccess.Execute(sql, this.Name, "발송");
-							sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("MMS_MSG", mmsColumn);
-							result = IxveNix.Win.DataAccess.Execute(sql, CommandType.Text, "DataBaseLgSMS");
+							result = InsertAgentRow("MMS_MSG", mmsColumn);
 						}
 
 
@@ -530,7 +528,7 @@ namespace DimodeChurch.Forms.개인신상
 
 						if (IxveNix.Win.Constants.StDf.MSGDUPLICATEYN.Equals("Y"))
 						{
-							if (SMS.IsLgSmsMessage(IxveNix.Win.DimodeUtils.Code.ChangeCellPhoneToNumber(Rs.Tables[0].Rows[i]["HANDPHONE"].ToString()), strMsg, txtReservationDate.Text))
+							if (IsAgentDuplicate("SC_TRAN", IxveNix.Win.DimodeUtils.Code.ChangeCellPhoneToNumber(Rs.Tables[0].Rows[i]["HANDPHONE"].ToString()), strMsg, txtReservationDate.Text))
 							{
 								msg = Rs.Tables[0].Rows[i]["NAME"].ToString() + Rs.Tables[0].Rows[i]["ID"].ToString() + "[중복 메세지]";
 								DvSMS.Rows.Add((new object[] { msg }));
@@ -539,16 +537,14 @@ namespace DimodeChurch.Forms.개인신상
 							{
 							    string sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("SMS_HISTORY", smsColumn);
 							    int result = DataAccess.Execute(sql, this.Name, "발송");
-                                sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("SC_TRAN", mmsColumn);
-								result = IxveNix.Win.DataAccess.Execute(sql, CommandType.Text, "DataBaseLgSMS");
+                                result = InsertAgentRow("SC_TRAN", mmsColumn);
 							}
 						}
 						else
 						{
 						    string sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("SMS_HISTORY", smsColumn);
 						    int result = DataAccess.Execute(sql, this.Name, "발송");
-							sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause("SC_TRAN", mmsColumn);
-							result = IxveNix.Win.DataAccess.Execute(sql, CommandType.Text, "DataBaseLgSMS");
+							result = InsertAgentRow("SC_TRAN", mmsColumn);
 						}
 
 					}

@@ -530,7 +530,7 @@ namespace DimodeChurch.Forms.개인신상
                                     // The duplicate check always looks up HANDPHONE, even when the
                                     // number being sent came from TEL. A page found as a duplicate
                                     // is listed as failed and not inserted for that page only.
-                                    if (SMS.IsLgSmsMessage(Code.ChangeCellPhoneToNumber(dr["HANDPHONE"].ToString()), arrMsg[i], txtReservationDate.Text))
+                                    if (IsAgentDuplicate("SC_TRAN", Code.ChangeCellPhoneToNumber(dr["HANDPHONE"].ToString()), arrMsg[i], txtReservationDate.Text))
                                     {
                                         tMsgString = dr["NAME"].ToString() + dr["ID"].ToString() + "[중복 메세지]";
                                         DvSMS.Rows.Add(new object[] {
@@ -542,8 +542,7 @@ namespace DimodeChurch.Forms.개인신상
                                         string insertQuery = SQLStringBuilder.GetInsertClause("SMS_HISTORY", aysRowValue);
                                         Int32 fRes = DataAccess.Execute(insertQuery, this.Name, "발송");
 
-                                        insertQuery = SQLStringBuilder.GetInsertClause("SC_TRAN", arrRowValue);
-                                        fRes = IxveNix.Win.DataAccess.Execute(insertQuery, CommandType.Text, "DataBaseLgSMS");
+                                        fRes = InsertAgentRow("SC_TRAN", arrRowValue);
                                         // arrRowValue is reused across pages, so it must be
                                         // cleared after each SC_TRAN insert. On the duplicate
                                         // branch it is not cleared, so the next page's entries are
@@ -556,8 +555,7 @@ namespace DimodeChurch.Forms.개인신상
                                     string insertQuery = SQLStringBuilder.GetInsertClause("SMS_HISTORY", aysRowValue);
                                     Int32 fRes = DataAccess.Execute(insertQuery, this.Name, "발송");
 
-                                    insertQuery = SQLStringBuilder.GetInsertClause("SC_TRAN", arrRowValue);
-                                    fRes = IxveNix.Win.DataAccess.Execute(insertQuery, CommandType.Text, "DataBaseLgSMS");
+                                    fRes = InsertAgentRow("SC_TRAN", arrRowValue);
                                     arrRowValue.Clear();
                                 }
                             }

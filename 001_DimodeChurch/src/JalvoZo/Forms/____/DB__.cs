@@ -56,18 +56,18 @@ namespace DimodeChurch.Forms.검색결과
             {
                 if (this._mdiForm == null) throw new Exception("폼의 소유자가 없습니다.");
                 // 테이블이 두개이므로 현재 선택되어 있는 것 이외의 것을 DB이동메뉴에 추가한다.
-                selectedPTable = _mdiForm.GetPTableSelect();
+                selectedPTable = new IxveNix.Win.Structs.DictionaryEntryPair(IxveNix.Win.Constants.TblNm.PTABLE, _mdiForm.GetPTableSelect());
                 // Exactly one destination is listed, the table opposite the current one. If
                 // neither name matches, the list stays empty and SelectedIndex = 0 in Load throws,
                 // which is reported there.
-                if (this.selectedPTable.Equals("교인"))
+                if (this.selectedPTable.Value.Equals("교인"))
                     this.listPTable.Items.AddRange(new object[] { IxveNix.Win.Constants.StDf.PDELETENAME });
-                else if (this.selectedPTable.Equals(IxveNix.Win.Constants.StDf.PDELETENAME))
+                else if (this.selectedPTable.Value.Equals(IxveNix.Win.Constants.StDf.PDELETENAME))
                     this.listPTable.Items.AddRange(new object[] { "교인" });
 
                 // The designer title holds a "{0}" placeholder that is filled once with the
                 // destination name. A second format would find no placeholder left.
-                if (this.selectedPTable.Equals("교인"))
+                if (this.selectedPTable.Value.Equals("교인"))
                     this.gbxMemo.GroupTitle = String.Format(gbxMemo.GroupTitle, IxveNix.Win.Constants.StDf.PDELETENAME);
                 else
                     this.gbxMemo.GroupTitle = String.Format(gbxMemo.GroupTitle, "교인");
@@ -101,7 +101,7 @@ namespace DimodeChurch.Forms.검색결과
 
                 // "{0}" becomes the destination name, the table the member was moved to.
                 string special = "{0} 이동 사유:" + Environment.NewLine + this.memoSpecial.Text;
-                if (this.selectedPTable.Equals("교인"))
+                if (this.selectedPTable.Value.Equals("교인"))
                     special = string.Format(special, IxveNix.Win.Constants.StDf.PDELETENAME);
                 else
                     special = string.Format(special, "교인");

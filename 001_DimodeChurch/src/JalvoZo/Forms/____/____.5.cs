@@ -631,7 +631,7 @@ namespace DimodeChurch.Forms.개인신상 {
                 _mdiForm.ShowResForm("검색결과");
                 _mdiForm.ShowPersonForm("개인신상");
                 _mdiForm.ShowPersonForm("개인신상2");
-                ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
+                ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
             }
             catch (Exception ex) {
                 DisplayError(this.Name, ex.Message, ex);

@@ -92,7 +92,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
         {
             DataSet ds = new DataSet();
             DataAccess.GetDataSet(ref ds, "SELECT CVNAME, CVNAME1, CVDAY, U FROM " + TblNm.C + " WHERE ID = @ID ORDER BY CVDAY DESC, U DESC",
-                new IDataParameter[] { new SqlParameter("@ID", Convert.ToInt32(PersonId)) }, CommandType.Text, "");
+                new SqlParameter[] { new SqlParameter("@ID", Convert.ToInt32(PersonId)) }, CommandType.Text, "");
             DvHistoryCv.DataSource = ds.Tables[0];
             DvHistoryCv.ColumnsLabelText(new string[] { "직분", "세부직분", "임명일", "일련번호" });
             DvHistoryCv.ColumnsInvisible(new string[] { "U" });

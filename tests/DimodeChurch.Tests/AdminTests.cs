@@ -1,0 +1,501 @@
+﻿using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.관리자;
+using DimodeChurch.Forms.사용자;
+using IxveNix.Win;
+using IxveNix.Win.Controls;
+using Xunit;
+
+namespace DimodeChurch.Tests
+{
+    /// <summary>
+    /// Administration (관리자, 사용자): menu groups and copying their rights, a user's own password
+    /// change and the next login, the work-history log and the data backup, each through the
+    /// screen's own handlers; message boxes are recorded instead of shown.
+    /// </summary>
+    public class AdminTests
+    {
+        static readonly List<string> Messages = new List<string>();
+
+        public AdminTests() { Messages.Clear(); }
+
+        class Login : 로그인
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void InformationMessageNew(string msg) { Messages.Add(msg); }
+        }
+        class Groups : 그룹관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class GroupMenus : 그룹별메뉴관리
+        {
+            public GroupMenus() : base(true) { }
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Reports : 레포트관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Main : DimodeChurch.Forms.MDIForm
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Users : 사용자관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class CopyRights : 권한복제
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class OwnPassword : 개인암호변경
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Items : DimodeChurch.Forms.설정.항목정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class History : 작업히스토리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Backup : 데이터백업
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        static void Exec(string sql, params SqlParameter[] prms) { DataAccess.Execute(sql, prms, CommandType.Text, ""); }
+
+        static object Scalar(string sql, params SqlParameter[] prms)
+        {
+            DataSet ds = new DataSet();
+            DataAccess.GetDataSet(ref ds, sql, prms, CommandType.Text, "");
+            return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
+        }
+
+        static void Run(object form, Type type, string method, params object[] args)
+        {
+            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
+        }
+
+        static T Field<T>(object form, Type type, string name)
+        {
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        static bool LogIn(string id, string password)
+        {
+            using (Login login = new Login())
+            {
+                login.Controls.Find("txtID", true)[0].Text = id;
+                login.Controls.Find("txtPW", true)[0].Text = password;
+                Run(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
+                return login.DialogResult == DialogResult.OK;
+            }
+        }
+
+        static void AddUser(string id, string password)
+        {
+            Exec("DELETE FROM WD WHERE USERID = @ID; DELETE FROM MENUGROUPUSER WHERE USERID = @ID", new SqlParameter("@ID", id));
+            Exec("INSERT INTO WD (USERID, USERNAME, WDENC, MEM, IS_ADMIN, IS_PWD) VALUES (@ID, @ID, HASHBYTES('SHA1', CAST(@PW AS VARCHAR(512))), '*', '1', '0')",
+                new SqlParameter("@ID", id), new SqlParameter("@PW", SqlDbType.VarChar) { Value = password });
+            Exec("INSERT INTO MENUGROUPUSER (SUBSYSTEMNO, GROUPNO, USERID) VALUES (1, 1, @ID)", new SqlParameter("@ID", id));
+        }
+
+        static int GroupNo(string name)
+        {
+            object o = Scalar("SELECT GROUPNO FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1 AND GROUPNAME = @N", new SqlParameter("@N", name));
+            return o == null ? -1 : Convert.ToInt32(o);
+        }
+
+        static void Select(DataGridView grid, string column, string value)
+        {
+            foreach (DataGridViewRow r in grid.Rows)
+                if (r.Cells[column].Value.ToString() == value) { grid.CurrentCell = r.Cells[column]; return; }
+            throw new Exception(value + " not in the grid");
+        }
+
+        [Fact]
+        public void GroupsAreAddedAndRenamedAndAGroupWithUsersIsKept()
+        {
+            Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME IN (N'청년부교사', N'새가족부', N'새가족팀')");
+            using (Groups form = new Groups())
+            {
+                form.FillGroups();
+                TextBox name = Field<TextBox>(form, typeof(그룹관리), "txtGroupName");
+                DataGridView grid = Field<DataGridView>(form, typeof(그룹관리), "dvGroup");
+                form.Show();
+                foreach (string g in new[] { "청년부교사", "새가족부" })
+                {
+                    name.Text = g;
+                    form.btnAdd_Click(form, EventArgs.Empty);
+                    Assert.True(GroupNo(g) > 1);
+                }
+                Select(grid, "GROUPNAME", "새가족부");
+                name.Text = "새가족팀";
+                form.btnModify_Click(form, EventArgs.Empty);
+                Assert.Equal(-1, GroupNo("새가족부"));
+                Assert.True(GroupNo("새가족팀") > 1);
+
+                // the admin group still has its user: not removed
+                Select(grid, "GROUPNO", "1");
+                form.btnDelete_Click(form, EventArgs.Empty);
+                Assert.Contains("사용자가 속한 그룹은 삭제할 수 없습니다.", Messages);
+                Assert.Equal(1, GroupNo("관리자"));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void UsersAreAddedWithTheirGroupChangedAndTheNewUserLogsIn()
+        {
+            foreach (int id in new[] { 98101, 98102 })
+            {
+                Exec("DELETE FROM P WHERE ID = @ID; INSERT INTO P (ID, NAME, STATE) VALUES (@ID, @N, N'교인')",
+                    new SqlParameter("@ID", id), new SqlParameter("@N", "사용자" + id));
+                Exec("DELETE FROM WD WHERE PASTORID = @ID OR USERID = @U; DELETE FROM MENUGROUPUSER WHERE USERID = @U",
+                    new SqlParameter("@ID", id), new SqlParameter("@U", "usr" + id));
+            }
+            Type t = typeof(사용자관리);
+            using (DimodeChurch.Forms.MDIForm main = new DimodeChurch.Forms.MDIForm())
+            using (Users form = new Users())
+            {
+                form.Owner = main; // 사용자관리 reads the main window's year
+                Run(form, t, "FillComboBox");
+                Run(form, t, "FillGridViewInfo");
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboGROUPNAME");
+                Action<string, int, string> fill = (id, pid, pw) =>
+                {
+                    Run(form, t, "btnClear_Click", form, EventArgs.Empty);
+                    Field<Control>(form, t, "txtUserID").Text = id;
+                    Field<Control>(form, t, "txtUSERNAME").Text = "사용자" + pid;
+                    Field<Control>(form, t, "txtUSERPID").Text = pid.ToString();
+                    Field<Control>(form, t, "txtPassword").Text = pw;
+                    Field<Control>(form, t, "txtPasswordRe").Text = pw;
+                    Field<CheckBox>(form, t, "chkMEM").Checked = true;
+                    group.SelectedIndex = group.FindStringExact("관리자");
+                };
+                // a weak password is refused and nobody is added
+                fill("usr98101", 98101, "abcd");
+                Run(form, t, "btnNew_Click", Field<Control>(form, t, "btnNew"), EventArgs.Empty);
+                Assert.Contains(Messages, m => m.StartsWith("쉬운 비밀번호입니다."));
+                Assert.Null(Scalar("SELECT USERNO FROM WD WHERE USERID = 'usr98101'"));
+
+                foreach (int pid in new[] { 98101, 98102 })
+                {
+                    fill("usr" + pid, pid, "Grace#7731");
+                    Run(form, t, "btnNew_Click", Field<Control>(form, t, "btnNew"), EventArgs.Empty);
+                    Assert.Equal(1, Convert.ToInt32(Scalar("SELECT GROUPNO FROM MENUGROUPUSER WHERE SUBSYSTEMNO = 1 AND USERID = @U", new SqlParameter("@U", "usr" + pid))));
+                }
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+
+                // the second user gets a new password and another group
+                Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME = N'교사'; INSERT INTO MENUGROUPINFO (SUBSYSTEMNO, GROUPNO, GROUPNAME, PERMCODE) SELECT 1, MAX(GROUPNO) + 1, N'교사', '' FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1");
+                Run(form, t, "FillComboBox");
+                DataGridView grid = Field<DataGridView>(form, t, "DvUserInfo");
+                Select(grid, "UserID", "usr98102");
+                Run(form, t, "DvUserInfo_CellClick", grid, new DataGridViewCellEventArgs(0, grid.CurrentRow.Index));
+                Field<Control>(form, t, "txtPassword").Text = "Faith#5520";
+                Field<Control>(form, t, "txtPasswordRe").Text = "Faith#5520";
+                group.SelectedIndex = group.FindStringExact("교사");
+                Run(form, t, "btnModify_Click", Field<Control>(form, t, "btnModify"), EventArgs.Empty);
+                Assert.Equal(GroupNo("교사"), Convert.ToInt32(Scalar("SELECT GROUPNO FROM MENUGROUPUSER WHERE SUBSYSTEMNO = 1 AND USERID = 'usr98102'")));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Assert.True(LogIn("usr98101", "Grace#7731"));
+            Assert.True(LogIn("usr98102", "Faith#5520"));
+        }
+
+        [Fact]
+        public void ProgramsGrantedToAGroupShowInTheMainMenuAtItsUsersNextLogin()
+        {
+            Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME = N'메뉴시험'");
+            Exec("INSERT INTO MENUGROUPINFO (SUBSYSTEMNO, GROUPNO, GROUPNAME, PERMCODE) SELECT 1, MAX(GROUPNO) + 1, N'메뉴시험', '' FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1");
+            SqlParameter g = new SqlParameter("@G", GroupNo("메뉴시험"));
+            Exec("DELETE FROM GROUPMENUCATEGORY WHERE SUBSYSTEMNO = 1 AND GROUPNO = @G", g);
+            Exec("DELETE FROM GROUPMENUPROGRAM WHERE SUBSYSTEMNO = 1 AND GROUPNO = @G", new SqlParameter("@G", g.Value));
+            AddUser("mnu98", "Menu#8842");
+            Exec("UPDATE MENUGROUPUSER SET GROUPNO = @G WHERE USERID = 'mnu98'", new SqlParameter("@G", g.Value));
+            Type t = typeof(그룹별메뉴관리);
+            using (GroupMenus form = new GroupMenus())
+            {
+                form.Show();
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboGROUPNAME");
+                group.SelectedIndex = -1;
+                Run(form, t, "btnApplyLv1_Click", form, EventArgs.Empty);
+                Assert.Contains("그룹을 선택해주세요.", Messages);
+
+                group.SelectedIndex = group.FindStringExact("메뉴시험");
+                DataGridView categories = Field<DataGridView>(form, t, "dataGridViewLv1");
+                Select(categories, "CATEGORYNAME", "관리자");
+                categories.ClearSelection();
+                categories.CurrentRow.Selected = true;
+                Run(form, t, "btnUseLv1_Click", form, EventArgs.Empty);
+
+                DataGridView programs = Field<DataGridView>(form, t, "dataGridViewLv2");
+                programs.ClearSelection();
+                foreach (DataGridViewRow r in programs.Rows)
+                    if (r.Cells["PROGRAMNAME"].Value.ToString() == "작업히스토리" || r.Cells["PROGRAMNAME"].Value.ToString() == "그룹별메뉴관리")
+                        r.Selected = true;
+                Assert.Equal(2, programs.SelectedRows.Count);
+                Field<CheckBox>(form, t, "chkUSE").Checked = true;
+                Run(form, t, "btnUseLv2_Click", form, EventArgs.Empty);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Assert.True(LogIn("mnu98", "Menu#8842"));
+            using (Main main = new Main())
+            {
+                Run(main, typeof(DimodeChurch.Forms.MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                List<string> menus = new List<string>();
+                ToolStripMenuItem admin = null;
+                foreach (ToolStripItem item in main.dimodeMainMenu.Items)
+                {
+                    if (item is ToolStripMenuItem) menus.Add(item.Text);
+                    if (item.Text == "관리자") admin = (ToolStripMenuItem)item;
+                }
+                Assert.DoesNotContain("교적", menus);
+                List<string> items = new List<string>();
+                foreach (ToolStripItem item in admin.DropDownItems) items.Add(item.Text);
+                items.Sort();
+                Assert.Equal(new[] { "그룹별메뉴관리", "작업히스토리" }, items);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void ReportTemplatesAreUploadedAndAnExistingOneIsSentToModify()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "admin-report-test");
+            Directory.CreateDirectory(folder);
+            string[] names = { "관리시험명부.frx", "관리시험주소록.frx" };
+            foreach (string n in names)
+            {
+                File.WriteAllText(Path.Combine(folder, n), "<Report name=\"" + n + "\"/>");
+                Exec("DELETE FROM RIMAGE WHERE RFILENAME = @F", new SqlParameter("@F", n));
+            }
+            Type t = typeof(레포트관리);
+            using (Reports form = new Reports())
+            {
+                form.Show();
+                DimodeComboBox gubun = Field<DimodeComboBox>(form, t, "comboGUBUN");
+                gubun.SelectedIndex = gubun.FindStringExact("교적");
+                Assert.True(gubun.SelectedIndex >= 0);
+                DataGridView files = Field<DataGridView>(form, t, "fileInfoDataGridView");
+                Action<string> pick = n =>
+                {
+                    // as 파일선택 adds the chosen file, then a click on its row fills the fields
+                    FileInfo f = new FileInfo(Path.Combine(folder, n));
+                    files.Rows.Add(f.Name, f.FullName, f.LastWriteTime.ToString("yyyy-MM-dd"), f.LastWriteTime.ToString("HH:mm:ss"));
+                    files.CurrentCell = files.Rows[files.Rows.Count - 1].Cells[0];
+                    Run(form, t, "fileInfoDataGridView_CellClick", files, new DataGridViewCellEventArgs(0, files.CurrentRow.Index));
+                    Run(form, t, "btnSave_Click", form, EventArgs.Empty);
+                };
+                foreach (string n in names)
+                {
+                    pick(n);
+                    Assert.Equal(File.ReadAllBytes(Path.Combine(folder, n)),
+                        (byte[])Scalar("SELECT RIMAGE FROM RIMAGE WHERE GUBUN = N'교적' AND RFILENAME = @F", new SqlParameter("@F", n)));
+                }
+                pick(names[0]);
+                Assert.Contains("존재하는 파일입니다. 수정 버튼을 사용해서 저장하세요.", Messages);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM RIMAGE WHERE RFILENAME = @F", new SqlParameter("@F", names[0]))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void RightsAreCopiedToAnotherGroupButNotOntoItself()
+        {
+            Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME = N'복제대상'");
+            Exec("INSERT INTO MENUGROUPINFO (SUBSYSTEMNO, GROUPNO, GROUPNAME, PERMCODE) SELECT 1, MAX(GROUPNO) + 1, N'복제대상', '' FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1");
+            int target = GroupNo("복제대상");
+            using (CopyRights form = new CopyRights())
+            {
+                Run(form, typeof(권한복제), "권한복제_Load", form, EventArgs.Empty);
+                DimodeComboBox source = Field<DimodeComboBox>(form, typeof(권한복제), "comboGROUPNAME");
+                DimodeComboBox to = Field<DimodeComboBox>(form, typeof(권한복제), "comboTargetGroup");
+                source.SelectedIndex = source.FindStringExact("관리자");
+                to.SelectedIndex = source.SelectedIndex;
+                Run(form, typeof(권한복제), "btnCopyRight_Click", form, EventArgs.Empty);
+                Assert.Contains("동일 그룹으로 권한 복사를 할 수 없습니다.", Messages);
+
+                to.SelectedIndex = to.FindStringExact("복제대상");
+                Run(form, typeof(권한복제), "btnCopyRight_Click", form, EventArgs.Empty);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                Assert.Equal(Scalar("SELECT COUNT(*) FROM GROUPMENUPROGRAM WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1"),
+                    Scalar("SELECT COUNT(*) FROM GROUPMENUPROGRAM WHERE SUBSYSTEMNO = 1 AND GROUPNO = @G", new SqlParameter("@G", target)));
+                Assert.Equal(Scalar("SELECT PERMCODE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1"),
+                    Scalar("SELECT PERMCODE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1 AND GROUPNO = @G", new SqlParameter("@G", target)));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void AUserChangesTheirOwnPasswordAWeakOneIsRefusedAndTheNewOneLogsIn()
+        {
+            AddUser("adm98", "Start#4821");
+            Assert.True(LogIn("adm98", "Start#4821"));
+            using (OwnPassword form = new OwnPassword())
+            {
+                Field<Control>(form, typeof(개인암호변경), "txtCurrentPW").Text = "Start#4821";
+                Field<Control>(form, typeof(개인암호변경), "txtNewPW").Text = "aaaa";
+                Field<Control>(form, typeof(개인암호변경), "txtNewPWConfirm").Text = "aaaa";
+                Button ok = Field<Button>(form, typeof(개인암호변경), "btnModify");
+                Run(form, typeof(개인암호변경), "btnModify_Click", ok, EventArgs.Empty);
+                Assert.Contains(Messages, m => m.StartsWith("쉬운 비밀번호입니다."));
+
+                Field<Control>(form, typeof(개인암호변경), "txtNewPW").Text = "Psalm#2319x";
+                Field<Control>(form, typeof(개인암호변경), "txtNewPWConfirm").Text = "Psalm#2319x";
+                Run(form, typeof(개인암호변경), "btnModify_Click", ok, EventArgs.Empty);
+                Assert.Contains("암호가 변경되었습니다.", Messages);
+            }
+            Assert.False(LogIn("adm98", "Start#4821"));
+            Assert.True(LogIn("adm98", "Psalm#2319x"));
+            Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+        }
+
+        [Fact]
+        public void ItemDefinitionsAddPositionsAndRefuseATakenName()
+        {
+            Exec("DELETE FROM JD WHERE NAME IN (N'선교부장', N'찬양팀장')");
+            Type t = typeof(DimodeChurch.Forms.설정.항목정의);
+            using (Items form = new Items())
+            {
+                Run(form, t, "FillCategoryList");
+                DataGridView categories = Field<DataGridView>(form, t, "DvDefCategory");
+                Select(categories, "CategoryID", "JD");
+                Messages.Clear(); // binding the list first showed another category's items
+                Control name = Field<Control>(form, t, "txtLv1Name");
+                foreach (string n in new[] { "선교부장", "찬양팀장" })
+                {
+                    Run(form, t, "btnLv1Clear_Click", form, EventArgs.Empty);
+                    name.Text = n;
+                    Run(form, t, "btnLv1New_Click", form, EventArgs.Empty);
+                    Assert.Equal("*", Scalar("SELECT [USE] FROM JD WHERE NAME = @N AND DEPTH = 1", new SqlParameter("@N", n)));
+                }
+                Run(form, t, "btnLv1Clear_Click", form, EventArgs.Empty);
+                name.Text = "선교부장";
+                Run(form, t, "btnLv1New_Click", form, EventArgs.Empty);
+                Assert.Contains("중복된 이름이 있습니다.", Messages);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM JD WHERE NAME = N'선교부장'")));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void TheWorkHistoryShowsWhatUsersDidAndAsksForAPeriod()
+        {
+            string day = IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10();
+            Exec("DELETE FROM WRITEHISTORY WHERE GUBUN = N'관리자시험'");
+            foreach (string who in new[] { "기록가", "기록나" })
+                Exec("INSERT INTO WRITEHISTORY (ID, MYUSERNAME, SDATE, STIME, CONTENT, GUBUN, GUBUN1) VALUES ('adm', @W, @D, '10:00:00', N'UPDATE P', N'관리자시험', N'수정')",
+                    new SqlParameter("@W", who), new SqlParameter("@D", day));
+            using (History form = new History())
+            {
+                DimodeDateTimePicker start = Field<DimodeDateTimePicker>(form, typeof(작업히스토리), "timeStart");
+                DimodeDateTimePicker end = Field<DimodeDateTimePicker>(form, typeof(작업히스토리), "timeEnd");
+                Field<Control>(form, typeof(작업히스토리), "comboPastor").Text = "전체";
+                Field<Control>(form, typeof(작업히스토리), "cboGubun").Text = "관리자시험";
+                start.Value = day;
+                end.Value = day;
+                Run(form, typeof(작업히스토리), "btnSearch_Click", form, EventArgs.Empty);
+                DataGridView grid = Field<DataGridView>(form, typeof(작업히스토리), "DvWriteHistory");
+                Assert.Equal(2, ((DataTable)grid.DataSource).Rows.Count);
+
+                start.Value = string.Empty;
+                Run(form, typeof(작업히스토리), "btnSearch_Click", form, EventArgs.Empty);
+                Assert.Contains("기간을 설정해주세요.", Messages);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void DataBackupWritesTheBackupFileThroughTheServer()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "admin-backup-test");
+            DataSet saved = new DataSet();
+            DataAccess.GetDataSet(ref saved, "SELECT BACK1, BACK2, BACK3, BACK4, BACK5, BACK6, BACK7 FROM DEFNAME", CommandType.Text, "");
+            try
+            {
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+                using (Backup form = new Backup())
+                {
+                    foreach (string file in new[] { "A.BAK", "B.BAK" })
+                    {
+                        Field<Control>(form, typeof(데이터백업), "txtDataBaseName").Text = "dimodemain_image";
+                        Field<Control>(form, typeof(데이터백업), "txtBackupFolder").Text = folder;
+                        Field<Control>(form, typeof(데이터백업), "txtBackupFileName").Text = file;
+                        Run(form, typeof(데이터백업), "btnBackup_Click", form, EventArgs.Empty);
+                        Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                        Assert.Contains("CREATE TABLE", File.ReadAllText(Path.Combine(folder, file)));
+                    }
+                    // the weekday backup: the days are kept in DEFNAME and read back into StDf
+                    Field<CheckBox>(form, typeof(데이터백업), "chkBack1").Checked = true;
+                    Field<CheckBox>(form, typeof(데이터백업), "chkBack2").Checked = false;
+                    Run(form, typeof(데이터백업), "btnBackDay_Click", form, EventArgs.Empty);
+                    Assert.Equal("Y", Constants.StDf.BACK1);
+                    Assert.Equal("N", Constants.StDf.BACK2);
+                }
+                // the main window's backup on a chosen weekday: once a day, into the backup folder
+                string today = IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10();
+                Constants.StDf.ServerYearMonth10 = today;
+                Constants.StDf.BACKUPFOLDER = folder;
+                Constants.StDf.BACKUPDBNAME = "dimodemain_image";
+                foreach (string day in new[] { "BACK1", "BACK2", "BACK3", "BACK4", "BACK5", "BACK6", "BACK7" })
+                    typeof(IxveNix.Win.Constants.StDf).GetField(day).SetValue(null, "Y");
+                Exec("DELETE FROM BACK_HIS WHERE BACKUPDAY = @D", new SqlParameter("@D", today));
+                using (Main main = new Main())
+                    Run(main, typeof(DimodeChurch.Forms.MDIForm), "BackUpDb");
+                Assert.Contains("CREATE TABLE", File.ReadAllText(Path.Combine(folder, "DIMODEMAIN_IMAGE_" + today + ".BAK")));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM BACK_HIS WHERE BACKUPDAY = @D", new SqlParameter("@D", today))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            finally
+            {
+                // the other tests' main windows must not back up: the days are put back as they were
+                DataRow r = saved.Tables[0].Rows[0];
+                Exec("UPDATE DEFNAME SET BACK1 = @B1, BACK2 = @B2, BACK3 = @B3, BACK4 = @B4, BACK5 = @B5, BACK6 = @B6, BACK7 = @B7",
+                    new SqlParameter("@B1", r[0]), new SqlParameter("@B2", r[1]), new SqlParameter("@B3", r[2]), new SqlParameter("@B4", r[3]),
+                    new SqlParameter("@B5", r[4]), new SqlParameter("@B6", r[5]), new SqlParameter("@B7", r[6]));
+                Constants.StDf.FillDefname();
+            }
+        }
+
+        [Fact]
+        public void TheAgeCalculatorGivesTheBirthDateRange()
+        {
+            DateTime s, e;
+            만나이계산기_BirthRange(30, 31, new DateTime(2026, 3, 1), false, out s, out e);
+            Assert.Equal(new DateTime(1994, 3, 2), s);
+            Assert.Equal(new DateTime(1996, 3, 1), e);
+            만나이계산기_BirthRange(31, 30, new DateTime(2026, 3, 1), true, out s, out e);
+            Assert.Equal(new DateTime(1996, 1, 1), s);
+            Assert.Equal(new DateTime(1997, 12, 31), e);
+        }
+
+        static void 만나이계산기_BirthRange(int from, int to, DateTime day, bool korean, out DateTime s, out DateTime e)
+        {
+            DimodeChurch.Forms.검색.만나이계산기.BirthRange(from, to, day, korean, out s, out e);
+        }
+    }
+}

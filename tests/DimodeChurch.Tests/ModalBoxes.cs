@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit.Abstractions;
+using Xunit.Sdk;
+
+[assembly: Xunit.TestFramework("DimodeChurch.Tests.ModalBoxes", "DimodeChurch.Tests")]
+
+namespace DimodeChurch.Tests
+{
+    /// <summary>
+    /// The test framework of this assembly: xunit's own, plus a watcher that answers any message box a screen
+    /// opens (MessageBox, the DCMessageBox forms) (a message box nobody can click would stop the whole run). Each box it closes is written to the
+    /// output with its text. Tests that check a screen's messages record them through the form's own
+    /// message methods and see no box at all.
+    /// </summary>
+    public class ModalBoxes : XunitTestFramework
+    {
+        public ModalBoxes(IMessageSink sink) : base(sink)
+        {
+            Thread watcher = new Thread(Watch) { IsBackground = true, Name = "modal box watcher" };
+            watcher.Start();
+        }
+
+        static void Watch()
+        {
+            while (true)
+            {
+                Thread.Sleep(1000);
+                List<Form> open;
+                try { open = Application.OpenForms.Cast<Form>().ToList(); }
+                catch (InvalidOperationException) { continue; }
+                foreach (Form box in open.Where(f => f.Modal && f.IsHandleCreated && f.DialogResult == DialogResult.None && (f.GetType().FullName.StartsWith("System.Windows.Forms.") || f is IxveNix.Win.DCMessageBox.MessageFormBase)))
+                {
+                    try
+                    {
+                        box.BeginInvoke(new Action(() =>
+                        {
+                            Console.WriteLine("modal box answered: " + AllText(box));
+                            box.DialogResult = DialogResult.OK;
+                        }));
+                    }
+                    catch (Exception) { }
+                }
+            }
+        }
+
+        static string AllText(Control c)
+        {
+            string text = c.Text;
+            foreach (Control child in c.Controls) text += " " + AllText(child);
+            return text;
+        }
+    }
+}
