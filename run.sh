@@ -10,6 +10,8 @@ RUN=$ROOT/.run
 PORT=${SQLSTANDIN_PORT:-14330}
 DBPORT=${MARIADB_PORT:-13306}
 export MONO_IOMAP=all
+# the program is made for Korean Windows: dates and numbers in the Korean culture
+export LANG=ko_KR.UTF-8
 export MONO_REGISTRY_PATH=${MONO_REGISTRY_PATH:-$RUN/registry}
 mkdir -p "$RUN"
 
@@ -66,7 +68,7 @@ case "${1:-}" in
     RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
     rc=0
     for asm in tests/*/bin/*.Tests.dll; do
-      timeout 1800 mono "$RUNNER" "$asm" -noshadow -parallel none -xml "$RUN/$(basename "$asm" .dll).xml" || rc=1
+      timeout 1800 mono "$RUNNER" "$asm" -noshadow -parallel none -verbose -xml "$RUN/$(basename "$asm" .dll).xml" || rc=1
     done
     for ex in examples/*/bin/*.exe; do
       [ -f "$ex" ] || continue

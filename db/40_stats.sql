@@ -473,3 +473,132 @@ BEGIN
     RETURN (SELECT COUNT(*) FROM P WHERE RANGE1 = @RANGE AND [STATE] IN ('A','B','R'))
 END
 GO
+-- 교적부 / certificate prints (PTable person queries): a member's education history, one line a course
+-- ('시작일 과정 이수여부'), oldest row first.
+IF OBJECT_ID('dbo.ftnGetEduHisById') IS NOT NULL DROP FUNCTION [dbo].[ftnGetEduHisById]
+GO
+CREATE FUNCTION [dbo].[ftnGetEduHisById] (@ID INT)
+RETURNS NVARCHAR(4000)
+AS
+BEGIN
+    DECLARE @r NVARCHAR(4000), @u INT
+    SET @r = ''
+    SET @u = (SELECT MIN(U) FROM E WHERE ID = @ID)
+    WHILE @u IS NOT NULL
+    BEGIN
+        SET @r = CONCAT(@r, (SELECT CONCAT(ISNULL(EDSDAY, ''), ' ', ISNULL(EDNAME, ''), ' ', ISNULL(OKNOK, '')) FROM E WHERE U = @u), CHAR(13), CHAR(10))
+        SET @u = (SELECT MIN(U) FROM E WHERE ID = @ID AND U > @u)
+    END
+    RETURN @r
+END
+GO
+-- The same for a member's activities ('연도 부서 직책').
+IF OBJECT_ID('dbo.ftnGetGHisById') IS NOT NULL DROP FUNCTION [dbo].[ftnGetGHisById]
+GO
+CREATE FUNCTION [dbo].[ftnGetGHisById] (@ID INT)
+RETURNS NVARCHAR(4000)
+AS
+BEGIN
+    DECLARE @r NVARCHAR(4000), @u INT
+    SET @r = ''
+    SET @u = (SELECT MIN(U) FROM G WHERE ID = @ID)
+    WHILE @u IS NOT NULL
+    BEGIN
+        SET @r = CONCAT(@r, (SELECT CONCAT(ISNULL([YEAR], ''), ' ', ISNULL(CGNAME1, ''), ' ', ISNULL(CGNAME2, ''), ' ', ISNULL(SRVNAME, '')) FROM G WHERE U = @u), CHAR(13), CHAR(10))
+        SET @u = (SELECT MIN(U) FROM G WHERE ID = @ID AND U > @u)
+    END
+    RETURN @r
+END
+GO
+-- A member's notes (P.ETC, the register's 비고) for the same prints.
+IF OBJECT_ID('dbo.ftnGetMemoHisById') IS NOT NULL DROP FUNCTION [dbo].[ftnGetMemoHisById]
+GO
+CREATE FUNCTION [dbo].[ftnGetMemoHisById] (@ID INT)
+RETURNS NVARCHAR(4000)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(ETC, '') FROM P WHERE ID = @ID)
+END
+GO
+-- The member's spouse (P.PARTNERID) and leader (P.LEADERID) fields that the PTable print queries list.
+IF OBJECT_ID('dbo.ftnSpouseCellPhone') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseCellPhone]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseCellPhone] (@ID INT)
+RETURNS NVARCHAR(100)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[HANDPHONE], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnSpouseRegday') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseRegday]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseRegday] (@ID INT)
+RETURNS NVARCHAR(100)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[REGDAY], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnSpouseFree1') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseFree1]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseFree1] (@ID INT)
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[FREE1], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnSpouseFree2') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseFree2]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseFree2] (@ID INT)
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[FREE2], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnSpouseFree3') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseFree3]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseFree3] (@ID INT)
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[FREE3], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnSpouseFree4') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseFree4]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseFree4] (@ID INT)
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[FREE4], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnSpouseFree5') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseFree5]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseFree5] (@ID INT)
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[FREE5], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnSpouseFree6') IS NOT NULL DROP FUNCTION [dbo].[ftnSpouseFree6]
+GO
+CREATE FUNCTION [dbo].[ftnSpouseFree6] (@ID INT)
+RETURNS NVARCHAR(200)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(S.[FREE6], '') FROM P INNER JOIN P S ON S.ID = P.PARTNERID WHERE P.ID = @ID)
+END
+GO
+IF OBJECT_ID('dbo.ftnGetLeaderBirthbyid') IS NOT NULL DROP FUNCTION [dbo].[ftnGetLeaderBirthbyid]
+GO
+CREATE FUNCTION [dbo].[ftnGetLeaderBirthbyid] (@ID INT)
+RETURNS NVARCHAR(100)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 ISNULL(BIRTH, '') FROM P WHERE ID = @ID)
+END
+GO

@@ -47,6 +47,21 @@ namespace DimodeChurch.Tests
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
+        class SameName : 동명이인선택
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class ReportOutput : 새레포트출력
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+        class Settings : DimodeChurch.Forms.설정.환경설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
         class Main : DimodeChurch.Forms.MDIForm
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
@@ -101,6 +116,25 @@ namespace DimodeChurch.Tests
         static T Field<T>(object form, Type type, string name)
         {
             return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>Answers the install-password dialog that a settings screen opens at load, as its user would.</summary>
+        static void AnswerInstallPassword()
+        {
+            string password = Convert.ToString(Scalar("SELECT SPECPASS FROM DEFNAME"));
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is DimodeChurch.Forms.설정.설치암호)
+                    {
+                        timer.Stop();
+                        f.Controls.Find("SPECPASS", true)[0].Text = password;
+                        Run(f, typeof(DimodeChurch.Forms.설정.설치암호), "확인_Click", f, EventArgs.Empty);
+                        return;
+                    }
+            };
+            timer.Start();
         }
 
         static bool LogIn(string id, string password)
@@ -296,6 +330,7 @@ namespace DimodeChurch.Tests
             Type t = typeof(레포트관리);
             using (Reports form = new Reports())
             {
+                AnswerInstallPassword();
                 form.Show();
                 DimodeComboBox gubun = Field<DimodeComboBox>(form, t, "comboGUBUN");
                 gubun.SelectedIndex = gubun.FindStringExact("교적");
@@ -321,6 +356,101 @@ namespace DimodeChurch.Tests
                 Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM RIMAGE WHERE RFILENAME = @F", new SqlParameter("@F", names[0]))));
                 Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
             }
+        }
+
+        [Fact]
+        public void TheSameNameChooserHandsBackTheChosenPersonOrNobody()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98201, 98202, 98203)");
+            Exec("INSERT INTO P (ID, NAME, NAMEDISTINCT, STATE) VALUES (98201, N'동명시험', 'A', N'교인'); INSERT INTO P (ID, NAME, NAMEDISTINCT, STATE) VALUES (98202, N'동명시험', 'B', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (98203, N'단독시험', N'교인')");
+            string enc = IxveNix.Win.Constants.StDf.USEENCYPTOPT, key = IxveNix.Win.Constants.EVNKEY;
+            using (SameName form = new SameName())
+            {
+                // one person of the name: no window, that person
+                System.Collections.DictionaryEntry one = form.FindPidByNameLike(enc, key, "단독시험", "");
+                Assert.Equal("98203", one.Key);
+                Assert.Equal("단독시험", one.Value);
+            }
+            using (SameName form = new SameName())
+            {
+                // two people: the window lists both and Enter on the second hands it back with its mark
+                int listed = 0;
+                form.Shown += (s, e) =>
+                {
+                    DataGridView grid = Field<DataGridView>(form, typeof(동명이인선택), "P");
+                    listed = grid.Rows.Count;
+                    try { Select(grid, "NAMEDISTINCT", "B"); }
+                    catch (Exception) { form.DialogResult = DialogResult.Cancel; return; } // never leave the window up
+                    Run(form, typeof(동명이인선택), "P_KeyDown", grid, new KeyEventArgs(Keys.Return));
+                };
+                System.Collections.DictionaryEntry two = form.FindPidByNameLike(enc, key, "동명시험", "", true);
+                Assert.Equal(2, listed);
+                Assert.Equal("98202", two.Key);
+                Assert.Equal("동명시험B", two.Value);
+            }
+            using (SameName form = new SameName())
+                Assert.Null(form.FindPidByNameLike(enc, key, "없는이름시험", "").Key);
+            Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+        }
+
+        [Fact]
+        public void ReportOutputFetchesTheStoredTemplateAndHandsItTheListAndTitle()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "admin-report-out") + Path.DirectorySeparatorChar;
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            Directory.CreateDirectory(folder);
+            byte[] template = System.Text.Encoding.UTF8.GetBytes("<Report/>");
+            Exec("DELETE FROM RIMAGE WHERE RFILENAME = 'SearchList_Portrait1.frx'");
+            Exec("INSERT INTO RIMAGE (RNAME, RFILENAME, RIMAGE, RETC, SDATE, STIME, GUBUN) VALUES ('SearchList_Portrait1.frx', 'SearchList_Portrait1.frx', @R, '', '2026-01-02', '10:00:00', N'교적')",
+                new SqlParameter("@R", SqlDbType.Image) { Value = template });
+            string saved = Constants.LISTREPORTSTORAGE;
+            Constants.LISTREPORTSTORAGE = folder; // the install's report folder
+            try
+            {
+                DataTable list = new DataTable();
+                list.Columns.Add("NAME");
+                list.Rows.Add("가나다");
+                list.Rows.Add("라마바");
+                foreach (string name in new[] { "SearchList_Portrait1.frx", "없는양식.frx" })
+                    using (ReportOutput form = new ReportOutput())
+                    {
+                        form._reportName = name;
+                        form._title = "명단";
+                        form._dataTable = list;
+                        form.Show();
+                        FastReport.Report shown = Field<FastReport.Preview.PreviewControl>(form, typeof(새레포트출력), "preview1").Report;
+                        if (name == "없는양식.frx") { Assert.Null(shown); continue; } // a name the screen doesn't know shows nothing
+                        Assert.Equal(template, File.ReadAllBytes(folder + name));
+                        Assert.Equal(folder + name, shown.FileName);
+                        Assert.Same(list, shown.GetDataSource("SAMPLE_P_SEARCHLIST").Data);
+                        Assert.Equal("명단", shown.Parameters["TITLE"]);
+                        Assert.True(shown.IsPrepared);
+                    }
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            finally { Constants.LISTREPORTSTORAGE = saved; }
+        }
+
+        [Fact]
+        public void EnvironmentSettingsRecountTheAgesButLeaveTheDeceasedAlone()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98301, 98302, 98303)");
+            Exec("INSERT INTO P (ID, NAME, BIRTH, AGE, STATE) VALUES (98301, N'나이가', '2000-01-01', 0, N'교인'); INSERT INTO P (ID, NAME, BIRTH, AGE, STATE) VALUES (98302, N'나이나', '1990-12-31', 0, N'교인'); INSERT INTO P (ID, NAME, BIRTH, AGE, STATE) VALUES (98303, N'나이다', '1950-01-01', 70, N'소천')");
+            Type t = typeof(DimodeChurch.Forms.설정.환경설정);
+            using (Settings form = new Settings())
+            {
+                AnswerInstallPassword();
+                form.Show();
+                Field<RadioButton>(form, t, "radioAgeType1").Checked = true; // 현재날짜 기준 나이
+                Run(form, t, "btnChangeAge_Click", form, EventArgs.Empty);
+                Assert.Equal("자료 처리가 완료되었습니다.", Field<ToolStripItem>(form, t, "lblStatus").Text);
+            }
+            DateTime today = DateTime.Today;
+            Func<int, int> age = id => Convert.ToInt32(Scalar("SELECT AGE FROM P WHERE ID = @ID", new SqlParameter("@ID", id)));
+            Assert.Equal(today.Year - 2000, age(98301));
+            Assert.Equal(today.Year - 1990 - (today.Month == 12 && today.Day == 31 ? 0 : 1), age(98302));
+            if (!IxveNix.Win.Constants.StDf.USEDIEAGEYN.Equals("Y")) Assert.Equal(70, age(98303));
+            Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
         }
 
         [Fact]

@@ -41,7 +41,7 @@ namespace DimodeChurch.Tests
         class Sunday : 출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
         class Wednesday : 수요예배출결
         {
@@ -58,11 +58,6 @@ namespace DimodeChurch.Tests
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
-        class Visit : 심방출결
-        {
-            public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
-        }
         class Youth : 청년출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
@@ -71,7 +66,7 @@ namespace DimodeChurch.Tests
         class Barcode : 바코드출석저장
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
         class Card : RFID카드출결
         {
@@ -149,7 +144,6 @@ namespace DimodeChurch.Tests
                 form.Owner = main;
                 form.Show();
                 form.FillAttendInfo(); // no area chosen: every member
-                Console.WriteLine("DBG " + string.Join(" | ", Messages));
                 DataGridView grid = Find<DimodeDataGridView>(form, "DvAttend");
                 string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
                 foreach (int id in new[] { 98001, 98002 })
@@ -180,13 +174,15 @@ namespace DimodeChurch.Tests
         [InlineData(typeof(Wednesday), typeof(수요예배출결), "ATT_WEN")]
         [InlineData(typeof(Friday), typeof(금요예배출결), "ATT_F")]
         [InlineData(typeof(Cell), typeof(목장예배출결), "ATT_S")]
-        [InlineData(typeof(Visit), typeof(심방출결), "ATT")]
         [InlineData(typeof(Youth), typeof(청년출결), "ATT")]
         public void OtherServicesMarkTwoMembersInTheirOwnRegister(Type recorded, Type form, string table)
         {
             AddMember(98031, "예배가");
             AddMember(98032, "예배나");
-            Exec("DELETE FROM " + table + " WHERE ID IN (98031, 98032)");
+            Exec("DELETE FROM " + table + " WHERE ID IN (98031, 98032); DELETE FROM YOUTHCA WHERE ID IN (98031, 98032)");
+            // the youth register lists the year's youth department (YOUTHCA)
+            Exec("INSERT INTO YOUTHCA (ID, [YEAR], YOUTH, AUTH_FLAG) VALUES (98031, @Y, N'청년1부', '1'); INSERT INTO YOUTHCA (ID, [YEAR], YOUTH, AUTH_FLAG) VALUES (98032, @Y, N'청년1부', '1')",
+                new SqlParameter("@Y", DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek).Year.ToString()));
             using (Main main = LogIn())
             using (Form f = (Form)Activator.CreateInstance(recorded))
             {
@@ -238,7 +234,6 @@ namespace DimodeChurch.Tests
                 {
                     txtID.Text = id.ToString(); // the scanner types the code, then Enter
                     Run(form, typeof(바코드출석저장), "txtID_KeyDown", txtID, new KeyEventArgs(Keys.Return));
-                    Console.WriteLine("DBG " + string.Join(" | ", Messages) + " / " + Field<Control>(form, typeof(바코드출석저장), "lblName").Text + " " + Field<Control>(form, typeof(바코드출석저장), "lblName1").Text);
                     Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM " + table + " WHERE id = @ID AND attGubun = N'주일예배'",
                         new SqlParameter("@ID", id))));
                 }

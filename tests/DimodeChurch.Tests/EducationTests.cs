@@ -4,10 +4,12 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
+using DimodeChurch.Forms;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.활동;
 using DimodeChurch.Forms.교육;
 using DimodeChurch.Forms.심방;
+using DimodeChurch.Forms.은사;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
@@ -37,6 +39,18 @@ namespace DimodeChurch.Tests
             public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
         }
 
+        class CourseDetail : 교육과정상세등록
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        class Targets : 교육대상자검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
         class Completion : 교육이수자입력
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
@@ -54,6 +68,34 @@ namespace DimodeChurch.Tests
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
             public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.Yes; }
+        }
+
+        class Main : MDIForm
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        /// <summary>The main window as the screens it opens read it (their Owner): the year box on this year.</summary>
+        static Main MainWindow()
+        {
+            Main main = new Main();
+            IxveNix.Win.DimodeUtils.DefineLists.FillYears(ref main.cboYear);
+            main.cboYear.SelectedItem = Convert.ToInt32(DimodeDate.GetServerYear());
+            return main;
+        }
+
+        class GiftDefine : 은사정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        class GiftEntry : 은사입력
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
         }
 
         class Visit : 심방등록
@@ -285,6 +327,7 @@ namespace DimodeChurch.Tests
             using (Visit form = new Visit())
             {
                 form.Show();
+                Messages.Clear(); // Load names the user's own pastor row; the seeded admin has none
                 DimodeComboBox pastors = Ctl<DimodeComboBox>(form, "comboP1");
                 pastors.SelectedIndex = pastors.FindStringExact("심방목사");
                 Ctl<DimodeTextBox>(form, "txtID").Text = "97031";
@@ -304,13 +347,113 @@ namespace DimodeChurch.Tests
                 NoErrors();
             }
             Assert.Equal(2, Count("SELECT COUNT(*) FROM V WHERE ID = 97031 AND P1ID = 97030 AND DELETE_FLAG = 'S'"));
+            using (Main main = MainWindow())
             using (VisitSearch form = new VisitSearch())
             {
-                form.Show();
+                form.Show(main);
                 Ctl<DimodeTextBox>(form, "txtTARGETNAME").Text = "심방가";
                 Run(form, typeof(심방검색), "btnSearch_Click", "btnSearch");
                 NoErrors();
                 Assert.Equal(2, Ctl<DataGridView>(form, "DvHistoryVisit").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void GiftsAreDefinedWithTheirStepOnceCodedAndNotBefore()
+        {
+            Exec("DELETE FROM ED WHERE NAME = N'지혜'");
+            using (GiftDefine form = new GiftDefine())
+            {
+                form.Show();
+                DataGridView grid = Ctl<DataGridView>(form, "DvEduDef");
+                grid.Rows.Add(new object[] { "지혜", "", "", "" });
+                grid.Rows.Add(new object[] { "", "말씀의지혜", "", "" });
+                Run(form, typeof(은사정의), "btnSave_Click", "btnSave");
+                Assert.Equal(new[] { "코드 자동부여를 눌러 주시고 다시 저장을 눌러 주세요. " }, Messages.ToArray());
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM ED WHERE NAME = N'지혜'"));
+                Run(form, typeof(은사정의), "btnAutoCode_Click", "btnAutoCode");
+                Run(form, typeof(은사정의), "btnSave_Click", "btnSave");
+                NoErrors();
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ED WHERE NAME = N'지혜' AND DEPTH = 1 AND ORD > 0"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ED WHERE NAME = N'지혜' AND NAME1 = N'말씀의지혜' AND DEPTH = 2 AND ORD > 0"));
+        }
+
+        [Fact]
+        public void AGiftIsEnteredForTwoMembersOnceOneIsChosen()
+        {
+            Exec("DELETE FROM ED WHERE NAME = N'섬김은사'; INSERT INTO ED (NAME, NAME1, DEPTH, ORD) VALUES (N'섬김은사', '', 1, 900)");
+            Exec("DELETE FROM P WHERE ID IN (97041, 97042); INSERT INTO P (ID, NAME, STATE) VALUES (97041, N'은사가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97042, N'은사나', N'교인')");
+            Exec("DELETE FROM EUNSA WHERE ID IN (97041, 97042)");
+            using (GiftEntry form = new GiftEntry())
+            {
+                form.Show();
+                Ctl<DimodeTextBox>(form, "txtID").Text = "97041";
+                Ctl<DimodeTextBox>(form, "txtName").Text = "은사가";
+                Run(form, typeof(은사입력), "btnNew_Click", "btnNew");
+                Assert.Equal(new[] { "코드를 선택해주세요. 은사정의 화면에서 코드를 만드셔야 합니다." }, Messages.ToArray());
+                Messages.Clear();
+                DimodeListBox gifts = Ctl<DimodeListBox>(form, "listEUName");
+                gifts.SelectedIndex = gifts.FindStringExact("섬김은사");
+                foreach (var m in new[] { new { Id = "97041", Name = "은사가" }, new { Id = "97042", Name = "은사나" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtID").Text = m.Id;
+                    Ctl<DimodeTextBox>(form, "txtName").Text = m.Name;
+                    Run(form, typeof(은사입력), "btnNew_Click", "btnNew");
+                }
+                NoErrors();
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM EUNSA WHERE EUNAME = N'섬김은사' AND ID IN (97041, 97042)"));
+        }
+
+        [Fact]
+        public void TwoSessionsOfACourseAreRegisteredButNotWithoutATitle()
+        {
+            Exec("DELETE FROM EDUCATION WHERE NAME = N'성경공부'; INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH, HASCHILD) VALUES ('9100000', N'성경공부', '', '', 1, 0)");
+            Exec("DELETE FROM ERECEIPT WHERE NAME = N'성경공부'");
+            using (Main main = MainWindow())
+            using (CourseDetail form = new CourseDetail())
+            {
+                form.Show(main);
+                DimodeListBox courses = Ctl<DimodeListBox>(form, "listEDName");
+                courses.SelectedIndex = courses.FindStringExact("성경공부");
+                Ctl<DimodeTextBox>(form, "txtTitle").Text = "";
+                Run(form, typeof(교육과정상세등록), "btnNew_Click", "btnNew");
+                Assert.Equal(new[] { "제목을 입력해 주세요." }, Messages.ToArray());
+                Messages.Clear();
+                foreach (string title in new[] { "봄학기", "가을학기" })
+                {
+                    Ctl<DimodeTextBox>(form, "txtTitle").Text = title;
+                    Run(form, typeof(교육과정상세등록), "btnNew_Click", "btnNew");
+                }
+                NoErrors();
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM ERECEIPT WHERE NAME = N'성경공부' AND ECODE = '9100000' AND TITLE IN (N'봄학기', N'가을학기')"));
+        }
+
+        [Fact]
+        public void TheMembersWhoCompletedACourseAreListedInTheSearchResult()
+        {
+            Exec("DELETE FROM EDUCATION WHERE NAME = N'전도훈련'; INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH, HASCHILD) VALUES ('9200000', N'전도훈련', '', '', 1, 0)");
+            Exec("DELETE FROM P WHERE ID IN (97051, 97052, 97053); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97051, N'전도가', N'교인', 97051); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97052, N'전도나', N'교인', 97052); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97053, N'전도다', N'교인', 97053)");
+            Exec("DELETE FROM E WHERE EDNAME = N'전도훈련'; INSERT INTO E (ID, NAME, EDNAME, EDNAME1, EDNAME2, OKNOK, DELETE_FLAG) VALUES (97051, N'전도가', N'전도훈련', '', '', N'수료', 'S'), (97052, N'전도나', N'전도훈련', '', '', N'수료', 'S'), (97053, N'전도다', N'전도훈련', '', '', N'미수료', 'S')");
+            using (Main main = MainWindow())
+            {
+                main.cboState = new DimodeCheckedComboBox(); main.cboState1 = new DimodeCheckedComboBox(); main.cboState3 = new DimodeCheckedComboBox(); main.cboRangeFilter = new DimodeCheckedComboBox();
+                Run(main, typeof(MDIForm), "MDIForm_Load");
+                main.Show();
+                using (Targets form = new Targets())
+                {
+                    form.Show(main);
+                    Run(form, typeof(교육대상자검색), "btnSearch_Click", "btnSearch"); // nothing chosen: nothing searched
+                    Assert.Null(main._htDockingFormsNew["검색결과"]);
+                    DimodeComboBox course = Ctl<DimodeComboBox>(form, "comboEDNAME10");
+                    course.SelectedIndex = course.FindStringExact("전도훈련");
+                    Ctl<DimodeComboBox>(form, "comboOKNOK10").Text = "수료";
+                    Run(form, typeof(교육대상자검색), "btnSearch_Click", "btnSearch");
+                    NoErrors();
+                    Assert.Equal(2, ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).GetSearchedPersonCount());
+                }
             }
         }
     }

@@ -225,7 +225,7 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
-        public void NewFamilyOfTwoIsRegisteredAndFoundBySearchAndNoSexIsRefused()
+        public void NewFamilyOfTwoIsRegisteredAndFoundByNumberAndNoSexIsRefused()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             using (Window main = Started())
@@ -256,9 +256,13 @@ namespace DimodeChurch.Tests
                 Assert.Equal(rows.Rows[0]["ID"].ToString(), rows.Rows[1]["HID"].ToString());
                 Assert.Equal("배우자", rows.Rows[1]["RELATIVE"].ToString());
 
-                ((ToolStripTextBox)Field(main, "txtName")).Text = tag;
-                Call(main, "이름검색_Click", main, EventArgs.Empty);
-                Assert.Equal(2, ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).GetSearchedPersonCount());
+                // each is found by number from the main window's search box (이름검색's 번호 choice)
+                foreach (DataRow row in rows.Rows)
+                {
+                    ((ToolStripTextBox)Field(main, "txtName")).Text = row["ID"].ToString();
+                    Call(main, "ctmstsSearch_Number_Click", main, EventArgs.Empty);
+                    Assert.Equal(1, ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).GetSearchedPersonCount());
+                }
             }
         }
         [Fact]

@@ -129,17 +129,136 @@ namespace DimodeChurch.Tests
             }
         }
 
+        static Form Opened(string name)
+        {
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Last(f => f.Name == name);
+        }
+
+        static void Search(Main main, string name)
+        {
+            ((ToolStripTextBox)Field(main, typeof(MDIForm), "txtNameNew")).Text = name;
+            Call(main, typeof(MDIForm), "이름검색1_Click", main, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        static void NoErrors(Main main, List<string> boxes)
+        {
+            Assert.True(main.Messages.Count + boxes.Count == 0, string.Join("\n", main.Messages.Concat(boxes)));
+        }
+
         [Fact]
-        public void SeveralNamesFindEachMemberOfThatName()
+        public void MemberSearchF4ListsTheMembersWhoseNameMatches()
+        {
+            AddMember(92001, "상세검색가");
+            AddMember(92002, "상세검색나");
+            AddMember(92003, "다른사람");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Call(main, typeof(MDIForm), "검색1_Click", main, EventArgs.Empty);
+                Form search = Opened("교인검색");
+                Assert.IsType<교인검색>(search);
+                search.Controls.Find("txtName", true)[0].Text = "상세검색";
+                Call(search, typeof(교인검색), "btnSearch_Click", search, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "상세검색가", "상세검색나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+
+        [Fact]
+        public void SeveralNamesF7ListEveryMemberOfEachNameAndAnEmptyListIsRefused()
         {
             AddMember(90001, "복수가");
             AddMember(90002, "복수나");
             AddMember(90003, "복수가");
+            AddMember(90004, "복수다");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {
-                Assert.Equal(new[] { "90001", "90003" }, 복수검색.FindIdsByName(" 복수가 ").ToArray());
-                Assert.Empty(복수검색.FindIdsByName("  "));
+                Call(main, typeof(MDIForm), "복수검색1_Click", main, EventArgs.Empty);
+                복수검색 multi = (복수검색)Opened("복수검색");
+                Call(multi, typeof(복수검색), "btnSearch_Click", multi, EventArgs.Empty);
+                Assert.Contains("이름을 입력하세요. 입력한 이름의 교인이 없습니다.", Assert.Single(boxes));
+                boxes.Clear();
+
+                multi.DvSearch.Rows.Add("복수가");
+                multi.DvSearch.Rows.Add(" 복수나 ");
+                Call(multi, typeof(복수검색), "btnSearch_Click", multi, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                List<string> ids = new List<string>();
+                foreach (DataGridViewRow row in Result(main).DvP.Rows) ids.Add(row.Cells["ID"].Value.ToString());
+                Assert.Equal(new[] { "90001", "90002", "90003" }, ids.OrderBy(i => i).ToArray());
+            }
+        }
+
+        static void Tick(검색결과 res, params int[] ids)
+        {
+            foreach (DataGridViewRow row in res.DvP.Rows)
+                row.Cells["Selected"].Value = ids.Contains(Convert.ToInt32(row.Cells["ID"].Value));
+        }
+
+        [Fact]
+        public void MemberKindEditFromTheResultsChangesTheTickedMembersAndKeepsTheHistory()
+        {
+            AddMember(93001, "구분가");
+            AddMember(93002, "구분가나");
+            AddMember(93003, "구분가다");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "구분가");
+                검색결과 res = Result(main);
+                boxes.Clear();
+                Call(res, typeof(검색결과), "교인구분수정_Click", res, EventArgs.Empty);
+                Form edit = Opened("교인구분수정");
+                object save = Field(edit, typeof(교인구분수정), "btnNew");
+                Call(edit, typeof(교인구분수정), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("교인을 선택하시고 사용하세요.", Assert.Single(boxes));
+                boxes.Clear();
+
+                Tick(res, 93001, 93003);
+                Call(res, typeof(검색결과), "교인구분수정_Click", res, EventArgs.Empty);
+                edit = Opened("교인구분수정");
+                ((ComboBox)Field(edit, typeof(교인구분수정), "cboState")).Text = "새가족";
+                ((IxveNix.Win.Controls.DimodeTimePicker)Field(edit, typeof(교인구분수정), "timeSTATEDAY")).timeDateValue = "2024-05-01";
+                Call(edit, typeof(교인구분수정), "btnNew_Click", Field(edit, typeof(교인구분수정), "btnNew"), EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("새가족", Value("SELECT STATE FROM P WHERE ID = @ID", 93001));
+                Assert.Equal("교인", Value("SELECT STATE FROM P WHERE ID = @ID", 93002));
+                Assert.Equal("새가족|2024-05-01", Value("SELECT MAX(STATE + '|' + STATEDAY) FROM STATEH WHERE ID = @ID", 93003));
+            }
+        }
+
+        [Fact]
+        public void ResultListGoesToAnExcelWorkbookWithItsVisibleColumns()
+        {
+            AddMember(94001, "엑셀가");
+            AddMember(94002, "엑셀가나");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "엑셀가");
+                검색결과 res = Result(main);
+                Call(res, typeof(검색결과), "인쇄_Click", res, EventArgs.Empty);
+                검색결과인쇄 print = (검색결과인쇄)Opened("검색결과인쇄");
+                print.txtTitle.Text = "엑셀테스트";
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Book1.xlsx");
+                System.IO.File.Delete(file);
+                Call(print, typeof(검색결과인쇄), "btnExcel_Click", print, EventArgs.Empty);
+                NoErrors(main, boxes);
+                Assert.True(System.IO.File.Exists(file));
+                var wb = new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(file);
+                var ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.ActiveSheet;
+                Assert.Equal("엑셀테스트", ws.Name);
+                List<string> cells = new List<string>();
+                for (int r = 1; r <= 3; r++)
+                    for (int c = 1; c <= 12; c++) cells.Add(Convert.ToString(((Microsoft.Office.Interop.Excel.Range)ws.Cells[r, c]).Value2));
+                Assert.Contains("NAME", cells);
+                Assert.Contains("엑셀가", cells);
+                Assert.Contains("엑셀가나", cells);
             }
         }
 

@@ -22,10 +22,10 @@ namespace IxveNixWin.Tests
         [Fact]
         public void ExecuteWritesHistoryFirstAndGetDataSetReadsTheRowBack()
         {
-            string sql = "INSERT INTO P (ID, NAME, STATE) VALUES (90001, N'홍길동', N'재적')";
+            string sql = "INSERT INTO P (ID, NAME, STATE) VALUES (99001, N'홍길동', N'재적')";
             Assert.Equal(1, DataAccess.Execute(sql, "새가족등록", "저장"));
 
-            DataTable p = DataAccess.GetDataSet("SELECT NAME FROM P WHERE ID = 90001", "교인검색", "검색").Tables[0];
+            DataTable p = DataAccess.GetDataSet("SELECT NAME FROM P WHERE ID = 99001", "교인검색", "검색").Tables[0];
             Assert.Equal("홍길동", p.Rows[0]["NAME"].ToString());
 
             DataTable h = Rows("SELECT ID, GUBUN, GUBUN1, TargetPID, TargetName, CONTENT FROM WRITEHISTORY WHERE GUBUN = N'새가족등록'");
@@ -39,9 +39,9 @@ namespace IxveNixWin.Tests
         [Fact]
         public void EncryptedColumnsRoundTripWithTheProgramsKey()
         {
-            DataAccess.Execute("INSERT INTO P (ID, NAME, HANDPHONEENC) VALUES (90002, N'김철수', dbo.ftnGetEncryptNData('" + Constants.EVNKEY + "', '010-1234-5678'))",
-                               "개인신상", "수정", "90002", "김철수");
-            object phone = DataAccess.ExecuteScalar("SELECT dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', HANDPHONEENC) FROM P WHERE ID = 90002",
+            DataAccess.Execute("INSERT INTO P (ID, NAME, HANDPHONEENC) VALUES (99002, N'김철수', dbo.ftnGetEncryptNData('" + Constants.EVNKEY + "', '010-1234-5678'))",
+                               "개인신상", "수정", "99002", "김철수");
+            object phone = DataAccess.ExecuteScalar("SELECT dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', HANDPHONEENC) FROM P WHERE ID = 99002",
                                                     CommandType.Text, "");
             Assert.Equal("010-1234-5678", phone.ToString());
         }
@@ -49,14 +49,14 @@ namespace IxveNixWin.Tests
         [Fact]
         public void ExecuteMultipleRunsAllOrNothing()
         {
-            ArrayList ok = new ArrayList { "INSERT INTO P (ID, NAME) VALUES (90003, N'가')", "UPDATE P SET NAME = N'나' WHERE ID = 90003" };
+            ArrayList ok = new ArrayList { "INSERT INTO P (ID, NAME) VALUES (99003, N'가')", "UPDATE P SET NAME = N'나' WHERE ID = 99003" };
             Assert.Equal(2, DataAccess.ExecuteMultiple(ok, "일괄처리", "적용"));
-            Assert.Equal("나", Rows("SELECT NAME FROM P WHERE ID = 90003").Rows[0][0].ToString());
+            Assert.Equal("나", Rows("SELECT NAME FROM P WHERE ID = 99003").Rows[0][0].ToString());
             Assert.Equal(2, Rows("SELECT U FROM WRITEHISTORY WHERE GUBUN = N'일괄처리'").Rows.Count);
 
-            ArrayList bad = new ArrayList { "INSERT INTO P (ID, NAME) VALUES (90004, N'다')", "INSERT INTO NO_SUCH_TABLE (ID) VALUES (1)" };
-            Assert.ThrowsAny<Exception>(() => DataAccess.ExecuteMultiple(bad, "일괄처리", "적용", "90004", "다"));
-            Assert.Equal(0, Rows("SELECT ID FROM P WHERE ID = 90004").Rows.Count);
+            ArrayList bad = new ArrayList { "INSERT INTO P (ID, NAME) VALUES (99004, N'다')", "INSERT INTO NO_SUCH_TABLE (ID) VALUES (1)" };
+            Assert.ThrowsAny<Exception>(() => DataAccess.ExecuteMultiple(bad, "일괄처리", "적용", "99004", "다"));
+            Assert.Equal(0, Rows("SELECT ID FROM P WHERE ID = 99004").Rows.Count);
         }
 
         [Fact]
@@ -66,13 +66,13 @@ namespace IxveNixWin.Tests
             new Random(7).NextBytes(photo);
             SqlParameter[] prms =
             {
-                new SqlParameter("@ID", SqlDbType.Int) { Value = 90005 },
+                new SqlParameter("@ID", SqlDbType.Int) { Value = 99005 },
                 new SqlParameter("@NAME", SqlDbType.NVarChar, 20) { Value = "이영희" },
                 new SqlParameter("@PIMAGE", SqlDbType.Image, photo.Length) { Value = photo },
             };
-            DataAccess.Execute("INSERT INTO PIMAGE (ID, NAME, PIMAGE) VALUES (@ID, @NAME, @PIMAGE)", prms, "개인신상", "사진저장", "90005", "이영희");
+            DataAccess.Execute("INSERT INTO PIMAGE (ID, NAME, PIMAGE) VALUES (@ID, @NAME, @PIMAGE)", prms, "개인신상", "사진저장", "99005", "이영희");
 
-            Assert.Equal(photo, (byte[])Rows("SELECT PIMAGE FROM PIMAGE WHERE ID = 90005").Rows[0]["PIMAGE"]);
+            Assert.Equal(photo, (byte[])Rows("SELECT PIMAGE FROM PIMAGE WHERE ID = 99005").Rows[0]["PIMAGE"]);
             Assert.Equal("이영희", Rows("SELECT TargetName FROM WRITEHISTORY WHERE GUBUN1 = N'사진저장'").Rows[0][0].ToString());
         }
 

@@ -56,8 +56,10 @@ def entry(name, kind):
     if kind == 'string':
         return '  <data name="%s" xml:space="preserve"><value></value></data>\n' % escape(name, {'"': '&quot;'})
     typ, make = KINDS[kind]
-    return ('  <data name="%s" type="%s" mimetype="application/x-microsoft.net.object.bytearray.base64"><value>%s</value></data>\n'
-            % (escape(name, {'"': '&quot;'}), typ, base64.b64encode(make()).decode()))
+    # a byte[] is stored as plain base64 text; objects (Bitmap, Icon) through their converter from bytes
+    mime = '' if kind == 'sound' else ' mimetype="application/x-microsoft.net.object.bytearray.base64"'
+    return ('  <data name="%s" type="%s"%s><value>%s</value></data>\n'
+            % (escape(name, {'"': '&quot;'}), typ, mime, base64.b64encode(make()).decode()))
 
 def write_resx(path, entries):
     """entries: {name: kind}; keeps the entries the file already has."""

@@ -43,6 +43,15 @@ namespace IxveNix.Win.Controls
             }
         }
 
+        /// <summary>The column of that name, the case of the letters aside (as the framework's Columns[name]
+        /// finds it on Windows; Mono's is case-sensitive), or null.</summary>
+        DataGridViewColumn Column(string name)
+        {
+            foreach (DataGridViewColumn c in Columns)
+                if (string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase)) return c;
+            return null;
+        }
+
         /// <summary>Every column stops sorting on header clicks.</summary>
         public void SortDisable()
         {
@@ -64,7 +73,7 @@ namespace IxveNix.Win.Controls
         public void ColumnsInvisible(IList names)
         {
             foreach (object name in names)
-                if (name != null && Columns.Contains(name.ToString())) Columns[name.ToString()].Visible = false;
+                if (name != null && Column(name.ToString()) != null) Column(name.ToString()).Visible = false;
         }
 
         /// <summary>Sets the header texts of the columns in their order, the first text to the first column.</summary>
@@ -93,14 +102,14 @@ namespace IxveNix.Win.Controls
         public void ColumnsAlignment(DataGridViewContentAlignment alignment, params string[] names)
         {
             foreach (string name in names)
-                if (Columns.Contains(name)) Columns[name].DefaultCellStyle.Alignment = alignment;
+                if (Column(name) != null) Column(name).DefaultCellStyle.Alignment = alignment;
         }
 
         public void ColumnsAlignment(DataGridViewContentAlignment alignment, ICollection names)
         {
             if (names == null) return;
             foreach (object name in names)
-                if (name != null && Columns.Contains(name.ToString())) Columns[name.ToString()].DefaultCellStyle.Alignment = alignment;
+                if (name != null && Column(name.ToString()) != null) Column(name.ToString()).DefaultCellStyle.Alignment = alignment;
         }
 
         /// <summary>Sets ReadOnly on every column.</summary>
@@ -112,7 +121,7 @@ namespace IxveNix.Win.Controls
         /// <summary>Sets a column's header text, width and display position; shown unless visible is false.</summary>
         public void SetColumnStyle(string name, string headerText, int width, int displayIndex, bool visible = true)
         {
-            DataGridViewColumn c = Columns[name];
+            DataGridViewColumn c = Column(name);
             c.HeaderText = headerText;
             c.Width = width;
             c.DisplayIndex = Math.Min(displayIndex, Columns.Count - 1);
@@ -140,7 +149,7 @@ namespace IxveNix.Win.Controls
             foreach (DataGridViewRow row in Rows)
             {
                 if (row.IsNewRow) continue;
-                object v = row.Cells[columnName].Value;
+                object v = row.Cells[Column(columnName).Index].Value;
                 if (v == null || v == DBNull.Value) continue;
                 string text = v.ToString().Trim();
                 if (text.Equals(except)) continue;

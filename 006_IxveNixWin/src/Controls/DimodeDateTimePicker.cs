@@ -68,7 +68,7 @@ namespace IxveNix.Win.Controls
                 else
                 {
                     CustomFormat = PrevCustomFormat;
-                    base.Text = value;
+                    base.Value = tDatetime;
                     nullFlag = false;
                 }
             }

@@ -27,9 +27,11 @@ namespace IxveNix.Win.DimodeUtils
 
         #region 고정 목록
         /// <summary>년도: 서버 년도 20년 전부터 다음 해까지 (항목은 정수).</summary>
+        /// <summary>년도 목록, 서버 년도가 선택된 채로 (년도를 읽는 다른 목록들이 바로 뒤에 채워진다).</summary>
         public static void FillYears(ref DimodeComboBox Combo)
         {
             FillYearItems(Combo.Items, 20, 1);
+            Combo.SelectedItem = Convert.ToInt32(DimodeDate.GetServerYear());
         }
 
         public static void FillYears(ref ToolStripComboBox Combo)

@@ -46,7 +46,8 @@ namespace DimodeChurch.Forms
         /// </summary>
         protected bool _blExit = false;
         /// <summary>
-        /// The main window that owns this screen; screens set it from their Owner.
+        /// The main window that owns this screen: set from the Owner when the screen loads (the main
+        /// window shows its screens with itself as Owner), before the screen's own Load handlers read it.
         /// </summary>
         public MDIForm _mdiForm = null;
 
@@ -75,6 +76,16 @@ namespace DimodeChurch.Forms
             {
             }
         }
+        protected override void OnLoad(EventArgs e)
+        {
+            // A screen opened from another screen reaches the main window through its owner.
+            if (_mdiForm == null)
+            {
+                _mdiForm = this.Owner as MDIForm ?? (this.Owner as DimodeBaseSDI_NoGBFill)?._mdiForm;
+            }
+            base.OnLoad(e);
+        }
+
         #region protected void CheckInstallPassword() 설치암호확인
         /// <summary>
         /// Shows the install password dialog modally. Any result other than OK sets _blExit,

@@ -3,12 +3,14 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace DimodeChurch.Forms.검색결과
 {
     /// <summary>
     /// 검색결과인쇄: prints the member list of the 검색결과 pane (its visible columns, in display
-    /// order; with "선택한 교인만" the checked rows when any are checked, else every row) under a title.
+    /// order; with "선택한 교인만" the checked rows when any are checked, else every row) under a title,
+    /// or hands the same lines to Excel (the 검색결과 button that opens it says "엑셀로 출력합니다.").
     /// </summary>
     public class 검색결과인쇄 : DimodeBaseSDI
     {
@@ -18,6 +20,7 @@ namespace DimodeChurch.Forms.검색결과
         private Button btnPreview;
         private Button btnPrint;
         private Button btnClose;
+        private Button btnExcel;
         private PrintDocument _doc = new PrintDocument();
         private List<string[]> _lines;
         private int _next;
@@ -35,6 +38,7 @@ namespace DimodeChurch.Forms.검색결과
             this.btnPreview = new Button();
             this.btnPrint = new Button();
             this.btnClose = new Button();
+            this.btnExcel = new Button();
             this.SuspendLayout();
             this.txtTitle.Location = new Point(12, 12);
             this.txtTitle.Size = new Size(260, 21);
@@ -54,7 +58,12 @@ namespace DimodeChurch.Forms.검색결과
             this.btnClose.Location = new Point(192, 68);
             this.btnClose.Size = new Size(80, 26);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
-            this.ClientSize = new Size(284, 104);
+            this.btnExcel.Text = "엑셀";
+            this.btnExcel.Location = new Point(12, 100);
+            this.btnExcel.Size = new Size(80, 26);
+            this.btnExcel.Click += new EventHandler(this.btnExcel_Click);
+            this.ClientSize = new Size(284, 136);
+            this.Controls.Add(this.btnExcel);
             this.Controls.Add(this.txtTitle);
             this.Controls.Add(this.chkSelectedOnly);
             this.Controls.Add(this.btnPreview);
@@ -167,6 +176,27 @@ namespace DimodeChurch.Forms.검색결과
                     dlg.Document = _doc;
                     if (dlg.ShowDialog(this) == DialogResult.OK) _doc.Print();
                 }
+            }
+            catch (Exception ex)
+            {
+                DisplayError(this.Name, ex.Message, ex);
+            }
+        }
+
+        /// <summary>The lines in a new workbook (the title as its name), shown in Excel.</summary>
+        private void btnExcel_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!Prepare()) return;
+                Excel.Application app = new Excel.Application();
+                Excel.Workbook wb = app.Workbooks.Add();
+                Excel.Worksheet ws = wb.ActiveSheet;
+                ws.Name = txtTitle.Text;
+                for (int r = 0; r < _lines.Count; r++)
+                    for (int c = 0; c < _lines[r].Length; c++)
+                        ws.Cells[r + 1, c + 1] = _lines[r][c];
+                app.Visible = true;
             }
             catch (Exception ex)
             {

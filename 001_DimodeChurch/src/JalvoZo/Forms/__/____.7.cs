@@ -267,7 +267,7 @@ namespace DimodeChurch.Forms.교적
                 //심방관련 히스토리 
                 if (cboCvname.SelectedIndex != -1) _sqlArrayLists.Add(MakeSqlStringHistoryVictim());
 
-                int ret = DataAccess.ExecuteMultiple(_sqlArrayLists, this.Name, ((Control)sender).Text, txtPID.Text, txtName.Text);
+                int ret = DataAccess.ExecuteMultiple(_sqlArrayLists, this.Name, ((System.Windows.Forms.Control)sender).Text, txtPID.Text, txtName.Text);
 
                 if (ret == 0)
                     throw new Exception("DB처리시 문제가 발생하였습니다.");
