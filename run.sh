@@ -12,7 +12,6 @@ DBPORT=${MARIADB_PORT:-13306}
 export MONO_IOMAP=all
 # the program is made for Korean Windows: dates and numbers in the Korean culture
 export LANG=ko_KR.UTF-8
-export MONO_REGISTRY_PATH=${MONO_REGISTRY_PATH:-$RUN/registry}
 mkdir -p "$RUN"
 
 build() {
@@ -32,7 +31,7 @@ start_services() {
   rm -rf "$RUN/mariadb"; mkdir -p "$RUN/mariadb/data"
   mariadb-install-db --no-defaults --datadir="$RUN/mariadb/data" --user=root --auth-root-authentication-method=normal --lower-case-table-names=1 >"$RUN/mariadb/install.log" 2>&1
   mariadbd --no-defaults --datadir="$RUN/mariadb/data" --user=root --bind-address=127.0.0.1 --port="$DBPORT" \
-    --socket="$RUN/mariadb/mysqld.sock" --pid-file="$RUN/mariadb.pid" --sql-mode=MSSQL \
+    --socket="$RUN/mariadb/mysqld.sock" --pid-file="$RUN/mariadb.pid" --tmpdir="$RUN/mariadb" --sql-mode=MSSQL \
     --character-set-server=utf8mb4 --collation-server=utf8mb4_unicode_ci --log-bin-trust-function-creators=1 --lower-case-table-names=1 \
     >"$RUN/mariadb/server.log" 2>&1 &
   for _ in $(seq 60); do mariadb-admin --no-defaults -uroot --socket="$RUN/mariadb/mysqld.sock" ping >/dev/null 2>&1 && break; sleep 0.5; done
@@ -66,9 +65,13 @@ case "${1:-}" in
     trap stop_services EXIT
     xvfb
     RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+    # the tests keep their registry (mono's lives under $HOME/.mono) apart from the user's
+    rm -rf "$RUN/home"; mkdir -p "$RUN/home"
+    # the RFID reader stand-in: lets mono's SerialPort open the reader's pseudo-terminal
+    SHIM="$ROOT/stubs/RfidReader/bin/libserialshim.so"
     rc=0
     for asm in tests/*/bin/*.Tests.dll; do
-      timeout 1800 mono "$RUNNER" "$asm" -noshadow -parallel none -verbose -xml "$RUN/$(basename "$asm" .dll).xml" || rc=1
+      HOME="$RUN/home" LD_PRELOAD="$SHIM" timeout 1800 mono "$RUNNER" "$asm" -noshadow -parallel none -verbose -xml "$RUN/$(basename "$asm" .dll).xml" || rc=1
     done
     for ex in examples/*/bin/*.exe; do
       [ -f "$ex" ] || continue
@@ -88,7 +91,7 @@ PY
     build
     start_services
     trap stop_services EXIT
-    mono 001_DimodeChurch/bin/DimodeChurch.exe
+    LD_PRELOAD="$ROOT/stubs/RfidReader/bin/libserialshim.so" mono 001_DimodeChurch/bin/DimodeChurch.exe
     ;;
   dbpath)
     build

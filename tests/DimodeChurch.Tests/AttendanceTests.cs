@@ -27,50 +27,57 @@ namespace DimodeChurch.Tests
 
         public AttendanceTests() { Messages.Clear(); }
 
+        /// <summary>An error the form shows, recorded, and its trace written to the run's output.</summary>
+        static void Error(Exception ex) { Messages.Add("error: " + ex.Message); Console.WriteLine(ex); }
+
         class Login : 로그인
         {
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void InformationMessageNew(string msg) { Messages.Add(msg); }
         }
         class Main : MDIForm
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class Sunday : 출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class Wednesday : 수요예배출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class Friday : 금요예배출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class Cell : 목장예배출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class Youth : 청년출결
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class Barcode : 바코드출석저장
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class BarcodeSearch : 바코드출석검색
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class Card : RFID카드출결
         {
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
 
         static void Exec(string sql, params SqlParameter[] prms) { DataAccess.Execute(sql, prms, CommandType.Text, ""); }
@@ -108,16 +115,10 @@ namespace DimodeChurch.Tests
                 login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
                 Run(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
             }
-            // the main window as the screens use it: the church's names and settings as its
-            // FillConstants reads them, and the year box
-            Constants.StDf.FillDefname();
-            Constants.StDf.FillDefname1(DimodeChurch.Constants.EVNKEY);
-            Constants.StDf.FillDefname2(DimodeChurch.Constants.EVNKEY);
-            Constants.StDf.FillDefname3(DimodeChurch.Constants.EVNKEY);
-            Constants.StDf.FillDefname4(DimodeChurch.Constants.EVNKEY);
-            Constants.StDf.FillStephenDefine(IxveNix.Win.DimodeUtils.DimodeDate.GetServerYear());
-            Constants.StDf.FillAttDefname();
+            // the main window as the screens use it: the church's names, settings and item lists as its
+            // FillConstants reads them
             Main main = new Main();
+            Run(main, typeof(MDIForm), "FillConstants");
             // its state filters are not created by the main window yet (NEEDS-main): empty ones here
             if (main.cboState == null)
             {
@@ -222,8 +223,10 @@ namespace DimodeChurch.Tests
         {
             AddMember(98011, "바코드가");
             AddMember(98012, "바코드나");
+            using (Main main = LogIn())
             using (Barcode form = new Barcode())
             {
+                form.Owner = main;
                 form.Show();
                 DimodeComboBox kind = Field<DimodeComboBox>(form, typeof(바코드출석저장), "cbobacCodeAttGbn1");
                 kind.SelectedIndex = kind.FindStringExact("주일예배");
@@ -242,6 +245,46 @@ namespace DimodeChurch.Tests
                 Run(form, typeof(바코드출석저장), "txtID_KeyDown", txtID, new KeyEventArgs(Keys.Return));
                 Assert.Equal("올바른 QRCODE(바코드)가", Field<Control>(form, typeof(바코드출석저장), "lblName").Text);
                 Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM " + table + " WHERE id IN (98011, 98012)")));
+            }
+        }
+
+        [Fact(Skip = "waits for DimodeDataGridView.Columns[name] to ignore case (NEEDS-areas, [attendance2]): ApplyStyle reads Columns[\"ATTDATE\"] of attDate")]
+        public void BarcodeCheckInsAreFoundByServiceAndDayAndABadTimeRangeIsReported()
+        {
+            AddMember(98041, "검색가");
+            AddMember(98042, "검색나");
+            string table = "ATT_COMMON_" + DateTime.Today.Year, today = DateTime.Today.ToString("yyyy-MM-dd");
+            Exec("DELETE FROM " + table + " WHERE id IN (98041, 98042, 98043)");
+            // two scans of this morning's Sunday service, one of another service
+            foreach (object[] r in new[] { new object[] { 98041, "주일예배" }, new object[] { 98042, "주일예배" }, new object[] { 98043, "수요예배" } })
+                Exec("INSERT INTO " + table + " (id, attDate, attCheck, attGubun, attGubun1, attPlaceGubun, attPlaceGubun1) VALUES (@ID, @D, 'O', @G, '', '', '')",
+                    new SqlParameter("@ID", r[0]), new SqlParameter("@D", today), new SqlParameter("@G", r[1]));
+            using (Main main = LogIn())
+            using (BarcodeSearch form = new BarcodeSearch())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(바코드출석검색);
+                DimodeComboBox year = Field<DimodeComboBox>(form, t, "cboYear"), kind = Field<DimodeComboBox>(form, t, "cbobacCodeAttGbn1");
+                year.SelectedIndex = year.FindStringExact(DateTime.Today.Year.ToString());
+                Field<DimodeDateTimePicker>(form, t, "timeStart").Value = today;
+                Field<DimodeDateTimePicker>(form, t, "timeEnd").Value = today;
+                kind.SelectedIndex = kind.FindStringExact("주일예배");
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "DvHistoryVisit");
+                List<string> ids = new List<string>();
+                foreach (DataGridViewRow r in grid.Rows) ids.Add(r.Cells["id"].Value.ToString());
+                Assert.Contains("98041", ids);
+                Assert.Contains("98042", ids);
+                Assert.DoesNotContain("98043", ids);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+
+                // a time range whose hour is no number: the form's error box (base.DisplayError, answered by
+                // the test framework), and the list stays as it was
+                Field<CheckBox>(form, t, "chkTime").Checked = true;
+                Field<ComboBox>(form, t, "comboReservationHour").Text = "아홉";
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal(ids.Count, grid.Rows.Count);
             }
         }
 
@@ -274,8 +317,9 @@ namespace DimodeChurch.Tests
 
                     // the reader on the serial port (stubs/RfidReader): Mono raises no DataReceived,
                     // so the form's handler is called once the reader has sent the card
-                    if (reader != null && Field<System.IO.Ports.SerialPort>(form, typeof(RFID카드출결), "SP").IsOpen)
+                    if (reader != null)
                     {
+                        Assert.True(Field<System.IO.Ports.SerialPort>(form, typeof(RFID카드출결), "SP").IsOpen);
                         Exec("UPDATE STCA SET " + week + " = NULL WHERE ID = 98021");
                         reader.StandardInput.WriteLine("RF98021");
                         reader.StandardOutput.ReadLine(); // "sent RF98021"
@@ -291,16 +335,14 @@ namespace DimodeChurch.Tests
             }
         }
 
-        /// <summary>The reader stand-in as COM1 in the working folder, when it is built and its
-        /// libserialshim.so is preloaded into this process (LD_PRELOAD); else null.</summary>
+        /// <summary>The reader stand-in (stubs/RfidReader) as COM1 in the working folder, when its
+        /// libserialshim.so is preloaded into this process (LD_PRELOAD; RfidReader.exe is built beside
+        /// it); else null.</summary>
         static Process StartReader()
         {
-            string preload = Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "";
-            if (!preload.Contains("libserialshim")) return null;
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (dir != null && !File.Exists(Path.Combine(dir, "stubs/RfidReader/bin/RfidReader.exe"))) dir = Path.GetDirectoryName(dir);
-            if (dir == null) return null;
-            Process p = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "stubs/RfidReader/bin/RfidReader.exe") + "\" --dir \"" + Environment.CurrentDirectory + "\" --port 1")
+            string shim = Array.Find((Environment.GetEnvironmentVariable("LD_PRELOAD") ?? "").Split(':', ' '), l => l.EndsWith("libserialshim.so"));
+            if (shim == null) return null;
+            Process p = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(Path.GetDirectoryName(shim), "RfidReader.exe") + "\" --dir \"" + Environment.CurrentDirectory + "\" --port 1")
             { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
             p.StandardOutput.ReadLine(); // "reader on ..."
             return p;

@@ -18,8 +18,10 @@ using Xunit;
 namespace DimodeChurch.Tests
 {
     /// <summary>
-    /// The activity area: 활동입력 enters a member into a group of the year (G), through its own
-    /// buttons, after its checks.
+    /// The education area through the screens' own handlers, after the admin's login: courses (교육과정설정,
+    /// 교육과정상세등록, 교육대상자검색, 교육이수자입력), service groups (섬김그룹관리, 섬김그룹관리대상자입력),
+    /// activities (활동입력), visits (심방등록, 심방검색) and gifts (은사정의, 은사입력); each also once with a
+    /// mistake its code refuses.
     /// </summary>
     public class EducationTests
     {
@@ -147,7 +149,7 @@ namespace DimodeChurch.Tests
             return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
         }
 
-        static void Err(Exception ex) { Messages.Add("error: " + ex); System.IO.File.AppendAllText("/tmp/edu2-msgs.txt", ex + "\n"); }
+        static void Err(Exception ex) { Messages.Add("error: " + ex); }
 
         static void NoErrors() { Assert.False(Messages.Exists(m => m.StartsWith("error")), string.Join("\n", Messages)); }
 
@@ -440,6 +442,12 @@ namespace DimodeChurch.Tests
             using (Main main = MainWindow())
             {
                 main.cboState = new DimodeCheckedComboBox(); main.cboState1 = new DimodeCheckedComboBox(); main.cboState3 = new DimodeCheckedComboBox(); main.cboRangeFilter = new DimodeCheckedComboBox();
+                // dialogs opened by the main window and the person card it shows (other areas) are noted and closed
+                List<string> boxes = new List<string>();
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += (o, e) => { foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.Modal && f.DialogResult == DialogResult.None) { boxes.Add(f.Text); f.DialogResult = DialogResult.Cancel; } };
+                t.Start();
+                main.Disposed += (o, e) => t.Dispose();
                 Run(main, typeof(MDIForm), "MDIForm_Load");
                 main.Show();
                 using (Targets form = new Targets())

@@ -29,6 +29,28 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
+        class Grade : 신급
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Vaccine : 백신
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Leader : 인도자
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
         class Office : 직분
         {
             public readonly List<string> Messages = new List<string>();
@@ -50,6 +72,20 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
+        class NewFamily3 : 새가족등록3
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class NewFamilies : 새가족관리
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
         class FamilyMember : 가족등록
         {
             public readonly List<string> Messages = new List<string>();
@@ -61,6 +97,22 @@ namespace DimodeChurch.Tests
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Split : 세대분가
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Merge : 세대합가
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
@@ -98,11 +150,29 @@ namespace DimodeChurch.Tests
         /// <summary>The member card (개인신상2) of the main window showing this member.</summary>
         static void ShowCard(MDIForm main, string id, string hid, string name)
         {
+            // the user's choice of card (개인신상2), kept in the user's registry that other runs share
+            IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상2");
             DimodeChurch.Forms.보기.개인신상2 card = main._htDockingFormsNew["개인신상2"] as DimodeChurch.Forms.보기.개인신상2 ?? new DimodeChurch.Forms.보기.개인신상2();
             main._htDockingFormsNew["개인신상2"] = card;
             card.Controls.Find("txtPID", true)[0].Text = id;
             card.Controls.Find("txtHID", true)[0].Text = hid;
             card.Controls.Find("txtName", true)[0].Text = name;
+        }
+
+        /// <summary>The main window with this member on its card and as its current row.</summary>
+        static void Current(MDIForm main, string id, string hid, string name)
+        {
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME" }) grid.Columns.Add(c, c);
+            grid.Rows.Add(id, hid, name);
+            main.CurrentCellsNew = grid.Rows[0].Cells;
+            ShowCard(main, id, hid, name);
+        }
+
+        static void SetCells(object form, DataGridViewCellCollection cells)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+                if (t.GetField("CurrentCells", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) is FieldInfo f) { f.SetValue(form, cells); return; }
         }
 
         static void Pick(object form, string combo, string item)
@@ -178,6 +248,85 @@ namespace DimodeChurch.Tests
             }
         }
 
+        [Fact]
+        public void FaithGradesAreKeptWithTheirDaysAndTheNewestIsOnTheMemberAndNoGradeIsRefused()
+        {
+            using (Grade form = new Grade())
+            {
+                form._mdiForm = Main(Card(92060, "신급가"));
+                DataAccess.Execute("DELETE FROM BAPT WHERE ID = 92060");
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                DimodeTimePicker day = (DimodeTimePicker)Field(form, "timeBAPTDAY");
+                ((DimodeComboBox)Field(form, "comboBAPTNAME")).SelectedIndex = -1;
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "등록 구분을 선택해주세요." }, form.Messages.ToArray());
+
+                Pick(form, "comboBAPTNAME", "학습");
+                day.timeDateValue = "2019-05-05";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Pick(form, "comboBAPTNAME", "세례");
+                day.timeDateValue = "2021-04-04";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM BAPT WHERE ID = @ID AND DELETE_FLAG = 'S'", 92060));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND GRADE = N'세례' AND BAPTDAY = '2021-04-04'", 92060));
+            }
+        }
+        [Fact]
+        public void VaccinationsAreKeptWithTheirDaysAndTheNewestIsOnTheMemberAndNoVaccineIsRefused()
+        {
+            DataGridViewCellCollection cells = Card(92061, "백신가");
+            DataAccess.Execute("DELETE FROM VACCINATION WHERE ID = 92061");
+            using (Window main = Started())
+            using (Vaccine form = new Vaccine())
+            {
+                ShowCard(main, "92061", "92061", "백신가");
+                form._mdiForm = main;
+                SetCells(form, cells);
+                Call(form, "백신_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "백신종류를 선택해주세요." }, form.Messages.ToArray());
+
+                DimodeTimePicker day = (DimodeTimePicker)Field(form, "timeVaccine");
+                Pick(form, "cboVaccineName", "화이자");
+                Pick(form, "cboVaccineNumber", "1차");
+                day.timeDateValue = "2021-06-01";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Pick(form, "cboVaccineNumber", "2차");
+                day.timeDateValue = "2021-08-01";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM VACCINATION WHERE ID = @ID AND VACCINENAME = N'화이자'", 92061));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND VACCINENUMBER = N'2차' AND VACCINEDATE = '2021-08-01'", 92061));
+            }
+        }
+        [Fact]
+        public void LeaderFoundByNameIsKeptOnTheMemberWithTheDayAndAWrongLeaderIdIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM P WHERE ID = 92063; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92063, 92063, N'인도" + tag + "', N'등록')");
+            DataGridViewCellCollection cells = Card(92062, "인도받은이");
+            using (Leader form = new Leader())
+            {
+                form._mdiForm = Main(cells);
+                SetCells(form, cells);
+                Call(form, "인도자수정_Load", form, EventArgs.Empty);
+                DimodeTextBox leader = (DimodeTextBox)Field(form, "txtLeader"), leaderId = (DimodeTextBox)Field(form, "txtLEADERID");
+                DimodeFlatButton button = new DimodeFlatButton { Text = "수정" };
+                ((CheckBox)Field(form, "chkNoRegday")).Checked = ((CheckBox)Field(form, "chkNoId")).Checked = false;
+                leader.Text = "인도" + tag;
+                leaderId.Text = "92062";
+                Call(form, "btnModify_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "현재 입력된 인도자의 아이디와 이름이 정확하지 않습니다. 입력된 아이디와 이름을 다시 입력 해 주시기 바랍니다!" }, form.Messages.ToArray());
+
+                Call(form, "txtLEADER_Leave", leader, EventArgs.Empty);
+                Assert.Equal("92063", leaderId.Text);
+                ((DimodeDateTimePicker)Field(form, "timeRegDay")).Value = "2022-02-20";
+                Call(form, "btnModify_Click", button, EventArgs.Empty);
+                Assert.Equal("수정하였습니다.", form.Messages[1]);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND LEADERID = 92063 AND LEADER = N'인도" + tag + "' AND REGDAY = '2022-02-20'", 92062));
+            }
+        }
         [Fact]
         public void NewestOfficeGoesToTheMemberAndNoOfficeIsRefused()
         {
@@ -266,6 +415,65 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void NewFamilyOfTwoIsRegisteredOnTheSecondFormAndNoNameIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (Window main = Started())
+            using (NewFamily3 form = new NewFamily3())
+            {
+                form.Owner = main;
+                form.Show();
+                object family = Field(form, "btnFamilySaveAndContinue");
+                Pick(form, "comboSTATE", "새가족");
+                Pick(form, "cboSex", "남");
+                Pick(form, "comboRELTIVE", "세대주");
+                Call(form, "btnFamilySaveAndContinue_Click", family, EventArgs.Empty);
+                Assert.Equal(new[] { "이름을 입력하세요." }, form.Messages.ToArray());
+
+                ((DimodeTextBox)Field(form, "txtName")).Text = "부" + tag;
+                Call(form, "btnFamilySaveAndContinue_Click", family, EventArgs.Empty);
+                Assert.Equal("부" + tag, ((DimodeTextBox)Field(form, "txtCore")).Text);
+                ((DimodeTextBox)Field(form, "txtName")).Text = "모" + tag;
+                Pick(form, "comboSTATE", "새가족");
+                Pick(form, "cboSex", "여");
+                Pick(form, "comboRELTIVE", "배우자");
+                Call(form, "btnSaveAndContinue_Click", Field(form, "btnSaveAndContinue"), EventArgs.Empty);
+                Assert.Single(form.Messages);
+
+                DataTable rows = DataAccess.GetDataSet("SELECT ID, HID, RELATIVE FROM P WHERE NAME LIKE '%" + tag + "' ORDER BY ID").Tables[0];
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.Equal(rows.Rows[0]["ID"].ToString(), rows.Rows[1]["HID"].ToString());
+                Assert.Equal("배우자", rows.Rows[1]["RELATIVE"].ToString());
+            }
+        }
+        [Fact(Skip = "Mono's grid makes no column for the photo (byte[]): DimodeDataGridView needs image columns (NEEDS-areas.txt)")]
+        public void NewFamiliesStepsAreTickedAndSavedAndAnEmptyListIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (92040, 92041); INSERT INTO P (ID, HID, NAME, STATE, REGDAY) VALUES (92040, 92040, N'새가', N'새가족', '2001-02-03'), (92041, 92040, N'새나', N'새가족', '2001-02-03')");
+            using (Window main = Started())
+            using (NewFamilies form = new NewFamilies())
+            {
+                form.Owner = main;
+                form.Show();
+                DimodeTimePicker start = (DimodeTimePicker)Field(form, "timeRegDayStart"), end = (DimodeTimePicker)Field(form, "timeRegDayEnd");
+                start.timeDateValue = end.timeDateValue = "2001-02-02";
+                Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                Call(form, "btnSaveAndClose_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "저장할 내용이 없습니다." }, form.Messages.ToArray());
+
+                start.timeDateValue = end.timeDateValue = "2001-02-03";
+                Call(form, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = (DataGridView)Field(form, "dataGridView1");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.Rows[0].Cells["CheckBox1"].Value = true;
+                grid.Rows[1].Cells["CheckBox21"].Value = true;
+                Call(form, "btnSaveAndClose_Click", null, EventArgs.Empty);
+                Assert.Equal("자료 처리를 완료하였습니다.", form.Messages[1]);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND NEWCHECK LIKE '1%' AND LEN(NEWCHECK) = 100", 92040));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND SUBSTRING(NEWCHECK, 21, 2) = '10'", 92041));
+            }
+        }
+        [Fact]
         public void MemberIsAddedToTheChosenFamilyAndNoNameIsRefused()
         {
             DataAccess.Execute("DELETE FROM P WHERE ID = 92010 OR HID = 92010; INSERT INTO P (ID, HID, NAME, CORE, STATE, RELATIVE) VALUES (92010, 92010, N'세대가', N'세대가', N'등록', N'세대주')");
@@ -327,6 +535,46 @@ namespace DimodeChurch.Tests
             }
         }
 
+        [Fact]
+        public void MemberMovesToAnotherHouseholdAndAHouseholdJoinsOneAndEachMistakeIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM P WHERE ID BETWEEN 92050 AND 92053; DELETE FROM P_STATE_HIS WHERE 변동성도번호 BETWEEN 92050 AND 92053; "
+                + "INSERT INTO P (ID, HID, NAME, CORE, STATE, STATE1, RELATIVE, RANGE) VALUES (92050, 92050, N'부모가', N'부모가', N'등록', 'A', N'세대주', N'1교구'), "
+                + "(92051, 92050, N'자녀가', N'부모가', N'등록', 'A', N'자녀', N'1교구'), (92052, 92052, N'새집" + tag + "', N'새집" + tag + "', N'등록', 'A', N'세대주', N'2교구'), "
+                + "(92053, 92053, N'합가가', N'합가가', N'등록', 'B', N'세대주', N'2교구')");
+            using (Window main = Started())
+            {
+                Current(main, "92051", "92050", "자녀가");
+                Split split = new Split { _mdiForm = main };
+                split.Show();
+                Call(split, "btnUpdate_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "변경 입적할 1.세대주선택을 해 주세요. " }, split.Messages.ToArray());
+                ((DimodeTextBox)Field(split, "txtAfterCore")).Text = "새집" + tag;
+                Call(split, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal("92052", ((DimodeTextBox)Field(split, "txtAfterHid")).Text);
+                Pick(split, "cboAfterRelative", "자녀");
+                Call(split, "btnUpdate_Click", null, EventArgs.Empty);
+                Assert.Equal("분가 처리를 하였습니다. ", split.Messages[1]);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND HID = 92052 AND RANGE = N'2교구' AND RELATIVE = N'자녀'", 92051));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM P_STATE_HIS WHERE 변동성도번호 = @ID AND 성도변동일 = '" + DateTime.Now.ToString("yyyy-MM-dd") + "'", 92051));
+
+                Current(main, "92053", "92053", "합가가");
+                Merge merge = new Merge { _mdiForm = main };
+                merge.Show();
+                ((DimodeTextBox)Field(merge, "txtAfterCore")).Text = "부모가";
+                Call(merge, "btnSearch_Click", null, EventArgs.Empty);
+                Pick(merge, "cboAfterRelative", "자녀");
+                Call(merge, "btnUpdate_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "교구가 다르면 합가가 되지 않습니다. 먼저 전입전출을 하시기 바랍니다." }, merge.Messages.ToArray());
+                ((DimodeTextBox)Field(merge, "txtAfterCore")).Text = "새집" + tag;
+                Call(merge, "btnSearch_Click", null, EventArgs.Empty);
+                Call(merge, "btnUpdate_Click", Field(merge, "btnUpdate"), EventArgs.Empty);
+                Assert.Equal("합가처리를 하였습니다. ", merge.Messages[1]);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND HID = 92052 AND RELATIVE = N'자녀'", 92053));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS WHERE 변동성도번호 = @ID AND 세대변동구분 = '3' AND HID = 92052", 92053));
+            }
+        }
         [Fact]
         public void NewAddressFoundByRoadNameIsKeptInTheHistoryAndOnTheMember()
         {

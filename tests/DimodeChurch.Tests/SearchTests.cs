@@ -62,11 +62,6 @@ namespace DimodeChurch.Tests
                 Call(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
             }
             Main main = new Main();
-            // The state filters of the search bar are declared in MDIForm but nothing creates them (NEEDS-areas.txt).
-            main.cboState = new IxveNix.Win.Controls.DimodeCheckedComboBox();
-            main.cboState1 = new IxveNix.Win.Controls.DimodeCheckedComboBox();
-            main.cboState3 = new IxveNix.Win.Controls.DimodeCheckedComboBox();
-            main.cboRangeFilter = new IxveNix.Win.Controls.DimodeCheckedComboBox();
             Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
             main.Show();
             List<string> seen = boxes = new List<string>();
@@ -140,6 +135,14 @@ namespace DimodeChurch.Tests
             ((ToolStripTextBox)Field(main, typeof(MDIForm), "txtNameNew")).Text = name;
             Call(main, typeof(MDIForm), "이름검색1_Click", main, EventArgs.Empty);
             Application.DoEvents();
+        }
+
+        /// <summary>Clicks the main menu's item of that screen, as the user picks it from the menu bar.</summary>
+        static void Menu(Main main, string formName)
+        {
+            ToolStripItem item = main.dimodeMainMenu.Items.Cast<ToolStripItem>().OfType<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == formName);
+            item.PerformClick();
         }
 
         static void NoErrors(Main main, List<string> boxes)
@@ -275,6 +278,105 @@ namespace DimodeChurch.Tests
                 ArrayList queries = form.GetUpdateQueries(one);
                 Assert.Single(queries);
                 Assert.Contains("CVNAME", queries[0].ToString());
+            }
+        }
+        [Fact]
+        public void SavedSearchF3IsSavedUnderItsNameAndRunsAgain()
+        {
+            AddMember(95001, "기설정가");
+            AddMember(95002, "기설정가나");
+            AddMember(95003, "다른기설");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "기설정가");
+                Menu(main, "기설정검색");
+                기설정검색 preset = (기설정검색)Opened("기설정검색");
+                Assert.Contains("'95001','95002'", preset.Controls.Find("memoSTMT", true)[0].Text);
+                Call(preset, typeof(기설정검색), "btnNew_Click", preset, EventArgs.Empty);
+                Assert.Contains("명칭을 입력하시죠.", Assert.Single(boxes));
+                boxes.Clear();
+                preset.Controls.Find("txtName", true)[0].Text = "기설정시험";
+                Call(preset, typeof(기설정검색), "btnNew_Click", preset, EventArgs.Empty);
+                NoErrors(main, boxes);
+
+                Search(main, "다른기설");
+                Assert.Equal(new[] { "다른기설" }, Names(Result(main)).ToArray());
+                DataGridView saved = (DataGridView)preset.Controls.Find("DvQueryDef", true)[0];
+                DataGridViewRow row = saved.Rows.Cast<DataGridViewRow>().Last(r => r.Cells["NAME"].Value.ToString() == "기설정시험");
+                saved.CurrentCell = row.Cells["NAME"];
+                Call(preset, typeof(기설정검색), "DvQueryDef_CellClick", saved, new DataGridViewCellEventArgs(1, row.Index));
+                Call(preset, typeof(기설정검색), "btnSearch_Click", preset, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "기설정가", "기설정가나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+        [Fact]
+        public void TreeSearchListsTheMembersOfTheChosenKind()
+        {
+            AddMember(96001, "트리가", "이명");
+            AddMember(96002, "트리나", "이명");
+            AddMember(96003, "트리다", "교인");
+            List<string> boxes;
+            // 환경설정's 트리보기 setting: the tree search opens beside the results.
+            IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "SEARCHTREEVIEW", "1");
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Search(main, "트리다");
+                    트리보기검색 tree = (트리보기검색)Opened("트리보기검색");
+                    Call(tree, typeof(트리보기검색), "btnState_Click", tree, EventArgs.Empty);
+                    TreeView states = (TreeView)tree.Controls.Find("treeState", true)[0];
+                    states.SelectedNode = states.Nodes["이명"];
+                    Application.DoEvents();
+                    NoErrors(main, boxes);
+                    검색결과 res = Result(main);
+                    Assert.Contains("트리가", Names(res));
+                    Assert.Contains("트리나", Names(res));
+                    Assert.All(res.DvP.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("이명", r.Cells["STATE"].Value));
+                }
+            }
+            finally { IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "SEARCHTREEVIEW", "0"); }
+        }
+        [Fact]
+        public void ThirdCardShowsTheMemberFoundWhenChosenInTheSettings()
+        {
+            AddMember(97001, "셋째카드가");
+            AddMember(97002, "셋째카드나");
+            List<string> boxes;
+            IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상3");
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Search(main, "셋째카드");
+                    NoErrors(main, boxes);
+                    Assert.Equal(2, Result(main).DvP.Rows.Count);
+                    개인신상3 card = (개인신상3)main._htDockingFormsNew["개인신상3"];
+                    Assert.Contains(card.Controls.Find("txtName", true).Select(c => c.Text), t => t.StartsWith("셋째카드"));
+                }
+            }
+            finally { IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상2"); }
+        }
+        [Fact]
+        public void CarSearchListsTheMembersOfThatCarNumber()
+        {
+            AddMember(98001, "차량가");
+            AddMember(98002, "차량나");
+            AddMember(98003, "차량다");
+            DataAccess.Execute("UPDATE P SET CARNUM = CASE ID WHEN 98001 THEN '7391' WHEN 98002 THEN '7391' ELSE '7392' END WHERE ID IN (98001, 98002, 98003)", new SqlParameter[0], CommandType.Text, "");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "차량검색");
+                차량검색 cars = (차량검색)Opened("차량검색");
+                cars.Controls.Find("txtCarnum", true)[0].Text = "7391";
+                Call(cars, typeof(차량검색), "btnSearch_Click", cars, EventArgs.Empty);
+                NoErrors(main, boxes);
+                DataGridView list = (DataGridView)cars.Controls.Find("DvStatistic", true)[0];
+                Assert.Equal(new[] { "차량가", "차량나" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["NAME"].Value.ToString()).ToArray());
             }
         }
     }

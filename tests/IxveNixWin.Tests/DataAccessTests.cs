@@ -28,7 +28,7 @@ namespace IxveNixWin.Tests
             DataTable p = DataAccess.GetDataSet("SELECT NAME FROM P WHERE ID = 99001", "교인검색", "검색").Tables[0];
             Assert.Equal("홍길동", p.Rows[0]["NAME"].ToString());
 
-            DataTable h = Rows("SELECT ID, GUBUN, GUBUN1, TargetPID, TargetName, CONTENT FROM WRITEHISTORY WHERE GUBUN = N'새가족등록'");
+            DataTable h = Rows("SELECT ID, GUBUN, GUBUN1, TargetPID, TargetName, CONTENT FROM WRITEHISTORY WHERE GUBUN = N'새가족등록' AND CONTENT LIKE N'%99001%'");
             Assert.Equal(1, h.Rows.Count);
             Assert.Equal("admin", h.Rows[0]["ID"].ToString());
             Assert.Equal("저장", h.Rows[0]["GUBUN1"].ToString());

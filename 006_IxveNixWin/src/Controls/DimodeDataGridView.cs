@@ -43,13 +43,51 @@ namespace IxveNix.Win.Controls
             }
         }
 
-        /// <summary>The column of that name, the case of the letters aside (as the framework's Columns[name]
-        /// finds it on Windows; Mono's is case-sensitive), or null.</summary>
+        /// <summary>The columns; Columns[name] finds a column whatever the case of its letters, as the
+        /// framework's does on Windows (Mono's is case-sensitive).</summary>
+        public new ColumnCollection Columns { get { return (ColumnCollection)base.Columns; } }
+
+        protected override DataGridViewColumnCollection CreateColumnsInstance() { return new ColumnCollection(this); }
+
+        public class ColumnCollection : DataGridViewColumnCollection
+        {
+            public ColumnCollection(DataGridView owner) : base(owner) { }
+
+            public new DataGridViewColumn this[string name]
+            {
+                get
+                {
+                    foreach (DataGridViewColumn c in this)
+                        if (string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase)) return c;
+                    return null;
+                }
+            }
+
+            public new DataGridViewColumn this[int index] { get { return base[index]; } }
+        }
+
         DataGridViewColumn Column(string name)
         {
-            foreach (DataGridViewColumn c in Columns)
-                if (string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase)) return c;
-            return null;
+            return Columns[name];
+        }
+
+        /// <summary>A photo (byte[]) field of the bound table gets an image column, as the framework makes
+        /// one on Windows (Mono's grid makes no column for it).</summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            System.Data.DataTable t = DataSource as System.Data.DataTable ?? (DataSource as System.Data.DataView)?.Table;
+            if (t == null || !AutoGenerateColumns) return;
+            foreach (System.Data.DataColumn c in t.Columns)
+                if (c.DataType == typeof(byte[]) && Columns[c.ColumnName] == null)
+                    Columns.Insert(Math.Min(c.Ordinal, Columns.Count), new DataGridViewImageColumn { Name = c.ColumnName, DataPropertyName = c.ColumnName, HeaderText = c.ColumnName });
+        }
+
+        /// <summary>A member without a photo (DBNull) shows the column's NullValue, as on Windows.</summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value == DBNull.Value && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = e.CellStyle.NullValue; e.FormattingApplied = true; }
+            base.OnCellFormatting(e);
         }
 
         /// <summary>Every column stops sorting on header clicks.</summary>
@@ -122,6 +160,7 @@ namespace IxveNix.Win.Controls
         public void SetColumnStyle(string name, string headerText, int width, int displayIndex, bool visible = true)
         {
             DataGridViewColumn c = Column(name);
+            if (c == null) return;
             c.HeaderText = headerText;
             c.Width = width;
             c.DisplayIndex = Math.Min(displayIndex, Columns.Count - 1);

@@ -207,10 +207,10 @@ namespace IxveNix.Win.DimodeUtils
             FillStrings(Combo.Items, "", "교적관리", "재정관리");
         }
 
-        /// <summary>보고 구분: 주간, 월간, 분기, 반기, 연간.</summary>
+        /// <summary>레포트 구분: 교적, 재정 (the templates are read under these names).</summary>
         public static void FillReportGubun(ref DimodeComboBox Combo)
         {
-            FillStrings(Combo.Items, "주간", "월간", "분기", "반기", "연간");
+            FillStrings(Combo.Items, "교적", "재정");
         }
 
         /// <summary>기재사항 구분: 기재사항(WRITEHISTORY)에 쓰인 GUBUN 값들.</summary>

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win.BaseForms;
+using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.Constants;
 using DimodeChurch.Forms.공통;
@@ -41,6 +42,7 @@ namespace DimodeChurch.Forms
                 }
 
                 SetControls();
+                CreateStateFilters();
                 FillControls();
 
                 _widthMdiForm = this.ClientSize.Width;
@@ -83,6 +85,31 @@ namespace DimodeChurch.Forms
                     ctl.BackColor = this.BackColor;
                 }
             }
+        }
+
+        /// <summary>
+        /// The member-state filters (상태, 상태1, 상태3, 교구 필터) and the district-depth radios that the
+        /// searches and the attendance screens read (cboState.GetItemChecked ...): the designer declares
+        /// them but creates none, so they are made here, on the district strip beside cboRange..cboRange3,
+        /// and filled from the state tables.
+        /// </summary>
+        private void CreateStateFilters()
+        {
+            cboState = new DimodeCheckedComboBox { Name = "cboState", Width = 110 };
+            cboState1 = new DimodeCheckedComboBox { Name = "cboState1", Width = 110 };
+            cboState3 = new DimodeCheckedComboBox { Name = "cboState3", Width = 110 };
+            cboRangeFilter = new DimodeCheckedComboBox { Name = "cboRangeFilter", Width = 110, Visible = StDf.C_ENV.Trim().ToLower().Equals("cs_manna") };
+            cboRangeFilter.DropDownClosed += new EventHandler(cboRangeFilter_DropDownClosed);
+            rdoRange1 = new DimodeRadioButton { Name = "rdoRange1", Text = "1단계", AutoSize = true };
+            rdoRange2 = new DimodeRadioButton { Name = "rdoRange2", Text = "2단계", AutoSize = true };
+            rdoRange3 = new DimodeRadioButton { Name = "rdoRange3", Text = "3단계", AutoSize = true, Checked = true };
+            int at = dimodeToolStrip2.Items.IndexOf(cboRange3) + 1;
+            foreach (Control c in new Control[] { rdoRange1, rdoRange2, rdoRange3, cboState, cboState1, cboState3, cboRangeFilter })
+                dimodeToolStrip2.Items.Insert(at++, new ToolStripControlHost(c) { Name = "host" + c.Name, Visible = c.Visible });
+
+            DefineLists.FillDefineItemLv1ListType1(ref cboState, TblNm.STATE);
+            DefineLists.FillState1New(ref cboState1, TblNm.STATE);
+            DefineLists.FillDefineItemLv1List(ref cboState3, TblNm.STATE3);
         }
 
         /// <summary>

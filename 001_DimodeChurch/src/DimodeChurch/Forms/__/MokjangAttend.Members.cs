@@ -177,6 +177,8 @@ namespace DimodeChurch.Forms.출결
 
                 columns.Add("CVNAME1");
                 columns.Add("STATE1");
+                columns.Add("STATE3");
+                columns.Add("REGDAY");
                 columns.Add("CVORD");
                 columns.Add("CORE");
                 columns.Add("RELAORD");
@@ -262,6 +264,8 @@ namespace DimodeChurch.Forms.출결
                 columns.Add("STATE");
                 columns.Add("CVNAME1");
                 columns.Add("STATE1");
+                columns.Add("STATE3");
+                columns.Add("REGDAY");
                 columns.Add("CVORD");
                 columns.Add("CORE");
                 columns.Add("RELAORD");

@@ -3704,13 +3704,16 @@ namespace DimodeChurch.Forms.보기
             this.txtFREE6.TabIndex = 5;
             this.txtFREE6.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Default;
             this.txtFREE5.BackColor = System.Drawing.SystemColors.Window;
+            // The member's own fields (개인신상2's dimodePanel5) head the card, the history tabs follow.
+            this.tableLayoutPanel1.Controls.Add(this.dimodePanel5);
+            this.dimodePanel5.Size = new System.Drawing.Size(769, 258);
+            this.dimodePanel5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanel1.Controls.Add(this.btnPictureSave);
             this.tableLayoutPanel1.Controls.Add(this.btnPictureDelete);
             this.tableLayoutPanel1.Controls.Add(this.btnGetPicture);
             this.tableLayoutPanel1.Controls.Add(this.btnPictureCancel);
             this.tableLayoutPanel1.Controls.Add(this.btnPictureEnlarged);
             this.tableLayoutPanel1.Controls.Add(this.picFaceEnlarged);
-            this.tableLayoutPanel1.Controls.Add(this.tableLayoutPanelMain);
             this.tableLayoutPanel1.Controls.Add(this.dimodePanelHistory);
             this.tableLayoutPanel1.Controls.Add(this.dimodeTabControlHistory);
             this.dimodeTabControlHistory.Controls.Add(this.tabPageLog);
@@ -3720,9 +3723,6 @@ namespace DimodeChurch.Forms.보기
             this.tabPageLog.Controls.Add(this.dimodePanel4);
             this.dimodePanel4.Dock = System.Windows.Forms.DockStyle.Top;
             this.dimodePanel4.Height = 28;
-            this.tabPageLog.Controls.Add(this.dimodePanel5);
-            this.dimodePanel5.Dock = System.Windows.Forms.DockStyle.Top;
-            this.dimodePanel5.Height = 28;
             this.dimodeTabControlHistory.Controls.Add(this.tabPage8);
             this.dimodeToolStrip1.Items.Add(this.등록);
             this.dimodeToolStrip1.Items.Add(this.가족등록);

@@ -149,7 +149,7 @@ namespace DimodeChurch.Forms.출결
                 DvAttend.SetColumnStyle("C1", "금주", 35, i++);
                 DvAttend.SetColumnStyle("ATTCNT", "출석율", 50, i++);
                 // C1 is shaded so this week's column stands out from the five earlier weeks.
-                this.DvAttend.Columns["Name"].Frozen = true;
+                this.DvAttend.Columns["NAME"].Frozen = true;
                 this.DvAttend.Columns["C1"].DefaultCellStyle.BackColor = Color.LightYellow;
                 DvAttend.SetColumnStyle("REGDAY", "등록일", 70, i++);
                 DvAttend.SetColumnStyle("HANDPHONE", "핸드폰", 90, i++);

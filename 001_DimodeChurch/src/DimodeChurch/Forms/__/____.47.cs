@@ -69,7 +69,7 @@ namespace DimodeChurch.Forms.출결
                 DvAttend.SetColumnStyle("M1", "-1", 20, i++);
                 DvAttend.SetColumnStyle("C1", "금주", 35, i++);
                 //Name 을 Frozen 시킨다.
-                DvAttend.Columns["Name"].Frozen = true;
+                DvAttend.Columns["NAME"].Frozen = true;
                 DvAttend.Columns["C1"].DefaultCellStyle.BackColor = Color.LightYellow;
 
                 DvAttend.SetColumnStyle("TEL", "집전화", 90, i++);

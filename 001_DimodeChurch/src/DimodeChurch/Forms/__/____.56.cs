@@ -180,7 +180,6 @@ namespace DimodeChurch.Forms.교적
         private string _leader1 = string.Empty;
         private string _leader1Id = string.Empty;
         private string _idYear = string.Empty;
-        public MDIForm _mdiForm = null;
         #endregion
         System.Collections.ArrayList arrayLIstRegisterPid = new System.Collections.ArrayList();
         System.Collections.ArrayList registerPid = new System.Collections.ArrayList();

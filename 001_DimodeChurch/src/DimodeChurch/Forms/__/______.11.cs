@@ -148,7 +148,7 @@ namespace DimodeChurch.Forms.출결
                 this.DvAttend.SetColumnStyle("C1", "금주", 35, i++);
                 // This freezes the name column so that it and the columns to its left stay in view
                 // while the week columns scroll.
-                this.DvAttend.Columns["Name"].Frozen = true;
+                this.DvAttend.Columns["NAME"].Frozen = true;
                 this.DvAttend.Columns["C1"].DefaultCellStyle.BackColor = System.Drawing.Color.LightYellow;
 
                 this.DvAttend.SetColumnStyle("TEL", "집전화", 90, i++);

@@ -173,6 +173,7 @@ namespace DimodeChurch.Forms.출결
                 }
                 inFieldNames.Add("CVNAME1");
                 inFieldNames.Add("STATE1");
+                inFieldNames.Add("STATE3");
                 inFieldNames.Add("CVORD");
                 inFieldNames.Add("CORE");
                 inFieldNames.Add("RELAORD");
@@ -252,6 +253,7 @@ namespace DimodeChurch.Forms.출결
                 inFieldNames.Add("STATE");
                 inFieldNames.Add("CVNAME1");
                 inFieldNames.Add("STATE1");
+                inFieldNames.Add("STATE3");
                 inFieldNames.Add("CVORD");
                 inFieldNames.Add("CORE");
                 inFieldNames.Add("RELAORD");

@@ -152,7 +152,7 @@ namespace DimodeChurch.Forms.출결
             DvAttend.SetColumnStyle("C1", "금주", 35, index++);
 
             // Name stays frozen so it remains visible while the wide row is scrolled horizontally.
-            DvAttend.Columns["Name"].Frozen = true;
+            DvAttend.Columns["NAME"].Frozen = true;
             DvAttend.Columns["C1"].DefaultCellStyle.BackColor = Color.LightYellow;
 
             DvAttend.SetColumnStyle("REGDAY", "등록일", 70, index++);

@@ -125,7 +125,7 @@ namespace DimodeChurch.Forms.출결
             DvAttend.SetColumnStyle("M1", "-1", 20, i++);
             DvAttend.SetColumnStyle("C1", "금주", 35, i++);
             // The name column is frozen so it stays visible when the grid scrolls sideways.
-            DvAttend.Columns["Name"].Frozen = true;
+            DvAttend.Columns["NAME"].Frozen = true;
             DvAttend.Columns["C1"].DefaultCellStyle.BackColor = Color.LightYellow;
             DvAttend.SetColumnStyle("TEL", "집전화", 90, i++);
             DvAttend.SetColumnStyle("HANDPHONE", "핸드폰", 90, i++);

@@ -179,6 +179,7 @@ namespace DimodeChurch.Forms.출결
 
                 columns.Add("CVNAME1");
                 columns.Add("STATE1");
+                columns.Add("STATE3");
                 columns.Add("CVORD");
                 columns.Add("CORE");
                 columns.Add("RELAORD");
@@ -264,6 +265,7 @@ namespace DimodeChurch.Forms.출결
                 columns.Add("STATE");
                 columns.Add("CVNAME1");
                 columns.Add("STATE1");
+                columns.Add("STATE3");
                 columns.Add("CVORD");
                 columns.Add("CORE");
                 columns.Add("RELAORD");

@@ -577,7 +577,7 @@ namespace DimodeChurch.Forms.출결
 
                 DvPersonAttend.Columns["NAME"].HeaderText = "이름";
                 DvPersonAttend.Columns["NAME"].Visible = true;
-                DvPersonAttend.Columns["Name"].Frozen = true;
+                DvPersonAttend.Columns["NAME"].Frozen = true;
                 DvPersonAttend.Columns["NAME"].DisplayIndex = iDisplayIndex;
                 DvPersonAttend.Columns["NAME"].Width = 50;
                 iDisplayIndex++;

@@ -155,27 +155,25 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 DvLeader.Columns["HANDPHONE"].ReadOnly = true;
                 i++;
 
-                // DataGridView column lookup by name ignores case, so "range" matches the RANGE
-                // column selected above.
-                DvLeader.Columns["range"].HeaderText = Constants.StDf.TRANGENAME;
-                DvLeader.Columns["range"].Visible = true;
-                DvLeader.Columns["range"].DisplayIndex = i;
-                DvLeader.Columns["range"].Width = 80;
-                DvLeader.Columns["range"].ReadOnly = true;
+                DvLeader.Columns["RANGE"].HeaderText = Constants.StDf.TRANGENAME;
+                DvLeader.Columns["RANGE"].Visible = true;
+                DvLeader.Columns["RANGE"].DisplayIndex = i;
+                DvLeader.Columns["RANGE"].Width = 80;
+                DvLeader.Columns["RANGE"].ReadOnly = true;
                 i++;
 
-                DvLeader.Columns["range1"].HeaderText = Constants.StDf.TRANGE1NAME;
-                DvLeader.Columns["range1"].Visible = true;
-                DvLeader.Columns["range1"].DisplayIndex = i;
-                DvLeader.Columns["range1"].Width = 80;
-                DvLeader.Columns["range1"].ReadOnly = true;
+                DvLeader.Columns["RANGE1"].HeaderText = Constants.StDf.TRANGE1NAME;
+                DvLeader.Columns["RANGE1"].Visible = true;
+                DvLeader.Columns["RANGE1"].DisplayIndex = i;
+                DvLeader.Columns["RANGE1"].Width = 80;
+                DvLeader.Columns["RANGE1"].ReadOnly = true;
                 i++;
 
-                DvLeader.Columns["range2"].HeaderText = Constants.StDf.TRANGE2NAME;
-                DvLeader.Columns["range2"].Visible = true;
-                DvLeader.Columns["range2"].DisplayIndex = i;
-                DvLeader.Columns["range2"].Width = 80;
-                DvLeader.Columns["range2"].ReadOnly = true;
+                DvLeader.Columns["RANGE2"].HeaderText = Constants.StDf.TRANGE2NAME;
+                DvLeader.Columns["RANGE2"].Visible = true;
+                DvLeader.Columns["RANGE2"].DisplayIndex = i;
+                DvLeader.Columns["RANGE2"].Width = 80;
+                DvLeader.Columns["RANGE2"].ReadOnly = true;
                 i++;
 
                 // RANGE3 gets a DisplayIndex and i advances whether or not it is shown. This keeps
