@@ -213,6 +213,7 @@ CREATE TABLE [RELIEF] (
     [RANGE2] NVARCHAR(50) NULL,
     [MeetingDay] NVARCHAR(20) NULL,
     [MONEY] DECIMAL(18, 0) NULL,
+    [EndDay] NVARCHAR(20) NULL,
     [PASTORID] INT NULL,
     [Pastor] NVARCHAR(50) NULL,
     [PrayPart] NVARCHAR(50) NULL,
@@ -220,6 +221,36 @@ CREATE TABLE [RELIEF] (
     [Result] NVARCHAR(MAX) NULL,
     [DELETE_FLAG] NVARCHAR(5) NULL
 )
+GO
+-- Their kinds (구분): PRAYPART and RELIEFPART, code lists shaped like SV, seeded with plain kinds.
+IF OBJECT_ID('PRAYPART') IS NULL
+CREATE TABLE [PRAYPART] ([U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY, [NAME] NVARCHAR(100) NULL, [ORD] INT NULL, [USE] NVARCHAR(5) NULL)
+GO
+INSERT INTO [PRAYPART] ([NAME], [ORD], [USE]) SELECT N'건강', 1, '*' WHERE NOT EXISTS (SELECT 1 FROM [PRAYPART] WHERE [NAME] = N'건강')
+GO
+INSERT INTO [PRAYPART] ([NAME], [ORD], [USE]) SELECT N'가정', 2, '*' WHERE NOT EXISTS (SELECT 1 FROM [PRAYPART] WHERE [NAME] = N'가정')
+GO
+IF OBJECT_ID('RELIEFPART') IS NULL
+CREATE TABLE [RELIEFPART] ([U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY, [NAME] NVARCHAR(100) NULL, [ORD] INT NULL, [USE] NVARCHAR(5) NULL)
+GO
+INSERT INTO [RELIEFPART] ([NAME], [ORD], [USE]) SELECT N'구제', 1, '*' WHERE NOT EXISTS (SELECT 1 FROM [RELIEFPART] WHERE [NAME] = N'구제')
+GO
+INSERT INTO [RELIEFPART] ([NAME], [ORD], [USE]) SELECT N'장학', 2, '*' WHERE NOT EXISTS (SELECT 1 FROM [RELIEFPART] WHERE [NAME] = N'장학')
+GO
+-- 기도검색 and 구제장학관리 search their views (*_P): the records with the member's current cell and title.
+IF OBJECT_ID('CELLPRAY_P') IS NOT NULL DROP VIEW [CELLPRAY_P]
+GO
+CREATE VIEW [CELLPRAY_P] AS
+SELECT C.U, C.ID, C.NAME, P.[RANGE], P.RANGE1, P.RANGE2, P.CVNAME, C.MeetingDay, C.PrayingTitle, C.Pastor, C.Result,
+       C.EndDay, C.PASTORID AS PastorID, C.PrayPart, C.DELETE_FLAG
+FROM CELLPRAY C LEFT JOIN P ON P.ID = C.ID
+GO
+IF OBJECT_ID('RELIEF_P') IS NOT NULL DROP VIEW [RELIEF_P]
+GO
+CREATE VIEW [RELIEF_P] AS
+SELECT R.U, R.ID, R.NAME, P.[RANGE], P.RANGE1, P.RANGE2, P.CVNAME, R.MeetingDay, R.MONEY, R.PrayingTitle, R.Pastor, R.Result,
+       R.EndDay, R.PASTORID AS PastorID, R.PrayPart, R.DELETE_FLAG
+FROM RELIEF R LEFT JOIN P ON P.ID = R.ID
 GO
 -- 항존직 후보: the yearly candidate definitions (항존직후보대상자명칭정의), the courses that count
 -- (항존직후보교육과정) and the candidates found (항존직후보검색, T_GBN = 교육 / 조건부추천 / 당회추천 ...).
@@ -400,6 +431,24 @@ CREATE TABLE [REALG] (
     [AUTH_FLAG] NVARCHAR(5) NULL,
     [SRVORD] INT NULL,
     [realgdefid] INT NULL
+)
+GO
+-- 섬김그룹관리 and 섬김등록 read a group's members with their register fields.
+IF OBJECT_ID('VIEW_SERVICEName_P') IS NOT NULL DROP VIEW [VIEW_SERVICEName_P]
+GO
+CREATE VIEW [VIEW_SERVICEName_P] AS
+SELECT S.U, S.ID, S.NAME, S.NAMEDISTINCT, S.DEFID AS DefID, S.PID, S.suryogbn, S.suryoetc,
+       P.CVNAME, P.CVNAME1, P.[RANGE], P.RANGE1, P.RANGE2, P.SEX, P.[STATE], P.TEL, P.TELENC, P.HANDPHONE, P.HANDPHONEENC
+FROM SERVICE_NAME S LEFT JOIN P ON P.ID = S.ID
+GO
+-- 공동체관리명칭설정 keeps the cells' item lists (특성, 모임요일, 모임시간 ...) by CategoryName; 공동체관리 reads them.
+IF OBJECT_ID('DefMannaCategoryItem') IS NULL
+CREATE TABLE [DefMannaCategoryItem] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [CategoryName] NVARCHAR(50) NULL,
+    [CategoryItem] NVARCHAR(100) NULL,
+    [CategoryItemORD] INT NULL,
+    [USE] NVARCHAR(5) NULL
 )
 GO
 -- 심방검색 lists V's UPDATEDATE too.

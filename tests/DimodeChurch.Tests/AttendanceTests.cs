@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -10,6 +11,7 @@ using DimodeChurch.Forms;
 using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.바코드;
 using DimodeChurch.Forms.출결;
+using DimodeChurch.Forms.출결.cyromex;
 using DimodeChurch.Forms.RFID카드;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
@@ -80,6 +82,27 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
 
+        class Whole : 전체출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class Groups : 출결그룹관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class GroupMembers : 출결그룹관리대상자입력
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class PerPerson : 개인별출석현황
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
         static void Exec(string sql, params SqlParameter[] prms) { DataAccess.Execute(sql, prms, CommandType.Text, ""); }
 
         static object Scalar(string sql, params SqlParameter[] prms)
@@ -115,18 +138,10 @@ namespace DimodeChurch.Tests
                 login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
                 Run(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
             }
-            // the main window as the screens use it: the church's names, settings and item lists as its
-            // FillConstants reads them
+            // the main window as the screens use it: its Load reads the church's names, settings and
+            // item lists and creates its state filters
             Main main = new Main();
-            Run(main, typeof(MDIForm), "FillConstants");
-            // its state filters are not created by the main window yet (NEEDS-main): empty ones here
-            if (main.cboState == null)
-            {
-                main.cboState = new DimodeCheckedComboBox(); main.cboState1 = new DimodeCheckedComboBox(); main.cboState3 = new DimodeCheckedComboBox();
-                IxveNix.Win.DimodeUtils.DefineLists.FillDefineItemLv1ListType1(ref main.cboState, Constants.TblNm.STATE);
-                IxveNix.Win.DimodeUtils.DefineLists.FillState1New(ref main.cboState1, Constants.TblNm.STATE);
-                IxveNix.Win.DimodeUtils.DefineLists.FillDefineItemLv1List(ref main.cboState3, Constants.TblNm.STATE3);
-            }
+            Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
             main.comboPTableSelect_SelectedIndexChanged(main, EventArgs.Empty); // the members' table P
             IxveNix.Win.DimodeUtils.DefineLists.FillYears(ref main.cboYear);
             main.cboYear.SelectedIndex = main.cboYear.Items.IndexOf(DateTime.Now.Year.ToString()) >= 0 ? main.cboYear.Items.IndexOf(DateTime.Now.Year.ToString()) : main.cboYear.Items.IndexOf(DateTime.Now.Year);
@@ -248,7 +263,7 @@ namespace DimodeChurch.Tests
             }
         }
 
-        [Fact(Skip = "waits for DimodeDataGridView.Columns[name] to ignore case (NEEDS-areas, [attendance2]): ApplyStyle reads Columns[\"ATTDATE\"] of attDate")]
+        [Fact]
         public void BarcodeCheckInsAreFoundByServiceAndDayAndABadTimeRangeIsReported()
         {
             AddMember(98041, "검색가");
@@ -332,6 +347,133 @@ namespace DimodeChurch.Tests
             finally
             {
                 if (reader != null) { reader.StandardInput.Close(); reader.WaitForExit(3000); }
+            }
+        }
+
+        [Fact]
+        public void WholeChurchCountsTheSearchedMembersPerService()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98051, 98052); INSERT INTO P (ID, NAME, STATE, RANGE) VALUES (98051, N'전체가', N'교인', N'전체출결교구'), (98052, N'전체나', N'교인', N'전체출결교구')");
+            Exec("DELETE FROM ATT WHERE ID IN (98051, 98052); DELETE FROM ATT_WEN WHERE ID IN (98051, 98052)");
+            using (Main main = LogIn())
+            {
+                main.Show();
+                main.ShowResForm("검색결과"); // the members of one area searched in the main window
+                ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                    new ArrayList { new DictionaryEntry("RANGE", "전체출결교구") }, new ArrayList { new DictionaryEntry("ID", "ASC") });
+                using (Whole form = new Whole())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
+                    SqlParameter y() => new SqlParameter("@Y", SessionYear().ToString());
+                    Exec("INSERT INTO ATT (ID, [YEAR], " + week + ") VALUES (98051, @Y, 'O'), (98052, @Y, 'O')", y());
+                    Exec("INSERT INTO ATT_WEN (ID, [YEAR], " + week + ") VALUES (98051, @Y, 'O')", y());
+                    Run(form, typeof(전체출결), "GetAttCount");
+                    Assert.Equal("2", Find<Control>(form, "txtATTNAME").Text);
+                    Assert.Equal("1", Find<Control>(form, "txtATTWENNAME").Text);
+                    Assert.Equal("3", Find<Control>(form, "txtTotal").Text);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+        }
+
+        [Fact]
+        public void AnAttendanceGroupIsDefinedOnceAndGetsTwoMembers()
+        {
+            AddMember(98061, "그룹가");
+            AddMember(98062, "그룹나");
+            Exec("DELETE FROM MULTI_SEEK_NAME WHERE ID IN (98061, 98062); DELETE FROM MULTI_SEEK_DEF WHERE NAME = N'출결시험그룹'");
+            using (Main main = LogIn())
+            {
+                using (Groups form = new Groups())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    Find<Control>(form, "txtLv1Name").Text = "출결시험그룹";
+                    Run(form, typeof(출결그룹관리), "btnLv1New_Click", Find<Control>(form, "btnLv1New"), EventArgs.Empty);
+                    // the same name again is refused
+                    Find<Control>(form, "txtLv1Name").Text = "출결시험그룹";
+                    Run(form, typeof(출결그룹관리), "btnLv1New_Click", Find<Control>(form, "btnLv1New"), EventArgs.Empty);
+                    Assert.Contains("[출결시험그룹]는 이미 등록된 명칭입니다.!", Messages);
+                    Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM MULTI_SEEK_DEF WHERE NAME = N'출결시험그룹' AND useattspecial = 1")));
+                }
+                using (GroupMembers form = new GroupMembers())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    DimodeComboBox group = Find<DimodeComboBox>(form, "comboMultiSeekDef");
+                    group.SelectedIndex = group.FindStringExact("출결시험그룹");
+                    foreach (object[] m in new[] { new object[] { 98061, "그룹가" }, new object[] { 98062, "그룹나" } })
+                    {
+                        Find<Control>(form, "txtPNAME").Text = (string)m[1];
+                        Find<Control>(form, "txtPID").Text = m[0].ToString();
+                        Run(form, typeof(출결그룹관리대상자입력), "btnNewPerson_Click", Find<Control>(form, "btnNewPerson"), EventArgs.Empty);
+                    }
+                    Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM MULTI_SEEK_NAME n JOIN MULTI_SEEK_DEF d ON d.U = n.DEFID WHERE d.NAME = N'출결시험그룹'")));
+                    Assert.Equal(2, Find<DimodeDataGridView>(form, "DvMultiSeekName").Rows.Count);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+        }
+
+        [Fact]
+        public void PerPersonReportCountsEachMembersSundaysThisYear()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98081, 98082); INSERT INTO P (ID, NAME, STATE, CVNAME) VALUES (98081, N'현황가', N'교인', N'장로'), (98082, N'현황나', N'교인', N'')");
+            Exec("DELETE FROM ATT WHERE ID IN (98081, 98082)");
+            using (Main main = LogIn())
+            using (PerPerson form = new PerPerson())
+            {
+                form.Owner = main;
+                form.Show();
+                string year = Find<DimodeDateTimePicker>(form, "timeWeek").Value.ToString().Substring(0, 4);
+                Exec("INSERT INTO ATT (ID, [YEAR], W01) VALUES (98081, @Y, 'O'), (98082, @Y, 'X')", new SqlParameter("@Y", year));
+                Run(form, typeof(개인별출석현황), "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = Find<DimodeDataGridView>(form, "DvHistoryGroup");
+                Assert.Equal("1", RowOf(grid, 98081).Cells["ATTTOTAL"].Value.ToString());
+                Assert.Equal("0", RowOf(grid, 98082).Cells["ATTTOTAL"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void TheSundaySheetPrintsTheRegistersMembers()
+        {
+            AddMember(98071, "인쇄가");
+            AddMember(98072, "인쇄나");
+            using (Main main = LogIn())
+            using (Sunday form = new Sunday())
+            {
+                form.Owner = main;
+                form.Show();
+                form.FillAttendInfo();
+                // the print dialog (modal): its preview is asked for, then it is closed
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is 출결인쇄 p && p.Modal && p.Visible)
+                        {
+                            t.Stop();
+                            Run(p, typeof(출결인쇄), "btnPreview_Click", null, EventArgs.Empty);
+                            p.DialogResult = DialogResult.Cancel;
+                            return;
+                        }
+                };
+                t.Start();
+                Run(form, typeof(출결), "btnPrint_Click", null, EventArgs.Empty);
+                t.Dispose();
+                새레포트출력 report = null;
+                foreach (Form f in Application.OpenForms) if (f is 새레포트출력 r) report = r;
+                Assert.NotNull(report);
+                Assert.Equal("3ppreab_bdc.frx", report._reportName);
+                List<string> names = new List<string>();
+                foreach (DataRow r in report._dataTable.Rows) names.Add(r["NAME"].ToString());
+                Assert.Contains("인쇄가", names);
+                Assert.Contains("인쇄나", names);
+                report.Close();
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
             }
         }
 

@@ -464,5 +464,194 @@ namespace DimodeChurch.Tests
                 }
             }
         }
+    
+        class NewYear : DimodeChurch.Forms.연초설정.연초설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheNewYearSetupOpensActivityEntryForTheAdminButNotForAGroupWithoutIt()
+        {
+            using (Main main = MainWindow())
+            using (NewYear form = new NewYear())
+            {
+                // the main window's menu build takes the user's menu group, which the buttons check
+                typeof(MDIForm).GetMethod("ConstructMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+                Messages.Clear();
+                form.Show();
+                Run(form, typeof(DimodeChurch.Forms.연초설정.연초설정), "btnSetup2_Click", "btnSetup2");
+                Assert.Empty(Messages);
+                Form opened = System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<활동입력>(Application.OpenForms));
+                opened.Close();
+                string group = IxveNix.Win.Constants.Login.GROUPNO;
+                IxveNix.Win.Constants.Login.GROUPNO = "987654";
+                try { Run(form, typeof(DimodeChurch.Forms.연초설정.연초설정), "btnSetup2_Click", "btnSetup2"); }
+                finally { IxveNix.Win.Constants.Login.GROUPNO = group; }
+                Assert.Equal(new[] { "권한이 없습니다. 관리자에게 문의하세요." }, Messages.ToArray());
+            }
+        }
+
+        class Prayer : DimodeChurch.Forms.기도.기도검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoPrayerTitlesAreRecordedAndFoundButOneWithoutATitleIsRefused()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97061, 97062); INSERT INTO P (ID, NAME, STATE, [RANGE]) VALUES (97061, N'기도가', N'교인', N'1교구'); INSERT INTO P (ID, NAME, STATE, [RANGE]) VALUES (97062, N'기도나', N'교인', N'1교구')");
+            Exec("DELETE FROM CELLPRAY WHERE ID IN (97061, 97062)");
+            string year = DimodeDate.GetServerYear();
+            using (Main main = MainWindow())
+            using (Prayer form = new Prayer())
+            {
+                form.Show(main);
+                foreach (var m in new[] { new { Id = "97061", Name = "기도가", Title = "건강" }, new { Id = "97062", Name = "기도나", Title = "" }, new { Id = "97062", Name = "기도나", Title = "취업" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtID").Text = m.Id;
+                    Ctl<DimodeTextBox>(form, "txtName").Text = m.Name;
+                    Ctl<DimodeRichTextBox>(form, "memoPrayingTitle").Text = m.Title;
+                    Ctl<DimodeComboBox>(form, "comboPrayPart").SelectedIndex = 0;
+                    Run(form, typeof(DimodeChurch.Forms.기도.기도검색), "btnNew_Click", "btnNew");
+                }
+                Assert.Equal(new[] { "기도제목을 써주세요." }, Messages.ToArray());
+                Ctl<DimodeDateTimePicker>(form, "timeMeetingDayStart").Value = year + "-01-01";
+                Ctl<DimodeDateTimePicker>(form, "timeMeetingDayEnd").Value = year + "-12-31";
+                Run(form, typeof(DimodeChurch.Forms.기도.기도검색), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                DataTable found = (DataTable)Ctl<DimodeDataGridView>(form, "DvHistoryPray").DataSource;
+                Assert.Equal(2, found.Select("ID IN (97061, 97062) AND RANGE = '1교구'").Length);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM CELLPRAY WHERE ID IN (97061, 97062) AND DELETE_FLAG = 'S'"));
+        }
+
+        class ServiceCopy : 섬김등록
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void AServiceGroupsTwoMembersAreEnteredIntoTheChosenActivityButNotBeforeOneIsChosen()
+        {
+            string year = DimodeDate.GetServerYear();
+            Exec("DELETE FROM SERVICE_NAME WHERE ID IN (97071, 97072); DELETE FROM SERVICE_DEF WHERE NAME = N'성가섬김'");
+            Exec("INSERT INTO SERVICE_DEF (NAME, PID, ISSECRET, DEPTH, HASCHILD, useattspecial, attyear, attclose) VALUES (N'성가섬김', 0, 1, 1, 0, 1, @Y, 0)", new SqlParameter("@Y", year));
+            string defid = Count("SELECT MAX(U) FROM SERVICE_DEF WHERE NAME = N'성가섬김'").ToString();
+            Exec("DELETE FROM P WHERE ID IN (97071, 97072); INSERT INTO P (ID, NAME, STATE) VALUES (97071, N'성가가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97072, N'성가나', N'교인')");
+            Exec("INSERT INTO SERVICE_NAME (ID, NAME, DEFID, PID, suryogbn) VALUES (97071, N'성가가', @D, 0, 1), (97072, N'성가나', @D, 0, 1)", new SqlParameter("@D", Convert.ToInt32(defid)));
+            Exec("DELETE FROM GROUP1 WHERE ID = 970071; INSERT INTO GROUP1 (ID, [YEAR], SECTION1, DEPTH, HASCHILD) VALUES (970071, @Y, N'성가대', 1, 0)", new SqlParameter("@Y", Convert.ToInt32(year)));
+            Exec("DELETE FROM REALG WHERE ID IN (97071, 97072)");
+            using (ServiceCopy form = new ServiceCopy { _attYear = year, _defid = defid })
+            {
+                form.Show();
+                Run(form, typeof(섬김등록), "btnAdd_Click", "btnAdd");
+                Assert.Equal(new[] { "섬김등록 명칭을 선택해 주세요." }, Messages.ToArray());
+                Messages.Clear();
+                DimodeListBox groups = Ctl<DimodeListBox>(form, "listCGName");
+                groups.SelectedIndex = groups.FindStringExact("성가대");
+                Run(form, typeof(섬김등록), "btnAdd_Click", "btnAdd");
+                NoErrors();
+                Assert.Equal("2건 등록을 완료하였습니다.", Messages[Messages.Count - 1]);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM REALG WHERE ID IN (97071, 97072) AND GID = '970071' AND CGNAME1 = N'성가대' AND SRVNAME = N'봉사자' AND [YEAR] = @Y",
+                new SqlParameter("@Y", year)));
+        }
+
+        class Relief : DimodeChurch.Forms.구제장학.구제장학관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoReliefRecordsAreEnteredAndTotalledButOneWithoutContentIsRefused()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97081, 97082); INSERT INTO P (ID, NAME, STATE) VALUES (97081, N'구제가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97082, N'구제나', N'교인')");
+            Exec("DELETE FROM RELIEF");
+            string year = DimodeDate.GetServerYear();
+            using (Main main = MainWindow())
+            using (Relief form = new Relief())
+            {
+                form.Show(main);
+                foreach (var m in new[] { new { Id = "97081", Name = "구제가", Memo = "병원비", Money = "10,000" }, new { Id = "97082", Name = "구제나", Memo = "", Money = "1" }, new { Id = "97082", Name = "구제나", Memo = "장학금", Money = "20,000" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtID").Text = m.Id;
+                    Ctl<DimodeTextBox>(form, "txtName").Text = m.Name;
+                    Ctl<DimodeTextBox>(form, "txtMoney").Text = m.Money;
+                    Ctl<DimodeRichTextBox>(form, "memoPrayingTitle").Text = m.Memo;
+                    Ctl<DimodeComboBox>(form, "comboPrayPart").SelectedIndex = 1;
+                    Run(form, typeof(DimodeChurch.Forms.구제장학.구제장학관리), "btnNew_Click", "btnNew");
+                }
+                Assert.Equal(new[] { "내용을 써주세요." }, Messages.ToArray());
+                Ctl<DimodeDateTimePicker>(form, "timeMeetingDayStart").Value = year + "-01-01";
+                Ctl<DimodeDateTimePicker>(form, "timeMeetingDayEnd").Value = year + "-12-31";
+                Run(form, typeof(DimodeChurch.Forms.구제장학.구제장학관리), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                Assert.Equal("2건 30,000원을 검색하였습니다.", ((ToolStripStatusLabel)typeof(DimodeChurch.Forms.구제장학.구제장학관리).GetField("toolStripStatusLabel1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text);
+            }
+        }
+
+        class ServiceRights : 섬김그룹권한설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoMembersGetRightsOnAServiceGroupButNotTwice()
+        {
+            Exec("DELETE FROM SERVICE_RIGHT WHERE ID IN (97091, 97092); DELETE FROM SERVICE_DEF WHERE NAME = N'권한섬김'");
+            Exec("INSERT INTO SERVICE_DEF (NAME, PID, ISSECRET, DEPTH, HASCHILD, useattspecial, attyear, attclose) VALUES (N'권한섬김', 0, 1, 1, 0, 1, @Y, 0)", new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            Exec("DELETE FROM P WHERE ID IN (97091, 97092); INSERT INTO P (ID, NAME, STATE) VALUES (97091, N'권한가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97092, N'권한나', N'교인')");
+            using (Main main = MainWindow())
+            using (ServiceRights form = new ServiceRights())
+            {
+                form.Show(main);
+                DimodeComboBox groups = Ctl<DimodeComboBox>(form, "comboMultiSeekDef");
+                groups.SelectedIndex = groups.FindStringExact("권한섬김");
+                Ctl<DimodeCheckBox>(form, "chkR1").Checked = true;
+                foreach (var m in new[] { new { Id = "97091", Name = "권한가" }, new { Id = "97092", Name = "권한나" }, new { Id = "97091", Name = "권한가" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtNAME").Text = m.Name;
+                    Ctl<DimodeTextBox>(form, "txtID").Text = m.Id;
+                    Run(form, typeof(섬김그룹권한설정), "btnVisitNew_Click", "btnVisitNew");
+                }
+                Assert.Equal(new[] { "중복된 사람은 추가될 수 없습니다." }, Messages.ToArray());
+                Assert.Equal(2, ((DataTable)Ctl<DimodeDataGridView>(form, "DvMultiSeekRight").DataSource).Select("R1GBN = 'O'").Length);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM SERVICE_RIGHT WHERE ID IN (97091, 97092) AND R1 = 1 AND R2 = 0"));
+        }
+
+        class CellNames : DimodeChurch.Forms.구역관리.공동체관리명칭설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoMeetingDaysAreNamedInOrderButOneWithoutAnOrderIsRefused()
+        {
+            Exec("DELETE FROM DefMannaCategoryItem WHERE CategoryName = 'WEEKMEET'");
+            using (CellNames form = new CellNames())
+            {
+                form.Show();
+                DataGridView kinds = Ctl<DataGridView>(form, "DvDefCategory");
+                kinds.CurrentCell = kinds.Rows[1].Cells["DESCRIPTION"]; // 모임요일
+                foreach (var item in new[] { new { Name = "수요일", Ord = "1" }, new { Name = "목요일", Ord = "" }, new { Name = "금요일", Ord = "2" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtLv1Name").Text = item.Name;
+                    Ctl<DimodeTextBox>(form, "txtLv1Ord").Text = item.Ord;
+                    Run(form, typeof(DimodeChurch.Forms.구역관리.공동체관리명칭설정), "btnLv1New_Click", "btnLv1New");
+                }
+                Assert.Equal(new[] { "순서가 숫자가아니거나 비어있으니 확인바랍니다." }, Messages.ToArray());
+                Assert.Equal("3", Ctl<DimodeTextBox>(form, "txtLv1Ord").Text); // the next order
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM DefMannaCategoryItem WHERE CategoryName = 'WEEKMEET' AND CategoryItem IN (N'수요일', N'금요일') AND [USE] = '*'"));
+        }
     }
 }

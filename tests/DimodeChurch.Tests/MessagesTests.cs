@@ -154,6 +154,163 @@ namespace DimodeChurch.Tests
                 "DataBaseLgSMS", new SqlParameter("@M", text)));
         }
 
+        class SmsHistory : SMS발송내역조회
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+            public void Search() { Run(this, typeof(SMS발송내역조회), "btnSearch_Click", this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void SentHistoryListsTheWaitingMessagesOfTheNumberAsked()
+        {
+            string text = "이력 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (TypedSms f = NewForm(text, "010-4242-1111", "010-4242-2222")) f.Send();
+            using (SmsHistory h = new SmsHistory())
+            {
+                h.Show(); // Load fills the year, month and 발송/미발송 lists
+                ((ComboBox)h.Find("comboMonth")).SelectedIndex = DateTime.Now.Month - 1;
+                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = -1;
+                h.Search();
+                Assert.True(h.Messages.SequenceEqual(new[] { "발송 미발송을 선택해주세요." }), string.Join("\n", h.Messages));
+                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows
+                h.Find("txtTran_Phone").Text = "010424";
+                h.Find("memoMsg").Text = text;
+                h.Search();
+                Assert.Single(h.Messages);
+                DataGridView grid = (DataGridView)h.Find("DvSMS");
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("2", h.Find("txtTotal").Text);
+            }
+        }
+
+        class Statistics : 발송통계
+        {
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+            public void Search() { Run(this, typeof(발송통계), "btnSearch_Click", this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void StatisticsCountShortAndLongMessagesPerSenderForTheMonth()
+        {
+            // the agent's monthly log tables, as it leaves them after sending in March 2020
+            DataAccess.Execute("IF OBJECT_ID('SC_LOG_202003') IS NULL CREATE TABLE SC_LOG_202003 (TR_NUM INT, TR_RSLTSTAT NVARCHAR(2), TR_ETC1 NVARCHAR(160), TR_ETC3 NVARCHAR(160)); " +
+                "IF OBJECT_ID('MMS_LOG_202003') IS NULL CREATE TABLE MMS_LOG_202003 (MSGKEY INT, RSLT NVARCHAR(10), ETC1 NVARCHAR(64), ETC3 NVARCHAR(64)); " +
+                "DELETE FROM SC_LOG_202003; DELETE FROM MMS_LOG_202003; " +
+                "INSERT INTO SC_LOG_202003 VALUES (1, '06', 'kim', NULL); INSERT INTO SC_LOG_202003 VALUES (2, '07', 'kim', NULL); " +
+                "INSERT INTO MMS_LOG_202003 VALUES (1, '1000', 'kim', NULL); INSERT INTO MMS_LOG_202003 VALUES (2, '1000', 'lee', NULL)",
+                CommandType.Text, "DataBaseLgSMS");
+            using (Statistics f = new Statistics())
+            {
+                f.Show();
+                ((ComboBox)f.Find("cboSmsYear")).SelectedItem = 2020;
+                ((ComboBox)f.Find("comboSmsMonth")).SelectedIndex = 2;
+                f.Search();
+                DataGridView grid = (DataGridView)f.Find("DvSmsStatistic");
+                Dictionary<string, string> counts = grid.Rows.Cast<DataGridViewRow>().ToDictionary(r => r.Cells["ID"].Value.ToString(), r => r.Cells["cnt1"].Value + "/" + r.Cells["cnt2"].Value);
+                Assert.Equal(new Dictionary<string, string> { { "kim", "2/1" }, { "lee", "0/1" } }, counts);
+            }
+        }
+
+        class ExcelSms : DimodeChurch.Forms.문자전송.ExcelToSMS
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+            public void Click(string handler) { Run(this, typeof(DimodeChurch.Forms.문자전송.ExcelToSMS), handler, this, EventArgs.Empty); }
+        }
+
+        /// <summary>Answers the form's file-open window (Mono's own dialog) with the given file, as a user types it.</summary>
+        static void PickFile(Form owner, string path)
+        {
+            BindingFlags np = BindingFlags.Instance | BindingFlags.NonPublic;
+            FileDialog dlg = (FileDialog)owner.GetType().BaseType.GetField("openFileDialog1", np).GetValue(owner);
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                if (!((Form)typeof(FileDialog).GetField("form", np).GetValue(dlg)).Visible) return;
+                t.Dispose();
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", np).GetValue(dlg)).Text = path;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", np).GetValue(dlg)).PerformClick();
+            };
+            t.Start();
+        }
+
+        [Fact]
+        public void ExcelListSendsOneShortMessagePerRowAndReportsATooShortNumber()
+        {
+            string text = "엑셀 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "sms-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Workbook wb = app.Workbooks.Add();
+            Microsoft.Office.Interop.Excel.Worksheet ws = wb.Sheets[1];
+            string[,] rows = { { "수신번호", "회신번호", "내용" }, { "010-5151-1111", "02-555-1234", text }, { "0101", "02-555-1234", text }, { "010-5151-2222", "02-555-1234", text } };
+            for (int r = 0; r < 4; r++) for (int c = 0; c < 3; c++) ws.Cells[r + 1, c + 1] = rows[r, c];
+            wb.SaveAs(file);
+            using (ExcelSms f = new ExcelSms())
+            {
+                f.Show();
+                PickFile(f, file);
+                f.Click("btnLoadExcel_Click");
+                Assert.Equal(3, ((DataGridView)f.Find("DvExcel")).Rows.Count);
+                f.Find("txtReservationDate").Text = DateTime.Now.ToString("yyyy-MM-dd");
+                f.Click("btnSend_Click");
+                Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+                DataGridView errors = (DataGridView)f.Find("DvSMS");
+                Assert.Equal("[2 번째 줄, 수신번호 : 0101][수신번호짧음]", errors.Rows[0].Cells[0].Value);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND callback = '02-555-1234' AND recipient_num IN ('01051511111', '01051512222')",
+                "DataBaseSMS", new SqlParameter("@M", text)));
+        }
+
+        class MemberSms : SMS
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override DialogResult ConfirmMessageNew(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+            public void Send() { Run(this, typeof(SMS), "btnSend_Click", this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void ShortMessageToTheSearchedMembersLandsOneRowEachInTheAgentTable()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (98111, 98112); INSERT INTO P (ID, NAME, STATE, RANGE, HANDPHONEENC) VALUES " +
+                "(98111, N'검색가', N'교인', N'문자교구', dbo.ftnGetEncryptNData(@K, '010-6161-1111')), (98112, N'검색나', N'교인', N'문자교구', dbo.ftnGetEncryptNData(@K, '010-6161-2222'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            LogIn();
+            using (Main main = new Main())
+            {
+                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                main.Show();
+                using (MemberSms f = new MemberSms())
+                {
+                    f.Owner = main;
+                    f.Show();
+                    ((RadioButton)f.Find("radioSearchedPerson")).Checked = true;
+                    f.Find("txtCallbackNum").Text = "02-555-1234";
+                    f.Find("memoMsg").Text = "[NAME]님 " + tag;
+                    f.Messages.Clear();
+                    f.Send(); // nothing searched yet
+                    Assert.Equal(new[] { "검색된 교인이 없습니다. 먼저 교인을 검색하세요." }, f.Messages);
+                    main.ShowResForm("검색결과");
+                    ((검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                        new System.Collections.ArrayList { new System.Collections.DictionaryEntry("RANGE", "문자교구") }, new System.Collections.ArrayList { new System.Collections.DictionaryEntry("ID", "ASC") });
+                    f.Find("memoMsg").Text = "[NAME]님 " + tag;
+                    f.Send();
+                    Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+                }
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = @M AND TR_PHONE = '01061611111' AND TR_CALLBACK = '02-555-1234'", "DataBaseLgSMS", new SqlParameter("@M", "검색가님 " + tag)));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = @M AND TR_PHONE = '01061612222'", "DataBaseLgSMS", new SqlParameter("@M", "검색나님 " + tag)));
+        }
+
         [Fact]
         public void EmptyTextIsRefusedAndNothingIsQueued()
         {

@@ -20,20 +20,27 @@ namespace DimodeChurch.Tests
     {
         public ModalBoxes(IMessageSink sink) : base(sink)
         {
+            Console.OutputEncoding = System.Text.Encoding.UTF8;
             Thread watcher = new Thread(Watch) { IsBackground = true, Name = "modal box watcher" };
             watcher.Start();
         }
 
         static void Watch()
         {
+            // a box is answered once it has stood for three seconds, so a test that answers its own boxes
+            // (and reads their text) comes first
+            Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
             while (true)
             {
                 Thread.Sleep(1000);
                 List<Form> open;
                 try { open = Application.OpenForms.Cast<Form>().ToList(); }
                 catch (InvalidOperationException) { continue; }
+                foreach (Form gone in seen.Keys.Except(open).ToList()) seen.Remove(gone);
                 foreach (Form box in open.Where(f => f.Modal && f.IsHandleCreated && f.DialogResult == DialogResult.None && (f.GetType().FullName.StartsWith("System.Windows.Forms.") || f is IxveNix.Win.DCMessageBox.MessageFormBase)))
                 {
+                    if (!seen.ContainsKey(box)) seen[box] = DateTime.Now;
+                    if (DateTime.Now - seen[box] < TimeSpan.FromSeconds(3)) continue;
                     try
                     {
                         box.BeginInvoke(new Action(() =>

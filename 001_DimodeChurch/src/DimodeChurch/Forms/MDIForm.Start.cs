@@ -36,10 +36,9 @@ namespace DimodeChurch.Forms
                 GetPermCode();
                 SetPermcode();
                 SetMenuShowHide();
-                if (!DimodeRegistry.GetRigistryProfile("MDIFORM", "MENUARRANGE").Equals("1"))
-                {
-                    SetButtonMenuHide();
-                }
+                // Category toolbars start hidden in both layouts; with MENUARRANGE "1" hovering a
+                // top menu shows its own (ToolStripMouse_Over), toolStripMyMenu stays.
+                SetButtonMenuHide();
 
                 SetControls();
                 CreateStateFilters();

@@ -161,7 +161,7 @@ namespace DimodeChurch.Forms.문자전송
                     paras.Add(new DictionaryEntry("service_type", '0'));
                     paras.Add(new DictionaryEntry("broadcast_yn", 'N'));
                     paras.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERPID));
-                    paras.Add(new DictionaryEntry("msg_status ",1));
+                    paras.Add(new DictionaryEntry("msg_status",1));
 
                     if (chkReservation.Checked == true)
                     {

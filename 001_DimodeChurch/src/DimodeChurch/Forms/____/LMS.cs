@@ -885,7 +885,7 @@ namespace DimodeChurch.Forms.장문전송
                             arr3.Add(new DictionaryEntry("broadcast_yn", 'N'));
                             arr3.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERID));
                             arr3.Add(new DictionaryEntry("tran_etc2", dr["NAME"].ToString() + dr["ID"].ToString()));
-                            arr3.Add(new DictionaryEntry("msg_status ", 1));
+                            arr3.Add(new DictionaryEntry("msg_status", 1));
 
                             if (chkReservation.Checked)
                             {

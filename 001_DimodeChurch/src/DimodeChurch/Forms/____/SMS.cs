@@ -773,7 +773,7 @@ namespace DimodeChurch.Forms.문자전송
                                 htsms.Add(new DictionaryEntry("broadcast_yn", 'N'));
                                 htsms.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERPID));
                                 htsms.Add(new DictionaryEntry("tran_etc2", dr["NAME"].ToString() + dr["ID"].ToString()));
-                                htsms.Add(new DictionaryEntry("msg_status ", 1));                                                                  // msg_status    1 : 미전송 2 : 전송 3: 전송완료 4:결과수신완료
+                                htsms.Add(new DictionaryEntry("msg_status", 1));                                                                  // msg_status    1 : 미전송 2 : 전송 3: 전송완료 4:결과수신완료
 
                                 if (chkReservation.Checked)
                                 {

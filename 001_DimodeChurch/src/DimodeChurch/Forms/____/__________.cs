@@ -610,7 +610,7 @@ namespace DimodeChurch.Forms.장문전송
                     values.Add(new DictionaryEntry("broadcast_yn", 'N'));
                     values.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERID));
                     values.Add(new DictionaryEntry("tran_etc2", Code.ChangeCellPhoneToNumber(phone.Trim())));
-                    values.Add(new DictionaryEntry("msg_status ", 1));
+                    values.Add(new DictionaryEntry("msg_status", 1));
 
                     // Reservation Sms Insert String .. (Y)
                     if (chkReservation.Checked == true)
@@ -777,7 +777,7 @@ namespace DimodeChurch.Forms.장문전송
                         values.Add(new DictionaryEntry("broadcast_yn", 'N'));
                         values.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERID));
                         values.Add(new DictionaryEntry("tran_etc2", row["NAME"].ToString() + row["ID"].ToString()));
-                        values.Add(new DictionaryEntry("msg_status ", 1));
+                        values.Add(new DictionaryEntry("msg_status", 1));
 
                         // Reservation Sms Insert String ..  (Y)
                         if (chkReservation.Checked == true)

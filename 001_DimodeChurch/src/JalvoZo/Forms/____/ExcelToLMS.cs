@@ -204,7 +204,7 @@ namespace DimodeChurch.Forms.장문전송
                         data.Add(new DictionaryEntry("service_type", '2'));
                         data.Add(new DictionaryEntry("broadcast_yn", 'N'));
                         data.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERPID));
-                        data.Add(new DictionaryEntry("msg_status ", 1));
+                        data.Add(new DictionaryEntry("msg_status", 1));
 
                         if (chkReservation.Checked)
                         {

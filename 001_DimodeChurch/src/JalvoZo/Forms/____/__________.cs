@@ -648,7 +648,7 @@ namespace DimodeChurch.Forms.문자전송
                     fieldList.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERPID));
                     fieldList.Add(new DictionaryEntry("tran_etc2", phone));
 
-                    fieldList.Add(new DictionaryEntry("msg_status ", 1));
+                    fieldList.Add(new DictionaryEntry("msg_status", 1));
 
                     if (((CheckBox)this.chkReservation).Checked)
                     {
@@ -828,7 +828,7 @@ namespace DimodeChurch.Forms.문자전송
                             fieldListSend.Add(new DictionaryEntry("tran_etc1", Constants.Login.USERPID));
                             fieldListSend.Add(new DictionaryEntry("tran_etc2", dr["NAME"].ToString() + dr["ID"].ToString()));
 
-                            fieldListSend.Add(new DictionaryEntry("msg_status ", 1));
+                            fieldListSend.Add(new DictionaryEntry("msg_status", 1));
 
                             if (((CheckBox)this.chkReservation).Checked)
                             {
