@@ -431,6 +431,7 @@ namespace DimodeChurch.Tests
                 Exec("INSERT INTO ATT (ID, [YEAR], W01) VALUES (98081, @Y, 'O'), (98082, @Y, 'X')", new SqlParameter("@Y", year));
                 Run(form, typeof(개인별출석현황), "btnSearch_Click", null, EventArgs.Empty);
                 DataGridView grid = Find<DimodeDataGridView>(form, "DvHistoryGroup");
+                Console.WriteLine("DIAG " + grid.Rows.Count + " [" + Find<Control>(form, "cboState").Text + "] " + Find<DimodeDateTimePicker>(form, "timeWeek").Value + " " + string.Join("|", Messages) + " " + (grid.Rows.Count > 0 ? grid.Rows[0].Cells["ID"].Value + "/" + grid.Rows[0].Cells["NAME"].Value : ""));
                 Assert.Equal("1", RowOf(grid, 98081).Cells["ATTTOTAL"].Value.ToString());
                 Assert.Equal("0", RowOf(grid, 98082).Cells["ATTTOTAL"].Value.ToString());
                 Assert.DoesNotContain(Messages, m => m.StartsWith("error"));

@@ -20,7 +20,8 @@ namespace DimodeChurch.Tests
     /// Text messages: a short message to typed numbers lands in the agent's table (SC_TRAN), a long one in
     /// MMS_MSG, an empty text is refused, reply numbers are listed and removed (회신번호관리), a member card's
     /// message goes through Infobank's agent (em_smt_tran), 세종텔레콤 dials, and the message-fee check reads the
-    /// church's paid months.
+    /// church's paid months; the sent history and the per-sender statistics, an Excel list sent row by row,
+    /// a message to the members found (검색결과), and a member card's call through the Samsung SDS phone.
     /// </summary>
     public class MessagesTests
     {
@@ -247,7 +248,7 @@ namespace DimodeChurch.Tests
             Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
             Microsoft.Office.Interop.Excel.Workbook wb = app.Workbooks.Add();
             Microsoft.Office.Interop.Excel.Worksheet ws = wb.Sheets[1];
-            string[,] rows = { { "수신번호", "회신번호", "내용" }, { "010-5151-1111", "02-555-1234", text }, { "0101", "02-555-1234", text }, { "010-5151-2222", "02-555-1234", text } };
+            string[,] rows = { { "수신번호", "회신번호", "내용" }, { "010-5151-1111", "02-555-1234", text }, { "010-12", "02-555-1234", text }, { "010-5151-2222", "02-555-1234", text } };
             for (int r = 0; r < 4; r++) for (int c = 0; c < 3; c++) ws.Cells[r + 1, c + 1] = rows[r, c];
             wb.SaveAs(file);
             using (ExcelSms f = new ExcelSms())
@@ -260,7 +261,7 @@ namespace DimodeChurch.Tests
                 f.Click("btnSend_Click");
                 Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
                 DataGridView errors = (DataGridView)f.Find("DvSMS");
-                Assert.Equal("[2 번째 줄, 수신번호 : 0101][수신번호짧음]", errors.Rows[0].Cells[0].Value);
+                Assert.Equal("[2 번째 줄, 수신번호 : 010-12][수신번호짧음]", errors.Rows[0].Cells[0].Value);
             }
             Assert.Equal(2, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND callback = '02-555-1234' AND recipient_num IN ('01051511111', '01051512222')",
                 "DataBaseSMS", new SqlParameter("@M", text)));
@@ -290,6 +291,7 @@ namespace DimodeChurch.Tests
                 Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
                 main.Show();
                 using (MemberSms f = new MemberSms())
+                try
                 {
                     f.Owner = main;
                     f.Show();
@@ -298,7 +300,7 @@ namespace DimodeChurch.Tests
                     f.Find("memoMsg").Text = "[NAME]님 " + tag;
                     f.Messages.Clear();
                     f.Send(); // nothing searched yet
-                    Assert.Equal(new[] { "검색된 교인이 없습니다. 먼저 교인을 검색하세요." }, f.Messages);
+                    Assert.True(f.Messages.SequenceEqual(new[] { "검색된 교인이 없습니다. 먼저 교인을 검색하세요." }), string.Join("\n", f.Messages));
                     main.ShowResForm("검색결과");
                     ((검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
                         new System.Collections.ArrayList { new System.Collections.DictionaryEntry("RANGE", "문자교구") }, new System.Collections.ArrayList { new System.Collections.DictionaryEntry("ID", "ASC") });
@@ -306,9 +308,87 @@ namespace DimodeChurch.Tests
                     f.Send();
                     Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
                 }
+                finally { f.Close(); } // stops the form's byte-count thread
             }
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = @M AND TR_PHONE = '01061611111' AND TR_CALLBACK = '02-555-1234'", "DataBaseLgSMS", new SqlParameter("@M", "검색가님 " + tag)));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = @M AND TR_PHONE = '01061612222'", "DataBaseLgSMS", new SqlParameter("@M", "검색나님 " + tag)));
+        }
+
+        [Fact]
+        public void MemberCardCallOpensTheSamsungPhoneWindowAndDialsTheMobile()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 98121; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98121, N'전화가', N'교인', dbo.ftnGetEncryptNData(@K, '010-7171-1111'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            LogIn();
+            bool isTel = IxveNix.Win.Constants.Login.IS_TEL;
+            IxveNix.Win.Constants.Login.IS_TEL = true; // a user allowed to phone
+            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'S'", CommandType.Text, ""); // the church's phone system: Samsung SDS 070
+            try
+            {
+                using (개인신상2 card = new 개인신상2())
+                {
+                    List<string> boxes = AnswerBoxes(card);
+                    card.Controls.Find("txtPID", true)[0].Text = "98121";
+                    card.Controls.Find("txtHandPhone", true)[0].Text = "010-7171-1111";
+                    Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty);
+                    삼성SDS sds = Application.OpenForms.OfType<삼성SDS>().Single();
+                    try
+                    {
+                        Assert.Equal("010-7171-1111", sds.txtHandPhone.Text);
+                        Assert.True(sds.radio1.Checked);
+                        Assert.Equal("전화가", sds.Controls.Find("txtName", true)[0].Text);
+                        Run(sds, typeof(삼성SDS), "btnCall_Click", sds, EventArgs.Empty); // the device stand-in answers NO_SERVER; the form shows nothing of it
+                        Assert.True(boxes.Count == 0, string.Join("\n", boxes));
+                    }
+                    finally { sds.Close(); }
+                }
+            }
+            finally
+            {
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL", CommandType.Text, "");
+                IxveNix.Win.Constants.Login.IS_TEL = isTel;
+            }
+        }
+
+        [Fact]
+        public void MemberCardCallOpensTheLgDcsWindowWhichLogsInThroughTheDevice()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 98122; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98122, N'엘지가', N'교인', dbo.ftnGetEncryptNData(@K, '010-7272-1111'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            LogIn();
+            bool isTel = IxveNix.Win.Constants.Login.IS_TEL;
+            IxveNix.Win.Constants.Login.IS_TEL = true;
+            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'LGDCS'", CommandType.Text, ""); // LG U+ DCS
+            try
+            {
+                using (개인신상2 card = new 개인신상2())
+                {
+                    List<string> boxes = AnswerBoxes(card);
+                    card.Controls.Find("txtPID", true)[0].Text = "98122";
+                    card.Controls.Find("txtHandPhone", true)[0].Text = "010-7272-1111";
+                    Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty); // opens the window and asks it to call
+                    LGDcs lg = Application.OpenForms.OfType<LGDcs>().Single();
+                    try
+                    {
+                        Assert.Equal("010-7272-1111", lg.txtHandPhone.Text);
+                        Assert.Equal("엘지가", lg.Controls.Find("txtName", true)[0].Text);
+                        Run(lg, typeof(LGDcs), "btnIPC_Login_Click", lg, EventArgs.Empty);
+                        Assert.Contains(boxes, b => b.Contains("입력 정보가 부족합니다."));
+                        lg.Controls.Find("txtUserID", true)[0].Text = "070-1111-2222";
+                        lg.Controls.Find("txtUserPWD", true)[0].Text = "pw";
+                        Run(lg, typeof(LGDcs), "btnIPC_Login_Click", lg, EventArgs.Empty);
+                        // no LG server here: the device stand-in reports a network error, which the window logs
+                        Assert.Equal(1, ((ListBox)lg.Controls.Find("lstLog", true)[0]).Items.Count);
+                        Assert.Single(boxes);
+                    }
+                    finally { lg.Close(); }
+                }
+            }
+            finally
+            {
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL; UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, "");
+                IxveNix.Win.Constants.Login.IS_TEL = isTel;
+            }
         }
 
         [Fact]

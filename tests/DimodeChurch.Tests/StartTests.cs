@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DimodeChurch.Forms;
 using DimodeChurch.Forms.공통;
 using IxveNix.Win;
+using IxveNix.Win.DimodeUtils;
 using Xunit;
 
 namespace DimodeChurch.Tests
@@ -70,6 +71,30 @@ namespace DimodeChurch.Tests
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     Assert.Equal(ds.Tables[0].Rows[i]["CATEGORYNAME"].ToString(), menus[i + 1]);
                 Assert.Contains("환영합니다.", main.Text);
+            }
+        }
+
+        [Fact]
+        public void ToolbarLayoutStartsWithTheCategoryToolbarsHidden()
+        {
+            DimodeRegistry.SetRegistryProfile("MDIFORM", "MENUARRANGE", "1");
+            try
+            {
+                using (Login login = new Login())
+                    Assert.Equal(DialogResult.OK, login.Try(AdminId, AdminPassword));
+                using (Main main = new Main())
+                {
+                    main.Show();
+                    Assert.Empty(main.Messages);
+                    // The search programs are buttons on their toolbar, shown only on hovering 검색.
+                    ToolStrip search = (ToolStrip)main.Controls.Find("toolStripSearch", false)[0];
+                    Assert.NotEmpty(search.Items);
+                    Assert.False(search.Visible);
+                }
+            }
+            finally
+            {
+                DimodeRegistry.SetRegistryProfile("MDIFORM", "MENUARRANGE", "0");
             }
         }
 

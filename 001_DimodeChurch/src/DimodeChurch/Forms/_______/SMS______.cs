@@ -251,7 +251,7 @@ namespace DimodeChurch.Forms.디모데문자전송
 
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1"))) > -1)
                 {
-                    cboOrder.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1"));
+                    cboOrder.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1")));
                 }
                 else
                 {
@@ -260,7 +260,7 @@ namespace DimodeChurch.Forms.디모데문자전송
 
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2"))) > -1)
                 {
-                    cboOrder1.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2"));
+                    cboOrder1.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2")));
                 }
                 else
                 {
@@ -270,7 +270,7 @@ namespace DimodeChurch.Forms.디모데문자전송
 
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3"))) > -1)
                 {
-                    cboOrder2.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3"));
+                    cboOrder2.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3")));
                 }
                 else
                 {
