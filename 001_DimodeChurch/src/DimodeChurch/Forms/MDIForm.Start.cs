@@ -38,7 +38,7 @@ namespace DimodeChurch.Forms
                 SetMenuShowHide();
                 // Category toolbars start hidden in both layouts; with MENUARRANGE "1" hovering a
                 // top menu shows its own (ToolStripMouse_Over), toolStripMyMenu stays.
-                if (!DimodeRegistry.GetRigistryProfile("MDIFORM", "MENUARRANGE").Equals("1")) SetButtonMenuHide();
+                SetButtonMenuHide();
 
                 SetControls();
                 CreateStateFilters();
