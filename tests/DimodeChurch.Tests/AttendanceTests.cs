@@ -420,18 +420,18 @@ namespace DimodeChurch.Tests
         [Fact]
         public void PerPersonReportCountsEachMembersSundaysThisYear()
         {
-            Exec("DELETE FROM P WHERE ID IN (98081, 98082); INSERT INTO P (ID, NAME, STATE, CVNAME) VALUES (98081, N'현황가', N'교인', N'장로'), (98082, N'현황나', N'교인', N'')");
+            Exec("DELETE FROM P WHERE ID IN (98081, 98082); INSERT INTO P (ID, NAME, STATE, CVNAME, RANGE) VALUES (98081, N'현황가', N'교인', N'장로', N'강남'), (98082, N'현황나', N'교인', N'', N'서초')");
             Exec("DELETE FROM ATT WHERE ID IN (98081, 98082)");
             using (Main main = LogIn())
             using (PerPerson form = new PerPerson())
             {
+                // the report lists the church's two districts (강남, 서초: "all" is checked)
                 form.Owner = main;
                 form.Show();
                 string year = Find<DimodeDateTimePicker>(form, "timeWeek").Value.ToString().Substring(0, 4);
                 Exec("INSERT INTO ATT (ID, [YEAR], W01) VALUES (98081, @Y, 'O'), (98082, @Y, 'X')", new SqlParameter("@Y", year));
                 Run(form, typeof(개인별출석현황), "btnSearch_Click", null, EventArgs.Empty);
                 DataGridView grid = Find<DimodeDataGridView>(form, "DvHistoryGroup");
-                Console.WriteLine("DIAG " + grid.Rows.Count + " [" + Find<Control>(form, "cboState").Text + "] " + Find<DimodeDateTimePicker>(form, "timeWeek").Value + " " + string.Join("|", Messages) + " " + (grid.Rows.Count > 0 ? grid.Rows[0].Cells["ID"].Value + "/" + grid.Rows[0].Cells["NAME"].Value : ""));
                 Assert.Equal("1", RowOf(grid, 98081).Cells["ATTTOTAL"].Value.ToString());
                 Assert.Equal("0", RowOf(grid, 98082).Cells["ATTTOTAL"].Value.ToString());
                 Assert.DoesNotContain(Messages, m => m.StartsWith("error"));

@@ -20,8 +20,9 @@ namespace DimodeChurch.Tests
     /// <summary>
     /// The education area through the screens' own handlers, after the admin's login: courses (교육과정설정,
     /// 교육과정상세등록, 교육대상자검색, 교육이수자입력), service groups (섬김그룹관리, 섬김그룹관리대상자입력),
-    /// activities (활동입력), visits (심방등록, 심방검색) and gifts (은사정의, 은사입력); each also once with a
-    /// mistake its code refuses.
+    /// activities (활동입력), visits (심방등록, 심방검색), gifts (은사정의, 은사입력), service rights and copying
+    /// (섬김그룹권한설정, 섬김등록), prayer (기도검색), relief (구제장학관리), cell names (공동체관리명칭설정) and the
+    /// new-year setup (연초설정); each also once with a mistake its code refuses.
     /// </summary>
     public class EducationTests
     {

@@ -21,7 +21,8 @@ namespace DimodeChurch.Tests
     /// MMS_MSG, an empty text is refused, reply numbers are listed and removed (회신번호관리), a member card's
     /// message goes through Infobank's agent (em_smt_tran), 세종텔레콤 dials, and the message-fee check reads the
     /// church's paid months; the sent history and the per-sender statistics, an Excel list sent row by row,
-    /// a message to the members found (검색결과), and a member card's call through the Samsung SDS phone.
+    /// Excel lists sent row by row (short and long), a message to the members found (검색결과), and a member
+    /// card's call through the phone systems DEFNAME.VOIP names (S, LGC, BC).
     /// </summary>
     public class MessagesTests
     {
@@ -351,14 +352,14 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
-        public void MemberCardCallOpensTheLgDcsWindowWhichLogsInThroughTheDevice()
+        public void MemberCardCallOpensTheLgCentrixWindowWhichLogsInThroughTheDevice()
         {
             DataAccess.Execute("DELETE FROM P WHERE ID = 98122; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98122, N'엘지가', N'교인', dbo.ftnGetEncryptNData(@K, '010-7272-1111'))",
                 new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
             LogIn();
             bool isTel = IxveNix.Win.Constants.Login.IS_TEL;
             IxveNix.Win.Constants.Login.IS_TEL = true;
-            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'LGDCS'", CommandType.Text, ""); // LG U+ DCS
+            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'LGC'", CommandType.Text, ""); // LG U+ Centrix
             try
             {
                 using (개인신상2 card = new 개인신상2())
@@ -366,17 +367,18 @@ namespace DimodeChurch.Tests
                     List<string> boxes = AnswerBoxes(card);
                     card.Controls.Find("txtPID", true)[0].Text = "98122";
                     card.Controls.Find("txtHandPhone", true)[0].Text = "010-7272-1111";
-                    Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty); // opens the window and asks it to call
-                    LGDcs lg = Application.OpenForms.OfType<LGDcs>().Single();
+                    Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty); // opens the phone window with the member
+                    LG센트릭스 lg = Application.OpenForms.OfType<LG센트릭스>().SingleOrDefault();
+                    Assert.True(lg != null, string.Join("\n", boxes));
                     try
                     {
                         Assert.Equal("010-7272-1111", lg.txtHandPhone.Text);
                         Assert.Equal("엘지가", lg.Controls.Find("txtName", true)[0].Text);
-                        Run(lg, typeof(LGDcs), "btnIPC_Login_Click", lg, EventArgs.Empty);
+                        Run(lg, typeof(LG센트릭스), "btnIPC_Login_Click", lg, EventArgs.Empty);
                         Assert.Contains(boxes, b => b.Contains("입력 정보가 부족합니다."));
                         lg.Controls.Find("txtUserID", true)[0].Text = "070-1111-2222";
                         lg.Controls.Find("txtUserPWD", true)[0].Text = "pw";
-                        Run(lg, typeof(LGDcs), "btnIPC_Login_Click", lg, EventArgs.Empty);
+                        Run(lg, typeof(LG센트릭스), "btnIPC_Login_Click", lg, EventArgs.Empty);
                         // no LG server here: the device stand-in reports a network error, which the window logs
                         Assert.Equal(1, ((ListBox)lg.Controls.Find("lstLog", true)[0]).Items.Count);
                         Assert.Single(boxes);
@@ -389,6 +391,84 @@ namespace DimodeChurch.Tests
                 DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL; UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, "");
                 IxveNix.Win.Constants.Login.IS_TEL = isTel;
             }
+        }
+
+        [Fact]
+        public void MemberCardCallOpensTheSkBroadbandWindowWhichDialsThroughTheDevice()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 98123; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98123, N'에스케이', N'교인', dbo.ftnGetEncryptNData(@K, '010-7373-1111'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            LogIn();
+            bool isTel = IxveNix.Win.Constants.Login.IS_TEL;
+            IxveNix.Win.Constants.Login.IS_TEL = true;
+            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'BC'", CommandType.Text, ""); // SK Broadband Centrex, the PC program
+            try
+            {
+                using (개인신상2 card = new 개인신상2())
+                {
+                    List<string> boxes = AnswerBoxes(card);
+                    card.Controls.Find("txtPID", true)[0].Text = "98123";
+                    card.Controls.Find("txtHandPhone", true)[0].Text = "010-7373-1111";
+                    Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty);
+                    var sk = Application.OpenForms.OfType<DimodeChurch.Forms.공통.SKBroadBand_IPC.브로드밴드SK>().SingleOrDefault();
+                    Assert.True(sk != null, string.Join("\n", boxes));
+                    try
+                    {
+                        Assert.Equal("010-7373-1111", sk.txtHandPhone.Text);
+                        Assert.Equal("에스케이", sk.Controls.Find("txtName", true)[0].Text);
+                        Run(sk, sk.GetType(), "btnCall_Click", sk, EventArgs.Empty);
+                        Assert.Contains(boxes, b => b.Contains("인증관련 정보가 부족합니다."));
+                        sk.Controls.Find("txtUserID", true)[0].Text = "070-1111-3333";
+                        sk.Controls.Find("txtUserPWD", true)[0].Text = "pw";
+                        Run(sk, sk.GetType(), "btnCall_Click", sk, EventArgs.Empty);
+                        // no SK server here: the device stand-in refuses the call and the window logs why
+                        ListBox log = (ListBox)sk.Controls.Find("lstLog", true)[0];
+                        Assert.Contains(log.Items.Cast<object>(), i => i.ToString().Contains("[ClickCall] 시작 요청 실패"));
+                        Assert.Single(boxes);
+                    }
+                    finally { sk.Close(); }
+                }
+            }
+            finally
+            {
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL", CommandType.Text, "");
+                IxveNix.Win.Constants.Login.IS_TEL = isTel;
+            }
+        }
+
+        class ExcelLms : DimodeChurch.Forms.장문전송.ExcelToLMS
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+            public void Click(string handler) { Run(this, typeof(DimodeChurch.Forms.장문전송.ExcelToLMS), handler, this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void ExcelListSendsOneLongMessagePerRowAndReportsATooShortText()
+        {
+            string text = "성탄 행사 안내: 올해 성탄 전야 행사는 본당에서 저녁 일곱 시에 시작합니다. 가족과 함께 오세요. 행사 뒤에는 친교실에서 다과를 나눕니다. 교회학교 발표도 있습니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lms-" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Workbook wb = app.Workbooks.Add();
+            Microsoft.Office.Interop.Excel.Worksheet ws = wb.Sheets[1];
+            string[,] rows = { { "수신번호", "회신번호", "내용" }, { "010-5252-1111", "02-555-1234", text }, { "010-5252-3333", "02-555-1234", "짧은 안내" }, { "010-5252-2222", "02-555-1234", text } };
+            for (int r = 0; r < 4; r++) for (int c = 0; c < 3; c++) ws.Cells[r + 1, c + 1] = rows[r, c];
+            wb.SaveAs(file);
+            using (ExcelLms f = new ExcelLms())
+            {
+                f.Show();
+                PickFile(f, file);
+                f.Click("btnLoadExcel_Click");
+                Assert.Equal(3, ((DataGridView)f.Find("DvExcel")).Rows.Count);
+                f.Find("txtReservationDate").Text = DateTime.Now.ToString("yyyy-MM-dd");
+                f.Click("btnSend_Click");
+                Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+                Assert.Equal("[2 번째 줄, 수신번호 : 010-5252-3333][90byte미만]", ((DataGridView)f.Find("DvSMS")).Rows[0].Cells[0].Value);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M AND callback = '025551234' AND recipient_num IN ('01052521111', '01052522222')",
+                "DataBaseSMS", new SqlParameter("@M", text)));
         }
 
         [Fact]
