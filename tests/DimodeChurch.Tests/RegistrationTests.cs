@@ -446,7 +446,7 @@ namespace DimodeChurch.Tests
                 Assert.Equal("배우자", rows.Rows[1]["RELATIVE"].ToString());
             }
         }
-        [Fact(Skip = "Mono's grid makes no column for the photo (byte[]): DimodeDataGridView needs image columns (NEEDS-areas.txt)")]
+        [Fact(Skip = "Mono's image cell cannot paint a member without a photo (InvalidCastException in DataGridViewCell.Paint), so 새가족관리's search stops there")]
         public void NewFamiliesStepsAreTickedAndSavedAndAnEmptyListIsRefused()
         {
             DataAccess.Execute("DELETE FROM P WHERE ID IN (92040, 92041); INSERT INTO P (ID, HID, NAME, STATE, REGDAY) VALUES (92040, 92040, N'새가', N'새가족', '2001-02-03'), (92041, 92040, N'새나', N'새가족', '2001-02-03')");
