@@ -62,7 +62,7 @@ case "${1:-}" in
   test)
     build
     start_services
-    trap stop_services EXIT
+    trap 'stop_services; [ -n "${XVFB_PID:-}" ] && kill "$XVFB_PID" 2>/dev/null' EXIT
     xvfb
     RUNNER=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
     # the tests keep their registry (mono's lives under $HOME/.mono) apart from the user's
