@@ -10,8 +10,11 @@ RUN=$ROOT/.run
 PORT=${SQLSTANDIN_PORT:-14330}
 DBPORT=${MARIADB_PORT:-13306}
 export MONO_IOMAP=all
-# the program is made for Korean Windows: dates and numbers in the Korean culture
-export LANG=ko_KR.UTF-8
+# a crash of the runtime ends the run at once (no wait on a debugger backtrace)
+export MONO_DEBUG=no-gdb-backtrace
+# the program is made for Korean Windows: dates and numbers in the Korean culture, and its code page
+# (949; here EUC-KR, .ci/run makes the locale), in which the message screens count a Hangul letter as 2 bytes
+export LANG=ko_KR.EUC-KR
 mkdir -p "$RUN"
 
 build() {

@@ -2546,6 +2546,9 @@ CREATE TABLE [STCA] (
     [YEAR] NVARCHAR(4) NOT NULL,
     [DEPT] NVARCHAR(100) NULL,
     [CLASS] NVARCHAR(100) NULL,
+    [GNAME] NVARCHAR(100) NULL, [GNAME1] NVARCHAR(100) NULL, [GNAME2] NVARCHAR(100) NULL, [GNAME3] NVARCHAR(100) NULL, [GNAME4] NVARCHAR(100) NULL,
+    [CODE] NVARCHAR(100) NULL,
+    [AUTH_FLAG] NVARCHAR(5) NULL,
     [UPDATEDATE] DATETIME NULL,
     [W01] NVARCHAR(2) NULL,
     [W02] NVARCHAR(2) NULL,
@@ -3083,6 +3086,38 @@ INSERT INTO TBLDATENEW ([YEAR], DATE1, WETC, ETC) VALUES ('2029', '2029-12-02', 
 INSERT INTO TBLDATENEW ([YEAR], DATE1, WETC, ETC) VALUES ('2029', '2029-12-09', 'W50', '50')
 INSERT INTO TBLDATENEW ([YEAR], DATE1, WETC, ETC) VALUES ('2029', '2029-12-16', 'W51', '51')
 INSERT INTO TBLDATENEW ([YEAR], DATE1, WETC, ETC) VALUES ('2029', '2029-12-23', 'W52', '52')
+-- 2020..2022 (종합출결's calendar opens on its designer's date 2019-12-10 and steps to that month's last Sunday,
+-- 2019-12-29, W01 of 2020).
+INSERT INTO TBLDATENEW ([YEAR], DATE1, WETC, ETC) VALUES
+    ('2020', '2019-12-29', 'W01', '01'), ('2020', '2020-01-05', 'W02', '02'), ('2020', '2020-01-12', 'W03', '03'), ('2020', '2020-01-19', 'W04', '04'), ('2020', '2020-01-26', 'W05', '05'), ('2020', '2020-02-02', 'W06', '06'),
+    ('2020', '2020-02-09', 'W07', '07'), ('2020', '2020-02-16', 'W08', '08'), ('2020', '2020-02-23', 'W09', '09'), ('2020', '2020-03-01', 'W10', '10'), ('2020', '2020-03-08', 'W11', '11'), ('2020', '2020-03-15', 'W12', '12'),
+    ('2020', '2020-03-22', 'W13', '13'), ('2020', '2020-03-29', 'W14', '14'), ('2020', '2020-04-05', 'W15', '15'), ('2020', '2020-04-12', 'W16', '16'), ('2020', '2020-04-19', 'W17', '17'), ('2020', '2020-04-26', 'W18', '18'),
+    ('2020', '2020-05-03', 'W19', '19'), ('2020', '2020-05-10', 'W20', '20'), ('2020', '2020-05-17', 'W21', '21'), ('2020', '2020-05-24', 'W22', '22'), ('2020', '2020-05-31', 'W23', '23'), ('2020', '2020-06-07', 'W24', '24'),
+    ('2020', '2020-06-14', 'W25', '25'), ('2020', '2020-06-21', 'W26', '26'), ('2020', '2020-06-28', 'W27', '27'), ('2020', '2020-07-05', 'W28', '28'), ('2020', '2020-07-12', 'W29', '29'), ('2020', '2020-07-19', 'W30', '30'),
+    ('2020', '2020-07-26', 'W31', '31'), ('2020', '2020-08-02', 'W32', '32'), ('2020', '2020-08-09', 'W33', '33'), ('2020', '2020-08-16', 'W34', '34'), ('2020', '2020-08-23', 'W35', '35'), ('2020', '2020-08-30', 'W36', '36'),
+    ('2020', '2020-09-06', 'W37', '37'), ('2020', '2020-09-13', 'W38', '38'), ('2020', '2020-09-20', 'W39', '39'), ('2020', '2020-09-27', 'W40', '40'), ('2020', '2020-10-04', 'W41', '41'), ('2020', '2020-10-11', 'W42', '42'),
+    ('2020', '2020-10-18', 'W43', '43'), ('2020', '2020-10-25', 'W44', '44'), ('2020', '2020-11-01', 'W45', '45'), ('2020', '2020-11-08', 'W46', '46'), ('2020', '2020-11-15', 'W47', '47'), ('2020', '2020-11-22', 'W48', '48'),
+    ('2020', '2020-11-29', 'W49', '49'), ('2020', '2020-12-06', 'W50', '50'), ('2020', '2020-12-13', 'W51', '51'), ('2020', '2020-12-20', 'W52', '52')
+INSERT INTO TBLDATENEW ([YEAR], DATE1, WETC, ETC) VALUES
+    ('2021', '2020-12-27', 'W01', '01'), ('2021', '2021-01-03', 'W02', '02'), ('2021', '2021-01-10', 'W03', '03'), ('2021', '2021-01-17', 'W04', '04'), ('2021', '2021-01-24', 'W05', '05'), ('2021', '2021-01-31', 'W06', '06'),
+    ('2021', '2021-02-07', 'W07', '07'), ('2021', '2021-02-14', 'W08', '08'), ('2021', '2021-02-21', 'W09', '09'), ('2021', '2021-02-28', 'W10', '10'), ('2021', '2021-03-07', 'W11', '11'), ('2021', '2021-03-14', 'W12', '12'),
+    ('2021', '2021-03-21', 'W13', '13'), ('2021', '2021-03-28', 'W14', '14'), ('2021', '2021-04-04', 'W15', '15'), ('2021', '2021-04-11', 'W16', '16'), ('2021', '2021-04-18', 'W17', '17'), ('2021', '2021-04-25', 'W18', '18'),
+    ('2021', '2021-05-02', 'W19', '19'), ('2021', '2021-05-09', 'W20', '20'), ('2021', '2021-05-16', 'W21', '21'), ('2021', '2021-05-23', 'W22', '22'), ('2021', '2021-05-30', 'W23', '23'), ('2021', '2021-06-06', 'W24', '24'),
+    ('2021', '2021-06-13', 'W25', '25'), ('2021', '2021-06-20', 'W26', '26'), ('2021', '2021-06-27', 'W27', '27'), ('2021', '2021-07-04', 'W28', '28'), ('2021', '2021-07-11', 'W29', '29'), ('2021', '2021-07-18', 'W30', '30'),
+    ('2021', '2021-07-25', 'W31', '31'), ('2021', '2021-08-01', 'W32', '32'), ('2021', '2021-08-08', 'W33', '33'), ('2021', '2021-08-15', 'W34', '34'), ('2021', '2021-08-22', 'W35', '35'), ('2021', '2021-08-29', 'W36', '36'),
+    ('2021', '2021-09-05', 'W37', '37'), ('2021', '2021-09-12', 'W38', '38'), ('2021', '2021-09-19', 'W39', '39'), ('2021', '2021-09-26', 'W40', '40'), ('2021', '2021-10-03', 'W41', '41'), ('2021', '2021-10-10', 'W42', '42'),
+    ('2021', '2021-10-17', 'W43', '43'), ('2021', '2021-10-24', 'W44', '44'), ('2021', '2021-10-31', 'W45', '45'), ('2021', '2021-11-07', 'W46', '46'), ('2021', '2021-11-14', 'W47', '47'), ('2021', '2021-11-21', 'W48', '48'),
+    ('2021', '2021-11-28', 'W49', '49'), ('2021', '2021-12-05', 'W50', '50'), ('2021', '2021-12-12', 'W51', '51'), ('2021', '2021-12-19', 'W52', '52')
+INSERT INTO TBLDATENEW ([YEAR], DATE1, WETC, ETC) VALUES
+    ('2022', '2021-12-26', 'W01', '01'), ('2022', '2022-01-02', 'W02', '02'), ('2022', '2022-01-09', 'W03', '03'), ('2022', '2022-01-16', 'W04', '04'), ('2022', '2022-01-23', 'W05', '05'), ('2022', '2022-01-30', 'W06', '06'),
+    ('2022', '2022-02-06', 'W07', '07'), ('2022', '2022-02-13', 'W08', '08'), ('2022', '2022-02-20', 'W09', '09'), ('2022', '2022-02-27', 'W10', '10'), ('2022', '2022-03-06', 'W11', '11'), ('2022', '2022-03-13', 'W12', '12'),
+    ('2022', '2022-03-20', 'W13', '13'), ('2022', '2022-03-27', 'W14', '14'), ('2022', '2022-04-03', 'W15', '15'), ('2022', '2022-04-10', 'W16', '16'), ('2022', '2022-04-17', 'W17', '17'), ('2022', '2022-04-24', 'W18', '18'),
+    ('2022', '2022-05-01', 'W19', '19'), ('2022', '2022-05-08', 'W20', '20'), ('2022', '2022-05-15', 'W21', '21'), ('2022', '2022-05-22', 'W22', '22'), ('2022', '2022-05-29', 'W23', '23'), ('2022', '2022-06-05', 'W24', '24'),
+    ('2022', '2022-06-12', 'W25', '25'), ('2022', '2022-06-19', 'W26', '26'), ('2022', '2022-06-26', 'W27', '27'), ('2022', '2022-07-03', 'W28', '28'), ('2022', '2022-07-10', 'W29', '29'), ('2022', '2022-07-17', 'W30', '30'),
+    ('2022', '2022-07-24', 'W31', '31'), ('2022', '2022-07-31', 'W32', '32'), ('2022', '2022-08-07', 'W33', '33'), ('2022', '2022-08-14', 'W34', '34'), ('2022', '2022-08-21', 'W35', '35'), ('2022', '2022-08-28', 'W36', '36'),
+    ('2022', '2022-09-04', 'W37', '37'), ('2022', '2022-09-11', 'W38', '38'), ('2022', '2022-09-18', 'W39', '39'), ('2022', '2022-09-25', 'W40', '40'), ('2022', '2022-10-02', 'W41', '41'), ('2022', '2022-10-09', 'W42', '42'),
+    ('2022', '2022-10-16', 'W43', '43'), ('2022', '2022-10-23', 'W44', '44'), ('2022', '2022-10-30', 'W45', '45'), ('2022', '2022-11-06', 'W46', '46'), ('2022', '2022-11-13', 'W47', '47'), ('2022', '2022-11-20', 'W48', '48'),
+    ('2022', '2022-11-27', 'W49', '49'), ('2022', '2022-12-04', 'W50', '50'), ('2022', '2022-12-11', 'W51', '51'), ('2022', '2022-12-18', 'W52', '52'), ('2022', '2022-12-25', 'W53', '53')
 GO
 -- ATT_COMMON_<year>: the barcode check-ins of a year (바코드출석저장 writes, 바코드출석검색 reads).
 CREATE TABLE [ATT_COMMON_2024] (
@@ -3342,7 +3377,9 @@ CREATE TABLE [ATT_SPECIAL] (
     [ID] INT NULL,
     [NAME] NVARCHAR(50) NULL,
     [IODATE] NVARCHAR(20) NULL,
-    [ATTENDANCE] INT NULL
+    [ATTENDANCE] INT NULL,
+    [ETC] NVARCHAR(200) NULL,
+    [GUBUN] NVARCHAR(10) NULL
 )
 GO
 -- education rows moved from an attendance group (출결그룹관리 lists whether a group was moved)
@@ -3361,4 +3398,85 @@ CREATE TABLE [SAMPLE_ATT] (
     [REGDAY] NVARCHAR(20) NULL, [STATE] NVARCHAR(50) NULL, [STATE1] NVARCHAR(50) NULL, [STATE3] NVARCHAR(50) NULL,
     [M1] NVARCHAR(2) NULL, [M2] NVARCHAR(2) NULL, [M3] NVARCHAR(2) NULL, [M4] NVARCHAR(2) NULL, [M5] NVARCHAR(2) NULL, [C1] NVARCHAR(2) NULL, [R1] NVARCHAR(200) NULL
 )
+GO
+-- 출결그룹체크 / 복수검색출결저장: a group's members with their member row, and whether one attended a
+-- group's meeting of a day (GUBUN '1': the group's own attendance) -> '1' / '0'.
+IF OBJECT_ID('VIEW_MultiSeekName_P') IS NOT NULL DROP VIEW [VIEW_MultiSeekName_P]
+GO
+CREATE VIEW [VIEW_MultiSeekName_P] AS
+SELECT N.DEFID, N.U, N.ID, N.SURYOGBN, P.NAME, P.NAMEDISTINCT, P.SEX, P.CVNAME, P.CVNAME1, P.CV, P.BIRTH, P.TEL, P.HANDPHONE, P.TELENC, P.HANDPHONEENC
+FROM [MULTI_SEEK_NAME] N INNER JOIN [P] ON P.ID = N.ID
+GO
+IF OBJECT_ID('dbo.ftnGetAttSpecial') IS NOT NULL DROP FUNCTION [dbo].[ftnGetAttSpecial]
+GO
+CREATE FUNCTION [dbo].[ftnGetAttSpecial] (@ID INT, @DEFID INT, @IODATE NVARCHAR(20), @GUBUN NVARCHAR(10))
+RETURNS NVARCHAR(10)
+AS
+BEGIN
+    RETURN ISNULL((SELECT TOP 1 CAST(ATTENDANCE AS NVARCHAR(10)) FROM [ATT_SPECIAL] WHERE ID = @ID AND DEFID = @DEFID AND IODATE = @IODATE AND GUBUN = @GUBUN ORDER BY U DESC), '0')
+END
+GO
+-- 출결통계 (연령대별 출석 통계): each member's Sunday register rows with the member's age.
+IF OBJECT_ID('P_att') IS NOT NULL DROP VIEW [P_att]
+GO
+CREATE VIEW [P_att] AS
+SELECT P.AGE, A.* FROM [ATT] A INNER JOIN [P] ON P.ID = A.ID
+GO
+-- 주별출석현황, 교구별출석대비현황, 개인별출석현황 (출결.cyromex): register_per_week_<year>, the register as it stood
+-- each week (a row a member a week, date1 = the week's Sunday as in TBLDATENEW), and statistics_register_att, each
+-- workstation's (MYCOMPUTERNAME) work rows of those reports: per week or district, counts per office group a..e.
+IF OBJECT_ID('register_per_week_2024') IS NULL
+CREATE TABLE [register_per_week_2024] ([ID] INT NOT NULL, [NAME] NVARCHAR(100) NULL, [CVNAME] NVARCHAR(100) NULL, [STATE] NVARCHAR(100) NULL,
+    [RANGE] NVARCHAR(100) NULL, [RANGE1] NVARCHAR(100) NULL, [RANGE2] NVARCHAR(100) NULL, [RANGE3] NVARCHAR(100) NULL, [date1] NVARCHAR(10) NOT NULL)
+GO
+IF OBJECT_ID('register_per_week_2025') IS NULL
+CREATE TABLE [register_per_week_2025] ([ID] INT NOT NULL, [NAME] NVARCHAR(100) NULL, [CVNAME] NVARCHAR(100) NULL, [STATE] NVARCHAR(100) NULL,
+    [RANGE] NVARCHAR(100) NULL, [RANGE1] NVARCHAR(100) NULL, [RANGE2] NVARCHAR(100) NULL, [RANGE3] NVARCHAR(100) NULL, [date1] NVARCHAR(10) NOT NULL)
+GO
+IF OBJECT_ID('register_per_week_2026') IS NULL
+CREATE TABLE [register_per_week_2026] ([ID] INT NOT NULL, [NAME] NVARCHAR(100) NULL, [CVNAME] NVARCHAR(100) NULL, [STATE] NVARCHAR(100) NULL,
+    [RANGE] NVARCHAR(100) NULL, [RANGE1] NVARCHAR(100) NULL, [RANGE2] NVARCHAR(100) NULL, [RANGE3] NVARCHAR(100) NULL, [date1] NVARCHAR(10) NOT NULL)
+GO
+IF OBJECT_ID('register_per_week_2027') IS NULL
+CREATE TABLE [register_per_week_2027] ([ID] INT NOT NULL, [NAME] NVARCHAR(100) NULL, [CVNAME] NVARCHAR(100) NULL, [STATE] NVARCHAR(100) NULL,
+    [RANGE] NVARCHAR(100) NULL, [RANGE1] NVARCHAR(100) NULL, [RANGE2] NVARCHAR(100) NULL, [RANGE3] NVARCHAR(100) NULL, [date1] NVARCHAR(10) NOT NULL)
+GO
+IF OBJECT_ID('register_per_week_2028') IS NULL
+CREATE TABLE [register_per_week_2028] ([ID] INT NOT NULL, [NAME] NVARCHAR(100) NULL, [CVNAME] NVARCHAR(100) NULL, [STATE] NVARCHAR(100) NULL,
+    [RANGE] NVARCHAR(100) NULL, [RANGE1] NVARCHAR(100) NULL, [RANGE2] NVARCHAR(100) NULL, [RANGE3] NVARCHAR(100) NULL, [date1] NVARCHAR(10) NOT NULL)
+GO
+IF OBJECT_ID('statistics_register_att') IS NULL
+CREATE TABLE [statistics_register_att] ([MYCOMPUTERNAME] NVARCHAR(100) NOT NULL, [date1] NVARCHAR(10) NULL, [weekname] NVARCHAR(100) NULL, [ord] INT NULL,
+    [range_total] INT NULL, [range1_total] INT NULL, [range1_register] INT NULL,
+    [a_register] INT NULL, [a_att] INT NULL, [a_attw] INT NULL, [a_attf] INT NULL, [b_register] INT NULL, [b_att] INT NULL, [b_attw] INT NULL, [b_attf] INT NULL, [c_register] INT NULL, [c_att] INT NULL, [c_attw] INT NULL, [c_attf] INT NULL, [d_register] INT NULL, [d_att] INT NULL, [d_attw] INT NULL, [d_attf] INT NULL, [e_register] INT NULL, [e_att] INT NULL, [e_attw] INT NULL, [e_attf] INT NULL,
+    [all_register] INT NULL, [all_att] INT NULL, [all_attw] INT NULL, [all_attf] INT NULL)
+GO
+-- 교회학교출결 (UC교회학교출결): the year's pupils (STCA, AUTH_FLAG '1', class GNAME..GNAME3, CODE) with their member row
+-- and their Sunday register row (ATT of the same YEAR, which the screen makes first), and a member's Sunday mark of a day.
+IF OBJECT_ID('VIEW_ATT_STU') IS NOT NULL DROP VIEW [VIEW_ATT_STU]
+GO
+CREATE VIEW [VIEW_ATT_STU] AS
+SELECT S.GNAME, S.GNAME1, S.GNAME2, S.GNAME3, S.CODE, S.AUTH_FLAG, P.NAMEDISTINCT, P.RELATIVE, P.TEL, P.HANDPHONE, P.EMAIL, P.TELENC,
+    P.HANDPHONEENC, P.EMAILENC, P.HID, P.SEX, P.BIRTH, P.STATE, P.STATE1, P.STATE3, P.CORE, A.*
+FROM [STCA] S INNER JOIN [P] ON P.ID = S.ID INNER JOIN [ATT] A ON A.ID = S.ID AND A.[YEAR] = S.[YEAR]
+GO
+IF OBJECT_ID('dbo.ftnAtt1') IS NOT NULL DROP FUNCTION [dbo].[ftnAtt1]
+GO
+CREATE FUNCTION [dbo].[ftnAtt1] (@ID INT, @DATE NVARCHAR(10))
+RETURNS NVARCHAR(2)
+AS
+BEGIN
+    DECLARE @Y NVARCHAR(4), @W NVARCHAR(3)
+    SELECT @Y = [YEAR], @W = WETC FROM [TBLDATENEW] WHERE DATE1 = @DATE
+    RETURN (SELECT TOP 1 CASE @W
+        WHEN 'W01' THEN W01 WHEN 'W02' THEN W02 WHEN 'W03' THEN W03 WHEN 'W04' THEN W04 WHEN 'W05' THEN W05 WHEN 'W06' THEN W06 WHEN 'W07' THEN W07
+        WHEN 'W08' THEN W08 WHEN 'W09' THEN W09 WHEN 'W10' THEN W10 WHEN 'W11' THEN W11 WHEN 'W12' THEN W12 WHEN 'W13' THEN W13 WHEN 'W14' THEN W14
+        WHEN 'W15' THEN W15 WHEN 'W16' THEN W16 WHEN 'W17' THEN W17 WHEN 'W18' THEN W18 WHEN 'W19' THEN W19 WHEN 'W20' THEN W20 WHEN 'W21' THEN W21
+        WHEN 'W22' THEN W22 WHEN 'W23' THEN W23 WHEN 'W24' THEN W24 WHEN 'W25' THEN W25 WHEN 'W26' THEN W26 WHEN 'W27' THEN W27 WHEN 'W28' THEN W28
+        WHEN 'W29' THEN W29 WHEN 'W30' THEN W30 WHEN 'W31' THEN W31 WHEN 'W32' THEN W32 WHEN 'W33' THEN W33 WHEN 'W34' THEN W34 WHEN 'W35' THEN W35
+        WHEN 'W36' THEN W36 WHEN 'W37' THEN W37 WHEN 'W38' THEN W38 WHEN 'W39' THEN W39 WHEN 'W40' THEN W40 WHEN 'W41' THEN W41 WHEN 'W42' THEN W42
+        WHEN 'W43' THEN W43 WHEN 'W44' THEN W44 WHEN 'W45' THEN W45 WHEN 'W46' THEN W46 WHEN 'W47' THEN W47 WHEN 'W48' THEN W48 WHEN 'W49' THEN W49
+        WHEN 'W50' THEN W50 WHEN 'W51' THEN W51 WHEN 'W52' THEN W52 WHEN 'W53' THEN W53 END
+        FROM [ATT] WHERE ID = @ID AND [YEAR] = @Y)
+END
 GO

@@ -495,3 +495,121 @@ GO
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'ERECEIPT' AND COLUMN_NAME = 'RIMAGE1')
 ALTER TABLE [ERECEIPT] ADD [RIMAGE1] VARBINARY(MAX) NULL, [RIMAGE2] VARBINARY(MAX) NULL, [RIMAGE3] VARBINARY(MAX) NULL
 GO
+-- 구역예배현황: the cell meetings (one row a meeting of a cell RANGE/RANGE1/RANGE2 on MEETINGDAY 'yyyy-MM-dd', ATTCOUNT present).
+IF OBJECT_ID('WEEKLYCELL') IS NULL
+CREATE TABLE [WEEKLYCELL] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [RANGE] NVARCHAR(100) NULL,
+    [RANGE1] NVARCHAR(100) NULL,
+    [RANGE2] NVARCHAR(100) NULL,
+    [MEETINGDAY] NVARCHAR(10) NULL,
+    [ATTCOUNT] INT NULL
+)
+GO
+-- The code (GROUP1.ID) of a group by its names at a depth in a year; orders lists by the groups' codes.
+IF OBJECT_ID('ftnGetGcode') IS NOT NULL DROP FUNCTION [dbo].[ftnGetGcode]
+GO
+CREATE FUNCTION [dbo].[ftnGetGcode] (@S1 NVARCHAR(100), @S2 NVARCHAR(100), @S3 NVARCHAR(100), @S4 NVARCHAR(100), @YEAR NVARCHAR(4), @DEPTH INT)
+RETURNS BIGINT
+AS
+BEGIN
+    DECLARE @R BIGINT
+    SELECT TOP 1 @R = ID FROM GROUP1
+    WHERE [YEAR] = @YEAR AND DEPTH = @DEPTH AND SECTION1 = @S1
+      AND (@DEPTH < 2 OR SECTION2 = @S2) AND (@DEPTH < 3 OR SECTION3 = @S3) AND (@DEPTH < 4 OR SECTION4 = @S4)
+    ORDER BY ID
+    RETURN @R
+END
+GO
+-- 섬김그룹체크/통계: '1' when the member was checked present in the service group on the day (ATT_SERVICE of that kind), else '0'.
+IF OBJECT_ID('ftnGetAttService') IS NOT NULL DROP FUNCTION [dbo].[ftnGetAttService]
+GO
+CREATE FUNCTION [dbo].[ftnGetAttService] (@ID INT, @DEFID INT, @IODATE NVARCHAR(20), @GUBUN NVARCHAR(5))
+RETURNS NVARCHAR(5)
+AS
+BEGIN
+    DECLARE @R NVARCHAR(5)
+    SELECT TOP 1 @R = CAST(ATTENDANCE AS NVARCHAR(5)) FROM ATT_SERVICE
+    WHERE ID = @ID AND DEFID = @DEFID AND IODATE = @IODATE AND GUBUN = @GUBUN
+    ORDER BY U DESC
+    RETURN ISNULL(@R, '0')
+END
+GO
+-- 항존직후보교육과정1 scores each member's courses into P (e_essential* the basic ones, e_select* the optional ones,
+-- smaeduList / smarglist the lists of them); 당회추천, 조건부추천 and 교육이수검색 read them and copy them to Hangjonjik_target.
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'P' AND COLUMN_NAME = 'e_essential')
+ALTER TABLE [P] ADD [e_essential] INT NULL, [e_essential1] INT NULL, [e_essential2] INT NULL, [e_essential3] INT NULL, [e_essential_range] INT NULL,
+    [e_select] INT NULL, [e_select1] INT NULL, [e_select2] INT NULL, [e_select3] INT NULL, [e_select4] INT NULL, [e_select5] INT NULL,
+    [e_select6] INT NULL, [e_select7] INT NULL, [e_select_range] INT NULL, [smaeduList] NVARCHAR(MAX) NULL, [smarglist] NVARCHAR(MAX) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'Hangjonjik_target' AND COLUMN_NAME = 'songcnt')
+ALTER TABLE [Hangjonjik_target] ADD [songcnt] INT NULL, [missioncnt] INT NULL, [E_SCORE] INT NULL, [S_SCORE] INT NULL, [E_SCORE_RANGE] INT NULL, [S_SCORE_RANGE] INT NULL,
+    [smaeduList] NVARCHAR(MAX) NULL, [smarglist] NVARCHAR(MAX) NULL
+GO
+-- 시상등록 / 시상검색: the awards given to members (GUBUN 'CS'), one row each, on MeetingDay 'yyyy-MM-dd' by Pastor.
+IF OBJECT_ID('AWARDPRIZE') IS NULL
+CREATE TABLE [AWARDPRIZE] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NULL,
+    [NAME] NVARCHAR(50) NULL,
+    [Pastor] NVARCHAR(50) NULL,
+    [PASTORID] INT NULL,
+    [GUBUN] NVARCHAR(10) NULL,
+    [MeetingDay] NVARCHAR(10) NULL,
+    [PrayingTitle] NVARCHAR(MAX) NULL,
+    [PrayPart] NVARCHAR(50) NULL,
+    [DELETE_FLAG] NVARCHAR(1) NULL
+)
+GO
+-- 구역예배현황상세리스트: the Sundays of the year (no = the week, its register column W<no>), as TBLDATENEW holds them.
+IF OBJECT_ID('TBLDATE') IS NULL
+CREATE TABLE [TBLDATE] (
+    [no] INT NOT NULL,
+    [year] NVARCHAR(4) NOT NULL,
+    [date1] NVARCHAR(50) NULL,
+    [WETC] NVARCHAR(50) NULL
+)
+GO
+INSERT INTO [TBLDATE] ([no], [year], [date1], [WETC])
+SELECT CAST(N.ETC AS INT), N.[YEAR], N.DATE1, N.WETC FROM TBLDATENEW N
+WHERE NOT EXISTS (SELECT 1 FROM [TBLDATE] D WHERE D.date1 = N.DATE1)
+GO
+-- 구역예배현황상세리스트: the cell-worship register (ATT_S) with the member's cell, office and state.
+IF OBJECT_ID('P_ATT_S') IS NOT NULL DROP VIEW [P_ATT_S]
+GO
+CREATE VIEW [P_ATT_S] AS
+SELECT P.NAMEDISTINCT, P.CVNAME, P.CVNAME1, P.[STATE], P.STATE1, P.SEX, P.[RANGE], P.RANGE1, P.RANGE2, P.RANGE3, A.*
+FROM [ATT_S] A INNER JOIN [P] ON P.ID = A.ID
+GO
+-- 직분자검색 / 신규직분자추천 and the family search read each member's resident number (PERSNALIDENC, encrypted) from
+-- JUMINLIST; the main window creates the table only when it is missing.
+IF OBJECT_ID('JUMINLIST') IS NULL
+CREATE TABLE [JUMINLIST] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NOT NULL,
+    [PERSNALID] VARBINARY(255) NULL,
+    [PERSNALIDENC] VARBINARY(255) NULL
+)
+GO
+-- 공동체관리: each cell's traits for a year (GID its GROUP1 code; meeting day, time, age, kind, count, place, whether it meets).
+IF OBJECT_ID('GROUP1_MANAGER') IS NULL
+CREATE TABLE [GROUP1_MANAGER] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [GID] BIGINT NULL,
+    [YEAR] INT NULL,
+    [SECTION1] NVARCHAR(100) NULL,
+    [SECTION2] NVARCHAR(100) NULL,
+    [SECTION3] NVARCHAR(100) NULL,
+    [SECTION4] NVARCHAR(100) NULL,
+    [SECTION5] NVARCHAR(100) NULL,
+    [INSERTDATE] DATETIME NULL,
+    [UPDATEDATE] DATETIME NULL,
+    [WEEKMEET] NVARCHAR(50) NULL,
+    [TIMEMEET] NVARCHAR(50) NULL,
+    [AGEMEET] NVARCHAR(50) NULL,
+    [FMEET] NVARCHAR(50) NULL,
+    [ONMEET] NVARCHAR(50) NULL,
+    [MANAGERMEET] NVARCHAR(100) NULL,
+    [ETCMEET] NVARCHAR(50) NULL
+)
+GO

@@ -306,3 +306,13 @@ UPDATE GROUPMENUPROGRAM SET PROGRAMID = 'InsertOrganization'
 WHERE SUBSYSTEMNO = 1 AND PROGRAMFORMNAME = N'활동입력'
   AND CATEGORYNO IN (SELECT CATEGORYNO FROM MENUCATEGORY WHERE CATEGORYNAMESPACE = N'활동')
 GO
+-- The screens check their neighbours' rights by these PROGRAMIDs (ExtUtil.isPerm): 섬김그룹관리메인 and the service-group
+-- screens' buttons, and 교육 screens opening 교육이수자입력.
+UPDATE MENUPROGRAM SET PROGRAMID = CASE PROGRAMFORMNAME WHEN N'섬김그룹관리' THEN 'ServiceSpecialDef' WHEN N'섬김그룹관리대상자입력' THEN 'ServiceSpecialPerson'
+    WHEN N'섬김그룹권한설정' THEN 'ServiceSpecialPermission' WHEN N'섬김그룹통계' THEN 'ServiceSpecialStatistic' WHEN N'섬김그룹체크' THEN 'ServiceSpecial' ELSE 'InsertEducation' END
+WHERE SUBSYSTEMNO = 1 AND PROGRAMFORMNAME IN (N'섬김그룹관리', N'섬김그룹관리대상자입력', N'섬김그룹권한설정', N'섬김그룹통계', N'섬김그룹체크', N'교육이수자입력')
+GO
+UPDATE GROUPMENUPROGRAM SET PROGRAMID = CASE PROGRAMFORMNAME WHEN N'섬김그룹관리' THEN 'ServiceSpecialDef' WHEN N'섬김그룹관리대상자입력' THEN 'ServiceSpecialPerson'
+    WHEN N'섬김그룹권한설정' THEN 'ServiceSpecialPermission' WHEN N'섬김그룹통계' THEN 'ServiceSpecialStatistic' WHEN N'섬김그룹체크' THEN 'ServiceSpecial' ELSE 'InsertEducation' END
+WHERE SUBSYSTEMNO = 1 AND PROGRAMFORMNAME IN (N'섬김그룹관리', N'섬김그룹관리대상자입력', N'섬김그룹권한설정', N'섬김그룹통계', N'섬김그룹체크', N'교육이수자입력')
+GO

@@ -100,22 +100,22 @@ namespace SqlServerStandIn
         static readonly string[] HelperSql = {
             "CREATE DATABASE IF NOT EXISTS mssql CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci",
             @"CREATE OR REPLACE VIEW mssql.objects AS
-                SELECT TABLE_NAME AS name, CRC32(CONCAT(TABLE_SCHEMA,'.',TABLE_NAME)) AS object_id, CASE WHEN TABLE_TYPE='VIEW' THEN 'V' ELSE 'U' END AS type,
+                SELECT TABLE_NAME AS name, CRC32(LOWER(CONCAT(TABLE_SCHEMA,'.',TABLE_NAME))) AS object_id, CASE WHEN TABLE_TYPE='VIEW' THEN 'V' ELSE 'U' END AS type,
                        CASE WHEN TABLE_TYPE='VIEW' THEN 'VIEW' ELSE 'USER_TABLE' END AS type_desc, 1 AS schema_id, CREATE_TIME AS create_date, IFNULL(UPDATE_TIME, CREATE_TIME) AS modify_date
                 FROM information_schema.TABLES WHERE TABLE_SCHEMA = DATABASE()
                 UNION ALL
-                SELECT ROUTINE_NAME, CRC32(CONCAT(ROUTINE_SCHEMA,'.',ROUTINE_NAME)), CASE WHEN ROUTINE_TYPE='PROCEDURE' THEN 'P' ELSE 'FN' END,
+                SELECT ROUTINE_NAME, CRC32(LOWER(CONCAT(ROUTINE_SCHEMA,'.',ROUTINE_NAME))), CASE WHEN ROUTINE_TYPE='PROCEDURE' THEN 'P' ELSE 'FN' END,
                        CASE WHEN ROUTINE_TYPE='PROCEDURE' THEN 'SQL_STORED_PROCEDURE' ELSE 'SQL_SCALAR_FUNCTION' END, 1, CREATED, LAST_ALTERED
                 FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE()
                 UNION ALL
-                SELECT TRIGGER_NAME, CRC32(CONCAT(TRIGGER_SCHEMA,'.',TRIGGER_NAME)), 'TR', 'SQL_TRIGGER', 1, CREATED, CREATED
+                SELECT TRIGGER_NAME, CRC32(LOWER(CONCAT(TRIGGER_SCHEMA,'.',TRIGGER_NAME))), 'TR', 'SQL_TRIGGER', 1, CREATED, CREATED
                 FROM information_schema.TRIGGERS WHERE TRIGGER_SCHEMA = DATABASE()",
             "CREATE OR REPLACE VIEW mssql.tables AS SELECT * FROM mssql.objects WHERE type = 'U'",
             "CREATE OR REPLACE VIEW mssql.views AS SELECT * FROM mssql.objects WHERE type = 'V'",
             "CREATE OR REPLACE VIEW mssql.procedures AS SELECT * FROM mssql.objects WHERE type = 'P'",
             "CREATE OR REPLACE VIEW mssql.sysobjects AS SELECT name, object_id AS id, type AS xtype, type, create_date AS crdate FROM mssql.objects",
             "CREATE OR REPLACE VIEW mssql.databases AS SELECT SCHEMA_NAME AS name, CRC32(SCHEMA_NAME) AS database_id FROM information_schema.SCHEMATA",
-            @"CREATE OR REPLACE VIEW mssql.columns AS SELECT CRC32(CONCAT(TABLE_SCHEMA,'.',TABLE_NAME)) AS object_id, COLUMN_NAME AS name, ORDINAL_POSITION AS column_id
+            @"CREATE OR REPLACE VIEW mssql.columns AS SELECT CRC32(LOWER(CONCAT(TABLE_SCHEMA,'.',TABLE_NAME))) AS object_id, COLUMN_NAME AS name, ORDINAL_POSITION AS column_id
                 FROM information_schema.COLUMNS WHERE TABLE_SCHEMA = DATABASE()",
             @"CREATE OR REPLACE FUNCTION mssql.object_id(n VARCHAR(500), cur VARCHAR(200)) RETURNS BIGINT READS SQL DATA
               BEGIN
@@ -128,7 +128,7 @@ namespace SqlServerStandIn
                 IF EXISTS (SELECT 1 FROM information_schema.TABLES WHERE TABLE_SCHEMA = s AND TABLE_NAME = t)
                    OR EXISTS (SELECT 1 FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = s AND ROUTINE_NAME = t)
                    OR EXISTS (SELECT 1 FROM information_schema.TRIGGERS WHERE TRIGGER_SCHEMA = s AND TRIGGER_NAME = t) THEN
-                  RETURN CRC32(CONCAT(s, '.', t));
+                  RETURN CRC32(LOWER(CONCAT(s, '.', t)));
                 END IF;
                 RETURN NULL;
               END",

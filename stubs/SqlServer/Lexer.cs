@@ -67,7 +67,7 @@ namespace SqlServerStandIn
                     int j = s.IndexOf(']', i + 1);
                     while (j >= 0 && j + 1 < n && s[j + 1] == ']') j = s.IndexOf(']', j + 2);
                     if (j < 0) j = n - 1;
-                    t = new Tok(T.Ident, s.Substring(i + 1, j - i - 1).Replace("]]", "]")); i = j + 1;
+                    t = new Tok(T.Ident, s.Substring(i + 1, j - i - 1).Replace("]]", "]").TrimEnd(' ')); i = j + 1;   // SQL Server drops trailing spaces: [msg_status ]
                 }
                 else if (c == '"' || c == '`')
                 {

@@ -404,6 +404,9 @@ namespace SqlServerStandIn
                 case "HOST_NAME": return L("@@hostname");
                 case "ERROR_MESSAGE": return L("@mssql_error_message");
                 case "ERROR_NUMBER": return L("@mssql_error_number");
+                case "ISDATE":   // 1 when the value reads as a valid date or date and time, else 0
+                    if (k == 1) return Paren(L("CASE WHEN CAST(", Paren(A(0)), " AS DATETIME) IS NULL THEN 0 ELSE 1 END"));
+                    break;
                 case "SUBSTRING":
                     if (k == 3)
                     {
@@ -601,7 +604,7 @@ namespace SqlServerStandIn
                 var left = Select(t.GetRange(0, un), c);
                 var right = Select(t.GetRange(next, t.Count - next), c);
                 left.AddRange(t.GetRange(un, next - un)); left.AddRange(right);
-                return left;
+                return UnionOrder(left);
             }
             var r = new List<Tok>(t);
             int sel = FindTop(r, z => z.Is("SELECT"));
@@ -609,7 +612,7 @@ namespace SqlServerStandIn
             // WITH cte AS (...) SELECT
             List<Tok> head = r.GetRange(0, sel);
             if (head.Count > 0) head = Expr(head, c);
-            var body = r.GetRange(sel, r.Count - sel);
+            var body = OuterApply(r.GetRange(sel, r.Count - sel));
             string limit = null;
             int p = 1;
             if (p < body.Count && body[p].IsAny("DISTINCT", "ALL")) p++;
@@ -656,7 +659,7 @@ namespace SqlServerStandIn
                 // expression AS 'alias' stays (MariaDB takes string aliases)
                 list.AddRange(Expr(it, c));
             }
-            var rest = body.GetRange(listEnd, body.Count - listEnd);
+            var rest = HavingAliases(body.GetRange(listEnd, body.Count - listEnd), items);
             // SELECT ... INTO #tmp FROM  -> handled by the executor (CREATE TEMPORARY TABLE .. AS)
             var restOut = Expr(rest, c);
             var o = new List<Tok>();
@@ -674,6 +677,90 @@ namespace SqlServerStandIn
             o.AddRange(restOut);
             if (limit != null) { o.Add(W("LIMIT")); o.AddRange(Lexer.Gen(limit)); }
             return o;
+        }
+
+        /// <summary>src OUTER APPLY (SELECT TOP 1 cols FROM .. ORDER BY ..) AS bb: MariaDB has neither APPLY nor LATERAL, so
+        /// the apply goes and each bb.col becomes (SELECT TOP 1 col FROM .. ORDER BY ..), a correlated subquery that gives NULL
+        /// where no row matches, as OUTER APPLY does. Only the one-row form (TOP 1) is rewritten.</summary>
+        static List<Tok> OuterApply(List<Tok> body)
+        {
+            int k;
+            while ((k = FindTop(body, z => z.Is("OUTER"))) > 0 && k + 3 < body.Count && body[k + 1].Is("APPLY") && body[k + 2].IsOp("(")
+                   && body[k + 3].Is("SELECT") && k + 5 < body.Count && body[k + 4].Is("TOP"))
+            {
+                int cl = Close(body, k + 2);
+                var inner = body.GetRange(k + 3, cl - k - 3);
+                int q = inner[2].IsOp("(") ? Close(inner, 2) + 1 : 3;
+                if (Lexer.Render(inner.GetRange(2, q - 2)).Trim('(', ')', ' ') != "1") break;
+                int end = cl + 1;
+                if (end < body.Count && body[end].Is("AS")) end++;
+                if (end >= body.Count || !body[end].IsName) break;
+                string alias = body[end].Text;
+                int from = FindTop(inner, z => z.Is("FROM"), q);
+                if (from < 0) break;
+                var cols = new Dictionary<string, List<Tok>>(StringComparer.OrdinalIgnoreCase);
+                foreach (var it in SplitCommas(inner.GetRange(q, from - q)))
+                {
+                    if (it.Count == 0) continue;
+                    bool named = it.Count >= 2 && it[^1].IsName && (it[^2].Is("AS") || !it[^2].IsOp("."));
+                    cols[it[^1].Text] = named ? it.GetRange(0, it.Count - (it[^2].Is("AS") ? 2 : 1)) : it;
+                }
+                var rest = inner.GetRange(from, inner.Count - from);
+                body.RemoveRange(k, end + 1 - k);
+                for (int i = 0; i + 2 < body.Count; i++)
+                    if (body[i].IsName && body[i].Text.Equals(alias, StringComparison.OrdinalIgnoreCase) && body[i + 1].IsOp(".") && cols.TryGetValue(body[i + 2].Text, out var e))
+                    {
+                        var sub = L(O("("), inner.GetRange(0, q), e, rest, O(")")).Select(z => z.Clone()).ToList();
+                        body.RemoveRange(i, 3); body.InsertRange(i, sub); i += sub.Count - 1;
+                    }
+            }
+            return body;
+        }
+
+        /// <summary>HAVING that repeats a select item's expression over the grouped columns (SQL Server takes it; MariaDB
+        /// can't see those columns there): each such expression in HAVING becomes the item's alias.</summary>
+        static List<Tok> HavingAliases(List<Tok> rest, List<List<Tok>> items)
+        {
+            int h = FindTop(rest, z => z.Is("HAVING"));
+            if (h < 0) return rest;
+            int end = FindTop(rest, z => z.IsAny("ORDER", "UNION", "OPTION", "FOR"), h + 1);
+            if (end < 0) end = rest.Count;
+            bool Same(Tok a, Tok b) => a.Kind == b.Kind && string.Equals(a.Text, b.Text, StringComparison.OrdinalIgnoreCase);
+            var r = new List<Tok>(rest);
+            foreach (var it in items.Where(z => z.Count >= 5 && z[^2].Is("AS") && z[^1].Kind != T.Op).OrderByDescending(z => z.Count))
+            {
+                var e = it.GetRange(0, it.Count - 2);
+                for (int i = h + 1; i + e.Count <= end; i++)
+                    if (Enumerable.Range(0, e.Count).All(k => Same(r[i + k], e[k])))
+                    {
+                        var alias = new Tok(T.Ident, it[^1].Text) { Space = r[i].Space };
+                        r.RemoveRange(i, e.Count); r.Insert(i, alias); end -= e.Count - 1;
+                    }
+            }
+            return r;
+        }
+
+        /// <summary>The ORDER BY that ends a UNION names the result's columns; SQL Server takes them table-qualified
+        /// (t.col, matched to the first SELECT's columns), MariaDB refuses: the qualifiers go.</summary>
+        static List<Tok> UnionOrder(List<Tok> r)
+        {
+            int ob = -1, d = 0;
+            for (int i = 0; i + 1 < r.Count; i++)
+            {
+                if (r[i].IsOp("(")) d++;
+                else if (r[i].IsOp(")")) d--;
+                else if (d == 0 && r[i].Is("ORDER") && r[i + 1].Is("BY")) ob = i;
+            }
+            if (ob < 0) return r;
+            d = 0;
+            for (int i = ob + 2; i + 2 < r.Count; i++)
+            {
+                if (r[i].IsOp("(")) d++;
+                else if (r[i].IsOp(")")) d--;
+                else if (d == 0 && r[i].IsName && r[i + 1].IsOp(".") && r[i + 2].IsName && (i == ob + 2 || r[i - 1].IsOp(",")))
+                { var x = r[i + 2]; x.Space = r[i].Space; r.RemoveRange(i, 2); }
+            }
+            return r;
         }
 
         public static List<Tok> Update(List<Tok> t, Ctx c)

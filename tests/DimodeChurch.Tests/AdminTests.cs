@@ -15,9 +15,10 @@ using Xunit;
 namespace DimodeChurch.Tests
 {
     /// <summary>
-    /// Administration (관리자, 사용자): menu groups and copying their rights, a user's own password
-    /// change and the next login, the work-history log and the data backup, each through the
-    /// screen's own handlers; message boxes are recorded instead of shown.
+    /// Administration, settings and common dialogs (관리자, 설정, 사용자, 공통): users, groups, menus and
+    /// rights, passwords and the next login, the work-history log, backups, report templates, the
+    /// settings screens and the dialogs other screens open, each through the screen's own handlers;
+    /// message boxes are recorded instead of shown.
     /// </summary>
     public class AdminTests
     {
@@ -94,6 +95,73 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
         class Backup : 데이터백업
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class AreaNames : DimodeChurch.Forms.설정.구역명칭정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class UserGroups : 사용자별그룹설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class Menus : 메뉴관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class BatchMain : Main
+        {
+            public DialogResult Answer = DialogResult.OK;
+            public override DialogResult ConfirmMessage(string msg) { return Answer; }
+        }
+
+        class AreaCodes : DimodeChurch.Forms.설정.구역코드정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class Zips : 우편번호설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class Addresses : DimodeChurch.Forms.설정.주소변환
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class DbControl : DimodeChurch.Forms.설정.디비컨트롤
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class Societies : DimodeChurch.Forms.설정.전도회정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class SmartYoram : DimodeChurch.Forms.설정.스마트요람권한설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class AreaRights : DimodeChurch.Forms.관리자.직책별권한.구역
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
@@ -621,6 +689,417 @@ namespace DimodeChurch.Tests
             만나이계산기_BirthRange(31, 30, new DateTime(2026, 3, 1), true, out s, out e);
             Assert.Equal(new DateTime(1996, 1, 1), s);
             Assert.Equal(new DateTime(1997, 12, 31), e);
+        }
+
+        [Fact]
+        public void AreaNamesAreSavedForTheWholeChurchAndAWrongDepthIsRefused()
+        {
+            Type t = typeof(DimodeChurch.Forms.설정.구역명칭정의);
+            Constants.StDf.FillStephenDefine(DateTime.Today.Year.ToString()); // as at login
+            DataSet before = new DataSet();
+            DataAccess.GetDataSet(ref before, "SELECT * FROM RDNAMEDEF", CommandType.Text, "");
+            try
+            {
+                using (AreaNames form = new AreaNames())
+                {
+                    AnswerInstallPassword();
+                    form.Show();
+                    Control depth = Field<Control>(form, t, "txtTrangeDepth"), save = Field<Control>(form, t, "btnSave");
+                    string was = depth.Text;
+                    depth.Text = "5";
+                    Run(form, t, "btnSave_Click", save, EventArgs.Empty);
+                    Assert.Contains("교구 설정 단계 지정이 잘 못 되었습니다. ", Messages);
+                    depth.Text = was;
+                    // the numbers a church keeps here (the seed leaves them unset)
+                    foreach (string b in new[] { "txtTSCHOOLCODEFROM", "txtTSCHOOLCODETO", "txtTYOUTHCODEFROM", "txtTYOUTHCODETO", "txtTSCHOOLBUDEPTH", "txtTSCHOOLBANDEPTH", "txtTENONE", "txtTENONE1", "txtTHANKYOU", "txtMISSION", "txtCON", "txtTHOUSANDBURNT" })
+                        if (Field<Control>(form, t, b).Text == "") Field<Control>(form, t, b).Text = "0";
+                    foreach (string n in new[] { "셀", "목장" })
+                    {
+                        Field<Control>(form, t, "txtTRANGE2NAME").Text = n;
+                        Run(form, t, "btnSave_Click", save, EventArgs.Empty);
+                        Assert.Equal(n, Scalar("SELECT TRANGE2NAME FROM RDNAMEDEF"));
+                    }
+                    Assert.Contains("변경사항이 적용되었으니 다시 로그인 부탁 드립니다.", Messages);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+                // the other names went back as they were
+                DataSet after = new DataSet();
+                DataAccess.GetDataSet(ref after, "SELECT * FROM RDNAMEDEF", CommandType.Text, "");
+                foreach (string c in new[] { "TRANGENAME", "TRANGE1NAME", "RANGEDEPTH", "TRANGECODEFROM", "TRANGECODETO", "TSCHOOLNAME", "TYOUTHNAME", "CMEMBERSQL" })
+                    Assert.Equal(Convert.ToString(before.Tables[0].Rows[0][c]), Convert.ToString(after.Tables[0].Rows[0][c]));
+            }
+            finally
+            {
+                List<string> set = new List<string>();
+                List<SqlParameter> values = new List<SqlParameter>();
+                foreach (DataColumn c in before.Tables[0].Columns)
+                {
+                    set.Add("[" + c.ColumnName + "] = @P" + values.Count);
+                    values.Add(new SqlParameter("@P" + values.Count, before.Tables[0].Rows[0][c]));
+                }
+                Exec("UPDATE RDNAMEDEF SET " + string.Join(", ", set), values.ToArray());
+                Constants.StDf.FillStephenDefine(DateTime.Today.Year.ToString());
+            }
+        }
+
+        [Fact]
+        public void UsersAreMovedIntoAGroupTogetherAndTakenOutOfIt()
+        {
+            AddUser("grp981", "Group#1981");
+            AddUser("grp982", "Group#1982");
+            Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME = N'구역장모임'; INSERT INTO MENUGROUPINFO (SUBSYSTEMNO, GROUPNO, GROUPNAME, PERMCODE) SELECT 1, MAX(GROUPNO) + 1, N'구역장모임', '' FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1");
+            Type t = typeof(사용자별그룹설정);
+            Func<string, object> groupOf = id => Scalar("SELECT GROUPNO FROM MENUGROUPUSER WHERE SUBSYSTEMNO = 1 AND USERID = @U", new SqlParameter("@U", id));
+            using (UserGroups form = new UserGroups())
+            {
+                AnswerInstallPassword();
+                form.Show();
+                DataGridView grid = Field<DataGridView>(form, t, "DvUserInfo");
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboGROUPNAME");
+                Control add = Field<Control>(form, t, "btnNew");
+                grid.ClearSelection();
+                foreach (DataGridViewRow r in grid.Rows)
+                    if (r.Cells["USERID"].Value.ToString().StartsWith("grp98")) r.Selected = true;
+                Assert.Equal(2, grid.SelectedRows.Count);
+                group.SelectedIndex = -1;
+                Run(form, t, "btnNew_Click", add, EventArgs.Empty);
+                Assert.Contains("그룹을 선택해주세요.", Messages);
+                Assert.Equal(1, Convert.ToInt32(groupOf("grp981")));
+
+                group.SelectedIndex = group.FindStringExact("구역장모임");
+                Run(form, t, "btnNew_Click", add, EventArgs.Empty);
+                Assert.Equal(GroupNo("구역장모임"), Convert.ToInt32(groupOf("grp981")));
+                Assert.Equal(GroupNo("구역장모임"), Convert.ToInt32(groupOf("grp982")));
+
+                grid.ClearSelection();
+                Select(grid, "USERID", "grp982");
+                grid.CurrentRow.Selected = true;
+                group.SelectedIndex = group.FindStringExact("구역장모임");
+                Run(form, t, "btnDelete_Click", Field<Control>(form, t, "btnDelete"), EventArgs.Empty);
+                Assert.Null(groupOf("grp982"));
+                Assert.NotNull(groupOf("grp981"));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void MenuCategoriesGetTheirProgramsAndACategoryInUseIsKept()
+        {
+            const string clean = "DELETE FROM MENUPROGRAM WHERE CATEGORYNO IN (SELECT CATEGORYNO FROM MENUCATEGORY WHERE CATEGORYNAME = N'메뉴시험분류'); DELETE FROM MENUCATEGORY WHERE CATEGORYNAME = N'메뉴시험분류'";
+            Exec(clean);
+            Type t = typeof(메뉴관리);
+            try
+            {
+                using (Menus form = new Menus())
+                {
+                    AnswerInstallPassword();
+                    form.Show();
+                    DataGridView categories = Field<DataGridView>(form, t, "DvLv1");
+                    Run(form, t, "btnClearLv1_Click", form, EventArgs.Empty);
+                    Field<Control>(form, t, "txtNameLv1").Text = "메뉴시험분류";
+                    Field<Control>(form, t, "txtCategoryNameSpace").Text = "관리자";
+                    Run(form, t, "btnNewLv1_Click", Field<Control>(form, t, "btnNewLv1"), EventArgs.Empty);
+                    Assert.Equal("메뉴시험분류", categories.CurrentRow.Cells["CATEGORYNAME"].Value.ToString());
+                    foreach (string p in new[] { "그룹관리", "도로명코드설정" })
+                    {
+                        Run(form, t, "d_Click", form, EventArgs.Empty);
+                        Field<Control>(form, t, "txtNameLv2").Text = p;
+                        Field<Control>(form, t, "txtProgramFormName").Text = p;
+                        Field<ComboBox>(form, t, "comboOpenType").SelectedItem = "모달리스";
+                        Run(form, t, "btnNewLv2_Click", Field<Control>(form, t, "btnNewLv2"), EventArgs.Empty);
+                    }
+                    Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM MENUPROGRAM P INNER JOIN MENUCATEGORY C ON C.CATEGORYNO = P.CATEGORYNO WHERE C.CATEGORYNAME = N'메뉴시험분류' AND P.OPENTYPE = N'모달리스'")));
+                    Run(form, t, "btnDeleteLv1_Click", Field<Control>(form, t, "btnDeleteLv1"), EventArgs.Empty);
+                    Assert.Contains("하위 항목이 존재합니다.", Messages);
+                    Assert.NotNull(Scalar("SELECT CATEGORYNO FROM MENUCATEGORY WHERE CATEGORYNAME = N'메뉴시험분류'"));
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+            finally { Exec(clean); }
+        }
+
+        [Fact]
+        public void TheMainWindowsBatchApplyFillsTheSpousesTitlesAndTheRelationOrderOnlyWhenConfirmed()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98401, 98402)");
+            Exec("INSERT INTO P (ID, NAME, STATE, CVNAME, CVNAME1, PARTNERID, RELATIVE) VALUES (98401, N'일괄가', N'교인', N'집사', N'', 98402, N'세대주'); INSERT INTO P (ID, NAME, STATE, CVNAME, CVNAME1, PARTNERID, RELATIVE) VALUES (98402, N'일괄나', N'교인', N'권사', N'', 98401, N'배우자')");
+            Func<int, string, string> get = (id, c) => Convert.ToString(Scalar("SELECT " + c + " FROM P WHERE ID = @ID", new SqlParameter("@ID", id)));
+            using (BatchMain main = new BatchMain())
+            {
+                main.Answer = DialogResult.Cancel;
+                Run(main, typeof(DimodeChurch.Forms.MDIForm), "toolStripButton1_Click", main, EventArgs.Empty);
+                Assert.Equal("", get(98401, "ISNULL(PARTNERCV, '')"));
+                main.Answer = DialogResult.OK;
+                Run(main, typeof(DimodeChurch.Forms.MDIForm), "toolStripButton1_Click", main, EventArgs.Empty);
+            }
+            Assert.Contains("자료 처리가 완료되었습니다.", Messages);
+            Assert.Equal("권사", get(98401, "PARTNERCV"));
+            Assert.Equal("집사", get(98402, "PARTNERCV"));
+            Assert.Equal(Convert.ToString(Scalar("SELECT ORD FROM RELATIVE WHERE NAME = N'배우자' AND DEPTH = 1")), get(98402, "RELAORD"));
+            Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+        }
+
+        [Fact]
+        public void AreaCodesAreSavedAsATreeAndARowNamingTwoLevelsIsRefused()
+        {
+            int year = DateTime.Today.Year - 15; // a year no other test keeps codes in
+            const string clean = "DELETE FROM GROUP1 WHERE [YEAR] = @Y; DELETE FROM GROUP1_BACKUP WHERE [YEAR] = @Y";
+            Exec(clean, new SqlParameter("@Y", year));
+            Type t = typeof(DimodeChurch.Forms.설정.구역코드정의);
+            try
+            {
+                using (AreaCodes form = new AreaCodes())
+                {
+                    AnswerInstallPassword();
+                    form.Show();
+                    Field<DimodeComboBox>(form, t, "cboYears").SelectedItem = year;
+                    DataGridView grid = Field<DataGridView>(form, t, "DvGroupDef");
+                    Assert.Equal(1, grid.Rows.Count); // only the row for a new entry
+                    grid.Rows.Add("가교구", "", "", "", "100000");
+                    grid.Rows.Add("", "가구역", "", "", "100100");
+                    grid.Rows.Add("나교구", "나구역", "", "", "200000");
+                    Control save = Field<Control>(form, t, "btnSave");
+                    Run(form, t, "btnSave_Click", save, EventArgs.Empty);
+                    Assert.Contains("3번째 줄에서 항목을 하나도 입력하지 않거나 두개 이상 입력하셨습니다.", Messages);
+                    Assert.Null(Scalar("SELECT ID FROM GROUP1 WHERE [YEAR] = @Y", new SqlParameter("@Y", year)));
+
+                    grid.Rows[2].Cells["SECTION2"].Value = "";
+                    Run(form, t, "btnSave_Click", save, EventArgs.Empty);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, "SELECT SECTION, DEPTH, SEC1, HASCHILD FROM GROUP1 WHERE [YEAR] = @Y ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
+                Assert.Equal(3, ds.Tables[0].Rows.Count);
+                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
+                Assert.Equal("가교구,1,100000,1", row(0));
+                Assert.Equal("가구역,2,100000,0", row(1));
+                Assert.Equal("나교구,1,200000,0", row(2));
+            }
+            finally { Exec(clean, new SqlParameter("@Y", year)); }
+        }
+
+        [Fact]
+        public void TheHelpWindowOpensOnceFromItsScreenAndClosesWithIt()
+        {
+            Type t = typeof(개인암호변경);
+            OwnPassword form = new OwnPassword();
+            form.Show();
+            Run(form, t, "lblYou_Click", form, EventArgs.Empty);
+            Form first = Field<Form>(form, t, "_frmYou");
+            Assert.True(first.Visible);
+            Run(form, t, "lblYou_Click", form, EventArgs.Empty);
+            Form second = Field<Form>(form, t, "_frmYou");
+            Assert.True(first.IsDisposed);
+            Assert.True(second.Visible);
+            form.Close();
+            Assert.True(second.IsDisposed);
+        }
+
+        [Fact]
+        public void TheLoginBannersDetailOpensInTheImageViewerAndAClickOnThePictureClosesIt()
+        {
+            System.Drawing.Size shown = System.Drawing.Size.Empty;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is 이미지뷰어)
+                    {
+                        timer.Stop();
+                        shown = Field<PictureBox>(f, typeof(이미지뷰어), "pictureBox1").Size;
+                        Run(f, typeof(이미지뷰어), "pictureBox1_Click", f, EventArgs.Empty);
+                        return;
+                    }
+            };
+            using (Login login = new Login())
+            {
+                typeof(로그인).GetField("BannerImageIdx", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(login, 4); // the third banner
+                timer.Start();
+                Run(login, typeof(로그인), "lblBannerDetailView_Click", login, EventArgs.Empty);
+            }
+            object detail = typeof(로그인).Assembly.GetType("DimodeChurch.Properties.Resources").GetProperty("Banner3Detail", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+            Assert.Equal(((System.Drawing.Image)detail).Size, shown);
+            foreach (Form f in Application.OpenForms) Assert.False(f is 이미지뷰어);
+        }
+
+        [Fact]
+        public void ZipCodesAreAddedAndFoundByTheirTownAndATakenCodeIsRefused()
+        {
+            Exec("DELETE FROM ZIP WHERE DONG LIKE N'%시험동'");
+            Type t = typeof(우편번호설정);
+            using (Zips form = new Zips())
+            {
+                form.Show();
+                Action<string, string> add = (zip, dong) =>
+                {
+                    Run(form, t, "CLEAR_Click", form, EventArgs.Empty);
+                    Field<Control>(form, t, "ZIPCODE").Text = zip;
+                    Field<Control>(form, t, "SIDO").Text = "경기도";
+                    Field<Control>(form, t, "GUGUN").Text = "안양시";
+                    Field<Control>(form, t, "DONG").Text = dong;
+                    Run(form, t, "추가_Click", form, EventArgs.Empty);
+                };
+                Field<Control>(form, t, "DONG").Text = "시험동";
+                Run(form, t, "검색_Click", form, EventArgs.Empty); // the list the additions join (none yet)
+                add("99901", "가시험동");
+                add("99902", "나시험동");
+                DataGridView grid = Field<DataGridView>(form, t, "ZIP");
+                Assert.Equal(2, ((DataTable)grid.DataSource).Rows.Count);
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ZIP WHERE DONG LIKE N'%시험동' AND SIDO = N'경기도'")));
+
+                Select(grid, "우편번호", "99902");
+                add("99901", "다시험동");
+                Assert.Contains("중복된 우편 번호가 존재합니다.", Messages);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ZIP WHERE ZIPCODE = '99901'")));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void AddressConversionListsEachOldAddressOnceAndExportsOnlyAfterASearch()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98501, 98502, 98503)");
+            Exec("INSERT INTO P (ID, NAME, STATE, SIDO, GUGUN, DONG) VALUES (98501, N'주소가', N'교인', N'경기도', N'안양시 만안구', N'석수이동'); INSERT INTO P (ID, NAME, STATE, SIDO, GUGUN, DONG) VALUES (98502, N'주소나', N'교인', N'경기도', N'안양시 만안구', N'석수이동'); INSERT INTO P (ID, NAME, STATE, SIDO, GUGUN, DONG) VALUES (98503, N'주소다', N'교인', N'경기도', N'군포시', N'산본일동')");
+            Type t = typeof(DimodeChurch.Forms.설정.주소변환);
+            using (Addresses form = new Addresses())
+            {
+                form.Show();
+                Run(form, t, "btnExport_Click", form, EventArgs.Empty);
+                Assert.Contains("검색을 먼저 해주십시오", Messages);
+
+                Field<RadioButton>(form, t, "rdoSIDO_GUGUN_DONG_BUNJI").Checked = true;
+                Run(form, t, "btnSearch_Click", form, EventArgs.Empty);
+                List<string> listed = new List<string>();
+                foreach (DataRow r in ((DataTable)Field<DataGridView>(form, t, "grdData").DataSource).Rows)
+                    listed.Add(r["이전_전체주소"].ToString());
+                Assert.Single(listed, a => a == "경기도 안양시 만안구 석수이동");
+                Assert.Single(listed, a => a == "경기도 군포시 산본일동");
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void DbControlWritesEachHouseholdsNamesInFamilyOrderOnEveryMember()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98601, 98602)");
+            Exec("INSERT INTO P (ID, NAME, STATE, HID, RELAORD) VALUES (98601, N'가족나', N'교인', 98601, 2); INSERT INTO P (ID, NAME, STATE, HID, RELAORD) VALUES (98602, N'가족가', N'교인', 98601, 1)");
+            Type t = typeof(DimodeChurch.Forms.설정.디비컨트롤);
+            using (Main main = new Main())
+            using (DbControl form = new DbControl())
+            {
+                form.Owner = main; // 디비컨트롤 works for the main window
+                AnswerInstallPassword();
+                form.Show();
+                Run(form, t, "btnFamilyType1_Click", form, EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Messages);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            foreach (int id in new[] { 98601, 98602 })
+                Assert.Equal("가족가,가족나", Scalar("SELECT RAN1 FROM P WHERE ID = @ID", new SqlParameter("@ID", id)));
+        }
+
+        [Fact]
+        public void TheYearChooserPicksTheYearWhoseSocietiesAreImportedAndCancelImportsNothing()
+        {
+            int year = DateTime.Today.Year - 9; // in the chooser's list, and a year no other test keeps codes in
+            const string clean = "DELETE FROM GROUP1 WHERE [YEAR] = @Y; DELETE FROM G_DEF WHERE G1 LIKE N'%선교시험'";
+            Exec(clean, new SqlParameter("@Y", year));
+            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH) VALUES (500100, @Y, N'남선교회', N'1남선교시험', 2); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH) VALUES (500200, @Y, N'여선교회', N'1여선교시험', 2)", new SqlParameter("@Y", year));
+            Func<int> imported = () => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM G_DEF WHERE G1 LIKE N'%선교시험'"));
+            Constants.StDf.FillStephenDefine(year.ToString()); // the society code band, as at login
+            try
+            {
+                using (Societies form = new Societies())
+                {
+                    AnswerInstallPassword();
+                    form.Show();
+                    foreach (DialogResult answer in new[] { DialogResult.Cancel, DialogResult.OK })
+                    {
+                        Timer timer = new Timer { Interval = 100 };
+                        timer.Tick += (s, e) =>
+                        {
+                            foreach (Form f in Application.OpenForms)
+                                if (f is 연도선택)
+                                {
+                                    timer.Stop();
+                                    Field<ComboBox>(f, typeof(연도선택), "cboYear").SelectedItem = year.ToString();
+                                    f.DialogResult = answer;
+                                    return;
+                                }
+                        };
+                        timer.Start();
+                        Run(form, typeof(DimodeChurch.Forms.설정.전도회정의), "btnSearch_Click", form, EventArgs.Empty);
+                        Assert.Equal(answer == DialogResult.OK ? 2 : 0, imported());
+                    }
+                    Assert.Equal("남선교회", Scalar("SELECT G FROM G_DEF WHERE G1 = N'1남선교시험'"));
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+            finally { Exec(clean, new SqlParameter("@Y", year)); }
+        }
+
+        [Fact]
+        public void SmartYoramSettingsAreSavedForTheAppAndReadBackOnTheNextOpening()
+        {
+            Type t = typeof(DimodeChurch.Forms.설정.스마트요람권한설정);
+            foreach (string[] v in new[] { new[] { "등록교인", "C" }, new[] { "재적교인", "CV" } })
+                using (SmartYoram form = new SmartYoram())
+                {
+                    form.Show();
+                    Field<Control>(form, t, "txtTStateName_Y").Text = v[0];
+                    Field<CheckBox>(form, t, "chkCoreChk_Y").Checked = v[1] == "C";
+                    Field<RadioButton>(form, t, "rdoSORTFORM1_" + v[1]).Checked = true;
+                    Run(form, t, "btnSave_Click", form, EventArgs.Empty);
+                    Run(form, t, "btnClose_Click", form, EventArgs.Empty);
+                    Assert.Equal(v[0] + "," + (v[1] == "C" ? 1 : 0) + "," + v[1], Convert.ToString(Scalar("SELECT CONCAT(TSTATENAME, ',', CORECHK, ',', SORTFORM1) FROM YORAMDEF")));
+                }
+            using (SmartYoram form = new SmartYoram())
+            {
+                form.Show();
+                Assert.Equal("재적교인", Field<Control>(form, t, "txtTStateName_Y").Text);
+                Assert.True(Field<RadioButton>(form, t, "rdoSORTFORM1_CV").Checked);
+            }
+            Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+        }
+
+        [Fact]
+        public void RightsByPositionAreAddedPerGradeAndTitleAndAMissingGradeIsRefused()
+        {
+            Exec("DELETE FROM PROOFSET_RANGE WHERE SRVNAME IN (N'구역장', N'권찰')");
+            Type t = typeof(DimodeChurch.Forms.관리자.직책별권한.구역);
+            // each saved row is confirmed in a message window, closed here as its user would
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is IxveNix.Win.DCMessageBox.InfoMessage) { f.Close(); return; }
+            };
+            using (Form host = new 직책별권한정의())
+            {
+                AreaRights part = new AreaRights();
+                host.Controls.Add(part);
+                host.Show();
+                part.ReadyFunction();
+                DimodeComboBox grade = Field<DimodeComboBox>(part, t, "cboProof"), title = Field<DimodeComboBox>(part, t, "cboSRVNAME");
+                title.SelectedIndex = title.FindStringExact("구역장");
+                Run(part, t, "btnAdd_Click", part, EventArgs.Empty);
+                Assert.Contains("error: 등급구분을 설정해주세요.", Messages);
+                Messages.Clear();
+
+                timer.Start();
+                foreach (string[] r in new[] { new[] { "A", "구역장" }, new[] { "B", "권찰" } })
+                {
+                    grade.SelectedItem = r[0];
+                    title.SelectedIndex = title.FindStringExact(r[1]);
+                    Field<CheckBox>(part, t, "chkMOBILE_RANGE_ATT").Checked = r[0] == "A";
+                    Run(part, t, "btnAdd_Click", part, EventArgs.Empty);
+                }
+                timer.Stop();
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                Assert.Equal(2, ((DataTable)Field<DataGridView>(part, t, "grdReport").DataSource).Select("SRVNAME IN ('구역장', '권찰')").Length);
+            }
+            Assert.Equal("A,1", Convert.ToString(Scalar("SELECT CONCAT(PROOF, ',', MOBILE_RANGE_ATT) FROM PROOFSET_RANGE WHERE SRVNAME = N'구역장'")));
+            Assert.Equal("B,", Convert.ToString(Scalar("SELECT CONCAT(PROOF, ',', MOBILE_RANGE_ATT) FROM PROOFSET_RANGE WHERE SRVNAME = N'권찰'")));
         }
 
         static void 만나이계산기_BirthRange(int from, int to, DateTime day, bool korean, out DateTime s, out DateTime e)

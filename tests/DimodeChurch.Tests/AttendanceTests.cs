@@ -95,11 +95,69 @@ namespace DimodeChurch.Tests
         class GroupMembers : 출결그룹관리대상자입력
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
             public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
         class PerPerson : 개인별출석현황
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class Visits : 심방출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class Yedam : 예닮출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class Combined : 종합출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class YearView : 교구별52출결보기
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class AgeStats : 출결통계
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class GroupCheck : 출결그룹체크
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class SeveralNames : 복수검색출결저장
+        {
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class GroupRights : 출결그룹권한설정
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class GroupStats : 출결그룹통계
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class Certificates : 출결수료증인쇄
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class Weekly : 주별출석현황
+        {
             public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
 
@@ -112,7 +170,7 @@ namespace DimodeChurch.Tests
             return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
         }
 
-        static void Run(Form form, Type type, string method, params object[] args)
+        static void Run(Control form, Type type, string method, params object[] args)
         {
             type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
         }
@@ -191,6 +249,7 @@ namespace DimodeChurch.Tests
         [InlineData(typeof(Friday), typeof(금요예배출결), "ATT_F")]
         [InlineData(typeof(Cell), typeof(목장예배출결), "ATT_S")]
         [InlineData(typeof(Youth), typeof(청년출결), "ATT")]
+        [InlineData(typeof(Yedam), typeof(예닮출결), "ATT")]
         public void OtherServicesMarkTwoMembersInTheirOwnRegister(Type recorded, Type form, string table)
         {
             AddMember(98031, "예배가");
@@ -474,6 +533,381 @@ namespace DimodeChurch.Tests
                 Assert.Contains("인쇄가", names);
                 Assert.Contains("인쇄나", names);
                 report.Close();
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void TheVisitRegisterListsTheMembersSearchedInTheMainWindowAndMarksThem()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98191, 98192); INSERT INTO P (ID, NAME, STATE, RANGE) VALUES (98191, N'심방가', N'교인', N'심방출결교구'), (98192, N'심방나', N'교인', N'심방출결교구')");
+            Exec("DELETE FROM ATT WHERE ID IN (98191, 98192)");
+            using (Main main = LogIn())
+            {
+                main.Show();
+                main.ShowResForm("검색결과"); // the members of one area searched in the main window
+                ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                    new ArrayList { new DictionaryEntry("RANGE", "심방출결교구") }, new ArrayList { new DictionaryEntry("ID", "ASC") });
+                using (Visits form = new Visits())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    DataGridView grid = Find<DimodeDataGridView>(form, "DvAttend");
+                    Assert.Equal(2, grid.Rows.Count);
+                    string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
+                    foreach (int id in new[] { 98191, 98192 })
+                    {
+                        grid.CurrentCell = RowOf(grid, id).Cells["C1"];
+                        Run(form, typeof(심방출결), "CallAttend", grid.Columns["C1"].Index, grid);
+                        Assert.Equal("O", Scalar("SELECT " + week + " FROM ATT WHERE ID = @ID AND [YEAR] = @Y", new SqlParameter("@ID", id), new SqlParameter("@Y", SessionYear())));
+                    }
+                    form.FillAttendInfoByResForm();
+                    Assert.Equal("O", RowOf(grid, 98192).Cells["C1"].Value.ToString());
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+        }
+
+        [Fact]
+        public void TheSundaySchoolRegisterMarksTwoPupilsOfTheYear()
+        {
+            AddMember(98201, "학생가");
+            AddMember(98202, "학생나");
+            string year = SessionYear().ToString();
+            Exec("DELETE FROM ATT WHERE ID IN (98201, 98202); DELETE FROM STCA WHERE ID IN (98201, 98202)");
+            Exec("INSERT INTO STCA (ID, NAME, [YEAR], GNAME, CODE, AUTH_FLAG) VALUES (98201, N'학생가', @Y, N'유치부', '1', '1'), (98202, N'학생나', @Y, N'유치부', '2', '1')", new SqlParameter("@Y", year));
+            using (Main main = LogIn())
+            using (교회학교출결 form = new 교회학교출결())
+            {
+                form.Owner = main;
+                form.Show(); // the school register (UC교회학교출결: DEFNAME.UseSTCAAtt is not '1')
+                Type t = typeof(UC교회학교출결);
+                UC교회학교출결 school = Field<UC교회학교출결>(form, typeof(교회학교출결), "uc교회학교출결1");
+                Run(school, t, "MakeAtt"); // as a department picked in its tree: the pupils' rows of the year
+                school.FillAttendInfo();
+                DataGridView grid = Field<DimodeDataGridView>(school, t, "DvAttend");
+                string week = "W" + int.Parse(Field<DimodeTextBox>(school, t, "txtWeek").Text).ToString("00");
+                foreach (int id in new[] { 98201, 98202 })
+                {
+                    grid.CurrentCell = RowOf(grid, id).Cells["C1"];
+                    Run(school, t, "CallAttend", grid.Columns["C1"].Index, grid);
+                    Assert.Equal("O", Scalar("SELECT " + week + " FROM ATT WHERE ID = @ID AND [YEAR] = @Y", new SqlParameter("@ID", id), new SqlParameter("@Y", year)));
+                }
+                school.FillAttendInfo();
+                Assert.Equal("O", RowOf(grid, 98202).Cells["C1"].Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void TheCombinedRegisterMarksTwoMembersInTheWeekPicked()
+        {
+            AddMember(98131, "종합가");
+            AddMember(98132, "종합나");
+            Exec("DELETE FROM ATT WHERE ID IN (98131, 98132)");
+            using (Main main = LogIn())
+            using (Combined form = new Combined())
+            {
+                form.Owner = main;
+                form.Show(); // its calendar opens on December 2019
+                // this week's Sunday picked: a click in another month lands on that month's first Sunday, the next selects the day
+                DimodeMonthCalendar calendar = Find<DimodeMonthCalendar>(form, "monthWeekPicker");
+                DateTime sunday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek);
+                calendar.SetDate(sunday);
+                calendar.SetDate(sunday);
+                Run(form, typeof(종합출결), "monthWeekPicker_DateSelected", calendar, new DateRangeEventArgs(sunday, sunday));
+                form.FillAttendInfo();
+                DataGridView grid = Find<DimodeDataGridView>(form, "DvAttend");
+                string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
+                foreach (int id in new[] { 98131, 98132 })
+                {
+                    grid.CurrentCell = RowOf(grid, id).Cells["C1"];
+                    Run(form, typeof(종합출결), "CallAttend", grid.Columns["C1"].Index, grid);
+                    Assert.Equal("O", Scalar("SELECT " + week + " FROM ATT WHERE ID = @ID AND [YEAR] = @Y", new SqlParameter("@ID", id), new SqlParameter("@Y", sunday.Year)));
+                }
+                form.FillAttendInfo();
+                Assert.Equal("O", RowOf(grid, 98132).Cells["C1"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void TheYearViewShowsEachWeekAndTheYearsCountOfAMember()
+        {
+            AddMember(98091, "연간가");
+            string year = DateTime.Now.Year.ToString();
+            Exec("DELETE FROM ATT WHERE ID = 98091; INSERT INTO ATT (ID, [YEAR], W01, W02, W03) VALUES (98091, @Y, 'O', 'X', 'O')", new SqlParameter("@Y", year));
+            using (Main main = LogIn())
+            using (YearView form = new YearView())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(교구별52출결보기);
+                DimodeComboBox years = Field<DimodeComboBox>(form, t, "cboYear");
+                years.SelectedIndex = years.FindStringExact(year);
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty); // 주일 register, one row a member
+                DataGridViewRow row = RowOf(Field<DimodeDataGridView>(form, t, "DvPersonAttend"), 98091);
+                Assert.Equal("O", row.Cells["W01"].Value.ToString());
+                Assert.Equal("X", row.Cells["W02"].Value.ToString());
+                Assert.Equal("2", row.Cells["ATTTOTAL"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void AgeStatisticsCountOnlyThoseWhoCame()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98101, 98102); INSERT INTO P (ID, NAME, STATE, AGE) VALUES (98101, N'나이가', N'교인', 23), (98102, N'나이나', N'교인', 23)");
+            string year = DateTime.Now.Year.ToString();
+            Exec("DELETE FROM ATT WHERE ID IN (98101, 98102); INSERT INTO ATT (ID, [YEAR], W01) VALUES (98101, @Y, 'O'), (98102, @Y, 'X')", new SqlParameter("@Y", year));
+            using (Main main = LogIn())
+            using (AgeStats form = new AgeStats())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(출결통계);
+                DimodeComboBox years = Field<DimodeComboBox>(form, t, "cboYear");
+                years.SelectedIndex = years.FindStringExact(year);
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty); // the list's first report: by age, a row a week
+                int aged23 = 0;
+                foreach (DataGridViewRow r in Field<DimodeDataGridView>(form, t, "DvStatistic").Rows) aged23 += Convert.ToInt32(r.Cells["23세"].Value);
+                Assert.Equal(1, aged23);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        /// <summary>An attendance group of this year (depth 1) with its members; returns its key U.</summary>
+        static int NewGroup(string name, params int[] ids)
+        {
+            SqlParameter n() => new SqlParameter("@N", name);
+            Exec("DELETE FROM ATT_SPECIAL WHERE DEFID IN (SELECT U FROM MULTI_SEEK_DEF WHERE NAME = @N); DELETE FROM MULTI_SEEK_NAME WHERE DEFID IN (SELECT U FROM MULTI_SEEK_DEF WHERE NAME = @N); DELETE FROM MULTI_SEEK_DEF WHERE NAME = @N", n());
+            Exec("INSERT INTO MULTI_SEEK_DEF (NAME, PID, DEPTH, HASCHILD, PARENTU, USEATTSPECIAL, ATTYEAR, ATTCLOSE) VALUES (@N, 0, 1, 0, 0, 1, @Y, 0)", n(), new SqlParameter("@Y", DateTime.Now.Year.ToString()));
+            int u = Convert.ToInt32(Scalar("SELECT U FROM MULTI_SEEK_DEF WHERE NAME = @N", n()));
+            foreach (int id in ids)
+                Exec("INSERT INTO MULTI_SEEK_NAME (ID, NAME, DEFID) VALUES (@ID, (SELECT NAME FROM P WHERE ID = @ID), @U)", new SqlParameter("@ID", id), new SqlParameter("@U", u));
+            return u;
+        }
+
+        [Fact]
+        public void AGroupsMeetingIsTickedForTwoMembersAndSaved()
+        {
+            AddMember(98111, "체크가");
+            AddMember(98112, "체크나");
+            int u = NewGroup("출결체크그룹", 98111, 98112);
+            using (Main main = LogIn())
+            using (GroupCheck form = new GroupCheck())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(출결그룹체크);
+                // no group chosen: asked for one
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Contains("검색 그룹 항목을 선택해주세요.", Messages);
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboMultiSeekDef");
+                group.SelectedIndex = group.FindStringExact("출결체크그룹");
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "DvMultiSeekName");
+                Assert.Equal(2, grid.Rows.Count);
+                foreach (int id in new[] { 98111, 98112 })
+                {
+                    DataGridViewRow row = RowOf(grid, id);
+                    grid.CurrentCell = row.Cells["CheckBoxAttSpec"];
+                    Run(form, t, "DvMultiSeekName_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["CheckBoxAttSpec"].Index, row.Index));
+                }
+                Run(form, t, "btnSaveAndClose_Click", null, EventArgs.Empty);
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_SPECIAL WHERE DEFID = @U AND ATTENDANCE = 1 AND IODATE = @D",
+                    new SqlParameter("@U", u), new SqlParameter("@D", DateTime.Today.ToString("yyyy-MM-dd")))));
+                Assert.Equal("2", Field<Control>(form, t, "txtAtt").Text); // shown again as present
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void NamesTypedForAGroupAreMarkedPresentAndAnOutsiderIsNotFound()
+        {
+            AddMember(98121, "복수출석가");
+            AddMember(98122, "복수출석나");
+            AddMember(98123, "복수바깥");
+            int u = NewGroup("복수출결그룹", 98121, 98122);
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            using (Main main = LogIn())
+            using (SeveralNames form = new SeveralNames { defid = u.ToString(), attDate = today }) // as 출결그룹체크 opens it
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(복수검색출결저장);
+                DataGridView grid = Field<DataGridView>(form, t, "DvSearch");
+                grid.Rows.Add();
+                string[] typed = { "복수출석가", "복수출석나", "복수바깥" };
+                for (int c = 0; c < typed.Length; c++)
+                {
+                    grid.CurrentCell = grid[c, 0];
+                    grid.CurrentCell.Value = typed[c];
+                    Run(form, t, "DvSearch_CellEndEdit", grid, new DataGridViewCellEventArgs(c, 0));
+                }
+                Assert.Equal("검색 내용이 없습니다.", Field<Control>(form, t, "txtPDetail").Text); // not of the group
+                Run(form, t, "btnSaveAndClose_Click", null, EventArgs.Empty);
+                Assert.Contains("검색한 2명에 대하여 출석 처리를 하시겠습니까?", Messages);
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_SPECIAL WHERE DEFID = @U AND ATTENDANCE = 1 AND IODATE = @D AND ID IN (98121, 98122)",
+                    new SqlParameter("@U", u), new SqlParameter("@D", today))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void TwoMembersGetRightsOnAGroupAndTheSameOneTwiceIsRefused()
+        {
+            AddMember(98141, "권한가");
+            AddMember(98142, "권한나");
+            int u = NewGroup("출결권한그룹");
+            using (Main main = LogIn())
+            using (GroupRights form = new GroupRights())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(출결그룹권한설정);
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboMultiSeekDef");
+                group.SelectedIndex = group.FindStringExact("출결권한그룹");
+                Field<CheckBox>(form, t, "chkR1").Checked = true; // may read the group's attendance
+                foreach (string name in new[] { "권한가", "권한나", "권한가" })
+                {
+                    Control txtName = Field<Control>(form, t, "txtNAME");
+                    txtName.Text = name;
+                    Run(form, t, "txtNAME_Leave", txtName, EventArgs.Empty); // the member found by name
+                    Run(form, t, "btnVisitNew_Click", null, EventArgs.Empty);
+                }
+                Assert.Contains("중복된 사람은 추가될 수 없습니다.", Messages);
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM MULTI_SEEK_RIGHT WHERE DEFID = @U AND R1 = 1 AND ID IN (98141, 98142)", new SqlParameter("@U", u))));
+                Assert.Equal(2, Field<DimodeDataGridView>(form, t, "DvMultiSeekRight").Rows.Count);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void GroupStatisticsCountEachMembersMeetings()
+        {
+            AddMember(98151, "통계가");
+            AddMember(98152, "통계나");
+            int u = NewGroup("출결통계그룹", 98151, 98152);
+            DateTime first = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            foreach (object[] r in new[] { new object[] { 98151, 1 }, new object[] { 98151, 2 }, new object[] { 98152, 2 } })
+                Exec("INSERT INTO ATT_SPECIAL (DEFID, ID, IODATE, ATTENDANCE, ETC, GUBUN) VALUES (@U, @ID, @D, 1, '', '1')",
+                    new SqlParameter("@U", u), new SqlParameter("@ID", r[0]), new SqlParameter("@D", first.AddDays((int)r[1]).ToString("yyyy-MM-dd")));
+            using (Main main = LogIn())
+            using (GroupStats form = new GroupStats())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(출결그룹통계);
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Contains("검색 그룹 항목을 선택해주세요.", Messages); // no group chosen
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboMultiSeekDef");
+                group.SelectedIndex = group.FindStringExact("출결통계그룹");
+                Field<DimodeDateTimePicker>(form, t, "timeStart").Value = first.ToString("yyyy-MM-dd");
+                Field<DimodeDateTimePicker>(form, t, "timeEnd").Value = first.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "DvMultiSeekName");
+                Assert.Equal("2", RowOf(grid, 98151).Cells["ATTTOTAL"].Value.ToString());
+                Assert.Equal("1", RowOf(grid, 98152).Cells["ATTTOTAL"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void CertificatesOfTwoGraduatesGetTheNextNumbersAndPrint()
+        {
+            AddMember(98161, "수료가");
+            AddMember(98162, "수료나");
+            int u = NewGroup("출결수료그룹", 98161, 98162);
+            Exec("UPDATE MULTI_SEEK_NAME SET SURYOGBN = '1' WHERE DEFID = @U; DELETE FROM PROISSLIST WHERE MCDU = @U", new SqlParameter("@U", u.ToString()));
+            string year = DateTime.Now.Year.ToString();
+            int next = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(DOCUNUM), 0) + 1 FROM PROISSLIST WHERE ISSTYPE = N'교육수료증' AND DOCUYEAR = @Y", new SqlParameter("@Y", year)));
+            using (Main main = LogIn())
+            using (Certificates form = new Certificates { _defid = u.ToString(), _defName = "출결수료그룹" }) // as 출결그룹관리대상자입력 opens it
+            {
+                form.Show();
+                Type t = typeof(출결수료증인쇄);
+                DataGridView grid = Field<DataGridView>(form, t, "DvP");
+                // both ticked and unticked again: told nobody is chosen
+                foreach (DataGridViewRow r in grid.Rows) r.Cells["Selected"].Value = false;
+                Run(form, t, "btnPreview_Click", null, EventArgs.Empty);
+                Assert.Contains("선택 내역이 없습니다.", Messages);
+                foreach (DataGridViewRow r in grid.Rows) r.Cells["Selected"].Value = true;
+                Run(form, t, "btnPreview_Click", null, EventArgs.Empty);
+                Assert.Equal(next + 1, Convert.ToInt32(Scalar("SELECT MAX(DOCUNUM) FROM PROISSLIST WHERE MCDU = @U AND DOCUYEAR = @Y", new SqlParameter("@U", u.ToString()), new SqlParameter("@Y", year))));
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM PROISSLIST WHERE MCDU = @U", new SqlParameter("@U", u.ToString()))));
+                새레포트출력 report = null;
+                foreach (Form f in Application.OpenForms) if (f is 새레포트출력 r) report = r;
+                Assert.Equal("att_suryo.frx", report._reportName);
+                Assert.Equal(2, report._dataTable.Rows.Count);
+                report.Close();
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void TwoMembersAreMarkedGraduatedByHandWithTheReasonGiven()
+        {
+            AddMember(98171, "수동가");
+            AddMember(98172, "수동나");
+            int u = NewGroup("수동이수그룹", 98171, 98172);
+            using (Main main = LogIn())
+            using (GroupMembers form = new GroupMembers())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(출결그룹관리대상자입력);
+                DimodeComboBox group = Find<DimodeComboBox>(form, "comboMultiSeekDef");
+                group.SelectedIndex = group.FindStringExact("수동이수그룹");
+                Control button = Find<Control>(form, "btnSuryo");
+                Run(form, t, "btnSuryo_Click", button, EventArgs.Empty); // nobody ticked
+                Assert.Contains("수동으로 이수 처리할 대상자를 선택해주세요.", Messages);
+                DataGridView grid = Find<DimodeDataGridView>(form, "DvMultiSeekName");
+                foreach (DataGridViewRow r in grid.Rows) { r.Cells["Selected"].Value = true; grid.CurrentCell = r.Cells["NAME"]; } // ticked one by one
+                // the reason box (출결수동처리사유, modal): a reason typed, then 확인
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += (o, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is 출결수동처리사유 reason && reason.Visible)
+                        {
+                            timer.Stop();
+                            reason.Controls.Find("txtEtc", true)[0].Text = "보충 교육 이수";
+                            ((Button)reason.Controls.Find("btnOK", true)[0]).PerformClick();
+                            return;
+                        }
+                };
+                timer.Start();
+                Run(form, t, "btnSuryo_Click", button, EventArgs.Empty);
+                timer.Dispose();
+                Assert.Contains("정말로 입력한 [보충 교육 이수]로 수동 이수 처리하시겠습니까?", Messages);
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM MULTI_SEEK_NAME WHERE DEFID = @U AND SURYOGBN = '1' AND SURYOETC = N'보충 교육 이수'", new SqlParameter("@U", u))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
+        public void TheWeeklyReportCountsEachOfficesRegisterAndAttendanceOfAWeek()
+        {
+            string year = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek).Year.ToString(), table = "register_per_week_" + year;
+            string week1 = Scalar("SELECT DATE1 FROM TBLDATENEW WHERE [YEAR] = @Y AND WETC = 'W01'", new SqlParameter("@Y", year)).ToString();
+            // the register as it stood in week 1: an elder in 강남 and an ordained deacon in 서초; only the elder came
+            Exec("DELETE FROM " + table + "; INSERT INTO " + table + " (ID, NAME, CVNAME, STATE, RANGE, date1) VALUES (98181, N'주별가', N'장로', N'교인', N'강남', @D), (98182, N'주별나', N'안수집사', N'교인', N'서초', @D)",
+                new SqlParameter("@D", week1));
+            Exec("DELETE FROM ATT WHERE ID IN (98181, 98182); INSERT INTO ATT (ID, [YEAR], W01) VALUES (98181, @Y, 'O'), (98182, @Y, 'X')", new SqlParameter("@Y", year));
+            using (Main main = LogIn())
+            using (Weekly form = new Weekly())
+            {
+                form.Owner = main;
+                form.Show(); // this week, both districts, every office and service
+                Type t = typeof(주별출석현황);
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridViewRow first = null;
+                foreach (DataGridViewRow r in Field<DimodeDataGridView>(form, t, "DvHistoryGroup").Rows)
+                    if (r.Cells["weekname"].Value.ToString() == "1주") first = r;
+                Assert.Equal("1", first.Cells["a_register"].Value.ToString());
+                Assert.Equal("1", first.Cells["a_att"].Value.ToString());
+                Assert.Equal("1", first.Cells["b_register"].Value.ToString());
+                Assert.Equal("0", first.Cells["b_att"].Value.ToString());
+                Assert.Equal("2", first.Cells["all_register"].Value.ToString());
                 Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
             }
         }

@@ -88,6 +88,21 @@ namespace DimodeChurch.Tests
             return main;
         }
 
+        /// <summary>The main window loaded as for a search: its search result pane opens in it; dialogs opened by the
+        /// main window and the person card it shows (other areas) are closed.</summary>
+        static Main SearchWindow()
+        {
+            Main main = MainWindow();
+            main.cboState = new DimodeCheckedComboBox(); main.cboState1 = new DimodeCheckedComboBox(); main.cboState3 = new DimodeCheckedComboBox(); main.cboRangeFilter = new DimodeCheckedComboBox();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (o, e) => { foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.Modal && f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel; };
+            t.Start();
+            main.Disposed += (o, e) => t.Dispose();
+            Run(main, typeof(MDIForm), "MDIForm_Load");
+            main.Show();
+            return main;
+        }
+
         class GiftDefine : 은사정의
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
@@ -132,6 +147,7 @@ namespace DimodeChurch.Tests
             }
             Constants.StDf.FillDefname();
             Constants.StDf.FillDefname1(DimodeChurch.Constants.EVNKEY);
+            Constants.StDf.FillStephenDefine(DimodeDate.GetServerYear()); // the group code bands
             Constants.TblNm.PTABLE = Constants.TblNm.P; // MDIForm's person-table choice: the members
             Messages.Clear();
         }
@@ -440,17 +456,8 @@ namespace DimodeChurch.Tests
             Exec("DELETE FROM EDUCATION WHERE NAME = N'전도훈련'; INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH, HASCHILD) VALUES ('9200000', N'전도훈련', '', '', 1, 0)");
             Exec("DELETE FROM P WHERE ID IN (97051, 97052, 97053); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97051, N'전도가', N'교인', 97051); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97052, N'전도나', N'교인', 97052); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97053, N'전도다', N'교인', 97053)");
             Exec("DELETE FROM E WHERE EDNAME = N'전도훈련'; INSERT INTO E (ID, NAME, EDNAME, EDNAME1, EDNAME2, OKNOK, DELETE_FLAG) VALUES (97051, N'전도가', N'전도훈련', '', '', N'수료', 'S'), (97052, N'전도나', N'전도훈련', '', '', N'수료', 'S'), (97053, N'전도다', N'전도훈련', '', '', N'미수료', 'S')");
-            using (Main main = MainWindow())
+            using (Main main = SearchWindow())
             {
-                main.cboState = new DimodeCheckedComboBox(); main.cboState1 = new DimodeCheckedComboBox(); main.cboState3 = new DimodeCheckedComboBox(); main.cboRangeFilter = new DimodeCheckedComboBox();
-                // dialogs opened by the main window and the person card it shows (other areas) are noted and closed
-                List<string> boxes = new List<string>();
-                Timer t = new Timer { Interval = 100 };
-                t.Tick += (o, e) => { foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.Modal && f.DialogResult == DialogResult.None) { boxes.Add(f.Text); f.DialogResult = DialogResult.Cancel; } };
-                t.Start();
-                main.Disposed += (o, e) => t.Dispose();
-                Run(main, typeof(MDIForm), "MDIForm_Load");
-                main.Show();
                 using (Targets form = new Targets())
                 {
                     form.Show(main);
@@ -527,6 +534,7 @@ namespace DimodeChurch.Tests
                 Assert.Equal(2, found.Select("ID IN (97061, 97062) AND RANGE = '1교구'").Length);
             }
             Assert.Equal(2, Count("SELECT COUNT(*) FROM CELLPRAY WHERE ID IN (97061, 97062) AND DELETE_FLAG = 'S'"));
+            Exec("DELETE FROM CELLPRAY WHERE ID IN (97061, 97062)"); // the day's prayers of the user are other screens' lists too
         }
 
         class ServiceCopy : 섬김등록
@@ -657,6 +665,477 @@ namespace DimodeChurch.Tests
                 Assert.Equal("3", Ctl<DimodeTextBox>(form, "txtLv1Ord").Text); // the next order
             }
             Assert.Equal(2, Count("SELECT COUNT(*) FROM DefMannaCategoryItem WHERE CategoryName = 'WEEKMEET' AND CategoryItem IN (N'수요일', N'금요일') AND [USE] = '*'"));
+        }
+            class CellWorship : DimodeChurch.Forms.구역관리.구역예배현황
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheCellServiceStatusCountsEachCellsBestMeetingOfTheMonth()
+        {
+            int year = Convert.ToInt32(DimodeDate.GetServerYear());
+            Exec("DELETE FROM GROUP1 WHERE ID BETWEEN 970101 AND 970103; INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, HASCHILD, SEC1) VALUES (970101, @Y, N'구교구', '', 1, 1, 970101), (970102, @Y, N'구교구', N'가구역', 2, 0, 970101), (970103, @Y, N'구교구', N'나구역', 2, 0, 970101)",
+                new SqlParameter("@Y", year));
+            Exec("DELETE FROM WEEKLYCELL WHERE [RANGE] = N'구교구'; INSERT INTO WEEKLYCELL ([RANGE], RANGE1, MEETINGDAY, ATTCOUNT) VALUES (N'구교구', N'가구역', @D1, 5), (N'구교구', N'가구역', @D2, 7), (N'구교구', N'나구역', @D3, 9)",
+                new SqlParameter("@D1", year + "-03-04"), new SqlParameter("@D2", year + "-03-11"), new SqlParameter("@D3", year + "-04-01"));
+            using (CellWorship form = new CellWorship())
+            {
+                form.Show();
+                Ctl<DimodeComboBox>(form, "cboYear").SelectedItem = year;
+                Ctl<DimodeComboBox>(form, "cboMonth").SelectedIndex = 2; // March: 나구역 met only in April
+                NoErrors();
+                DataRow row = ((DataTable)Ctl<DimodeDataGridView>(form, "DvLevel1").DataSource).Select("section = '구교구'")[0];
+                Assert.Equal(new object[] { 2, 1, 7, "50%" }, new object[] { Convert.ToInt32(row["rangeCount"]), Convert.ToInt32(row["rAttCount"]), Convert.ToInt32(row["attCount"]), row["attper"] });
+            }
+        }
+            class ServiceCheck : 섬김그룹체크
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void TwoMembersOfAServiceGroupAreCheckedPresentButNotBeforeAGroupIsChosen()
+        {
+            Exec("DELETE FROM SERVICE_NAME WHERE ID IN (97111, 97112); DELETE FROM SERVICE_DEF WHERE NAME = N'출석섬김'");
+            Exec("INSERT INTO SERVICE_DEF (NAME, PID, ISSECRET, DEPTH, HASCHILD, useattspecial, attyear, attclose) VALUES (N'출석섬김', 0, 1, 1, 0, 1, @Y, 0)", new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            int defid = Count("SELECT MAX(U) FROM SERVICE_DEF WHERE NAME = N'출석섬김'");
+            Exec("DELETE FROM P WHERE ID IN (97111, 97112); INSERT INTO P (ID, NAME, STATE) VALUES (97111, N'출석가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97112, N'출석나', N'교인')");
+            Exec("INSERT INTO SERVICE_NAME (ID, NAME, DEFID, PID, suryogbn) VALUES (97111, N'출석가', @D, 0, 1), (97112, N'출석나', @D, 0, 1)", new SqlParameter("@D", defid));
+            using (Main main = MainWindow())
+            using (ServiceCheck form = new ServiceCheck())
+            {
+                form.Show(main);
+                Run(form, typeof(섬김그룹체크), "btnSaveAndClose_Click", "btnSaveAndClose");
+                Assert.Equal(new[] { "검색 그룹 항목을 선택해주세요." }, Messages.ToArray());
+                Messages.Clear();
+                DimodeComboBox groups = Ctl<DimodeComboBox>(form, "comboMultiSeekDef");
+                groups.SelectedIndex = groups.FindStringExact("출석섬김");
+                Ctl<DimodeRadioButton>(form, "radioName").Checked = true;
+                Run(form, typeof(섬김그룹체크), "btnSearch_Click", "btnSearch");
+                DataGridView grid = Ctl<DataGridView>(form, "DvMultiSeekName");
+                // a click on the check column's header ticks every member
+                typeof(섬김그룹체크).GetMethod("DvMultiSeekName_ColumnHeaderMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid,
+                    new DataGridViewCellMouseEventArgs(grid.Columns["CheckBoxAttSpec"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                Run(form, typeof(섬김그룹체크), "btnSaveAndClose_Click", "btnSaveAndClose");
+                NoErrors();
+                Assert.Equal("2", Ctl<DimodeTextBox>(form, "txtAtt").Text); // read back through ftnGetAttService
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM ATT_SERVICE WHERE ID IN (97111, 97112) AND DEFID = @D AND ATTENDANCE = 1 AND GUBUN = '1'", new SqlParameter("@D", defid)));
+        }
+            class ServiceStats : 섬김그룹통계
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void AServiceGroupsAttendanceIsTotalledPerMemberOverTheYearButNotBeforeAGroupIsChosen()
+        {
+            string year = DimodeDate.GetServerYear();
+            Exec("DELETE FROM SERVICE_NAME WHERE ID IN (97121, 97122); DELETE FROM SERVICE_DEF WHERE NAME = N'통계섬김'");
+            Exec("INSERT INTO SERVICE_DEF (NAME, PID, ISSECRET, DEPTH, HASCHILD, useattspecial, attyear, attclose) VALUES (N'통계섬김', 0, 1, 1, 0, 1, @Y, 0)", new SqlParameter("@Y", year));
+            int defid = Count("SELECT MAX(U) FROM SERVICE_DEF WHERE NAME = N'통계섬김'");
+            Exec("DELETE FROM P WHERE ID IN (97121, 97122); INSERT INTO P (ID, NAME, STATE) VALUES (97121, N'통계가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97122, N'통계나', N'교인')");
+            Exec("INSERT INTO SERVICE_NAME (ID, NAME, DEFID, PID, suryogbn) VALUES (97121, N'통계가', @D, 0, 1), (97122, N'통계나', @D, 0, 1)", new SqlParameter("@D", defid));
+            Exec("DELETE FROM ATT_SERVICE WHERE ID IN (97121, 97122); INSERT INTO ATT_SERVICE (ID, IODATE, DEFID, ATTENDANCE, ETC, GUBUN) VALUES (97121, @D1, @D, 1, '', '1'), (97121, @D2, @D, 1, '', '1'), (97122, @D1, @D, 1, '', '1'), (97122, @D2, @D, 0, '', '1')",
+                new SqlParameter("@D", defid), new SqlParameter("@D1", year + "-02-01"), new SqlParameter("@D2", year + "-02-08"));
+            using (Main main = MainWindow())
+            using (ServiceStats form = new ServiceStats())
+            {
+                form.Show(main);
+                Run(form, typeof(섬김그룹통계), "btnSearch_Click", "btnSearch");
+                Assert.Equal(new[] { "검색 그룹 항목을 선택해주세요." }, Messages.ToArray());
+                Messages.Clear();
+                DimodeComboBox groups = Ctl<DimodeComboBox>(form, "comboMultiSeekDef");
+                groups.SelectedIndex = groups.FindStringExact("통계섬김");
+                Ctl<DimodeComboBox>(form, "cboYear").SelectedItem = Convert.ToInt32(year);
+                Ctl<DimodeComboBox>(form, "cboMonth").SelectedIndex = 18; // 연간
+                Run(form, typeof(섬김그룹통계), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                DataTable found = (DataTable)Ctl<DataGridView>(form, "DvMultiSeekName").DataSource;
+                Assert.Equal(new[] { 2, 1 }, new[] { Convert.ToInt32(found.Select("ID = 97121")[0]["ATTTOTAL"]), Convert.ToInt32(found.Select("ID = 97122")[0]["ATTTOTAL"]) });
+            }
+        }
+            class CandidateNames : DimodeChurch.Forms.항존직후보검색.항존직후보대상자명칭정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoCandidateNamesAreDefinedForTheYearButOneWithoutAnOfficeIsRefused()
+        {
+            Exec("DELETE FROM Hangjonjikdef WHERE NAME IN (N'장로후보', N'권사후보')");
+            using (CandidateNames form = new CandidateNames())
+            {
+                form.Show();
+                foreach (var c in new[] { new { Name = "장로후보", Office = "장로" }, new { Name = "권사후보", Office = "" }, new { Name = "권사후보", Office = "권사" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtLv1Name").Text = c.Name;
+                    Ctl<DimodeComboBox>(form, "cboCvname").Text = c.Office;
+                    Run(form, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보대상자명칭정의), "btnLv1New_Click", "btnLv1New");
+                }
+                NoErrors();
+                Assert.Equal(new[] { "직분 명칭은 반드시 입력하셔야 합니다." }, Messages.ToArray());
+                Assert.Equal(2, ((DataTable)Ctl<DataGridView>(form, "DvLevel1").DataSource).Select("NAME IN ('장로후보', '권사후보')").Length);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM Hangjonjikdef WHERE NAME IN (N'장로후보', N'권사후보') AND HYEAR = @Y AND saveyn = 1", new SqlParameter("@Y", DimodeDate.GetServerYear())));
+        }
+            class SessionPick : DimodeChurch.Forms.항존직후보검색.당회추천
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void TheSessionRecommendsTheTwoMembersWithEnoughCoursesButNotBeforeASearch()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97131, 97132, 97133)");
+            Exec("INSERT INTO P (ID, NAME, STATE, CVNAME, CVDAY, BIRTH, e_essential, e_select) VALUES (97131, N'추천가', N'교인', N'집사', '2000-01-01', '1955-03-03', 2, 1), (97132, N'추천나', N'교인', N'집사', '2001-01-01', '1955-04-04', 1, 1), (97133, N'추천다', N'교인', N'집사', '2001-01-01', '1955-05-05', 1, 0)");
+            Exec("DELETE FROM Hangjonjik_target WHERE HangjonjikU = '970131'");
+            using (Main main = MainWindow())
+            using (SessionPick form = new SessionPick { _year = DimodeDate.GetServerYear(), _hangjonjikU = "970131", _birth1 = "1955-01-01", _birth2 = "1955-12-31" })
+            {
+                form.Show(main);
+                Ctl<DimodeCheckBox>(form, "chkEtcBongSa").Checked = true;
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.당회추천), "btnRange_Click", "btnRange");
+                Assert.Equal(new[] { "검색을 하신 후에 사용해 주세요." }, Messages.ToArray());
+                Messages.Clear();
+                Ctl<DimodeCheckBox>(form, "chkEtcBongSa").Checked = false;
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.당회추천), "btnSearch_Click", "btnSearch");
+                DataGridView grid = Ctl<DataGridView>(form, "DvLevel1");
+                foreach (DataGridViewRow row in grid.Rows) row.Cells["Selected"].Value = true;
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.당회추천), "btnRange_Click", "btnRange");
+                NoErrors();
+                Assert.Equal(new[] { "선택한 2명에 대하여 추천을 하시겠습니까?", "당회 추천을 완료하였습니다." }, Messages.ToArray());
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM Hangjonjik_target WHERE HangjonjikU = '970131' AND T_GBN = N'당회추천' AND ID IN (97131, 97132)"));
+        }
+            class ConditionalPick : DimodeChurch.Forms.항존직후보검색.조건부추천
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void AConditionalRecommendationAddsOnlyTheMemberNotAlreadyListed()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97141, 97142, 97143)");
+            Exec("INSERT INTO P (ID, NAME, STATE, CVNAME, CVDAY, e_essential_range, e_select_range) VALUES (97141, N'조건가', N'교인', N'집사', '2000-01-01', 1, 1), (97142, N'조건나', N'교인', N'집사', '2001-01-01', 2, 0), (97143, N'조건다', N'교인', N'집사', '2001-01-01', NULL, 1)");
+            Exec("DELETE FROM Hangjonjik_target WHERE HangjonjikU = '970141'; INSERT INTO Hangjonjik_target (HangjonjikU, T_GBN, ID, NAME) VALUES ('970141', N'교육', 97141, N'조건가')");
+            using (Main main = MainWindow())
+            using (ConditionalPick form = new ConditionalPick { _year = DimodeDate.GetServerYear(), _hangjonjikU = "970141" })
+            {
+                form.Show(main);
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.조건부추천), "btnSearch_Click", "btnSearch");
+                DataGridView grid = Ctl<DataGridView>(form, "DvLevel1");
+                Assert.Equal(2, grid.Rows.Count); // 조건다 has no basic courses scored
+                foreach (DataGridViewRow row in grid.Rows) row.Cells["Selected"].Value = true;
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.조건부추천), "btnRange_Click", "btnRange");
+                NoErrors();
+                Assert.Equal(new[] { "이미 명단에 포함된 1명을 제외한 1명을 추천하시겠습니까?", "조건부추천을 완료하였습니다." }, Messages.ToArray());
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM Hangjonjik_target WHERE HangjonjikU = '970141' AND ID IN (97141, 97142)"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_target WHERE HangjonjikU = '970141' AND ID = 97142 AND T_GBN = N'조건부추천' AND E_SCORE_RANGE = 2"));
+        }
+            class Award : DimodeChurch.Forms.시상.시상등록
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoAwardsAreRecordedForTheDayButOneWithoutContentIsRefused()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97151, 97152); INSERT INTO P (ID, NAME, STATE) VALUES (97151, N'시상가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97152, N'시상나', N'교인')");
+            Exec("DELETE FROM AWARDPRIZE");
+            using (Main main = MainWindow())
+            using (Award form = new Award())
+            {
+                form.Show(main);
+                foreach (var m in new[] { new { Id = "97151", Name = "시상가", Memo = "개근상" }, new { Id = "97152", Name = "시상나", Memo = "" }, new { Id = "97152", Name = "시상나", Memo = "봉사상" } })
+                {
+                    Ctl<DimodeTextBox>(form, "txtName").Text = m.Name;
+                    Ctl<DimodeTextBox>(form, "txtID").Text = m.Id;
+                    Ctl<DimodeRichTextBox>(form, "memoPrayingTitle").Text = m.Memo;
+                    Run(form, typeof(DimodeChurch.Forms.시상.시상등록), "btnNew_Click", "btnNew");
+                }
+                NoErrors();
+                Assert.Equal(new[] { "내용을 써주세요." }, Messages.ToArray());
+                Assert.Equal(2, ((DataTable)Ctl<DataGridView>(form, "DvHistoryPray").DataSource).Select("ID IN (97151, 97152)").Length);
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM AWARDPRIZE WHERE ID IN (97151, 97152) AND GUBUN = 'CS' AND MeetingDay = @D AND DELETE_FLAG = 'S'", new SqlParameter("@D", DimodeDate.GetServerYearMonthDay10())));
+        }
+            class CandidateCourses : DimodeChurch.Forms.항존직후보검색.항존직후보교육과정1
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoStepsOfACourseCountForTheCandidatesButOneWithoutItsSubjectIsRefused()
+        {
+            Exec("DELETE FROM EDUCATION WHERE NAME = N'리더훈련'; INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH, HASCHILD) VALUES ('9300000', N'리더훈련', '', '', 1, 1), ('9300100', N'리더훈련', N'1단계', '', 2, 0), ('9300200', N'리더훈련', N'2단계', '', 2, 0)");
+            Exec("DELETE FROM Hangjonjik_EDUCATION WHERE name = N'리더훈련'");
+            using (CandidateCourses form = new CandidateCourses())
+            {
+                form.Show();
+                DimodeListBox courses = Ctl<DimodeListBox>(form, "listEDName"), steps = Ctl<DimodeListBox>(form, "listEDName1");
+                courses.SelectedIndex = courses.FindStringExact("리더훈련");
+                foreach (var c in new[] { new { Step = "1단계", Gbn = "기본", Gbn1 = "말씀생활" }, new { Step = "2단계", Gbn = "선택", Gbn1 = "" }, new { Step = "2단계", Gbn = "선택", Gbn1 = "교사교육원" } })
+                {
+                    steps.SelectedIndex = steps.FindStringExact(c.Step);
+                    Ctl<DimodeTextBox>(form, "txtGbn").Text = c.Gbn;
+                    Ctl<DimodeTextBox>(form, "txtGbn1").Text = c.Gbn1;
+                    Run(form, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보교육과정1), "btnLv1New_Click", "btnLv1New");
+                }
+                NoErrors();
+                Assert.Equal(new[] { "과목구분2를 입력해 주세요." }, Messages.ToArray());
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_EDUCATION WHERE name = N'리더훈련' AND name1 = N'1단계' AND EDUCODE = '9300100' AND GBN = N'기본'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_EDUCATION WHERE name = N'리더훈련' AND name1 = N'2단계' AND EDUCODE = '9300200' AND GBN1 = N'교사교육원'"));
+        }
+            class CellWorshipDetail : DimodeChurch.Forms.구역관리.구역예배현황상세리스트
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheCellServiceDetailListsWhoAttendedEachCellInTheMonth()
+        {
+            int year = Convert.ToInt32(DimodeDate.GetServerYear());
+            Exec("DELETE FROM GROUP1 WHERE ID IN (970171, 970172); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, SECTION, DEPTH, HASCHILD, SEC1) VALUES (970171, @Y, N'상교구', '', N'상교구', 1, 1, 970171), (970172, @Y, N'상교구', N'상구역', N'상구역', 2, 0, 970171)", new SqlParameter("@Y", year));
+            Exec("DELETE FROM P WHERE ID IN (97171, 97172, 97173); INSERT INTO P (ID, NAME, STATE, SEX, RANGE1) VALUES (97171, N'상세가', N'교인', N'남', N'상구역'), (97172, N'상세나', N'교인', N'여', N'상구역'), (97173, N'상세다', N'교인', N'여', N'상구역')");
+            Exec("DELETE FROM TBLDATE WHERE date1 LIKE @M; INSERT INTO TBLDATE ([no], [year], date1, WETC) VALUES (10, @Y, @D, 'W10')",
+                new SqlParameter("@M", year + "-03-%"), new SqlParameter("@Y", year.ToString()), new SqlParameter("@D", year + "-03-08"));
+            Exec("DELETE FROM ATT_S WHERE ID IN (97171, 97172, 97173); INSERT INTO ATT_S (ID, NAME, [YEAR], W10) VALUES (97171, N'상세가', @Y, 'O'), (97172, N'상세나', @Y, 'O'), (97173, N'상세다', @Y, '')", new SqlParameter("@Y", year));
+            using (CellWorshipDetail form = new CellWorshipDetail { _year = year.ToString(), _month = "03", _range = "상교구" })
+            {
+                form.Show(); // opens on the month and district it is given
+                NoErrors();
+                DataRow row = ((DataTable)Ctl<DataGridView>(form, "DvLevel1").DataSource).Select("section = '상구역'")[0];
+                Assert.StartsWith("2 명 (남 : 1, 여 : 1)", row["CHAM"].ToString());
+            }
+        }
+            class SarangYear : DimodeChurch.Forms.사랑방.사랑방사용년도검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheMembersOfAFellowshipGroupInTheYearAreListedInTheSearchResult()
+        {
+            int year = Convert.ToInt32(DimodeDate.GetServerYear());
+            Exec("DELETE FROM GROUP1 WHERE ID = 970181; INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, HASCHILD) VALUES (970181, @Y, N'사랑일', '', 1, 0)", new SqlParameter("@Y", year));
+            Exec("DELETE FROM P WHERE ID IN (97181, 97182, 97183); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97181, N'사랑가', N'교인', 97181), (97182, N'사랑나', N'교인', 97182), (97183, N'사랑다', N'교인', 97183)");
+            Exec("DELETE FROM G WHERE ID IN (97181, 97182, 97183); INSERT INTO G (ID, [YEAR], CGNAME1, PRGGBN) VALUES (97181, @Y, N'사랑일', '1'), (97182, @Y, N'사랑일', '1'), (97183, @Y, N'사랑이', '1')", new SqlParameter("@Y", year));
+            using (Main main = SearchWindow())
+            using (SarangYear form = new SarangYear())
+            {
+                form.Show(main);
+                Ctl<DimodeComboBox>(form, "comboYear").SelectedItem = year;
+                DimodeComboBox groups = Ctl<DimodeComboBox>(form, "comboRANGE");
+                groups.SelectedIndex = groups.FindStringExact("사랑일");
+                Run(form, typeof(DimodeChurch.Forms.사랑방.사랑방사용년도검색), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                Assert.Equal(2, ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).GetSearchedPersonCount());
+            }
+        }
+            class OfficeSearch : DimodeChurch.Forms.직분자임명.직분자검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void OnlyTheDeaconsOfFiveYearsAreFoundAsOrdainedDeaconCandidates()
+        {
+            string birth = (Convert.ToInt32(DimodeDate.GetServerYear()) - 50) + "-05-01"; // inside the default age band
+            Exec("DELETE FROM P WHERE ID IN (97191, 97192, 97193)");
+            Exec("INSERT INTO P (ID, NAME, STATE, CVNAME, SEX, BIRTH) VALUES (97191, N'직분가', N'교인', N'집사', N'남', @B), (97192, N'직분나', N'교인', N'집사', N'남', @B), (97193, N'직분다', N'교인', N'집사', N'여', @B)", new SqlParameter("@B", birth));
+            Exec("DELETE FROM C WHERE ID IN (97191, 97192); INSERT INTO C (ID, CVNAME, CVDAY) VALUES (97191, N'집사', '2001-01-01'), (97191, N'집사', '2002-01-01'), (97191, N'집사', '2003-01-01'), (97191, N'집사', '2004-01-01'), (97191, N'집사', '2005-01-01'), (97192, N'집사', '2005-01-01')");
+            using (Main main = MainWindow())
+            using (OfficeSearch form = new OfficeSearch())
+            {
+                form.Show(main); // 안수집사 후보: men, deacons (집사) five years or more
+                Run(form, typeof(DimodeChurch.Forms.직분자임명.직분자검색), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                List<string> found = new List<string>(); // each with the years of deacon appointment
+                foreach (DataGridViewRow r in Ctl<DataGridView>(form, "DvGroupDef").Rows) if (r.Cells[0].Value.ToString().StartsWith("971")) found.Add(r.Cells[0].Value + " " + r.Cells[8].Value);
+                Assert.Equal(new[] { "97191 총5번(2001,2002,2003,2004,2005)" }, found.ToArray());
+            }
+        }
+
+        class AwardSearch : DimodeChurch.Forms.시상.시상검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheAwardsOfAPeriodAreFoundButNotThoseOutsideIt()
+        {
+            string year = DimodeDate.GetServerYear();
+            Exec("DELETE FROM AWARDPRIZE; INSERT INTO AWARDPRIZE (ID, NAME, Pastor, GUBUN, MeetingDay, PrayingTitle, DELETE_FLAG) VALUES (97201, N'상가', N'관리자', 'CS', @D1, N'개근상', 'S'), (97202, N'상나', N'관리자', 'CS', @D2, N'봉사상', 'S'), (97203, N'상다', N'관리자', 'CS', @D3, N'전도상', 'S')",
+                new SqlParameter("@D1", year + "-02-01"), new SqlParameter("@D2", year + "-02-20"), new SqlParameter("@D3", year + "-05-01"));
+            using (Main main = MainWindow())
+            using (AwardSearch form = new AwardSearch())
+            {
+                form.Show(main);
+                Ctl<DimodeDateTimePicker>(form, "timeMeetingDayStart").Value = year + "-02-01";
+                Ctl<DimodeDateTimePicker>(form, "timeMeetingDayEnd").Value = year + "-02-28";
+                Run(form, typeof(DimodeChurch.Forms.시상.시상검색), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                Assert.Equal(2, ((DataTable)Ctl<DataGridView>(form, "DvHistoryPray").DataSource).Select("ID IN (97201, 97202)").Length);
+                Assert.Equal(2, ((DataTable)Ctl<DataGridView>(form, "DvHistoryPray").DataSource).Rows.Count);
+            }
+        }
+            class EducationPick : DimodeChurch.Forms.항존직후보검색.교육이수검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void TheMembersWhoCompletedTheCoursesAreRecommendedAsCandidates()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97211, 97212, 97213)");
+            Exec("INSERT INTO P (ID, NAME, STATE, CVNAME, CVDAY, e_essential, e_essential1, e_essential2, e_essential3, e_select) VALUES (97211, N'이수가', N'교인', N'집사', '2000-01-01', 3, 1, 1, 1, 2), (97212, N'이수나', N'교인', N'집사', '2001-01-01', 3, 1, 1, 1, 3), (97213, N'이수다', N'교인', N'집사', '2001-01-01', 3, 1, 1, 1, 1)");
+            Exec("DELETE FROM Hangjonjik_target WHERE HangjonjikU = '970211'");
+            using (Main main = MainWindow())
+            using (EducationPick form = new EducationPick { _year = DimodeDate.GetServerYear(), _hangjonjikU = "970211" })
+            {
+                form.Show(main);
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.교육이수검색), "btnSearch_Click", "btnSearch");
+                DataGridView grid = Ctl<DataGridView>(form, "DvLevel1");
+                Assert.Equal(2, grid.Rows.Count); // 이수다 has one optional course of the two asked
+                foreach (DataGridViewRow row in grid.Rows) row.Cells["Selected"].Value = true;
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.교육이수검색), "btnSave_Click", "btnSave");
+                NoErrors();
+                Assert.Equal(new[] { "선택한 2명에 대하여 추천을 하시겠습니까?", "교육이수검색 추천을 완료하였습니다." }, Messages.ToArray());
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_target WHERE HangjonjikU = '970211' AND T_GBN = N'교육' AND ID = 97211 AND E_SCORE = 3 AND S_SCORE = 2"));
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM Hangjonjik_target WHERE HangjonjikU = '970211'"));
+        }
+            class Cells : DimodeChurch.Forms.구역관리.공동체관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoCellsGetTheirTraitsForTheYearButNotBeforeOneIsChosen()
+        {
+            int year = Convert.ToInt32(DimodeDate.GetServerYear());
+            Exec("DELETE FROM GROUP1 WHERE ID BETWEEN 970221 AND 970223; INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, HASCHILD, SEC1) VALUES (970221, @Y, N'공교구', '', 1, 1, 970221), (970222, @Y, N'공교구', N'공가구역', 2, 0, 970221), (970223, @Y, N'공교구', N'공나구역', 2, 0, 970221)", new SqlParameter("@Y", year));
+            Exec("DELETE FROM GROUP1_MANAGER WHERE SECTION1 = N'공교구'");
+            using (Main main = MainWindow())
+            using (Cells form = new Cells())
+            {
+                form.Show(main);
+                Ctl<DimodeTextBox>(form, "txtRANGE2CODE").Text = "";
+                Run(form, typeof(DimodeChurch.Forms.구역관리.공동체관리), "btnGroup1ManagerSave_Click", "btnGroup1ManagerSave");
+                Assert.Contains("부서를 선택해주시기바랍니다", Messages);
+                Messages.Clear();
+                DimodeComboBox range = Ctl<DimodeComboBox>(form, "cboRange"), range1 = Ctl<DimodeComboBox>(form, "cboRange1");
+                foreach (string cell in new[] { "공가구역", "공나구역" })
+                {
+                    range.SelectedIndex = range.FindStringExact("공교구");
+                    range1.SelectedIndex = range1.FindStringExact(cell);
+                    Run(form, typeof(DimodeChurch.Forms.구역관리.공동체관리), "btnGroup1ManagerSave_Click", "btnGroup1ManagerSave");
+                }
+                NoErrors();
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM GROUP1_MANAGER WHERE SECTION1 = N'공교구' AND [YEAR] = @Y AND ((GID = 970222 AND SECTION2 = N'공가구역') OR (GID = 970223 AND SECTION2 = N'공나구역'))", new SqlParameter("@Y", year)));
+        }
+            class Candidates : DimodeChurch.Forms.항존직후보검색.항존직후보검색
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheCandidatesListedUnderANameAreShownButNotBeforeANameIsChosen()
+        {
+            Exec("DELETE FROM Hangjonjikdef WHERE NAME = N'목록후보'; INSERT INTO Hangjonjikdef (NAME, HYEAR, HCVNAME, saveyn, attclose) VALUES (N'목록후보', @Y, N'장로', 1, 0)", new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            string u = Count("SELECT MAX(U) FROM Hangjonjikdef WHERE NAME = N'목록후보'").ToString();
+            Exec("DELETE FROM Hangjonjik_target WHERE ID IN (97231, 97232, 97233); INSERT INTO Hangjonjik_target (HangjonjikU, T_GBN, ID, NAME) VALUES (@U, N'교육', 97231, N'목록가'), (@U, N'당회추천', 97232, N'목록나'), ('0', N'교육', 97233, N'목록다')", new SqlParameter("@U", u));
+            using (Main main = MainWindow())
+            using (Candidates form = new Candidates())
+            {
+                form.Show(main);
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보검색), "btnAllSearch_Click", "btnAllSearch");
+                Assert.Equal(new[] { "명칭을 선택해주세요." }, Messages.ToArray());
+                Messages.Clear();
+                DimodeComboBox names = Ctl<DimodeComboBox>(form, "cboCodeDef");
+                names.SelectedIndex = names.FindStringExact("목록후보");
+                Ctl<DimodeRadioButton>(form, "rdoAll").Checked = true;
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보검색), "btnAllSearch_Click", "btnAllSearch");
+                NoErrors();
+                DataTable found = (DataTable)Ctl<DataGridView>(form, "DvLevel1").DataSource;
+                Assert.Equal(new[] { "97231", "97232" }, new[] { found.Rows[0]["ID"].ToString(), found.Rows[1]["ID"].ToString() });
+                Assert.Equal(2, found.Rows.Count);
+            }
+        }
+            class CandidateCard : DimodeChurch.Forms.항존직후보검색.항존직후보개인상
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void ACandidateIsTakenOffOneListFromTheirCard()
+        {
+            Exec("DELETE FROM P WHERE ID = 97241; INSERT INTO P (ID, NAME, STATE, CVNAME) VALUES (97241, N'제외가', N'교인', N'집사')");
+            Exec("DELETE FROM Hangjonjik_target WHERE ID = 97241; INSERT INTO Hangjonjik_target (HangjonjikU, T_GBN, ID, NAME) VALUES ('970241', N'교육', 97241, N'제외가'), ('970242', N'교육', 97241, N'제외가')");
+            using (CandidateCard card = new CandidateCard())
+            using (Timer t = new Timer { Interval = 300 })
+            {
+                // the candidate list opens the card as a dialog; its 추천제외 button is pressed once it shows
+                t.Tick += (o, e) => { t.Stop(); Run(card, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보개인상), "btnDel_Click", "btnDel"); };
+                t.Start();
+                card.ShowDialog("97241", "970241", "1");
+            }
+            NoErrors();
+            Assert.Equal(new[] { "정말 추천 제외를 하시겠습니까?", "추천 제외를 하였습니다." }, Messages.ToArray());
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_target WHERE ID = 97241 AND HangjonjikU = '970242'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_target WHERE ID = 97241"));
+        }
+            class ServiceMenu : 섬김그룹관리메인
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheServiceGroupMenuOpensTheGroupScreenForTheAdminButNotForAGroupWithoutIt()
+        {
+            using (Main main = MainWindow())
+            using (ServiceMenu form = new ServiceMenu())
+            {
+                // the main window's menu build takes the user's menu group, which the buttons check
+                typeof(MDIForm).GetMethod("ConstructMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+                Messages.Clear();
+                form.Show(main);
+                Run(form, typeof(섬김그룹관리메인), "btnSetup1_Click", "btnSetup1");
+                Assert.Empty(Messages);
+                System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<섬김그룹관리>(Application.OpenForms)).Close();
+                string group = IxveNix.Win.Constants.Login.GROUPNO;
+                IxveNix.Win.Constants.Login.GROUPNO = "987654";
+                try { Run(form, typeof(섬김그룹관리메인), "btnSetup1_Click", "btnSetup1"); }
+                finally { IxveNix.Win.Constants.Login.GROUPNO = group; }
+                Assert.Equal(new[] { "권한이 없습니다." }, Messages.ToArray());
+            }
         }
     }
 }

@@ -22,7 +22,10 @@ namespace DimodeChurch.Tests
     /// message goes through Infobank's agent (em_smt_tran), 세종텔레콤 dials, and the message-fee check reads the
     /// church's paid months; the sent history and the per-sender statistics, an Excel list sent row by row,
     /// Excel lists sent row by row (short and long), a message to the members found (검색결과), and a member
-    /// card's call through the phone systems DEFNAME.VOIP names (S, LGC, BC).
+    /// card's call through the phone systems DEFNAME.VOIP names (S, LGC, BC); Infobank's screens (문자전송, 장문전송:
+    /// typed numbers, members found, sent history), the long history screen (디모데장문전송), a member card's long
+    /// message, and the sending rules: the same text twice a day, a refusing member, an uncertified reply number,
+    /// a hosted church's unpaid month.
     /// </summary>
     public class MessagesTests
     {
@@ -197,13 +200,7 @@ namespace DimodeChurch.Tests
         [Fact]
         public void StatisticsCountShortAndLongMessagesPerSenderForTheMonth()
         {
-            // the agent's monthly log tables, as it leaves them after sending in March 2020
-            DataAccess.Execute("IF OBJECT_ID('SC_LOG_202003') IS NULL CREATE TABLE SC_LOG_202003 (TR_NUM INT, TR_RSLTSTAT NVARCHAR(2), TR_ETC1 NVARCHAR(160), TR_ETC3 NVARCHAR(160)); " +
-                "IF OBJECT_ID('MMS_LOG_202003') IS NULL CREATE TABLE MMS_LOG_202003 (MSGKEY INT, RSLT NVARCHAR(10), ETC1 NVARCHAR(64), ETC3 NVARCHAR(64)); " +
-                "DELETE FROM SC_LOG_202003; DELETE FROM MMS_LOG_202003; " +
-                "INSERT INTO SC_LOG_202003 VALUES (1, '06', 'kim', NULL); INSERT INTO SC_LOG_202003 VALUES (2, '07', 'kim', NULL); " +
-                "INSERT INTO MMS_LOG_202003 VALUES (1, '1000', 'kim', NULL); INSERT INTO MMS_LOG_202003 VALUES (2, '1000', 'lee', NULL)",
-                CommandType.Text, "DataBaseLgSMS");
+            LogTablesOfMarch2020();
             using (Statistics f = new Statistics())
             {
                 f.Show();
@@ -315,6 +312,137 @@ namespace DimodeChurch.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = @M AND TR_PHONE = '01061612222'", "DataBaseLgSMS", new SqlParameter("@M", "검색나님 " + tag)));
         }
 
+        class MemberLms : LMS
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override DialogResult ConfirmMessageNew(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+        }
+
+        [Fact]
+        public void LongMessageToTheSearchedMembersLandsOneRowEachInMmsMsg()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (98113, 98114); INSERT INTO P (ID, NAME, STATE, RANGE, HANDPHONEENC) VALUES " +
+                "(98113, N'장문가', N'교인', N'장문교구', dbo.ftnGetEncryptNData(@K, '010-6262-1111')), (98114, N'장문나', N'교인', N'장문교구', dbo.ftnGetEncryptNData(@K, '010-6262-2222'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            string text = "[NAME]님, 이번 주 목요일 저녁 구역 예배는 교육관에서 드립니다. 구역장님은 삼십 분 먼저 오셔서 자리를 준비해 주시고, 오실 때 성경과 찬송을 꼭 챙겨 오세요. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LogIn();
+            using (Main main = new Main())
+            {
+                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                main.Show();
+                main.ShowResForm("검색결과");
+                ((검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                    new System.Collections.ArrayList { new System.Collections.DictionaryEntry("RANGE", "장문교구") }, new System.Collections.ArrayList { new System.Collections.DictionaryEntry("ID", "ASC") });
+                using (MemberLms f = new MemberLms())
+                try
+                {
+                    f.Owner = main;
+                    f.Show();
+                    ((RadioButton)f.Find("radioSearchedPerson")).Checked = true;
+                    f.Find("txtCallbackNum").Text = "02-555-1234";
+                    f.Find("txtSubject").Text = "구역 예배";
+                    f.Find("memoMsg").Text = text;
+                    f.Messages.Clear();
+                    Run(f, typeof(LMS), "btnSend_Click", f, EventArgs.Empty);
+                    Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+                }
+                finally { f.Close(); }
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM MMS_MSG WHERE MSG = @M AND PHONE = '01062621111' AND CALLBACK = '02-555-1234'", "DataBaseLgSMS", new SqlParameter("@M", text.Replace("[NAME]", "장문가"))));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM MMS_MSG WHERE MSG = @M AND PHONE = '01062622222'", "DataBaseLgSMS", new SqlParameter("@M", text.Replace("[NAME]", "장문나"))));
+        }
+
+        class InfobankMemberSms : DimodeChurch.Forms.문자전송.SMS
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+        }
+
+        [Fact]
+        public void InfobankShortMessageToTheSearchedMembersSkipsTheOneWhoRefusesMessages()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (98115, 98116, 98117); INSERT INTO P (ID, NAME, STATE, RANGE, CHKSMS, HANDPHONEENC) VALUES " +
+                "(98115, N'인포가', N'교인', N'인포교구', NULL, dbo.ftnGetEncryptNData(@K, '010-6363-1111')), (98116, N'인포나', N'교인', N'인포교구', NULL, dbo.ftnGetEncryptNData(@K, '010-6363-2222')), " +
+                "(98117, N'인포다', N'교인', N'인포교구', '1', dbo.ftnGetEncryptNData(@K, '010-6363-3333'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            LogIn();
+            using (Main main = new Main())
+            {
+                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                main.Show();
+                main.ShowResForm("검색결과");
+                ((검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                    new System.Collections.ArrayList { new System.Collections.DictionaryEntry("RANGE", "인포교구") }, new System.Collections.ArrayList { new System.Collections.DictionaryEntry("ID", "ASC") });
+                using (InfobankMemberSms f = new InfobankMemberSms())
+                {
+                    f.Owner = main;
+                    f.Show();
+                    ((RadioButton)f.Find("radioSearchedPerson")).Checked = true;
+                    f.Find("txtCallbackNum").Text = "02-555-1234";
+                    f.Find("txtReservationDate").Text = DateTime.Now.ToString("yyyy-MM-dd");
+                    f.Find("memoMsg").Text = "[NAME]님 " + tag;
+                    f.Messages.Clear();
+                    Run(f, typeof(DimodeChurch.Forms.문자전송.SMS), "btnSend_Click", f, EventArgs.Empty);
+                    Assert.True(f.Messages.SequenceEqual(new[] { " 메세지가 발송되었습니다." }), string.Join("\n", f.Messages));
+                    Assert.Equal("[인포다98117][문자 거부]", ((DataGridView)f.Find("DvSMS")).Rows[0].Cells[0].Value);
+                }
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND recipient_num = '01063631111' AND callback = '02-555-1234'", "DataBaseSMS", new SqlParameter("@M", "인포가님 " + tag)));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND recipient_num = '01063632222'", "DataBaseSMS", new SqlParameter("@M", "인포나님 " + tag)));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM em_smt_tran WHERE recipient_num = '01063633333'", "DataBaseSMS"));
+        }
+
+        class InfobankMemberLms : DimodeChurch.Forms.장문전송.LMS
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+        }
+
+        [Fact]
+        public void InfobankLongMessageToTheSearchedMembersSkipsATooShortNumber()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (98118, 98119, 98120); INSERT INTO P (ID, NAME, STATE, RANGE, HANDPHONEENC) VALUES " +
+                "(98118, N'긴글가', N'교인', N'긴글교구', dbo.ftnGetEncryptNData(@K, '010-6464-1111')), (98119, N'긴글나', N'교인', N'긴글교구', dbo.ftnGetEncryptNData(@K, '010-6464-2222')), " +
+                "(98120, N'긴글다', N'교인', N'긴글교구', dbo.ftnGetEncryptNData(@K, '010-64'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            string text = "[NAME]님, 다음 달 첫 주일은 창립 기념 주일입니다. 예배 뒤에 온 교우가 함께 점심을 나누고, 오후에는 기념 음악회가 열립니다. 가족과 함께 오세요. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LogIn();
+            using (Main main = new Main())
+            {
+                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                main.Show();
+                main.ShowResForm("검색결과");
+                ((검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                    new System.Collections.ArrayList { new System.Collections.DictionaryEntry("RANGE", "긴글교구") }, new System.Collections.ArrayList { new System.Collections.DictionaryEntry("ID", "ASC") });
+                using (InfobankMemberLms f = new InfobankMemberLms())
+                {
+                    f.Owner = main;
+                    f.Show();
+                    ((RadioButton)f.Find("radioSearchedPerson")).Checked = true;
+                    f.Find("txtCallbackNum").Text = "02-555-1234";
+                    f.Find("txtReservationDate").Text = DateTime.Now.ToString("yyyy-MM-dd");
+                    f.Find("memoMsg").Text = text;
+                    f.Messages.Clear();
+                    Run(f, typeof(DimodeChurch.Forms.장문전송.LMS), "btnSend_Click", f, EventArgs.Empty);
+                    Assert.True(f.Messages.SequenceEqual(new[] { " 메세지가 발송되었습니다." }), string.Join("\n", f.Messages));
+                    Assert.Equal("긴글다98120[핸드폰 번호 짦음]", ((DataGridView)f.Find("DvSMS")).Rows[0].Cells[0].Value);
+                }
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M AND recipient_num = '01064641111' AND callback = '02-555-1234'", "DataBaseSMS", new SqlParameter("@M", text.Replace("[NAME]", "긴글가"))));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M AND recipient_num = '01064642222'", "DataBaseSMS", new SqlParameter("@M", text.Replace("[NAME]", "긴글나"))));
+        }
+
         [Fact]
         public void MemberCardCallOpensTheSamsungPhoneWindowAndDialsTheMobile()
         {
@@ -335,6 +463,8 @@ namespace DimodeChurch.Tests
                     삼성SDS sds = Application.OpenForms.OfType<삼성SDS>().Single();
                     try
                     {
+                        // the window's own messages pass its phone-service listener, which reads a text only from the service's messages
+                        for (int i = 0; i < 25; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                         Assert.Equal("010-7171-1111", sds.txtHandPhone.Text);
                         Assert.True(sds.radio1.Checked);
                         Assert.Equal("전화가", sds.Controls.Find("txtName", true)[0].Text);
@@ -359,7 +489,7 @@ namespace DimodeChurch.Tests
             LogIn();
             bool isTel = IxveNix.Win.Constants.Login.IS_TEL;
             IxveNix.Win.Constants.Login.IS_TEL = true;
-            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'LGC'", CommandType.Text, ""); // LG U+ Centrix
+            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'LGC'; UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, ""); // LG U+ Centrix; no line saved yet
             try
             {
                 using (개인신상2 card = new 개인신상2())
@@ -401,7 +531,7 @@ namespace DimodeChurch.Tests
             LogIn();
             bool isTel = IxveNix.Win.Constants.Login.IS_TEL;
             IxveNix.Win.Constants.Login.IS_TEL = true;
-            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'BC'", CommandType.Text, ""); // SK Broadband Centrex, the PC program
+            DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'BC'; UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, ""); // SK Broadband Centrex, the PC program; no line saved yet
             try
             {
                 using (개인신상2 card = new 개인신상2())
@@ -483,9 +613,59 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void AHostedChurchWhoseFeeMonthIsUnpaidCannotSend()
+        {
+            string[] saved = { IxveNix.Win.Constants.StDf.SMSISHOSTING, IxveNix.Win.Constants.StDf.C_ENV };
+            int gap = IxveNix.Win.Constants.StDf.SMSCHECKGAP;
+            IxveNix.Win.Constants.StDf.SMSISHOSTING = "Y"; // the vendor's hosted service, checked against its central database
+            IxveNix.Win.Constants.StDf.C_ENV = "church01";
+            IxveNix.Win.Constants.StDf.SMSCHECKGAP = 1;
+            try
+            {
+                using (TypedSms f = NewForm("요금 확인", "010-5757-1111"))
+                {
+                    f.Send();
+                    DateTime month = DateTime.Now.AddMonths(-1);
+                    Assert.Contains(f.Messages, m => m.StartsWith(month.Year + "년 " + month.Month + "월 비용을 납부하지 않으셔서 서비스가 중지됩니다."));
+                }
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '01057571111'", "DataBaseLgSMS"));
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.SMSISHOSTING = saved[0];
+                IxveNix.Win.Constants.StDf.C_ENV = saved[1];
+                IxveNix.Win.Constants.StDf.SMSCHECKGAP = gap;
+            }
+        }
+
+        [Fact]
+        public void AMobileReplyNumberSendsOnlyOnceItIsCertified()
+        {
+            string key = IxveNix.Win.Constants.RETNUMKEY;
+            DataAccess.Execute("DELETE FROM BOARD_HINO WHERE SCODE = '-998877' AND NAME = N'전도사'", CommandType.Text, "DataBaseSalvation");
+            string mid = new Random().Next(1000, 10000).ToString();
+            using (TypedSms f = NewForm("회신 확인", "010-" + mid + "-1111"))
+            {
+                f.Show(); // Load puts back the last reply number used
+                f.Type("txtCallbackNum", "010-4747-0000");
+                List<string> boxes = AnswerBoxes(f);
+                f.Send(); // not certified: the guide to reply-number registration opens instead
+                Assert.True(boxes.Any(b => b.Contains("회신번호 사전등록제에 따라 인증된 회신번호로만 문자를 보낼 수 있습니다.")), string.Join("\n", f.Messages.Concat(boxes)));
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '010' + @P + '1111'", "DataBaseLgSMS", new SqlParameter("@P", mid)));
+                DataAccess.Execute("INSERT INTO BOARD_HINO (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('H', dbo.ftnGetEncryptNData(@K, '010-4747-0000'), '-998877', N'전도사', '1')",
+                    new SqlParameter[] { new SqlParameter("@K", key) }, CommandType.Text, "DataBaseSalvation");
+                f.Type("memoMsg", "회신 확인");
+                f.Send();
+                Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '010' + @P + '1111' AND TR_CALLBACK = '010-4747-0000'", "DataBaseLgSMS", new SqlParameter("@P", mid)));
+            DataAccess.Execute("DELETE FROM BOARD_HINO WHERE SCODE = '-998877' AND NAME = N'전도사'", CommandType.Text, "DataBaseSalvation");
+        }
+
+        [Fact]
         public void LongMessageToTypedNumbersLandsOneRowEachInMmsMsg()
         {
-            string text = "수련회 안내: 다음 주 금요일부터 이틀 동안 수련회가 열립니다. 참석하실 분은 주일까지 교회 사무실로 알려 주세요. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string text = "수련회 안내: 다음 주 금요일부터 이틀 동안 수련회가 열립니다. 참석하실 분은 주일까지 교회 사무실로 알려 주세요. 회비는 삼만 원이며 버스는 교회 앞에서 떠납니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
             using (TypedLms f = new TypedLms())
             {
                 f.Show(); // Load fills the reservation lists and the waiting list
@@ -500,6 +680,212 @@ namespace DimodeChurch.Tests
             }
             Assert.Equal(2, Count("SELECT COUNT(*) FROM MMS_MSG WHERE MSG = @M AND CALLBACK = '02-555-1234' AND PHONE IN ('01077771111', '01077772222')",
                 "DataBaseLgSMS", new SqlParameter("@M", text)));
+        }
+
+        class LmsHistory : LMS발송내역조회
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+        }
+
+        /// <summary>The agent's monthly log tables, as it leaves them after sending in March 2020: kim 2 short 1 long, lee 1 long.</summary>
+        static void LogTablesOfMarch2020()
+        {
+            DataAccess.Execute("IF OBJECT_ID('SC_LOG_202003') IS NULL CREATE TABLE SC_LOG_202003 (TR_NUM INT, TR_RSLTSTAT NVARCHAR(2), TR_ETC1 NVARCHAR(160), TR_ETC3 NVARCHAR(160)); " +
+                "IF OBJECT_ID('MMS_LOG_202003') IS NULL CREATE TABLE MMS_LOG_202003 (MSGKEY INT, RSLT NVARCHAR(10), ETC1 NVARCHAR(64), ETC3 NVARCHAR(64)); " +
+                "DELETE FROM SC_LOG_202003; DELETE FROM MMS_LOG_202003; " +
+                "INSERT INTO SC_LOG_202003 VALUES (1, '06', 'kim', NULL); INSERT INTO SC_LOG_202003 VALUES (2, '07', 'kim', NULL); " +
+                "INSERT INTO MMS_LOG_202003 VALUES (1, '1000', 'kim', NULL); INSERT INTO MMS_LOG_202003 VALUES (2, '1000', 'lee', NULL)",
+                CommandType.Text, "DataBaseLgSMS");
+        }
+
+        [Fact]
+        public void HistoryScreenCountsTheMonthsLongAndShortMessagesPerSender()
+        {
+            LogTablesOfMarch2020();
+            using (LmsHistory h = new LmsHistory())
+            {
+                h.Show();
+                foreach (string year in new[] { "cboLmsYear", "cboSmsYear" }) ((ComboBox)h.Find(year)).SelectedItem = 2020;
+                foreach (string month in new[] { "comboLmsMonth", "comboSmsMonth" }) ((ComboBox)h.Find(month)).SelectedIndex = 2;
+                Run(h, typeof(LMS발송내역조회), "btnLmsStatis_Click", h, EventArgs.Empty);
+                Run(h, typeof(LMS발송내역조회), "btnSmsStatis_Click", h, EventArgs.Empty);
+                Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
+                Func<string, string> counts = grid => string.Join(",", ((DataGridView)h.Find(grid)).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[2].Value).OrderBy(x => x));
+                Assert.Equal("kim=1,lee=1", counts("DvLmsStatistic"));
+                Assert.Equal("kim=2", counts("DvSmsStatistic"));
+            }
+        }
+
+        [Fact]
+        public void LongHistoryListsTheWaitingLongMessagesOfTheNumberAsked()
+        {
+            string text = "장문 이력 안내: 이번 주일 오후 예배 뒤에 구역장 모임이 있습니다. 모두 참석해 주세요. 모임은 교육관 이층에서 하며, 다음 달 구역 예배 순서를 정합니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (TypedLms f = new TypedLms())
+            {
+                f.Show();
+                f.Type("txtCallbackNum", "02-555-1234");
+                f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
+                f.Type("txtSubject", "모임");
+                f.Type("memoMsg", text);
+                f.Type("txtPhone", "010-4343-1111");
+                f.Type("txtPhone1", "010-4343-2222");
+                f.Send();
+            }
+            using (LmsHistory h = new LmsHistory())
+            {
+                h.Show();
+                ((ComboBox)h.Find("comboLmsMonth")).SelectedIndex = DateTime.Now.Month - 1;
+                ((ComboBox)h.Find("comboLmsIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows
+                h.Find("txtLmsTran_Phone").Text = "010434";
+                h.Find("memoLmsMsg").Text = text;
+                Run(h, typeof(LMS발송내역조회), "btnLmsSearch_Click", h, EventArgs.Empty);
+                Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
+                Assert.Equal(2, ((DataGridView)h.Find("DvLms")).Rows.Count);
+                Assert.Equal("2", h.Find("txtLmsTotal").Text);
+            }
+        }
+
+        class InfobankTyped : DimodeChurch.Forms.문자전송.번호넣어서문자보내기
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public void Type(string control, string text) { Controls.Find(control, true)[0].Text = text; }
+            public void Send() { Run(this, typeof(DimodeChurch.Forms.문자전송.번호넣어서문자보내기), "btnSend_Click", this, EventArgs.Empty); }
+        }
+
+        static void SendInfobankTyped(string text, string phone, List<string> messages)
+        {
+            using (InfobankTyped f = new InfobankTyped())
+            {
+                f.Show();
+                f.Type("txtCallbackNum", "02-555-1234");
+                f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
+                f.Type("memoMsg", text);
+                f.Type("txtPhone", phone);
+                f.Messages.Clear();
+                f.Send();
+                messages.AddRange(f.Messages);
+            }
+        }
+
+        [Fact]
+        public void InfobankShortMessageToATypedNumberLandsOnceAndTheSameTextThatDayIsRefused()
+        {
+            LogIn();
+            string text = "인포 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            List<string> seen = new List<string>();
+            SendInfobankTyped(text, "010-5353-1111", seen);
+            Assert.Equal(new[] { " 메세지가 발송되었습니다." }, seen);
+            seen.Clear();
+            SendInfobankTyped(text, "010-5353-1111", seen); // the same text to the same number on the same day
+            Assert.Contains("010-5353-1111 번호에 " + DateTime.Now.ToString("yyyy-MM-dd") + " 날짜에 이미 같은 메세지를 보냈습니다.", seen);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND recipient_num = '01053531111' AND callback = '02-555-1234' AND tran_etc1 = @U",
+                "DataBaseSMS", new SqlParameter("@M", text), new SqlParameter("@U", DimodeChurch.Constants.Login.USERPID)));
+        }
+
+        class InfobankHistory : DimodeChurch.Forms.문자전송.SMS발송내역조회
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+        }
+
+        [Fact]
+        public void InfobankHistoryListsTheUsersWaitingMessagesToTheNumberAsked()
+        {
+            LogIn();
+            List<string> seen = new List<string>();
+            string mid = new Random().Next(1000, 10000).ToString();
+            SendInfobankTyped("인포 이력 하나", "010-" + mid + "-1111", seen);
+            SendInfobankTyped("인포 이력 둘", "010-" + mid + "-2222", seen);
+            using (InfobankHistory h = new InfobankHistory())
+            {
+                h.Show();
+                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows
+                h.Find("txtTran_Etc1").Text = DimodeChurch.Constants.Login.USERPID;
+                h.Find("txtTran_Phone").Text = "010" + mid;
+                Run(h, typeof(DimodeChurch.Forms.문자전송.SMS발송내역조회), "btnSearch_Click", h, EventArgs.Empty);
+                Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
+                Assert.Equal(2, ((DataGridView)h.Find("DvSMS")).Rows.Count);
+                Assert.Equal("2", h.Find("txtTotal").Text);
+            }
+        }
+
+        class InfobankTypedLong : DimodeChurch.Forms.장문전송.번호넣어서문자보내기
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public void Type(string control, string text) { Controls.Find(control, true)[0].Text = text; }
+            public void Send() { Run(this, typeof(DimodeChurch.Forms.장문전송.번호넣어서문자보내기), "btnSend_Click", this, EventArgs.Empty); }
+        }
+
+        static void SendInfobankLong(string text, params string[] phones)
+        {
+            using (InfobankTypedLong f = new InfobankTypedLong())
+            {
+                f.Show();
+                f.Type("txtCallbackNum", "02-555-1234");
+                f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
+                f.Type("memoMsg", text);
+                string[] boxes = { "txtPhone", "txtPhone1", "txtPhone2" };
+                for (int i = 0; i < phones.Length; i++) f.Type(boxes[i], phones[i]);
+                f.Messages.Clear();
+                f.Send();
+                Assert.True(f.Messages.SequenceEqual(new[] { " 메세지가 발송되었습니다." }), string.Join("\n", f.Messages));
+            }
+        }
+
+        [Fact]
+        public void InfobankLongMessageToTypedNumbersLandsInEmMmtTranAndAShortOneInEmSmtTran()
+        {
+            LogIn();
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            // over 90 characters, so over 90 bytes in any encoding the program counts with
+            string text = "가을 바자회 안내: 다음 주 토요일 오전 열 시부터 오후 네 시까지 교회 마당에서 바자회가 열립니다. 수익금은 모두 선교비로 씁니다. 물건은 주일까지 교육관으로 가져와 주세요. " + tag;
+            SendInfobankLong(text, "010-5555-1111", "010-5555-2222");
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M AND subject = N'가을 바자회' AND callback = '02-555-1234' AND recipient_num IN ('01055551111', '01055552222')",
+                "DataBaseSMS", new SqlParameter("@M", text)));
+            SendInfobankLong("짧은 안내 " + tag, "010-5555-3333"); // 90 bytes or less: a short message
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND recipient_num = '01055553333'", "DataBaseSMS", new SqlParameter("@M", "짧은 안내 " + tag)));
+        }
+
+        class InfobankLongHistory : DimodeChurch.Forms.장문전송.LMS발송내역조회
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public Control Find(string name) { return Controls.Find(name, true)[0]; }
+            public void Click(string handler) { Run(this, typeof(DimodeChurch.Forms.장문전송.LMS발송내역조회), handler, this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void InfobankLongHistoryListsTheWaitingMessagesAndRemovesTheOneChosen()
+        {
+            LogIn();
+            string text = "장문 이력 안내: 이번 달 셋째 주 토요일에 전교인 체육대회가 열립니다. 운동복과 물을 준비해 주시고, 점심은 교회에서 함께 먹습니다. 비가 오면 체육관에서 합니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string mid = new Random().Next(1000, 10000).ToString();
+            SendInfobankLong(text, "010-" + mid + "-1111", "010-" + mid + "-2222");
+            using (InfobankLongHistory h = new InfobankLongHistory())
+            {
+                h.Show(); // 장문메세지, 미발송: em_mmt_tran
+                h.Find("txtTran_Etc1").Text = DimodeChurch.Constants.Login.USERPID;
+                h.Find("txtTran_Phone").Text = "010" + mid;
+                h.Click("btnSearch_Click");
+                DataGridView grid = (DataGridView)h.Find("DvSMS");
+                Assert.Equal(2, grid.Rows.Count);
+                grid.CurrentCell = grid.Rows[0].Cells["MT_PR"];
+                h.Click("btnDelete_Click");
+                Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
+                Assert.Equal("1", h.Find("txtTotal").Text);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M", "DataBaseSMS", new SqlParameter("@M", text)));
         }
 
         [Fact]
@@ -558,6 +944,49 @@ namespace DimodeChurch.Tests
             }
             Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND recipient_num = '01088881111' AND callback = '02-555-1234'",
                 "DataBaseSMS", new SqlParameter("@M", "문자가님 심방 안내 " + tag)));
+        }
+
+        class CardLms : 개인장문
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessageNew(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+            public void Type(string control, string text) { Controls.Find(control, true)[0].Text = text; }
+            public void Send() { Messages.Clear(); Run(this, typeof(개인장문), "btnSend_Click", this, EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void MemberCardLongMessageLandsInMmsMsgAndAFakeReplyNumberIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 98102; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98102, N'장문카드', N'교인', dbo.ftnGetEncryptNData(@K, '010-8989-1111'))",
+                new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
+            string text = "[NAME]님, 다음 주 화요일 오전에 목사님께서 심방을 가십니다. 시간이 맞지 않으시면 교회 사무실로 연락 주세요. 늘 평안하시길 빕니다. 주님의 은혜가 함께하시길 바랍니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            LogIn();
+            using (Main main = new Main())
+            {
+                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                개인신상2 card = main._htDockingFormsNew["개인신상2"] as 개인신상2 ?? new 개인신상2();
+                main._htDockingFormsNew["개인신상2"] = card;
+                card.Controls.Find("txtPID", true)[0].Text = "98102";
+                using (CardLms f = new CardLms())
+                {
+                    f.Owner = main;
+                    f.Show();
+                    f.Type("txtCallbackNum", "1234");
+                    f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
+                    f.Type("txtSubject", "심방");
+                    f.Type("memoMsg", text);
+                    f.Send();
+                    Assert.Equal(new[] { "회신번호가 등록 확인된 실제 전화번호가 아니면 발송되지 않습니다." }, f.Messages);
+                    f.Type("txtCallbackNum", "02-555-1234");
+                    f.Type("memoMsg", text);
+                    f.Send();
+                    Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+                }
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM MMS_MSG WHERE MSG = @M AND PHONE = '01089891111' AND CALLBACK = '02-555-1234'",
+                "DataBaseLgSMS", new SqlParameter("@M", text.Replace("[NAME]", "장문카드"))));
         }
 
         [Fact]

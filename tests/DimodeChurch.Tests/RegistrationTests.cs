@@ -116,6 +116,97 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
+        class Kind : 교인구분
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Prospect : 태신자
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Youth : 청년부
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class School : 주일학교
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class ExtendedFamily : 대가족변경New
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Cell : 목장
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class SubCell : 부목장
+        {
+            public readonly List<string> Messages = new List<string>();
+            public DialogResult Answer = DialogResult.Cancel;
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return Answer; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Relation : 관계
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class OfferingMove : 헌금이동
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Prayer : 기도환자
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Activity : 개인활동입력
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Course : 개인교육이수자입력
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class FamilyTree : 가계도
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
         class Address : 주소
         {
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
@@ -446,7 +537,7 @@ namespace DimodeChurch.Tests
                 Assert.Equal("배우자", rows.Rows[1]["RELATIVE"].ToString());
             }
         }
-        [Fact(Skip = "Mono's image cell cannot paint a member without a photo (InvalidCastException in DataGridViewCell.Paint), so 새가족관리's search stops there")]
+        [Fact]
         public void NewFamiliesStepsAreTickedAndSavedAndAnEmptyListIsRefused()
         {
             DataAccess.Execute("DELETE FROM P WHERE ID IN (92040, 92041); INSERT INTO P (ID, HID, NAME, STATE, REGDAY) VALUES (92040, 92040, N'새가', N'새가족', '2001-02-03'), (92041, 92040, N'새나', N'새가족', '2001-02-03')");
@@ -573,6 +664,379 @@ namespace DimodeChurch.Tests
                 Assert.Equal("합가처리를 하였습니다. ", merge.Messages[1]);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND HID = 92052 AND RELATIVE = N'자녀'", 92053));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS WHERE 변동성도번호 = @ID AND 세대변동구분 = '3' AND HID = 92052", 92053));
+            }
+        }
+        [Fact]
+        public void MemberKindsAreKeptWithTheirDaysAndADeathGoesToTheMemberWithItsDayAndNoKindIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM STATEH WHERE ID = 92070; DELETE FROM P WHERE ID = 92070; INSERT INTO P (ID, HID, NAME, STATE, STATE1) VALUES (92070, 92070, N'구분가', N'등록', '')");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME", "STATE", "STATE1" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92070", "92070", "구분가", "등록", "");
+            using (Window main = Started())
+            using (Kind form = new Kind())
+            {
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                ShowCard(main, "92070", "92070", "구분가");
+                form._mdiForm = main;
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                DimodeTimePicker day = (DimodeTimePicker)Field(form, "timeSTATEDAY");
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "교인 구분을 선택해주세요." }, form.Messages.ToArray());
+
+                Pick(form, "cboState", "새가족");
+                day.timeDateValue = "2020-01-05";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Pick(form, "cboState", "별세");
+                day.timeDateValue = "2024-02-01";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM STATEH WHERE ID = @ID", 92070));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND STATE = N'별세' AND STATEDAY = '2024-02-01' AND SLEEP = '2024-02-01'", 92070));
+            }
+        }
+        [Fact]
+        public void ProspectsOfAMemberGetNewNumbersWithTheMemberAsLeaderAndNoNameIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (Prospect form = new Prospect { _id = "92071", _name = "전도가" })
+            {
+                Call(form, "태신자_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "태신자를 입력해 주세요." }, form.Messages.ToArray());
+
+                ((CheckBox)Field(form, "chkLeaderInfo")).Checked = true;
+                foreach (string name in new[] { "첫" + tag, "둘" + tag })
+                {
+                    ((DimodeTextBox)Field(form, "txtNEWMAN")).Text = name;
+                    Call(form, "btnNew_Click", button, EventArgs.Empty);
+                }
+                Assert.Single(form.Messages);
+                DataTable rows = DataAccess.GetDataSet("SELECT P.ID, P.LEADER, P.STATE FROM P INNER JOIN STATEH S ON S.ID = P.ID AND S.STATE = 'VIP' WHERE P.LEADERID = 92071 AND P.NAME LIKE '%" + tag + "' ORDER BY P.ID").Tables[0];
+                Assert.Equal(2, rows.Rows.Count);
+                Assert.NotEqual(rows.Rows[0]["ID"], rows.Rows[1]["ID"]);
+                Assert.Equal("전도가", rows.Rows[1]["LEADER"]);
+            }
+        }
+        [Fact]
+        public void YouthPlacementsAreKeptByYearAndTheNewestIsOnTheMemberAndNoGroupIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataGridViewCellCollection cells = Card(92073, "청년가");
+            DataAccess.Execute("DELETE FROM YOUTHCA WHERE ID = 92073");
+            using (Window main = Started())
+            using (Youth form = new Youth { _mdiForm = main })
+            {
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, DEPTH) VALUES (@A, @Y, @N1, 1), (@B, @Y, @N2, 1)", new SqlParameter[] {
+                    new SqlParameter("@A", 9207301), new SqlParameter("@B", 9207302), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@N1", "청년1" + tag), new SqlParameter("@N2", "청년2" + tag) }, CommandType.Text, "");
+                SetCells(form, cells);
+                Call(form, "청년부_Load", form, EventArgs.Empty);
+                Call(form, "btnNew_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "선택된 내용이 없습니다." }, form.Messages.ToArray());
+
+                Pick(form, "cboYouth", "청년1" + tag);
+                Call(form, "btnNew_Click", null, EventArgs.Empty);
+                Pick(form, "cboYouth", "청년2" + tag);
+                Call(form, "btnNew_Click", null, EventArgs.Empty);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM YOUTHCA WHERE ID = @ID", 92073));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND YOUTH = N'청년2" + tag + "' AND YOUTHSTATE = '" + main.cboYear.Text + "'", 92073));
+            }
+        }
+        [Fact]
+        public void SundaySchoolPlacementsLeaveOnlyTheNewestActiveAndOnTheMemberAndNoGroupIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataGridViewCellCollection cells = Card(92074, "학생가");
+            DataAccess.Execute("DELETE FROM STCA WHERE ID = 92074");
+            using (Window main = Started())
+            using (School form = new School { _mdiForm = main })
+            {
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, DEPTH) VALUES (@A, @Y, @N1, 1), (@B, @Y, @N2, 1)", new SqlParameter[] {
+                    new SqlParameter("@A", 9207401), new SqlParameter("@B", 9207402), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@N1", "유년" + tag), new SqlParameter("@N2", "초등" + tag) }, CommandType.Text, "");
+                main.CurrentCellsNew = cells;
+                SetCells(form, cells);
+                Call(form, "주일학교_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "선택된 내용이 없습니다." }, form.Messages.ToArray());
+
+                Pick(form, "cboGname", "유년" + tag);
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Pick(form, "cboGname", "초등" + tag);
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM STCA WHERE ID = @ID", 92074));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM STCA WHERE ID = @ID AND AUTH_FLAG = '1' AND GNAME = N'초등" + tag + "'", 92074));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND GNAME = N'초등" + tag + "' AND GNAMESTATE = '" + main.cboYear.Text + "'", 92074));
+            }
+        }
+        [Fact]
+        public void ExtendedFamilyMembersMoveToTheHeadFoundByNameAndNoneTickedIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM P WHERE ID BETWEEN 92080 AND 92082; INSERT INTO P (ID, HID, NAME, STATE, RID, RCORE, RREL, RRELORD) VALUES "
+                + "(92080, 92080, N'큰집가', N'등록', 92080, N'큰집가', N'본인', '1'), (92081, 92081, N'작은가', N'등록', 92080, N'큰집가', N'자녀', '4'), "
+                + "(92082, 92082, N'새큰" + tag + "', N'등록', 92082, N'새큰" + tag + "', N'본인', '1')");
+            using (Window main = Started())
+            using (ExtendedFamily form = new ExtendedFamily())
+            {
+                ShowCard(main, "92081", "92081", "작은가");
+                ((Control)main._htDockingFormsNew["개인신상2"]).Controls.Find("txtRID", true)[0].Text = "92080";
+                form._mdiForm = main;
+                Call(form, "세대주변경_Load", form, EventArgs.Empty);
+                Assert.Equal("92080", ((DimodeLabel)Field(form, "lblid1")).Text);
+                Assert.Equal("92081", ((DimodeLabel)Field(form, "lblid2")).Text);
+                Call(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "세대주 정보를 변경할 사람을 선택해 주셔야 합니다." }, form.Messages.ToArray());
+
+                DimodeTextBox head = (DimodeTextBox)Field(form, "txtNewName");
+                head.Text = "";
+                head.Text = "새큰" + tag;
+                Call(form, "txtNewName_Leave", head, EventArgs.Empty);
+                Assert.Equal("92082", ((DimodeTextBox)Field(form, "txtNewid")).Text);
+                ((CheckBox)Field(form, "chk1")).Checked = ((CheckBox)Field(form, "chk2")).Checked = true;
+                Call(form, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Equal("완료하였습니다.", form.Messages[1]);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM P WHERE ID IN (92080, @ID) AND RID = 92082 AND RCORE = N'새큰" + tag + "'", 92081));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND RREL = N'자녀'", 92081));
+            }
+        }
+        [Fact]
+        public void FamilyMovesToTheChosenCellWithTheDayAndNoDayIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM G WHERE ID IN (92090, 92091); DELETE FROM P WHERE ID IN (92090, 92091); INSERT INTO P (ID, HID, NAME, STATE, RANGE) VALUES "
+                + "(92090, 92090, N'목장가', N'등록', N'옛교구'), (92091, 92090, N'목장나', N'등록', N'옛교구')");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME", "RANGE", "RANGE1", "RANGE2", "RANGE3" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92090", "92090", "목장가", "옛교구", "", "", "");
+            using (Window main = Started())
+            using (Cell form = new Cell { _mdiForm = main })
+            {
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, SEC1) VALUES (@A, @Y, @N1, NULL, 1, NULL), (@B, @Y, @N1, @N2, 2, @A)", new SqlParameter[] {
+                    new SqlParameter("@A", 9209001), new SqlParameter("@B", 9209002), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@N1", "교구" + tag), new SqlParameter("@N2", "목장" + tag) }, CommandType.Text, "");
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                ShowCard(main, "92090", "92090", "목장가");
+                SetCells(form, grid.Rows[0].Cells);
+                Call(form, "목장_Load", form, EventArgs.Empty);
+                ((CheckBox)Field(form, "chkFamilyModify")).Checked = ((CheckBox)Field(form, "chkUpdateP")).Checked = true;
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                DimodeTimePicker day = (DimodeTimePicker)Field(form, "timeRANGE2CONVDAY");
+                day.timeDateValue = "";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "이동일을 입력하세요." }, form.Messages.ToArray());
+
+                Pick(form, "cboRange", "교구" + tag);
+                Pick(form, "cboRange1", "목장" + tag);
+                day.timeDateValue = main.cboYear.Text + "-03-01";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM G WHERE ID IN (92090, @ID) AND PRGGBN = '1' AND GID = 9209002 AND OLD_RANGE = N'옛교구' AND MOVEDDAY = '" + main.cboYear.Text + "-03-01'", 92091));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM P WHERE ID IN (92090, @ID) AND RANGE = N'교구" + tag + "' AND RANGE1 = N'목장" + tag + "' AND RANGE2CODE = '9209002'", 92091));
+            }
+        }
+        [Fact]
+        public void SubCellMovesAreKeptAndTheNewestIsOnTheMemberAndNoCellIsAskedFirst()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM G WHERE ID = 92092; DELETE FROM P WHERE ID = 92092; INSERT INTO P (ID, HID, NAME, STATE, SRANGE) VALUES (92092, 92092, N'부목가', N'등록', N'옛부교구')");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME", "SRANGE", "SRANGE1", "SRANGE2", "SRANGE3" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92092", "92092", "부목가", "옛부교구", "", "", "");
+            using (Window main = Started())
+            using (SubCell form = new SubCell { _mdiForm = main })
+            {
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, SEC1) VALUES (@A, @Y, @N1, NULL, 1, NULL), (@B, @Y, @N1, @N2, 2, @A)", new SqlParameter[] {
+                    new SqlParameter("@A", 9209201), new SqlParameter("@B", 9209202), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@N1", "부교구" + tag), new SqlParameter("@N2", "부목장" + tag) }, CommandType.Text, "");
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                SetCells(form, grid.Rows[0].Cells);
+                Call(form, "목장_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                DimodeTimePicker day = (DimodeTimePicker)Field(form, "timeRANGE2CONVDAY");
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Single(form.Messages);
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM G WHERE ID = @ID", 92092));
+
+                Pick(form, "cboRange", "부교구" + tag);
+                day.timeDateValue = main.cboYear.Text + "-01-10";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Pick(form, "cboRange1", "부목장" + tag);
+                day.timeDateValue = main.cboYear.Text + "-02-10";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND PRGGBN = '2' AND OLD_RANGE = N'옛부교구'", 92092));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND SRANGE = N'부교구" + tag + "' AND SRANGE1 = N'부목장" + tag + "' AND SRANGE2CODE = '9209202'", 92092));
+            }
+        }
+        [Fact]
+        public void RelationsFoundByNameAreKeptBothWaysAndNoOtherMemberIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM RELATION WHERE ID BETWEEN 92100 AND 92102 OR RID BETWEEN 92100 AND 92102; DELETE FROM P WHERE ID BETWEEN 92100 AND 92102; "
+                + "INSERT INTO P (ID, HID, NAME, STATE) VALUES (92100, 92100, N'관계가', N'등록'), (92101, 92101, N'관나" + tag + "', N'등록'), (92102, 92102, N'관다" + tag + "', N'등록')");
+            using (Window main = Started())
+            using (Relation form = new Relation { _mdiForm = main })
+            {
+                Current(main, "92100", "92100", "관계가");
+                Call(form, "관계_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "현재교인과, 관계를 맺을 교인이 있어야 합니다." }, form.Messages.ToArray());
+
+                DimodeTextBox other = (DimodeTextBox)Field(form, "txtRNAME");
+                foreach (string[] r in new[] { new[] { "관나", "배우자", "배우자" }, new[] { "관다", "자녀", "부모" } })
+                {
+                    other.Text = r[0] + tag;
+                    Call(form, "txtRNAME_Leave", other, EventArgs.Empty);
+                    Pick(form, "comboRelativeOri", r[1]);
+                    Pick(form, "comboRelativeRev", r[2]);
+                    Call(form, "btnNew_Click", button, EventArgs.Empty);
+                }
+                Assert.Equal(4, ((DataGridView)Field(form, "DvHistoryRelation")).Rows.Count);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM RELATION WHERE ID = @ID AND RID = 92102 AND RELATIVE = N'자녀'", 92100));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM RELATION WHERE ID = 92102 AND RID = @ID AND RELATIVE = N'부모'", 92100));
+            }
+        }
+        [Fact]
+        public void OfferingsMoveToTheMemberFoundByNameAfterABackupAndNoTargetIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM IODETAIL1D WHERE IOPERSID IN (92110, 92111); DELETE FROM COLLECT_BACKUP WHERE IOPERSID = 92110; DELETE FROM P WHERE ID IN (92110, 92111); "
+                + "INSERT INTO P (ID, HID, NAME, STATE) VALUES (92110, 92110, N'헌금가', N'등록'), (92111, 92111, N'헌나" + tag + "', N'등록'); "
+                + "INSERT INTO IODETAIL1D (IO, IODATE, IOPERSID, IOPERSHID, IOPERS, MONEY) VALUES (1, '2024-01-07', 92110, 92110, N'헌금가', 10000), (1, '2024-01-14', 92110, 92110, N'헌금가', 20000)");
+            using (Window main = Started())
+            using (OfferingMove form = new OfferingMove { _mdiForm = main })
+            {
+                Current(main, "92110", "92110", "헌금가");
+                Call(form, "헌금이동_Load", form, EventArgs.Empty);
+                Call(form, "btnMove_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "이동할 교인id 검색후 이동버튼을 눌러주세요." }, form.Messages.ToArray());
+
+                DimodeTextBox to = (DimodeTextBox)Field(form, "txtNameTo");
+                to.Text = "헌나" + tag;
+                Call(form, "txtNameTo_Leave", to, EventArgs.Empty);
+                Call(form, "btnMove_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID AND IOPERSHID = 92111 AND MONEY IN (10000, 20000)", 92111));
+                Assert.Equal(2, Count("SELECT COUNT(*) FROM COLLECT_BACKUP WHERE IOPERSID = @ID AND COLLECT_GUBUN = 'IODETAIL1D'", 92110));
+            }
+        }
+        [Fact]
+        public void PrayerTopicsAreKeptForTheMemberByTheUserAndNoTopicIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM CELLPRAY WHERE ID = 92120");
+            using (Window main = Started())
+            using (Prayer form = new Prayer { _mdiForm = main })
+            {
+                Current(main, "92120", "92120", "기도가");
+                Call(form, "기도환자_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "기도제목을 써주세요." }, form.Messages.ToArray());
+
+                Pick(form, "comboPrayPart", "건강");
+                foreach (string title in new[] { "수술 회복", "가족 건강" })
+                {
+                    ((Control)Field(form, "memoPrayingTitle")).Text = title;
+                    Call(form, "btnNew_Click", button, EventArgs.Empty);
+                }
+                Assert.Equal(2, ((DataGridView)Field(form, "DvHistoryPray")).Rows.Count);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM CELLPRAY WHERE ID = @ID AND PrayingTitle = N'수술 회복' AND PrayPart = N'건강' AND Pastor = N'관리자' AND DELETE_FLAG = 'S'", 92120));
+            }
+        }
+        [Fact]
+        public void ActivitiesChosenFromTheYearsGroupsAreKeptWithThePositionAndNoPositionIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM G WHERE ID = 92130");
+            using (Window main = Started())
+            using (Activity form = new Activity { Owner = main })
+            {
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, DEPTH) VALUES (@A, @Y, @N1, 1), (@B, @Y, @N2, 1)", new SqlParameter[] {
+                    new SqlParameter("@A", 9213001), new SqlParameter("@B", 9213002), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@N1", "성가대" + tag), new SqlParameter("@N2", "주차" + tag) }, CommandType.Text, "");
+                Current(main, "92130", "92130", "활동가");
+                Exception failure = null;
+                EventHandler act = null;
+                act = (s, e) =>
+                {
+                    if (!form.Visible) return;
+                    Application.Idle -= act;
+                    try
+                    {
+                        Call(form, "btnNew_Click", null, EventArgs.Empty);
+                        Assert.Equal(new[] { "직책란이 비어 있습니다." }, form.Messages.ToArray());
+                        ListBox groups = (ListBox)Field(form, "listCGName");
+                        foreach (string g in new[] { "성가대" + tag, "주차" + tag })
+                        {
+                            groups.SelectedIndex = groups.FindStringExact(g);
+                            Pick(form, "comboJD", "부장");
+                            Call(form, "btnNew_Click", null, EventArgs.Empty);
+                        }
+                    }
+                    catch (Exception ex) { failure = ex; }
+                    form.Close();
+                };
+                Application.Idle += act;
+                form.ShowDialog(false);
+                if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+                Assert.Single(form.Messages);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND GID = '9213001' AND CGNAME1 = N'성가대" + tag + "' AND SRVNAME = N'부장'", 92130));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND GID = '9213002' AND YEAR = '" + main.cboYear.Text + "'", 92130));
+            }
+        }
+        [Fact]
+        public void CoursesCompletedAreKeptForTheMemberWithTheirCodes()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM E WHERE ID = 92160; DELETE FROM EDUCATION WHERE EDUCODE IN ('9216001', '9216002'); INSERT INTO EDUCATION (EDUCODE, NAME, DEPTH) VALUES "
+                + "('9216001', N'제자" + tag + "', 1), ('9216002', N'새가족반" + tag + "', 1)");
+            using (Window main = Started())
+            using (Course form = new Course { Owner = main })
+            {
+                Current(main, "92160", "92160", "교육가");
+                Exception failure = null;
+                EventHandler act = null;
+                act = (s, e) =>
+                {
+                    if (!form.Visible) return;
+                    Application.Idle -= act;
+                    try
+                    {
+                        Button save = new Button { Text = "등록" };
+                        ListBox courses = (ListBox)Field(form, "listEDName");
+                        foreach (string c in new[] { "제자" + tag, "새가족반" + tag })
+                        {
+                            courses.SelectedIndex = courses.FindStringExact(c);
+                            Call(form, "btnNew_Click", save, EventArgs.Empty);
+                        }
+                        Assert.Equal(2, ((DataGridView)Field(form, "DvHistoryEdu")).Rows.Count);
+                    }
+                    catch (Exception ex) { failure = ex; }
+                    form.Close();
+                };
+                Application.Idle += act;
+                form.ShowDialog(false);
+                if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM E WHERE ID = @ID AND EDNAME = N'새가족반" + tag + "' AND ECODE = '9216002' AND DELETE_FLAG = 'S'", 92160));
+            }
+        }
+        [Fact]
+        public void FamilyTreeShowsTheCoupleInOneGenerationAndTheChildInTheNext()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE HID = 92170; INSERT INTO P (ID, HID, NAME, STATE, RELATIVE) VALUES "
+                + "(92170, 92170, N'가계부', N'등록', N'세대주'), (92171, 92170, N'가계모', N'등록', N'배우자'), (92172, 92170, N'가계자', N'등록', N'자녀')");
+            using (Window main = Started())
+            using (FamilyTree form = new FamilyTree { _mdiForm = main })
+            {
+                Current(main, "92170", "92170", "가계부");
+                form.Show();
+                DimodeTextBox[] first = (DimodeTextBox[])Field(form, "dimodeTextBox1");
+                Assert.StartsWith("가계부", first[8].Text);
+                Assert.StartsWith("가계모", first[9].Text);
+                Assert.StartsWith("가계자", first[12].Text);
             }
         }
         [Fact]

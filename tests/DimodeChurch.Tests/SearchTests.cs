@@ -18,7 +18,8 @@ namespace DimodeChurch.Tests
 {
     /// <summary>
     /// The search area, run from the main window: the toolbar name search into 검색결과 and the card, 교인검색,
-    /// 복수검색, the batch edits started from 검색결과 and the result list's Excel export.
+    /// 복수검색, 기설정검색, the tree and the special searches of the 검색 menu, the batch edits started from
+    /// 검색결과 and the result list's Excel export, printing and Excel update.
     /// </summary>
     public class SearchTests
     {
@@ -69,12 +70,15 @@ namespace DimodeChurch.Tests
             t.Tick += (s, e) =>
             {
                 foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
-                    if (open.Modal && open.DialogResult == DialogResult.None) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
+                    if (open.Modal && open.DialogResult == DialogResult.None && open.Name != KeepOpen) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
             };
             t.Start();
             main.Disposed += (s, e) => t.Dispose();
             return main;
         }
+
+        /// <summary>A modal screen under test that the box answerer leaves open.</summary>
+        static string KeepOpen;
 
         static string AllText(Control c)
         {
@@ -377,6 +381,702 @@ namespace DimodeChurch.Tests
                 NoErrors(main, boxes);
                 DataGridView list = (DataGridView)cars.Controls.Find("DvStatistic", true)[0];
                 Assert.Equal(new[] { "차량가", "차량나" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["NAME"].Value.ToString()).ToArray());
+            }
+        }
+            /// <summary>Searches by name, ticks those members in 검색결과 and opens that batch edit from the result screen.</summary>
+        static Form BatchEdit(Main main, string name, string click, string form, params int[] ids)
+        {
+            Search(main, name);
+            검색결과 res = Result(main);
+            Tick(res, ids);
+            Call(res, typeof(검색결과), click, res, EventArgs.Empty);
+            return Opened(form);
+        }
+
+        [Fact]
+        public void SmsRefusalEditMarksOnlyTheTickedMembers()
+        {
+            AddMember(93101, "문자거부가");
+            AddMember(93102, "문자거부나");
+            AddMember(93103, "문자거부다");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "문자거부", "문자거부수정_Click", "문자거부수정", 93101, 93103);
+                boxes.Clear();
+                Call(edit, typeof(문자거부수정), "btnNew_Click", Field(edit, typeof(문자거부수정), "btnNew"), EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("1", Value("SELECT CHKSMS FROM P WHERE ID = @ID", 93101));
+                Assert.Equal("1", Value("SELECT CHKSMS FROM P WHERE ID = @ID", 93103));
+                Assert.Equal("", Value("SELECT ISNULL(CHKSMS, '') FROM P WHERE ID = @ID", 93102));
+            }
+        }
+
+        [Fact]
+        public void FaithGradeEditSetsTheGradeAndAddsABaptismRowButAsksForAGradeFirst()
+        {
+            AddMember(93201, "신급가");
+            AddMember(93202, "신급나");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "신급", "신급수정_Click", "신급수정", 93201, 93202);
+                boxes.Clear();
+                object save = Field(edit, typeof(신급수정), "btnNew");
+                Call(edit, typeof(신급수정), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("신급을 선택하세요.", Assert.Single(boxes));
+                boxes.Clear();
+                ComboBox grade = (ComboBox)Field(edit, typeof(신급수정), "comboBAPTNAME");
+                grade.SelectedIndex = grade.FindStringExact("세례");
+                Call(edit, typeof(신급수정), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("세례", Value("SELECT GRADE FROM P WHERE ID = @ID", 93202));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM BAPT WHERE BAPTNAME = '세례' AND ID = @ID", 93201));
+            }
+        }
+            static void Sql(string sql)
+        {
+            DataAccess.Execute(sql, new SqlParameter[0], CommandType.Text, "");
+        }
+
+        [Fact]
+        public void MemoSearchListsTheMemosHoldingTheWords()
+        {
+            Sql("DELETE FROM CELLSPECIAL WHERE ID IN (93301, 93302); INSERT INTO CELLSPECIAL (ID, NAME, PASTOR, MEETINGDAY, SPECIAL) VALUES "
+                + "(93301, '메모가', '목사', '2024-03-01', '병원 심방 메모찾기 요청'), (93302, '메모나', '목사', '2024-03-02', '메모찾기 두번째'), (93302, '메모나', '목사', '2024-03-03', '다른 내용')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "메모검색");
+                Form memo = Opened("메모검색");
+                // It opens on the user's own memos of today; 지움 clears the writer and the day.
+                Call(memo, typeof(메모검색), "btnClear_Click", memo, EventArgs.Empty);
+                memo.Controls.Find("memoSpecial", true)[0].Text = "메모찾기";
+                Call(memo, typeof(메모검색), "btnSearch_Click", memo, EventArgs.Empty);
+                NoErrors(main, boxes);
+                DataGridView list = (DataGridView)memo.Controls.Find("DvHistoryMemo", true)[0];
+                Assert.Equal(new[] { "병원 심방 메모찾기 요청", "메모찾기 두번째" }, list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Special"].Value.ToString()).ToArray());
+            }
+        }
+
+        [Fact]
+        public void MemberKindSearchFindsTheMonthsChangesAndSendsThemToTheResults()
+        {
+            AddMember(93401, "구분검색가", "새가족");
+            AddMember(93402, "구분검색나", "새가족");
+            AddMember(93403, "구분검색다", "교인");
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
+            Sql("DELETE FROM STATEH WHERE ID IN (93401, 93402, 93403); INSERT INTO STATEH (ID, NAME, STATE, STATEDAY, OLD_STATE) VALUES "
+                + "(93401, '구분검색가', '새가족', '" + today + "', '교인'), (93402, '구분검색나', '새가족', '" + today + "', '교인'), (93403, '구분검색다', '교인', '2001-01-01', '새가족')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "교인구분검색");
+                Form kind = Opened("교인구분검색");
+                Call(kind, typeof(교인구분검색), "btnSearchRes_Click", kind, EventArgs.Empty);
+                Assert.Contains("검색된 분이 없습니다.", Assert.Single(boxes));
+                boxes.Clear();
+                kind.Controls.Find("cboState", true)[0].Text = "새가족";
+                Call(kind, typeof(교인구분검색), "btnSearch_Click", kind, EventArgs.Empty);
+                Call(kind, typeof(교인구분검색), "btnSearchRes_Click", kind, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                List<string> names = Names(Result(main));
+                Assert.Contains("구분검색가", names);
+                Assert.Contains("구분검색나", names);
+                Assert.DoesNotContain("구분검색다", names);
+            }
+        }
+            [Fact]
+        public void AbsenteeSearchListsTheMembersAbsentEveryWeekOfTheSpan()
+        {
+            AddMember(93501, "결석가");
+            AddMember(93502, "결석나");
+            AddMember(93503, "결석다");
+            int year = DateTime.Now.Year;
+            Sql("UPDATE P SET RANGE = '결석구역' WHERE ID IN (93501, 93502, 93503); DELETE FROM ATT WHERE ID IN (93501, 93502, 93503); "
+                + "INSERT INTO ATT (ID, NAME, YEAR, W02, W03) VALUES (93501, '결석가', " + year + ", 'X', 'X'), (93502, '결석나', " + year + ", 'X', 'X'), (93503, '결석다', " + year + ", 'X', 'O')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "결석자검색");
+                Form absent = Opened("결석자검색");
+                absent.Controls.Find("cboRange", true)[0].Text = "결석구역";
+                absent.Controls.Find("comboAtendgubun", true)[0].Text = "결석";
+                absent.Controls.Find("txtWeek", true)[0].Text = "2";
+                absent.Controls.Find("txtWeekTo", true)[0].Text = "3";
+                Call(absent, typeof(결석자검색), "btnSearch_Click", absent, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "결석가", "결석나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+            [Fact]
+        public void VaccineAddRecordsTheShotForTheTickedMembersButAsksForTheKindFirst()
+        {
+            AddMember(93601, "백신가");
+            AddMember(93602, "백신나");
+            AddMember(93603, "백신다");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "백신", "백신접종추가_Click", "백신정보추가", 93601, 93602);
+                boxes.Clear();
+                object save = Field(edit, typeof(백신정보추가), "btnNew");
+                Call(edit, typeof(백신정보추가), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("백신종류를 선택해주세요.", Assert.Single(boxes));
+                boxes.Clear();
+                ComboBox kind = (ComboBox)Field(edit, typeof(백신정보추가), "cboVaccineName");
+                kind.SelectedIndex = kind.FindStringExact("모더나");
+                ((IxveNix.Win.Controls.DimodeTimePicker)Field(edit, typeof(백신정보추가), "timeVaccine")).timeDateValue = "2021-08-01";
+                Call(edit, typeof(백신정보추가), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("모더나|2021-08-01", Value("SELECT VACCINENAME + '|' + VACCINEDATE FROM P WHERE ID = @ID", 93602));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM VACCINATION WHERE VACCINENAME = '모더나' AND ID = @ID", 93601));
+                Assert.Equal("0", Value("SELECT COUNT(*) FROM VACCINATION WHERE ID = @ID", 93603));
+            }
+        }
+
+        [Fact]
+        public void VisitBatchRegistersOneVisitPerTickedMember()
+        {
+            AddMember(93701, "일괄심방가");
+            AddMember(93702, "일괄심방나");
+            AddMember(93703, "일괄심방다");
+            Sql("DELETE FROM V WHERE ID IN (93701, 93702, 93703)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "일괄심방", "일괄심방등록_Click", "심방일괄등록", 93701, 93703);
+                boxes.Clear();
+                edit.Controls.Find("memoCONT", true)[0].Text = "일괄 심방 내용";
+                ((IxveNix.Win.Controls.DimodeTimePicker)Field(edit, typeof(심방일괄등록), "timeDAY")).timeDateValue = "2024-06-02";
+                Call(edit, typeof(심방일괄등록), "btnNew_Click", edit, EventArgs.Empty);
+                Assert.Contains("일괄 등록을 완료하였습니다.", boxes.Last());
+                Assert.Equal("2024-06-02|일괄 심방 내용", Value("SELECT DAY + '|' + dbo.ftnGetDecryptNData('" + DimodeChurch.Constants.EVNKEY + "', CONTENC) FROM V WHERE ID = @ID", 93703));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM V WHERE ID = @ID", 93701));
+                Assert.Equal("0", Value("SELECT COUNT(*) FROM V WHERE ID = @ID", 93702));
+            }
+        }
+            [Fact]
+        public void VoterRollListsBaptisedMembersOfAgeWithTheCityLeftOffTheAddress()
+        {
+            AddMember(93801, "선거가");
+            AddMember(93802, "선거나");
+            AddMember(93803, "선거다");
+            AddMember(93804, "선거라", "새가족");
+            Sql("UPDATE P SET GRADE = CASE ID WHEN 93802 THEN '입교' ELSE '세례' END, BIRTH = CASE ID WHEN 93803 THEN '2005-03-01' ELSE '1970-03-01' END, "
+                + "ADDRENC = dbo.ftnGetEncryptNData('" + DimodeChurch.Constants.EVNKEY + "', '서울특별시 강남구 역삼동 1') WHERE ID BETWEEN 93801 AND 93804");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "선거인명부검색");
+                Form voters = Opened("선거인명부검색");
+                Call(voters, typeof(선거인명부검색), "btnSearch_Click", voters, EventArgs.Empty);
+                Assert.Contains("검색을 완료하였습니다.", Assert.Single(boxes));
+                Assert.Empty(main.Messages);
+                DataGridView list = (DataGridView)voters.Controls.Find("gibigumDataGridView", true)[0];
+                Dictionary<string, string> rows = list.Rows.Cast<DataGridViewRow>().ToDictionary(r => r.Cells["NAME"].Value.ToString(), r => r.Cells["ADDR"].Value.ToString());
+                Assert.Equal("강남구 역삼동 1", rows["선거가"]);
+                Assert.True(rows.ContainsKey("선거나"));
+                Assert.False(rows.ContainsKey("선거다") || rows.ContainsKey("선거라"));
+            }
+        }
+            [Fact]
+        public void UnvisitedHouseholdSearchLeavesOutTheHouseholdsVisitedInThePeriod()
+        {
+            AddMember(93901, "미심방가");
+            AddMember(93902, "미심방나");
+            AddMember(93903, "미심방다");
+            Sql("UPDATE P SET RANGE = '심방구역' WHERE ID IN (93901, 93902, 93903); DELETE FROM V WHERE HID IN (93901, 93902, 93903); "
+                + "INSERT INTO V (ID, NAME, HID, DAY) VALUES (93902, '미심방나', 93902, '2018-07-10')"); // in the month the form shows first
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "심방안한세대검색");
+                Form search = Opened("심방안한세대검색");
+                search.Controls.Find("cboRange", true)[0].Text = "심방구역";
+                Call(search, typeof(심방안한세대검색), "btnVNotSearch_Click", search, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "미심방가", "미심방다" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+            [Fact]
+        public void YouthSearchListsThisYearsActiveMembersOnly()
+        {
+            AddMember(94101, "청년가");
+            AddMember(94102, "청년나");
+            AddMember(94103, "청년다");
+            AddMember(94104, "청년라");
+            string year = DateTime.Now.Year.ToString();
+            Sql("DELETE FROM YOUTHCA WHERE ID BETWEEN 94101 AND 94104; INSERT INTO YOUTHCA (ID, NAME, YEAR, YOUTH, AUTH_FLAG) VALUES "
+                + "(94101, '청년가', '" + year + "', '청년1부', '1'), (94102, '청년나', '" + year + "', '청년2부', '1'), (94103, '청년다', '" + year + "', '청년1부', '0'), (94104, '청년라', '2001', '청년1부', '1')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "청년부검색");
+                Form youth = Opened("청년부검색");
+                Call(youth, typeof(청년부검색), "btnSearch_Click", youth, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                List<string> names = Names(Result(main));
+                Assert.Contains("청년가", names);
+                Assert.Contains("청년나", names);
+                Assert.DoesNotContain("청년다", names);
+                Assert.DoesNotContain("청년라", names);
+            }
+        }
+            [Fact]
+        public void SundaySchoolSearchListsThisYearsPupilsAndThenTheTeachers()
+        {
+            AddMember(94201, "주일학생가");
+            AddMember(94202, "주일학생나");
+            AddMember(94203, "주일교사가");
+            string year = DateTime.Now.Year.ToString();
+            Sql("DELETE FROM STCA WHERE ID BETWEEN 94201 AND 94203; DELETE FROM G WHERE ID BETWEEN 94201 AND 94203; "
+                + "INSERT INTO STCA (ID, NAME, YEAR, GNAME, AUTH_FLAG) VALUES (94201, '주일학생가', '" + year + "', '유년부', '1'), (94202, '주일학생나', '2001', '유년부', '1'); "
+                + "INSERT INTO G (ID, NAME, YEAR, CGNAME1, SRVNAME, AUTH_FLAG) VALUES (94203, '주일교사가', '" + year + "', '유년부', '교사', '1')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "주일학교검색");
+                Form school = Opened("주일학교검색");
+                Call(school, typeof(주일학교검색), "btnSearch_Click", school, EventArgs.Empty);
+                Application.DoEvents();
+                List<string> names = Names(Result(main));
+                Assert.Contains("주일학생가", names);
+                Assert.DoesNotContain("주일학생나", names);
+                Assert.DoesNotContain("주일교사가", names);
+                ((RadioButton)school.Controls.Find("radioTeacher", true)[0]).Checked = true;
+                Call(school, typeof(주일학교검색), "btnSearch_Click", school, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                names = Names(Result(main));
+                Assert.Contains("주일교사가", names);
+                Assert.DoesNotContain("주일학생가", names);
+            }
+        }
+            [Fact]
+        public void AttendanceBatchMarksTheWeekPresentForTheTickedMembers()
+        {
+            AddMember(94301, "출결일괄가");
+            AddMember(94302, "출결일괄나");
+            AddMember(94303, "출결일괄다");
+            Sql("DELETE FROM ATT WHERE ID BETWEEN 94301 AND 94303; INSERT INTO ATT (ID, NAME, YEAR) VALUES (94301, '출결일괄가', " + DateTime.Now.Year + ")");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "출결일괄", "출결수정_Click", "출결일괄수정", 94301, 94302);
+                // Its Load takes the owner only when its type is exactly MDIForm, which the test's subclass is not.
+                ((출결일괄수정)edit)._mdiForm = main;
+                boxes.Clear();
+                string week = "W" + edit.Controls.Find("txtWeek", true)[0].Text.Replace("주", "");
+                Call(edit, typeof(출결일괄수정), "btnAtt_O_Click", edit, EventArgs.Empty);
+                Assert.Contains("선택된 2명의 출석처리가 완료되었습니다", Assert.Single(boxes));
+                string sql = "SELECT ISNULL(MAX(" + week + "), '-') FROM ATT WHERE YEAR = " + DateTime.Now.Year + " AND ID = @ID";
+                Assert.Equal("O", Value(sql, 94301));
+                Assert.Equal("O", Value(sql, 94302));
+                Assert.Equal("-", Value(sql, 94303));
+            }
+        }
+            [Fact]
+        public void ActivityAddPutsTheTickedMembersInTheChosenGroupButAsksForAGroupFirst()
+        {
+            AddMember(94401, "활동가");
+            AddMember(94402, "활동나");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM G WHERE ID IN (94401, 94402); DELETE FROM GROUP1 WHERE ID = 944000; "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (944000, " + year + ", '활동시험회', 1, 1)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "활동", "활동추가_Click", "활동수정", 94401, 94402);
+                boxes.Clear();
+                object save = Field(edit, typeof(활동수정), "btnNew");
+                Call(edit, typeof(활동수정), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("1단계 명칭을 선택하세요.", Assert.Single(boxes));
+                boxes.Clear();
+                ListBox groups = (ListBox)Field(edit, typeof(활동수정), "listCGName");
+                groups.SelectedIndex = groups.FindStringExact("활동시험회");
+                ComboBox duty = (ComboBox)Field(edit, typeof(활동수정), "comboJD");
+                duty.SelectedIndex = duty.FindStringExact("교구장");
+                Call(edit, typeof(활동수정), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("활동시험회|교구장|" + year + "-12-31", Value("SELECT CGNAME1 + '|' + SRVNAME + '|' + ENDDAY FROM G WHERE ID = @ID", 94402));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM G WHERE GID = '944000' AND ID = @ID", 94401));
+            }
+        }
+            [Fact]
+        public void SchoolMoveEndsTheYearsOldClassAndPutsTheTickedMembersInTheNewOne()
+        {
+            AddMember(94501, "학교가");
+            AddMember(94502, "학교나");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM STCA WHERE ID IN (94501, 94502); DELETE FROM GROUP1 WHERE ID = 945000; "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (945000, " + year + ", '학교시험부', 1, 1); "
+                + "INSERT INTO STCA (ID, NAME, YEAR, GNAME, AUTH_FLAG) VALUES (94501, '학교가', '" + year + "', '옛반', '1')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "학교", "학교추가_Click", "학교추가", 94501, 94502);
+                boxes.Clear();
+                ComboBox dept = (ComboBox)edit.Controls.Find("cboGname", true)[0];
+                dept.SelectedIndex = dept.FindStringExact("학교시험부");
+                Call(edit, typeof(학교추가), "btnModify_Click", edit.Controls.Find("btnNew", true)[0], EventArgs.Empty);
+                Assert.Contains("완료하였습니다.", Assert.Single(boxes));
+                Assert.Equal("", Value("SELECT ISNULL(AUTH_FLAG, '') FROM STCA WHERE GNAME = '옛반' AND ID = @ID", 94501));
+                Assert.Equal("1", Value("SELECT AUTH_FLAG FROM STCA WHERE GNAME = '학교시험부' AND ID = @ID", 94501));
+                Assert.Equal("학교시험부|" + year, Value("SELECT GNAME + '|' + GNAMESTATE FROM P WHERE ID = @ID", 94502));
+            }
+        }
+            [Fact]
+        public void EducationHistoryAddGivesEachTickedMemberTheCourseButAsksForACourseFirst()
+        {
+            AddMember(94601, "교육이력가");
+            AddMember(94602, "교육이력나");
+            Sql("DELETE FROM E WHERE ID IN (94601, 94602); DELETE FROM EDUCATION WHERE EDUCODE = '94600'; "
+                + "INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH) VALUES ('94600', '제자훈련시험', '', '', 1)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "교육이력", "개인교육이력추가_Click", "개인교육이력추가", 94601, 94602);
+                boxes.Clear();
+                object save = edit.Controls.Find("btnNew", true)[0];
+                Call(edit, typeof(개인교육이력추가), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("교육과정명을 선택해 주세요.", Assert.Single(boxes));
+                boxes.Clear();
+                ComboBox course = (ComboBox)edit.Controls.Find("cboEdname", true)[0];
+                course.SelectedIndex = course.FindStringExact("제자훈련시험");
+                Call(edit, typeof(개인교육이력추가), "btnNew_Click", save, EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM E WHERE EDNAME = '제자훈련시험' AND ID = @ID", 94601));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM E WHERE EDNAME = '제자훈련시험' AND ID = @ID", 94602));
+            }
+        }
+            [Fact]
+        public void LeaderSearchListsThisYearsMembersBroughtByTheLeader()
+        {
+            AddMember(94701, "인도가");
+            AddMember(94702, "인도나");
+            AddMember(94703, "인도다");
+            string day = DateTime.Now.Year + "-01-05";
+            Sql("UPDATE P SET LEADER = CASE ID WHEN 94702 THEN '' ELSE '인도자갑' END, LEADER1 = CASE ID WHEN 94702 THEN '인도자갑' ELSE '' END, "
+                + "REGDAY = CASE ID WHEN 94703 THEN '2001-01-05' ELSE '" + day + "' END WHERE ID IN (94701, 94702, 94703)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "인도자검색");
+                Form leader = Opened("인도자검색");
+                leader.Controls.Find("txtLeader", true)[0].Text = "인도자갑";
+                Call(leader, typeof(인도자검색), "btnSearch_Click", leader, EventArgs.Empty);
+                Call(leader, typeof(인도자검색), "btnToResultForm_Click", leader, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "인도가", "인도나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+            [Fact]
+        public void ParishRangeSearchListsTheMembersBetweenTheTwoParishesAndAsksForThemFirst()
+        {
+            AddMember(94801, "범위가");
+            AddMember(94802, "범위나");
+            AddMember(94803, "범위다");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM GROUP1 WHERE ID IN (948100, 948200, 948300); INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES "
+                + "(948100, " + year + ", '범위1교구', 1, 1), (948200, " + year + ", '범위2교구', 1, 2), (948300, " + year + ", '범위3교구', 1, 3); "
+                + "UPDATE P SET RANGE2CODE = CASE ID WHEN 94801 THEN '948100' WHEN 94802 THEN '948200' ELSE '948300' END WHERE ID IN (94801, 94802, 94803)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "교구범위검색");
+                Form range = Opened("교구범위검색");
+                Call(range, typeof(교구범위검색), "btnSearch_Click", range, EventArgs.Empty);
+                Assert.Contains("를 선택해주세요.", Assert.Single(boxes));
+                boxes.Clear();
+                ComboBox from = (ComboBox)range.Controls.Find("cboRange", true)[0], to = (ComboBox)range.Controls.Find("cboRangeTo", true)[0];
+                from.SelectedIndex = from.FindStringExact("범위1교구");
+                to.SelectedIndex = to.FindStringExact("범위2교구");
+                Call(range, typeof(교구범위검색), "btnSearch_Click", range, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "범위가", "범위나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+            [Fact]
+        public void ParishMoveSearchListsThisMonthsMovesIntoTheParishAndSendsThemToTheResults()
+        {
+            AddMember(94901, "이동가");
+            AddMember(94902, "이동나");
+            AddMember(94903, "이동다");
+            string today = DateTime.Now.ToString("yyyy-MM-dd");
+            Sql("DELETE FROM G WHERE ID BETWEEN 94901 AND 94903; DELETE FROM GROUP1 WHERE ID = 949000; "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (949000, 2018, '이동시험교구', 1, 1); "
+                + "INSERT INTO G (ID, NAME, CGNAME1, MOVEDDAY, PRGGBN, OLD_RANGE) VALUES (94901, '이동가', '이동시험교구', '" + today + "', '1', '옛교구'), "
+                + "(94902, '이동나', '이동시험교구', '" + today + "', '1', '옛교구'), (94903, '이동다', '이동시험교구', '2001-01-01', '1', '옛교구')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "교구이동검색");
+                Form moves = Opened("교구이동검색");
+                ComboBox parish = (ComboBox)moves.Controls.Find("cboRange", true)[0];
+                parish.SelectedIndex = parish.FindStringExact("이동시험교구");
+                Call(moves, typeof(교구이동검색), "btnSearch_Click", moves, EventArgs.Empty);
+                Call(moves, typeof(교구이동검색), "btnSearchRes_Click", moves, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "이동가", "이동나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+            [Fact]
+        public void DonationReceiptHistoryListsTheYearsReceiptsOfTheNameWithTheirTotal()
+        {
+            string year = DateTime.Now.Year.ToString();
+            Sql("DELETE FROM GIBUGUM WHERE USENAME = '기부이력시험'; INSERT INTO GIBUGUM (USENAME, GIBNAME, RECEIT, MONEY, YEAR, GIBDAY) VALUES "
+                + "('기부이력시험', '기부가', '0001', 100000, '" + year + "', '" + year + "-01-10'), ('기부이력시험', '기부가', '0002', 50000, '" + year + "', '" + year + "-02-10'), "
+                + "('기부이력시험', '기부가', '0003', 70000, '2001', '2001-02-10')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "기부금증명서이력");
+                Form history = Opened("기부금증명서이력");
+                history.Controls.Find("txtName", true)[0].Text = "기부이력시험";
+                Call(history, typeof(기부금증명서이력), "btnRangeSearch_Click", history, EventArgs.Empty);
+                NoErrors(main, boxes);
+                Assert.Equal(2, ((DataGridView)history.Controls.Find("gibigumDataGridView", true)[0]).Rows.Count);
+                Assert.Equal("총 2건 150,000원 입니다.", ((ToolStripLabel)Field(history, typeof(기부금증명서이력), "toolStripLabelCount")).Text);
+            }
+        }
+            [Fact]
+        public void DetailsEditWritesOnlyTheFilledFieldsOfTheTickedMembers()
+        {
+            AddMember(95101, "신상가");
+            AddMember(95102, "신상나");
+            AddMember(95103, "신상다");
+            Sql("UPDATE P SET OFFNAME = '옛직장', FREE1 = '옛값' WHERE ID IN (95101, 95102, 95103)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "신상", "신상수정_Click", "신상수정", 95101, 95103);
+                boxes.Clear();
+                edit.Controls.Find("txtFREE1", true)[0].Text = "새값";
+                Call(edit, typeof(신상수정), "btnModify_Click", edit.Controls.Find("btnModify", true)[0], EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("새값|옛직장", Value("SELECT FREE1 + '|' + OFFNAME FROM P WHERE ID = @ID", 95103));
+                Assert.Equal("새값", Value("SELECT FREE1 FROM P WHERE ID = @ID", 95101));
+                Assert.Equal("옛값", Value("SELECT FREE1 FROM P WHERE ID = @ID", 95102));
+            }
+        }
+            [Fact]
+        public void CellMoveRecordsTheMoveWithTheOldParishAndMovesTheTickedMembers()
+        {
+            AddMember(95201, "셀이동가");
+            AddMember(95202, "셀이동나");
+            AddMember(95203, "셀이동다");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM G WHERE ID BETWEEN 95201 AND 95203; DELETE FROM GROUP1 WHERE ID = 952000; "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (952000, " + year + ", '셀이동교구', 1, 1); "
+                + "UPDATE P SET RANGE = '옛셀교구' WHERE ID BETWEEN 95201 AND 95203");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "셀이동", "셀원이동_Click", "셀원이동", 95201, 95202);
+                boxes.Clear();
+                ComboBox parish = (ComboBox)edit.Controls.Find("cboRange", true)[0];
+                parish.SelectedIndex = parish.FindStringExact("셀이동교구");
+                ((CheckBox)edit.Controls.Find("chkUpdateP", true)[0]).Checked = true;
+                Call(edit, typeof(셀원이동), "btnModifyMove_Click", edit.Controls.Find("btnModifyMove", true)[0], EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", boxes.Last());
+                Assert.Equal("셀이동교구|옛셀교구", Value("SELECT CGNAME1 + '|' + OLD_RANGE FROM G WHERE PRGGBN = '1' AND ID = @ID", 95202));
+                Assert.Equal("셀이동교구", Value("SELECT RANGE FROM P WHERE ID = @ID", 95201));
+                Assert.Equal("옛셀교구", Value("SELECT RANGE FROM P WHERE ID = @ID", 95203));
+            }
+        }
+            [Fact]
+        public void ResultPrintPreviewsOnlyTheTickedMembersWhenAsked()
+        {
+            AddMember(95301, "인쇄가");
+            AddMember(95302, "인쇄나");
+            AddMember(95303, "인쇄다");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "인쇄");
+                검색결과 res = Result(main);
+                Tick(res, 95301, 95303);
+                Call(res, typeof(검색결과), "인쇄_Click", res, EventArgs.Empty);
+                검색결과인쇄 print = (검색결과인쇄)Opened("검색결과인쇄");
+                print.txtTitle.Text = "인쇄시험";
+                print.chkSelectedOnly.Checked = true;
+                boxes.Clear();
+                Call(print, typeof(검색결과인쇄), "btnPreview_Click", print, EventArgs.Empty);
+                Assert.Empty(main.Messages);
+                List<string[]> lines = (List<string[]>)Field(print, typeof(검색결과인쇄), "_lines");
+                Assert.Equal(3, lines.Count);
+                Assert.Contains("인쇄가", lines[1]);
+                Assert.Contains("인쇄다", lines[2]);
+            }
+        }
+            [Fact]
+        public void ExcelUpdateWritesTheSheetsValuesIntoTheMembersOfTheChosenLayout()
+        {
+            AddMember(95401, "엑셀갱신가");
+            AddMember(95402, "엑셀갱신나");
+            Sql("DELETE FROM USERRESDEF WHERE NAME = '엑셀갱신형식'; DELETE FROM USERRES WHERE DEFNAME = '엑셀갱신형식'; "
+                + "INSERT INTO USERRESDEF (REGMANID, NAME, [USE], ORD) VALUES (-1, '엑셀갱신형식', '*', 99); "
+                + "INSERT INTO USERRES (REGMANID, DEFNAME, FIELDNAME, TITLENAME, COLUMNSIZE, [USE], ORD) VALUES (-1, '엑셀갱신형식', 'FREE1', '여유1', 80, '*', 1)");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "search5-update.xlsx");
+            var wb = new Microsoft.Office.Interop.Excel.Application().Workbooks.Add();
+            var ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.ActiveSheet;
+            object[,] cells = { { "ID", "이름", "*", "여유1" }, { "95401", "엑셀갱신가", "*", "엑셀값1" }, { "95402", "엑셀갱신나", "*", "엑셀값2" } };
+            for (int r = 0; r < 3; r++)
+                for (int c = 0; c < 4; c++) ((Microsoft.Office.Interop.Excel.Range)ws.Cells[r + 1, c + 1]).Value2 = cells[r, c];
+            System.IO.File.Delete(file);
+            wb.SaveAs(file);
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "엑셀갱신");
+                검색결과 res = Result(main);
+                res.comboPViewStyle.SelectedIndex = res.comboPViewStyle.FindStringExact("엑셀갱신형식");
+                boxes.Clear();
+                Call(res, typeof(검색결과), "toolStripExcelUpdate_Click", res, EventArgs.Empty);
+                엑셀로업데이트 update = (엑셀로업데이트)Opened("엑셀로업데이트");
+                Assert.Equal(new[] { "ID", "이름", "*", "여유1" }, update.listHeader.Items.Cast<string>().ToArray());
+                update.txtFile.Text = file;
+                Call(update, typeof(엑셀로업데이트), "btnUpdate_Click", update, EventArgs.Empty);
+                Assert.Empty(main.Messages);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("엑셀값1", Value("SELECT FREE1 FROM P WHERE ID = @ID", 95401));
+                Assert.Equal("엑셀값2", Value("SELECT FREE1 FROM P WHERE ID = @ID", 95402));
+            }
+        }
+            [Fact]
+        public void YouthEditEndsTheYearsOldGroupAndPutsTheTickedMembersInTheNewOne()
+        {
+            AddMember(95501, "청년수정가");
+            AddMember(95502, "청년수정나");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM YOUTHCA WHERE ID IN (95501, 95502); DELETE FROM GROUP1 WHERE ID = 955000; "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (955000, " + year + ", '청년시험부', 1, 1); "
+                + "INSERT INTO YOUTHCA (ID, NAME, YEAR, YOUTH, AUTH_FLAG) VALUES (95501, '청년수정가', '" + year + "', '옛청년부', '1')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Form edit = BatchEdit(main, "청년수정", "청년부추가_Click", "청년부수정", 95501, 95502);
+                boxes.Clear();
+                ListBox groups = (ListBox)edit.Controls.Find("listCGName", true)[0];
+                groups.SelectedIndex = groups.FindStringExact("청년시험부");
+                Call(edit, typeof(청년부수정), "btnNew_Click", edit.Controls.Find("btnNew", true)[0], EventArgs.Empty);
+                Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                Assert.Equal("", Value("SELECT ISNULL(AUTH_FLAG, '') FROM YOUTHCA WHERE YOUTH = '옛청년부' AND ID = @ID", 95501));
+                Assert.Equal("1", Value("SELECT AUTH_FLAG FROM YOUTHCA WHERE YOUTH = '청년시험부' AND ID = @ID", 95501));
+                Assert.Equal("청년시험부|" + year, Value("SELECT YOUTH + '|' + YOUTHSTATE FROM P WHERE ID = @ID", 95502));
+            }
+        }
+            [Fact]
+        public void StyleEditAddsAResultLayoutAndRefusesASecondOfTheSameName()
+        {
+            Sql("DELETE FROM USERRESDEF WHERE NAME = '형식시험'");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "형식시험");
+                검색결과 res = Result(main);
+                boxes.Clear();
+                KeepOpen = "형식수정";
+                Timer act = new Timer { Interval = 50 };
+                act.Tick += (s, e) =>
+                {
+                    Form style = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "형식수정");
+                    if (style == null) return;
+                    act.Stop();
+                    style.Controls.Find("txtNameInfo", true)[0].Text = "형식시험";
+                    object add = style.Controls.Find("btnNewInfo", true)[0];
+                    Call(style, typeof(형식수정), "btnNewInfo_Click", add, EventArgs.Empty);
+                    Call(style, typeof(형식수정), "btnNewInfo_Click", add, EventArgs.Empty);
+                    style.Close();
+                };
+                act.Start();
+                try { Call(res, typeof(검색결과), "형식수정_Click", res, EventArgs.Empty); }
+                finally { KeepOpen = null; act.Dispose(); }
+                Assert.Empty(main.Messages);
+                Assert.Contains("중복된 이름이 있습니다.", Assert.Single(boxes));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM USERRESDEF WHERE NAME = '형식시험' AND U > @ID", 0));
+            }
+        }
+            [Fact]
+        public void NoTitheSearchListsTheMembersWithoutATitheInThePeriod()
+        {
+            AddMember(95601, "십일조가");
+            AddMember(95602, "십일조나");
+            AddMember(95603, "십일조다");
+            string tenone = Value("SELECT ISNULL(MAX(TENONE), '') FROM RDNAMEDEF WHERE 0 = @ID", 0);
+            Sql("UPDATE P SET RANGE = '십일조구역' WHERE ID BETWEEN 95601 AND 95603; UPDATE RDNAMEDEF SET TENONE = '956'; DELETE FROM IODETAIL1D WHERE IOPERSID BETWEEN 95601 AND 95603; "
+                + "INSERT INTO IODETAIL1D (YEAR, CODE, IODATE1, MONEY, IOPERS, IOPERSID) VALUES (2018, 956, 20180708, 100000, '십일조나', 95602), (2018, 957, 20180708, 5000, '십일조다', 95603)");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Menu(main, "기간중십일조없는교인검색");
+                    Form tithe = Opened("기간중십일조없는교인검색");
+                    tithe.Controls.Find("cboRange", true)[0].Text = "십일조구역";
+                    Call(tithe, typeof(기간중십일조없는교인검색), "btnNoTenOneSearch_Click", tithe, EventArgs.Empty);
+                    Application.DoEvents();
+                    NoErrors(main, boxes);
+                    Assert.Equal(new[] { "십일조가", "십일조다" }, Names(Result(main)).OrderBy(n => n).ToArray());
+                }
+            }
+            finally { DataAccess.Execute("UPDATE RDNAMEDEF SET TENONE = @T", new SqlParameter[] { new SqlParameter("@T", tenone) }, CommandType.Text, ""); }
+        }
+            [Fact]
+        public void DonationsWithoutMemberNumberListTheYearsGiftsOfThatNameOnly()
+        {
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "교번없는사람기부금검색");
+                Form gifts = Opened("교번없는사람기부금검색");
+                string year = gifts.Controls.Find("comboYear", true)[0].Text;
+                Sql("DELETE FROM IODETAIL1D WHERE IOPERS = '무교번시험'; INSERT INTO IODETAIL1D (YEAR, CODE, IODATE1, MONEY, IOPERS, IOPERSID, IO) VALUES "
+                    + "(" + year + ", 1, " + year + "0105, 30000, '무교번시험', 0, 1), (" + year + ", 1, " + year + "0212, 20000, '무교번시험', NULL, 1), "
+                    + "(" + year + ", 1, " + year + "0212, 70000, '무교번시험', 95701, 1), (2001, 1, 20010212, 10000, '무교번시험', 0, 1)");
+                ((RadioButton)gifts.Controls.Find("radioPartCash", true)[0]).Checked = true;
+                gifts.Controls.Find("txtName", true)[0].Text = "무교번시험";
+                Call(gifts, typeof(교번없는사람기부금검색), "btnRangeSearch_Click", gifts, EventArgs.Empty);
+                NoErrors(main, boxes);
+                Assert.Equal(2, ((DataGridView)gifts.Controls.Find("personDataGridView", true)[0]).Rows.Count);
+                Assert.Equal("50,000", gifts.Controls.Find("txtPersonTotal", true)[0].Text);
+            }
+        }
+            [Fact]
+        public void SpecialCareGroupSendsItsMembersToTheResultsButAsksForAGroupFirst()
+        {
+            AddMember(95801, "특별가");
+            AddMember(95802, "특별나");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                string pid = DimodeChurch.Constants.Login.USERPID;
+                Sql("DELETE FROM MULTI_SEEK_NAME WHERE ID IN (95801, 95802); DELETE FROM MULTI_SEEK_DEF WHERE NAME IN ('특별시험그룹', '특별시험하위'); "
+                    + "INSERT INTO MULTI_SEEK_DEF (NAME, PID, PARENTU, DEPTH) VALUES ('특별시험그룹', " + pid + ", 0, 1); "
+                    + "INSERT INTO MULTI_SEEK_DEF (NAME, PID, PARENTU, DEPTH) SELECT '특별시험하위', PID, U, 2 FROM MULTI_SEEK_DEF WHERE NAME = '특별시험그룹'; "
+                    + "INSERT INTO MULTI_SEEK_NAME (ID, NAME, DEFID) SELECT 95801, '특별가', U FROM MULTI_SEEK_DEF WHERE NAME = '특별시험하위' "
+                    + "UNION ALL SELECT 95802, '특별나', U FROM MULTI_SEEK_DEF WHERE NAME = '특별시험하위'");
+                Menu(main, "특별관리대상자");
+                Form care = Opened("특별관리대상자");
+                Call(care, typeof(특별관리대상자), "btnSearch_Click", care, EventArgs.Empty);
+                Assert.Contains("검색 그룹 항목을 선택해주세요.", Assert.Single(boxes));
+                boxes.Clear();
+                ComboBox group = (ComboBox)care.Controls.Find("comboMultiSeekDef", true)[0], sub = (ComboBox)care.Controls.Find("comboMultiSeekDefSub", true)[0];
+                group.SelectedIndex = group.FindStringExact("특별시험그룹");
+                sub.SelectedIndex = sub.FindStringExact("특별시험하위");
+                Call(care, typeof(특별관리대상자), "btnSearch_Click", care, EventArgs.Empty);
+                Call(care, typeof(특별관리대상자), "btnToResultForm_Click", care, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "특별가", "특별나" }, Names(Result(main)).OrderBy(n => n).ToArray());
             }
         }
     }

@@ -10,6 +10,13 @@ namespace IxveNix.Win.Controls
     /// </summary>
     public class DimodeComboBox : ComboBox
     {
+        /// <summary>As on Windows: a value that is not one of the items leaves the selection as it is (Mono clears it).</summary>
+        public new object SelectedItem
+        {
+            get { return base.SelectedItem; }
+            set { if (value == null || Items.IndexOf(value) >= 0) base.SelectedItem = value; }
+        }
+
         /// <summary>Code of the chosen item; empty when nothing is chosen.</summary>
         public string SelectedItemKey
         {

@@ -86,7 +86,7 @@ namespace IxveNix.Win.Controls
         /// <summary>A member without a photo (DBNull) shows the column's NullValue, as on Windows.</summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
-            if (e.Value == DBNull.Value && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = e.CellStyle.NullValue; e.FormattingApplied = true; }
+            if (e.Value == DBNull.Value && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = e.CellStyle.NullValue as System.Drawing.Image; e.FormattingApplied = true; }
             base.OnCellFormatting(e);
         }
 
@@ -133,7 +133,7 @@ namespace IxveNix.Win.Controls
 
         public void ColumnsSize(IList widths)
         {
-            for (int i = 0; i < widths.Count && i < Columns.Count; i++) Columns[i].Width = Convert.ToInt32(widths[i]);
+            for (int i = 0; i < widths.Count && i < Columns.Count; i++) Columns[i].Width = Math.Max(Convert.ToInt32(widths[i]), Columns[i].MinimumWidth);
         }
 
         /// <summary>Aligns the cells of the named columns.</summary>

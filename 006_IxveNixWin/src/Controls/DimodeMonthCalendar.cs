@@ -37,6 +37,16 @@ namespace IxveNix.Win.Controls
         }
         #endregion
 
+        DateTime lastStart, lastEnd;
+
+        /// <summary>Mono raises DateChanged on every SetDate; as on Windows, it is passed on only when the selection changes.</summary>
+        protected override void OnDateChanged(DateRangeEventArgs drevent)
+        {
+            if (drevent.Start == lastStart && drevent.End == lastEnd) return;
+            lastStart = drevent.Start; lastEnd = drevent.End;
+            base.OnDateChanged(drevent);
+        }
+
         #region constructor
         public DimodeMonthCalendar()
         {

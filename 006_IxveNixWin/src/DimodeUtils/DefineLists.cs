@@ -275,25 +275,30 @@ namespace IxveNix.Win.DimodeUtils
             Combo.Items.Add(new DictionaryEntryPair("ID", "ID"));
         }
 
-        /// <summary>목장이력(G) 정렬 (인덱스 5 가 입력순서(최근)).</summary>
+        /// <summary>목장이력(G) 정렬 (인덱스 5 가 입력순서(최근)); SQLStringBuilder.GetOrder reads the bound row (CODE, CODENAME, ORDERING).</summary>
         public static void FillGOrderListType1(ref DimodeComboBox Combo)
         {
             Combo.Items.Clear();
-            Combo.Items.Add(new DictionaryEntryPair("ID", "ID"));
-            Combo.Items.Add(new DictionaryEntryPair("NAME", "이름"));
-            Combo.Items.Add(new DictionaryEntryPair("YEAR", "년도"));
-            Combo.Items.Add(new DictionaryEntryPair("GID", "구역코드"));
-            Combo.Items.Add(new DictionaryEntryPair("SRVORD", "직책"));
-            Combo.Items.Add(new DictionaryEntryPair("U DESC", "입력순서(최근)"));
+            DataTable dt = ExtUtil.GetTable(new[] { "CODE", "CODENAME", "ORDERING" }, new[] { "System.String", "System.String", "System.String" });
+            dt.Rows.Add(new object[] { "ID", "ID", "ASC" });
+            dt.Rows.Add(new object[] { "이름", "NAME", "ASC" });
+            dt.Rows.Add(new object[] { "년도", "YEAR", "ASC" });
+            dt.Rows.Add(new object[] { "구역코드", "GID", "ASC" });
+            dt.Rows.Add(new object[] { "직책", "SRVORD", "ASC" });
+            dt.Rows.Add(new object[] { "입력순서(최근)", "U", "DESC" });
+            Combo.DataSource = dt;
+            Combo.DisplayMember = "CODE";
         }
 
-        /// <summary>그룹 종류 정렬(목장/부서).</summary>
+        /// <summary>복수검색 명단 정렬: SQLStringBuilder.GetOrder reads the bound row (CODE, CODENAME, ORDERING).</summary>
         public static void FillisGroupType(ref DimodeComboBox Combo)
         {
             Combo.Items.Clear();
-            Combo.Items.Add(new DictionaryEntryPair("ISGROUP", "그룹구분"));
-            Combo.Items.Add(new DictionaryEntryPair("NAME", "이름"));
-            Combo.Items.Add(new DictionaryEntryPair("ID", "ID"));
+            DataTable dt = ExtUtil.GetTable(new[] { "CODE", "CODENAME", "ORDERING" }, new[] { "System.String", "System.String", "System.String" });
+            dt.Rows.Add(new object[] { "이름", "NAME", "ASC" });
+            dt.Rows.Add(new object[] { "ID", "ID", "ASC" });
+            Combo.DataSource = dt;
+            Combo.DisplayMember = "CODE";
         }
         #endregion
 

@@ -27,120 +27,7 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private void ApplyStyleBeforeFamily1AlriTia()
         {
-            try
-            {
-                // Every column is hidden first, so only the columns listed below appear.
-                // DisplayIndex then follows cols, counting from 0 in the order they are listed.
-                DvFamily.ColumnsInvisibleAll();
-
-                int cols = 0;
-
-                DvFamily.Columns["ID"].HeaderText = "ID";
-                DvFamily.Columns["ID"].Visible = true;
-                DvFamily.Columns["ID"].DisplayIndex = cols;
-                DvFamily.Columns["ID"].Width = 55;
-                cols++;
-
-                DvFamily.Columns["NAME"].HeaderText = "이름";
-                DvFamily.Columns["NAME"].Visible = true;
-                DvFamily.Columns["NAME"].DisplayIndex = cols;
-                DvFamily.Columns["NAME"].Width = 60;
-                cols++;
-
-                DvFamily.Columns["RREL1"].HeaderText = "관계";
-                DvFamily.Columns["RREL1"].Visible = true;
-                DvFamily.Columns["RREL1"].DisplayIndex = cols;
-                DvFamily.Columns["RREL1"].Width = 45;
-                cols++;
-
-                DvFamily.Columns["STATE"].HeaderText = "교인구분1";
-                DvFamily.Columns["STATE"].Visible = true;
-                DvFamily.Columns["STATE"].DisplayIndex = cols;
-                DvFamily.Columns["STATE"].Width = 80;
-                cols++;
-
-                DvFamily.Columns["STATE1"].HeaderText = "교인구분2";
-                DvFamily.Columns["STATE1"].Visible = true;
-                DvFamily.Columns["STATE1"].DisplayIndex = cols;
-                DvFamily.Columns["STATE1"].Width = 75;
-                cols++;
-
-                DvFamily.Columns["AGE"].HeaderText = "연령";
-                DvFamily.Columns["AGE"].Visible = true;
-                DvFamily.Columns["AGE"].DisplayIndex = cols;
-                DvFamily.Columns["AGE"].Width = 35;
-                cols++;
-
-                DvFamily.Columns["SEX"].HeaderText = "성";
-                DvFamily.Columns["SEX"].Visible = true;
-                DvFamily.Columns["SEX"].DisplayIndex = cols;
-                DvFamily.Columns["SEX"].Width = 20;
-                cols++;
-
-                DvFamily.Columns["BIRTH"].HeaderText = "생년월일";
-                DvFamily.Columns["BIRTH"].Visible = true;
-                DvFamily.Columns["BIRTH"].DisplayIndex = cols;
-                DvFamily.Columns["BIRTH"].Width = 75;
-                cols++;
-
-                DvFamily.Columns["SOLAR"].HeaderText = " ";
-                DvFamily.Columns["SOLAR"].Visible = true;
-                DvFamily.Columns["SOLAR"].DisplayIndex = cols;
-                DvFamily.Columns["SOLAR"].Width = 20;
-                cols++;
-
-                DvFamily.Columns["GRADE"].HeaderText = "신급";
-                DvFamily.Columns["GRADE"].Visible = true;
-                DvFamily.Columns["GRADE"].DisplayIndex = cols;
-                DvFamily.Columns["GRADE"].Width = 50;
-                cols++;
-
-                DvFamily.Columns["CVNAME1"].HeaderText = "직분";
-                DvFamily.Columns["CVNAME1"].Visible = true;
-                DvFamily.Columns["CVNAME1"].DisplayIndex = cols;
-                DvFamily.Columns["CVNAME1"].Width = 60;
-                cols++;
-
-                DvFamily.Columns["HANDPHONE"].HeaderText = "핸드폰";
-                DvFamily.Columns["HANDPHONE"].Visible = true;
-                DvFamily.Columns["HANDPHONE"].DisplayIndex = cols;
-                DvFamily.Columns["HANDPHONE"].Width = 85;
-                cols++;
-
-                DvFamily.Columns["OFFNAME"].HeaderText = "직장";
-                DvFamily.Columns["OFFNAME"].Visible = true;
-                DvFamily.Columns["OFFNAME"].DisplayIndex = cols;
-                DvFamily.Columns["OFFNAME"].Width = 180;
-                cols++;
-
-                // This row pass must run after binding, since it reads cell values. A null RREL1,
-                // ID or NAME cell throws on ToString, and the catch then cuts the styling short
-                // for the rows that are left.
-                foreach (DataGridViewRow dr in DvFamily.Rows)
-                {
-                    // Only the name cell of the "본인" row is highlighted. The whole-row color for a
-                    // deceased person is set afterwards, and the name cell's own style takes
-                    // precedence over it.
-                    if (dr.Cells["RREL1"].Value.ToString().Equals("본인"))
-                    {
-                        dr.Cells["NAME"].Style.BackColor = System.Drawing.Color.PaleGreen;
-                    }
-
-                    // IsIdPassAway is called once for every row. A deceased person's row is
-                    // colored whatever their relation is.
-                    if (PTable.IsIdPassAway(dr.Cells["ID"].Value.ToString(), dr.Cells["NAME"].Value.ToString()))
-                    {
-                        dr.DefaultCellStyle.BackColor = Color.IndianRed;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            PersonalDetailShared.ApplyStyleBeforeFamily1AlriTia(this, DvFamily);
         }
 
         /// <summary>
@@ -149,123 +36,7 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private void ApplyStyleBeforeFamily1Kyesanch()
         {
-            try
-            {
-                DvFamily.ColumnsInvisibleAll();
-
-                int cols = 0;
-
-                DvFamily.Columns["ID"].HeaderText = "ID";
-                DvFamily.Columns["ID"].Visible = true;
-                DvFamily.Columns["ID"].DisplayIndex = cols;
-                DvFamily.Columns["ID"].Width = 55;
-                cols++;
-
-                DvFamily.Columns["NAME"].HeaderText = "이름";
-                DvFamily.Columns["NAME"].Visible = true;
-                DvFamily.Columns["NAME"].DisplayIndex = cols;
-                DvFamily.Columns["NAME"].Width = 60;
-                cols++;
-
-                DvFamily.Columns["RREL1"].HeaderText = "관계";
-                DvFamily.Columns["RREL1"].Visible = true;
-                DvFamily.Columns["RREL1"].DisplayIndex = cols;
-                DvFamily.Columns["RREL1"].Width = 45;
-                cols++;
-
-                DvFamily.Columns["STATE"].HeaderText = "교인구분1";
-                DvFamily.Columns["STATE"].Visible = true;
-                DvFamily.Columns["STATE"].DisplayIndex = cols;
-                DvFamily.Columns["STATE"].Width = 80;
-                cols++;
-
-                DvFamily.Columns["STATE1"].HeaderText = "교인구분2";
-                DvFamily.Columns["STATE1"].Visible = true;
-                DvFamily.Columns["STATE1"].DisplayIndex = cols;
-                DvFamily.Columns["STATE1"].Width = 75;
-                cols++;
-
-                DvFamily.Columns["AGE"].HeaderText = "연령";
-                DvFamily.Columns["AGE"].Visible = true;
-                DvFamily.Columns["AGE"].DisplayIndex = cols;
-                DvFamily.Columns["AGE"].Width = 35;
-                cols++;
-
-                DvFamily.Columns["SEX"].HeaderText = "성";
-                DvFamily.Columns["SEX"].Visible = true;
-                DvFamily.Columns["SEX"].DisplayIndex = cols;
-                DvFamily.Columns["SEX"].Width = 20;
-                cols++;
-
-                DvFamily.Columns["BIRTH"].HeaderText = "생년월일";
-                DvFamily.Columns["BIRTH"].Visible = true;
-                DvFamily.Columns["BIRTH"].DisplayIndex = cols;
-                DvFamily.Columns["BIRTH"].Width = 75;
-                cols++;
-
-                DvFamily.Columns["SOLAR"].HeaderText = " ";
-                DvFamily.Columns["SOLAR"].Visible = true;
-                DvFamily.Columns["SOLAR"].DisplayIndex = cols;
-                DvFamily.Columns["SOLAR"].Width = 20;
-                cols++;
-
-                DvFamily.Columns["GRADE"].HeaderText = "신급";
-                DvFamily.Columns["GRADE"].Visible = true;
-                DvFamily.Columns["GRADE"].DisplayIndex = cols;
-                DvFamily.Columns["GRADE"].Width = 50;
-                cols++;
-
-                DvFamily.Columns["CVNAME1"].HeaderText = "직분";
-                DvFamily.Columns["CVNAME1"].Visible = true;
-                DvFamily.Columns["CVNAME1"].DisplayIndex = cols;
-                DvFamily.Columns["CVNAME1"].Width = 60;
-                cols++;
-
-                DvFamily.Columns["HANDPHONE"].HeaderText = "핸드폰";
-                DvFamily.Columns["HANDPHONE"].Visible = true;
-                DvFamily.Columns["HANDPHONE"].DisplayIndex = cols;
-                DvFamily.Columns["HANDPHONE"].Width = 85;
-                cols++;
-
-                DvFamily.Columns["RVNAME"].HeaderText = StDf.BONGSA_HEADERTEXT;
-                DvFamily.Columns["RVNAME"].Visible = true;
-                DvFamily.Columns["RVNAME"].DisplayIndex = cols;
-                DvFamily.Columns["RVNAME"].Width = 70;
-                cols++;
-
-                DvFamily.Columns["OFFNAME"].HeaderText = "직장";
-                DvFamily.Columns["OFFNAME"].Visible = true;
-                DvFamily.Columns["OFFNAME"].DisplayIndex = cols;
-                DvFamily.Columns["OFFNAME"].Width = 140;
-                cols++;
-
-                // G is the last column, so cols is not advanced after it. Any column added after G
-                // must increment cols first.
-                DvFamily.Columns["G"].HeaderText = StDf.TG;
-                DvFamily.Columns["G"].Visible = true;
-                DvFamily.Columns["G"].DisplayIndex = cols;
-                DvFamily.Columns["G"].Width = 90;
-
-                foreach (DataGridViewRow dr in DvFamily.Rows)
-                {
-                    if (dr.Cells["RREL1"].Value.ToString().Equals("본인"))
-                    {
-                        dr.Cells["NAME"].Style.BackColor = System.Drawing.Color.PaleGreen;
-                    }
-
-                    if (PTable.IsIdPassAway(dr.Cells["ID"].Value.ToString(), dr.Cells["NAME"].Value.ToString()))
-                    {
-                        dr.DefaultCellStyle.BackColor = Color.IndianRed;
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            PersonalDetailShared.ApplyStyleBeforeFamily1Kyesanch(this, DvFamily);
         }
 
         private void DvFamily_CellMouseEnter(object sender, DataGridViewCellEventArgs e)
@@ -632,43 +403,7 @@ namespace DimodeChurch.Forms.보기
 
         private string MakeSqlStringHistoryState()
         {
-            try
-            {
-                StringBuilder sb = new StringBuilder();
-
-                // Only the latest state history row is read, newest STATEDAY first and then the
-                // highest U on the same day, to carry its old states into the new entry.
-                sb.AppendLine(" SELECT TOP 1 ID, OLD_STATE, OLD_STATE1");
-                sb.AppendLine(" FROM " + Constants.TblNm.STATEH);
-                sb.AppendLine(" WHERE ID = " + Convert.ToDecimal(txtPID.Text));
-                sb.AppendLine(" ORDER BY STATEDAY DESC, U DESC ");
-
-                ArrayList hash = new ArrayList();
-
-                hash.Add(new DictionaryEntry("ID", Convert.ToDecimal(txtPID.Text)));
-                hash.Add(new DictionaryEntry("STATE", txtSTATE.Text));
-                hash.Add(new DictionaryEntry("STATE1", txtSTATE1.Text));
-                hash.Add(new DictionaryEntry("STATE3", cboState3.Text));
-
-                hash.Add(new DictionaryEntry("STATEDAY", DimodeDate.GetServerYearMonthDay10()));
-
-                DataSet ds = DataAccess.GetDataSet(sb.ToString());
-
-                // For a member with no earlier state history the old_STATE columns are left out of
-                // the insert entirely.
-                if (ds.Tables[0].Rows.Count != 0)
-                {
-                    hash.Add(new DictionaryEntry("old_STATE", ds.Tables[0].Rows[0]["OLD_STATE"].ToString()));
-                    hash.Add(new DictionaryEntry("old_STATE1", ds.Tables[0].Rows[0]["OLD_STATE1"].ToString()));
-                }
-
-                // Only builds the INSERT text for the state history table; running it is left to
-                // the caller.
-                return SQLStringBuilder.GetInsertClause(Constants.TblNm.STATEH, hash);
-            }
-            finally
-            {
-            }
+            return PersonalDetailShared.MakeSqlStringHistoryState(txtPID, txtSTATE, txtSTATE1, cboState3);
         }
 
         /// <summary>
@@ -677,117 +412,12 @@ namespace DimodeChurch.Forms.보기
         /// <returns></returns>
         private bool SendPdeleteManna()
         {
-            bool isExe = false;
-            try
-            {
-                // 헌금기록이 존재한다면 헌금이동을 진행하자.
-                bool isGo = false;
-                StringBuilder sql1 = new StringBuilder();
-
-                sql1.AppendLine(" SELECT COUNT(*) ");
-                sql1.AppendLine(" FROM IODETAIL1D WHERE IO = 1 AND IOPERSID = " + Convert.ToDecimal(txtPID.Text.Trim()));
-
-                // Counts offering detail rows with IO = 1 for this member; zero skips the question
-                // and removal goes ahead at once.
-                double iCount = Code.GetNumberFromDataBase(sql1.ToString());
-
-                if (iCount > 0)
-                {
-                    // Yes opens the offering move dialog first, No removes the member without
-                    // moving, and Cancel stops everything.
-                    DialogResult result1 = MessageBox.Show("교인은 헌금기록이 있습니다. 헌금이동후 제적하시겠습니까? 아니오를 선택하시면 헌금이동 없이 제적됩니다. ", "개인헌금이동", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    switch (result1)
-                    {
-                        case DialogResult.Yes:
-                            DimodeChurch.Forms.개인신상.헌금이동 _from = new DimodeChurch.Forms.개인신상.헌금이동();
-                            _from._mdiForm = this._mdiForm;
-                            DialogResult result = _from.ShowDialog();
-                            // Closing the move dialog any way other than OK aborts the removal, so
-                            // offerings are never left half moved in front of a removal.
-                            if (result == System.Windows.Forms.DialogResult.OK)
-                            {
-                                isGo = true;
-                            }
-                            else
-                            {
-                                isGo = false;
-                            }
-                            break;
-                        case DialogResult.No: // No를 눌렀을 경우 이동없이 지워준다.
-                            isGo = true;
-                            break;
-                        case DialogResult.Cancel:
-                            isGo = false;
-                            isExe = false;
-                            break;
-                    }
-                }
-                else
-                {
-                    isGo = true;
-                }
-
-                if (!isGo)
-                {
-                    isExe = false;
-                }
-                else
-                {
-                    // 제적 수행
-                    string sql = "INSERT PDELETE SELECT * FROM P WHERE ID = " + Convert.ToDecimal(txtPID.Text.ToString());
-
-                    int ret = DataAccess.Execute(sql, "개인신상", "이동", txtPID.Text.Trim(), txtName.Text.Trim());
-
-                    sql = " UPDATE PDELETE SET MOVEDDAY = '" + DimodeDate.GetServerYearMonthDay10() + "',  UPDATEDATE = '" + DimodeDate.GetCurrentDateTimeType1() + "' WHERE ID = " + Convert.ToDecimal(txtPID.Text.ToString());
-
-                    ret = DataAccess.Execute(sql, "개인신상", "이동", txtPID.Text.Trim(), txtName.Text.Trim());
-
-                    sql = "DELETE P WHERE ID = " + Convert.ToDecimal(txtPID.Text.ToString());
-
-                    ret = DataAccess.Execute(sql, "개인신상", "이동", txtPID.Text.Trim(), txtName.Text.Trim());
-                    isExe = true;
-                }
-            }
-            finally
-            {
-            }
-            return isExe;
+            return PersonalDetailShared.SendPdeleteManna(txtPID, txtName, _mdiForm);
         }
 
         private void btnCashid_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (!_mdiForm.IsExistForm("검색결과"))
-                {
-                    _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                }
-
-                if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0)
-                {
-                    return;
-                }
-
-
-
-                DialogResult dr = ConfirmMessage("헌금 번호를 부여하시겠습니까?");
-                // Anything but OK on the confirmation leaves the offering number box unchanged.
-                if (dr != DialogResult.OK) return;
-
-                // The number is only written into the text box here; it is not stored by this
-                // handler.
-                decimal newcashid = PTable.GetCashid();
-                txtCashid.Text = Convert.ToString(newcashid);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
-
+            PersonalDetailShared.GiveCashid(this, _mdiForm, txtCashid);
         }
 
         private void btnChangePersmfrm_Click(object sender, EventArgs e)
@@ -819,49 +449,7 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private void btnDeletePhoneAuth_Click(object sender, EventArgs e)
         {
-
-            try
-            {
-                // Returns without a message when the search result list is empty. If the 검색결과
-                // entry is missing, the cast or the call throws, and the catch below reports it.
-                if (((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0)
-                    return;
-
-                if (_CurrentCells == null)
-                {
-                    this.InformationMessage("교인을 선택해주세요.");
-                    return;
-                }
-
-                // _CurrentCells can be set while the ID box is still empty. Both checks are needed
-                // before anything is deleted.
-                if (this.txtPID.Text.Equals(""))
-                {
-                    this.InformationMessage("교인을 선택해주세요.");
-                    return;
-                }
-
-
-
-                // Only an OK answer continues. Any other dialog result leaves PHONEAUTH untouched.
-                DialogResult dlgs=ConfirmMessage("정말 스마트요람 인증 정보 초기화를 진행 하시겠습니까?");
-                if (dlgs != DialogResult.OK) return;
-
-                StringBuilder sb = new StringBuilder();
-                // Each single quote in the ID is doubled, so a quote typed in txtPID stays inside
-                // the SQL string literal. The ID is trimmed here, but txtPID.Text is passed
-                // untrimmed to the call below.
-                sb.AppendLine("DELETE FROM PHONEAUTH WHERE ID ='" + this.txtPID.Text.Trim().Replace("'", "''") + "'");
-                // The form name, an action label, the ID and the member name go along with the
-                // statement.
-                int iResult = DataAccess.Execute(sb.ToString(), this.Name, "스마트요람인증초기화", this.txtPID.Text, this.txtName.Text);
-
-                this.InformationMessage("처리하였습니다.");
-            }
-            catch (Exception err)
-            {
-                DisplayError(this.Name, err.Message, err);
-            }
+            PersonalDetailShared.DeletePhoneAuth(this, _mdiForm, _CurrentCells, txtPID, txtName);
         }
 
         private void btnHistoryPlus_Click(object sender, EventArgs e)
@@ -893,69 +481,7 @@ namespace DimodeChurch.Forms.보기
 
         private void btnSaveRid_Click(object sender, EventArgs e)
         {
-            try
-            {
-                // Each radio choice opens a different family dialog, all owned by this form; all
-                // three need at least one searched person first.
-                if (rdoCurrent.Checked)
-                {
-                    if (!_mdiForm.IsExistForm("검색결과"))
-                    {
-                        _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                    }
-
-                    if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                    DimodeChurch.Forms.개인신상.HistoryInput.세대주변경New _form = new DimodeChurch.Forms.개인신상.HistoryInput.세대주변경New();
-                    _form._mdiForm = _mdiForm;
-
-                    _form.Owner = this;
-                    _form.ShowDialog();
-                }
-                else if (rdoRid.Checked)
-                {
-                    if (!_mdiForm.IsExistForm("검색결과"))
-                    {
-                        _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                    }
-
-                    if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                    DimodeChurch.Forms.개인신상.HistoryInput.대가족변경New _form = new DimodeChurch.Forms.개인신상.HistoryInput.대가족변경New();
-                    _form._mdiForm = _mdiForm;
-
-                    _form.Owner = this;
-                    _form.ShowDialog();
-                }
-                else if (rdoRid1.Checked)
-                {
-                    if (!_mdiForm.IsExistForm("검색결과"))
-                    {
-                        _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                    }
-
-                    if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                    DimodeChurch.Forms.개인신상.HistoryInput.대가족변경2New _form = new DimodeChurch.Forms.개인신상.HistoryInput.대가족변경2New();
-                    _form._mdiForm = _mdiForm;
-
-                    _form.Owner = this;
-                    // The second extended family dialog takes its title from TR1NAME so it matches
-                    // the label on the radio.
-                    _form.Text = Constants.StDf.TR1NAME + "변경관리";
-                    _form.ShowDialog();
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            PersonalDetailShared.SaveRid(this, _mdiForm, rdoCurrent, rdoRid, rdoRid1);
         }
 
         private void btnVEdit_Click(object sender, EventArgs e)
@@ -1129,31 +655,7 @@ WHERE U = {1}";
         /// </summary>
         private void chkYoramAll_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkYoramAll.Checked)
-            {
-                for (int i = 1; i <= 21; i++)
-                {
-                    Control[] ctls = tabPage5.Controls.Find("chkVIEWP" + i, true);
-                    if (ctls != null && ctls.Length > 0)
-                    {
-                        DimodeCheckBox chkselect = ctls[0] as DimodeCheckBox;
-                        if (chkselect != null) chkselect.Checked = true;
-                    }
-                }
-
-            }
-            else
-            {
-                for (int i = 1; i <= 21; i++)
-                {
-                    Control[] ctls = tabPage5.Controls.Find("chkVIEWP" + i, true);
-                    if (ctls != null && ctls.Length > 0)
-                    {
-                        DimodeCheckBox chkselect = ctls[0] as DimodeCheckBox;
-                        if (chkselect != null) chkselect.Checked = false;
-                    }
-                }
-            }
+            PersonalDetailShared.CheckAllViewOptions(chkYoramAll, tabPage5);
         }
 
         private void comboG_DropDownClosed(object sender, EventArgs e)
@@ -1290,32 +792,7 @@ WHERE U = {1}";
 
         private void 구제장학_Click(object sender, EventArgs e)
         {
-            try
-            {
-                // The search result window is opened and refreshed if absent, because the dialogs
-                // below work on the people found there; with no people found nothing opens.
-                if (!_mdiForm.IsExistForm("검색결과"))
-                {
-                    _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                }
-
-                if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                if (_CurrentCells != null)
-                {
-                    DimodeChurch.Forms.개인신상.구제장학내역검색 _frm = new DimodeChurch.Forms.개인신상.구제장학내역검색();
-                    _frm._mdiForm = _mdiForm;
-                    _frm.ShowDialog();
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            PersonalDetailShared.구제장학(this, _mdiForm, _CurrentCells);
         }
 
         private void SetState1ConditionNew()

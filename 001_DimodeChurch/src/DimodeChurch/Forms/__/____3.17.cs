@@ -204,152 +204,17 @@ WHERE U = {1}";
         /// <returns></returns>
         private bool SendPdeleteManna()
         {
-            bool isExe = false;
-            try
-            {
-                // 헌금기록이 존재한다면 헌금이동을 진행하자.
-                bool isGo = false;
-                StringBuilder sql1 = new StringBuilder();
-
-                sql1.AppendLine(" SELECT COUNT(*) ");
-                sql1.AppendLine(" FROM IODETAIL1D WHERE IO = 1 AND IOPERSID = " + Convert.ToDecimal(txtPID.Text.Trim()));
-
-                // Counts offering detail rows with IO = 1 for this member; zero skips the question
-                // and removal goes ahead at once.
-                double iCount = Code.GetNumberFromDataBase(sql1.ToString());
-
-                if (iCount > 0)
-                {
-                    // Yes opens the offering move dialog first, No removes the member without
-                    // moving, and Cancel stops everything.
-                    DialogResult result1 = MessageBox.Show("교인은 헌금기록이 있습니다. 헌금이동후 제적하시겠습니까? 아니오를 선택하시면 헌금이동 없이 제적됩니다. ", "개인헌금이동", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    switch (result1)
-                    {
-                        case DialogResult.Yes:
-                            DimodeChurch.Forms.개인신상.헌금이동 _from = new DimodeChurch.Forms.개인신상.헌금이동();
-                            _from._mdiForm = this._mdiForm;
-                            DialogResult result = _from.ShowDialog();
-                            // Closing the move dialog any way other than OK aborts the removal, so
-                            // offerings are never left half moved in front of a removal.
-                            if (result == System.Windows.Forms.DialogResult.OK)
-                            {
-                                isGo = true;
-                            }
-                            else
-                            {
-                                isGo = false;
-                            }
-                            break;
-                        case DialogResult.No: // No를 눌렀을 경우 이동없이 지워준다.
-                            isGo = true;
-                            break;
-                        case DialogResult.Cancel:
-                            isGo = false;
-                            isExe = false;
-                            break;
-                    }
-                }
-                else
-                {
-                    isGo = true;
-                }
-
-                if (!isGo)
-                {
-                    isExe = false;
-                }
-                else
-                {
-                    // 제적 수행
-                    string sql = "INSERT PDELETE SELECT * FROM P WHERE ID = " + Convert.ToDecimal(txtPID.Text.ToString());
-
-                    int ret = DataAccess.Execute(sql, "개인신상", "이동", txtPID.Text.Trim(), txtName.Text.Trim());
-
-                    sql = " UPDATE PDELETE SET MOVEDDAY = '" + DimodeDate.GetServerYearMonthDay10() + "',  UPDATEDATE = '" + DimodeDate.GetCurrentDateTimeType1() + "' WHERE ID = " + Convert.ToDecimal(txtPID.Text.ToString());
-
-                    ret = DataAccess.Execute(sql, "개인신상", "이동", txtPID.Text.Trim(), txtName.Text.Trim());
-
-                    sql = "DELETE P WHERE ID = " + Convert.ToDecimal(txtPID.Text.ToString());
-
-                    ret = DataAccess.Execute(sql, "개인신상", "이동", txtPID.Text.Trim(), txtName.Text.Trim());
-                    isExe = true;
-                }
-            }
-            finally
-            {
-            }
-            return isExe;
+            return PersonalDetailShared.SendPdeleteManna(txtPID, txtName, _mdiForm);
         }
 
         private string MakeSqlStringHistoryState()
         {
-            try
-            {
-                StringBuilder sb = new StringBuilder();
-
-                // Only the latest state history row is read, newest STATEDAY first and then the
-                // highest U on the same day, to carry its old states into the new entry.
-                sb.AppendLine(" SELECT TOP 1 ID, OLD_STATE, OLD_STATE1");
-                sb.AppendLine(" FROM " + Constants.TblNm.STATEH);
-                sb.AppendLine(" WHERE ID = " + Convert.ToDecimal(txtPID.Text));
-                sb.AppendLine(" ORDER BY STATEDAY DESC, U DESC ");
-
-                ArrayList hash = new ArrayList();
-
-                hash.Add(new DictionaryEntry("ID", Convert.ToDecimal(txtPID.Text)));
-                hash.Add(new DictionaryEntry("STATE", txtSTATE.Text));
-                hash.Add(new DictionaryEntry("STATE1", txtSTATE1.Text));
-                hash.Add(new DictionaryEntry("STATE3", cboState3.Text));
-
-                hash.Add(new DictionaryEntry("STATEDAY", DimodeDate.GetServerYearMonthDay10()));
-
-                DataSet ds = DataAccess.GetDataSet(sb.ToString());
-
-                // For a member with no earlier state history the old_STATE columns are left out of
-                // the insert entirely.
-                if (ds.Tables[0].Rows.Count != 0)
-                {
-                    hash.Add(new DictionaryEntry("old_STATE", ds.Tables[0].Rows[0]["OLD_STATE"].ToString()));
-                    hash.Add(new DictionaryEntry("old_STATE1", ds.Tables[0].Rows[0]["OLD_STATE1"].ToString()));
-                }
-
-                // Only builds the INSERT text for the state history table; running it is left to
-                // the caller.
-                return SQLStringBuilder.GetInsertClause(Constants.TblNm.STATEH, hash);
-            }
-            finally
-            {
-            }
+            return PersonalDetailShared.MakeSqlStringHistoryState(txtPID, txtSTATE, txtSTATE1, cboState3);
         }
 
         private void 구제장학_Click(object sender, EventArgs e)
         {
-            try
-            {
-                // The search result window is opened and refreshed if absent, because the dialogs
-                // below work on the people found there; with no people found nothing opens.
-                if (!_mdiForm.IsExistForm("검색결과"))
-                {
-                    _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                }
-
-                if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                if (_CurrentCells != null)
-                {
-                    DimodeChurch.Forms.개인신상.구제장학내역검색 _frm = new DimodeChurch.Forms.개인신상.구제장학내역검색();
-                    _frm._mdiForm = _mdiForm;
-                    _frm.ShowDialog();
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            PersonalDetailShared.구제장학(this, _mdiForm, _CurrentCells);
         }
 
         private void DvHistory_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -500,69 +365,7 @@ WHERE U = {1}";
 
         private void btnSaveRid_Click(object sender, EventArgs e)
         {
-            try
-            {
-                // Each radio choice opens a different family dialog, all owned by this form; all
-                // three need at least one searched person first.
-                if (rdoCurrent.Checked)
-                {
-                    if (!_mdiForm.IsExistForm("검색결과"))
-                    {
-                        _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                    }
-
-                    if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                    DimodeChurch.Forms.개인신상.HistoryInput.세대주변경New _form = new DimodeChurch.Forms.개인신상.HistoryInput.세대주변경New();
-                    _form._mdiForm = _mdiForm;
-
-                    _form.Owner = this;
-                    _form.ShowDialog();
-                }
-                else if (rdoRid.Checked)
-                {
-                    if (!_mdiForm.IsExistForm("검색결과"))
-                    {
-                        _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                    }
-
-                    if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                    DimodeChurch.Forms.개인신상.HistoryInput.대가족변경New _form = new DimodeChurch.Forms.개인신상.HistoryInput.대가족변경New();
-                    _form._mdiForm = _mdiForm;
-
-                    _form.Owner = this;
-                    _form.ShowDialog();
-                }
-                else if (rdoRid1.Checked)
-                {
-                    if (!_mdiForm.IsExistForm("검색결과"))
-                    {
-                        _mdiForm.ShowResForm("검색결과");
-                        ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                    }
-
-                    if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0) return;
-
-                    DimodeChurch.Forms.개인신상.HistoryInput.대가족변경2New _form = new DimodeChurch.Forms.개인신상.HistoryInput.대가족변경2New();
-                    _form._mdiForm = _mdiForm;
-
-                    _form.Owner = this;
-                    // The second extended family dialog takes its title from TR1NAME so it matches
-                    // the label on the radio.
-                    _form.Text = Constants.StDf.TR1NAME + "변경관리";
-                    _form.ShowDialog();
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            PersonalDetailShared.SaveRid(this, _mdiForm, rdoCurrent, rdoRid, rdoRid1);
         }
 
         private void DvAtt_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)

@@ -558,38 +558,7 @@ namespace DimodeChurch.Forms.보기
 
         private void btnCashid_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (!_mdiForm.IsExistForm("검색결과"))
-                {
-                    _mdiForm.ShowResForm("검색결과");
-                    ((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).RefreshDataGridView();
-                }
-
-                if (((검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0)
-                {
-                    return;
-                }
-
-
-
-                DialogResult dr = ConfirmMessage("헌금 번호를 부여하시겠습니까?");
-                // Anything but OK on the confirmation leaves the offering number box unchanged.
-                if (dr != DialogResult.OK) return;
-
-                // The number is only written into the text box here; it is not stored by this
-                // handler.
-                decimal newcashid = PTable.GetCashid();
-                txtCashid.Text = Convert.ToString(newcashid);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
-
+            PersonalDetailShared.GiveCashid(this, _mdiForm, txtCashid);
         }
 
         private void dimodeLabel2_Click(object sender, EventArgs e)

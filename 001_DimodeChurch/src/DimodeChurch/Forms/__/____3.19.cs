@@ -485,49 +485,7 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private void btnDeletePhoneAuth_Click(object sender, EventArgs e)
         {
-
-            try
-            {
-                // Returns without a message when the search result list is empty. If the 검색결과
-                // entry is missing, the cast or the call throws, and the catch below reports it.
-                if (((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPersonCount() == 0)
-                    return;
-
-                if (_CurrentCells == null)
-                {
-                    this.InformationMessage("교인을 선택해주세요.");
-                    return;
-                }
-
-                // _CurrentCells can be set while the ID box is still empty. Both checks are needed
-                // before anything is deleted.
-                if (this.txtPID.Text.Equals(""))
-                {
-                    this.InformationMessage("교인을 선택해주세요.");
-                    return;
-                }
-
-
-
-                // Only an OK answer continues. Any other dialog result leaves PHONEAUTH untouched.
-                DialogResult dlgs=ConfirmMessage("정말 스마트요람 인증 정보 초기화를 진행 하시겠습니까?");
-                if (dlgs != DialogResult.OK) return;
-
-                StringBuilder sb = new StringBuilder();
-                // Each single quote in the ID is doubled, so a quote typed in txtPID stays inside
-                // the SQL string literal. The ID is trimmed here, but txtPID.Text is passed
-                // untrimmed to the call below.
-                sb.AppendLine("DELETE FROM PHONEAUTH WHERE ID ='" + this.txtPID.Text.Trim().Replace("'", "''") + "'");
-                // The form name, an action label, the ID and the member name go along with the
-                // statement.
-                int iResult = DataAccess.Execute(sb.ToString(), this.Name, "스마트요람인증초기화", this.txtPID.Text, this.txtName.Text);
-
-                this.InformationMessage("처리하였습니다.");
-            }
-            catch (Exception err)
-            {
-                DisplayError(this.Name, err.Message, err);
-            }
+            PersonalDetailShared.DeletePhoneAuth(this, _mdiForm, _CurrentCells, txtPID, txtName);
         }
 
         /// <summary>
@@ -622,31 +580,7 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private void chkYoramAll_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkYoramAll.Checked)
-            {
-                for (int i = 1; i <= 21; i++)
-                {
-                    Control[] ctls = tabPage5.Controls.Find("chkVIEWP" + i, true);
-                    if (ctls != null && ctls.Length > 0)
-                    {
-                        DimodeCheckBox chkselect = ctls[0] as DimodeCheckBox;
-                        if (chkselect != null) chkselect.Checked = true;
-                    }
-                }
-
-            }
-            else
-            {
-                for (int i = 1; i <= 21; i++)
-                {
-                    Control[] ctls = tabPage5.Controls.Find("chkVIEWP" + i, true);
-                    if (ctls != null && ctls.Length > 0)
-                    {
-                        DimodeCheckBox chkselect = ctls[0] as DimodeCheckBox;
-                        if (chkselect != null) chkselect.Checked = false;
-                    }
-                }
-            }
+            PersonalDetailShared.CheckAllViewOptions(chkYoramAll, tabPage5);
         }
 
         /// <summary>

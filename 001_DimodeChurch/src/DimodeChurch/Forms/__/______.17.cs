@@ -20,81 +20,15 @@ namespace DimodeChurch.Forms.출결
     using IxveNix.Win.DimodeUtils;
     using StDf = IxveNix.Win.Constants.StDf;
 
-    public partial class 목장예배출결 : DimodeChurch.Forms.DimodeBaseSDI
+    public partial class 목장예배출결 : 예배출결
     {
-        private string TableName = IxveNix.Win.Constants.TblNm.ATT_S;
-        private string _strState = string.Empty;
-        private string _strState1 = string.Empty;
-        private string _strState3 = string.Empty;
-        private string _strRange = string.Empty;
-        private ArrayList _whereCond = null;
-        private DataSet _dataSetAttend = null;
-        private DataSet _dataSetPersonAtt = null;
-        private string CurWeekFieldName;
-        private string CurReasonFieldName;
-        private string[] PreWeekFieldName = new string[5];
-        private Point _gridPosition = new Point();
-        private int _gridWidth = 0;
-        private DataTable _printTable1 = null;
-        private DataTable _printTable2 = null;
-        private DataTable _printTable3 = null;
-        private DataTable _printTable4 = null;
-        private MDIForm _mdiForm = null;
+        protected override string TableName => IxveNix.Win.Constants.TblNm.ATT_S;
+        protected override string AttName => StDf.ATTSNAME;
+        protected override DimodeButton AttNameButton => btnRangeName;
 
-        private DimodeTreeView treeArea;
-        private DimodeMonthCalendar monthWeekPicker;
-        private DimodeTextBox txtWeek;
-        private DimodeDateTimePicker timeWeek;
-        private DimodeDataGridView DvAttend;
-        private DimodeGroupBox dimodeGroupBoxVisit;
-        private DimodeLabel dimodeLabel9;
-        private DimodeLabel dimodeLabel7;
-        private DimodeRichTextBox memoCont;
-        private DimodeLabel dimodeLabel5;
-        private DimodeRichTextBox memoFollow;
-        private DimodePictureBox picFace;
-        private DimodeLabel dimodeLabel4;
-        private DimodeLabel dimodeLabel3;
-        private DimodeTextBox txtP1ID;
-        private DimodeTextBox txtP1;
-        private DimodeTextBox txtP2ID;
-        private DimodeTextBox txtP2;
-        private DimodeTextBox txtID;
-        private DimodeTextBox txtName;
-        private DimodeTimePicker timeDAY;
-        private DimodeLabel lblFREE1;
-        private DimodeCheckBox chkWidth;
-        private DimodeCheckBox chkNoPerAtt;
-        private DimodeCheckedComboBox cboState1;
-        private DimodeCheckedComboBox cboState;
-        private DimodeCheckedComboBox cboState3;
-        private DimodeFlatButton btnDelete;
-        private DimodeFlatButton btnModify;
-        private DimodeFlatButton btnNew;
-        private DimodeFlatButton btnClear;
-        private DimodeDataGridView DvVisit;
-        private DimodeLabel lbCurStatistic;
-        private DimodeLabel dimodeLabel2;
-        private DimodeLabel dimodeLabel1;
-        private DimodeLabel lbPrevStatistic;
-        private DimodeDataGridView dimodeDataGridViewPersonAtt;
-        private DimodeButton btnAttGetCollection;
-        private DimodeFlatButton btnPrint;
-        private DimodeFlatButton btnExcel;
-        private DimodeFlatButton btnAllAbsence;
-        private DimodeFlatButton btnAllAttendance;
-        private DimodeButton btnClose;
+        // the other controls and the register's state: 예배출결
         private DimodeButton btnRangeName;
-        private DimodeGroupBox dimodeGroupBox1;
-        private DimodeRadioButton radioNoChul;
-        private DimodeRadioButton radioChul;
-        private DimodeRadioButton radioAll;
-        private DimodeButton btnSearchAll;
-        private DimodeGroupBox dimodeGroupBox2;
-        private DimodeRadioButton radioName;
         private DimodeRadioButton radioRange2code;
-        private DimodeRadioButton radionEtc;
-        private DimodeRadioButton radioHid;
 
         /// <summary>
         /// 필수 디자이너 변수입니다.
@@ -130,7 +64,7 @@ namespace DimodeChurch.Forms.출결
         /// The columns are laid out in the order index is incremented. Every column is hidden
         /// first, so only the fields styled here appear.
         /// </summary>
-        private void ApplyStyleAttend()
+        protected override void ApplyStyleAttend()
         {
             DvAttend.SuspendLayout();
             DvAttend.ColumnsInvisibleAll();
@@ -212,7 +146,7 @@ namespace DimodeChurch.Forms.출결
             DvAttend.ResumeLayout();
         }
 
-        private void ApplyStyleVisit()
+        protected override void ApplyStyleVisit()
         {
             try
             {
@@ -287,7 +221,7 @@ namespace DimodeChurch.Forms.출결
         /// Counts "O" marks in the last-week column M1 and this week's column C1 over every grid
         /// row. Each count is shown against the total row count as the enrolled figure.
         /// </summary>
-        private void FillStatistic()
+        protected override void FillStatistic()
         {
             try
             {
@@ -319,7 +253,7 @@ namespace DimodeChurch.Forms.출결
             return value == null ? value : value.Replace("'", "''");
         }
 
-        private void MakeAtt()
+        protected override void MakeAtt()
         {
             try
             {

@@ -15,7 +15,7 @@ using Excel = Microsoft.Office.Interop.Excel;
     /// <summary>
     /// 예배출결 클래스입니다.
     /// </summary>
-    public partial class 목장예배출결 : DimodeBaseSDI
+    public partial class 목장예배출결 : 예배출결
     {
         /// <summary>
         /// Marks every member in the loaded attendance list as present for the chosen week. Each
@@ -373,7 +373,7 @@ using Excel = Microsoft.Office.Interop.Excel;
         /// Shows one member's attendance for every week of the year, one column per week, headed by
         /// that week's month and day. Nothing happens when chkNoPerAtt is checked.
         /// </summary>
-        private void FillPersonAtt(string strTargetId)
+        protected override void FillPersonAtt(string strTargetId)
         {
             try
             {

@@ -19,7 +19,7 @@ using TextBox = System.Windows.Forms.TextBox;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 목장예배출결 : DimodeBaseSDI
+    public partial class 목장예배출결 : 예배출결
     {
         /// <summary>
         /// 헌금출결반영 - 헌금 입력 데이터를 기준으로 출결 데이터를 입력합니다.
@@ -427,7 +427,7 @@ namespace DimodeChurch.Forms.출결
             }
         }
 
-        private void GetReistryInformation()
+        protected override void GetReistryInformation()
         {
             try
             {
@@ -557,7 +557,7 @@ namespace DimodeChurch.Forms.출결
 
             }
         }
-        private void SetVisitVisible()
+        protected override void SetVisitVisible()
         {
             try
             {

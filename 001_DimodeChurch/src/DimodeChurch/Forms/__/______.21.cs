@@ -18,72 +18,17 @@ namespace DimodeChurch.Forms.출결
     /// <summary>
     /// 수요예배
     /// </summary>
-    public partial class 수요예배출결 : DimodeBaseSDI
+    public partial class 수요예배출결 : 예배출결
     {
-        #region Windows Form 디자이너에서 생성한 필드
-        DimodeTreeView treeArea;
-        DimodeMonthCalendar monthWeekPicker;
-        DimodeTextBox txtWeek;
-        DimodeDateTimePicker timeWeek;
-        DimodeDataGridView DvAttend;
-        DimodeGroupBox dimodeGroupBoxVisit;
-        DimodeLabel dimodeLabel9, dimodeLabel7;
-        DimodeRichTextBox memoCont;
-        DimodeLabel dimodeLabel5;
-        DimodeRichTextBox memoFollow;
-        DimodePictureBox picFace;
-        DimodeLabel dimodeLabel4, dimodeLabel3;
-        DimodeTextBox txtP1ID, txtP1, txtP2ID, txtP2, txtID, txtName;
-        DimodeTimePicker timeDAY;
-        DimodeLabel lblFREE1;
-        DimodeCheckBox chkWidth;
-        DimodeCheckBox chkNoPerAtt;
-        DimodeCheckedComboBox cboState1;
-        DimodeCheckedComboBox cboState;
-        DimodeCheckedComboBox cboState3;
-        DimodeDataGridView DvVisit;
-        DimodeFlatButton btnDelete;
-        DimodeFlatButton btnModify;
-        DimodeFlatButton btnNew;
-        DimodeFlatButton btnClear;
-        DimodeDataGridView dimodeDataGridViewPersonAtt;
+        #region Windows Form 디자이너에서 생성한 필드 (the others: 예배출결)
         DimodeButton bntAttName;
-        DimodeFlatButton btnPrint;
-        DimodeFlatButton btnExcel;
-        DimodeFlatButton btnAllAbsence, btnAllAttendance;
-        DimodeButton btnClose;
         DimodeButton btnSearchNotAttend;
-        DimodeButton btnAttGetCollection;
-        DimodeLabel lbCurStatistic, dimodeLabel2, dimodeLabel1, lbPrevStatistic;
-        DimodeGroupBox dimodeGroupBox2;
-        DimodeRadioButton radioHid, radioName, radionEtc;
-        DimodeGroupBox dimodeGroupBox1;
-        DimodeButton btnSearchAll;
-        DimodeRadioButton radioNoChul, radioChul, radioAll;
         #endregion
 
-        private string TableName = TblNm.ATT_WEN;
+        protected override string TableName => TblNm.ATT_WEN;
+        protected override string AttName => IxveNix.Win.Constants.StDf.ATTWENNAME;
+        protected override DimodeButton AttNameButton => bntAttName;
 
-        string _strState = string.Empty;
-        string _strState1 = string.Empty;
-        string _strState3 = string.Empty;
-        string _strRange = string.Empty;
-        ArrayList _whereCond = null;
-        DataSet _dataSetAttend = null;
-        DataSet _dataSetPersonAtt = null;
-        DataTable _printTable1 = null;
-        DataTable _printTable2 = null;
-        DataTable _printTable3 = null;
-        DataTable _printTable4 = null;
-        MDIForm _mdiForm = null;
-        /// <summary>
-        /// Five previous-week field names, in the same order as the M5 to M1 grid columns.
-        /// </summary>
-        string[] PreWeekFieldName = new string[5];
-        private string CurWeekFieldName;
-        private string CurReasonFieldName;
-        private Point _gridPosition = default(Point);
-        private int _gridWidth = 0;
         private IContainer components = null;
 
         public 수요예배출결()
@@ -106,7 +51,7 @@ namespace DimodeChurch.Forms.출결
         }//*~ End of Constructor
 
         #region 표 출력용 함수들
-        private void ApplyStyleAttend()
+        protected override void ApplyStyleAttend()
         {
             DvAttend.SuspendLayout();
             // Every column is hidden first, so only the columns styled below are visible. The
@@ -175,7 +120,7 @@ namespace DimodeChurch.Forms.출결
             DvAttend.ResumeLayout();
         }
 
-        private void ApplyStyleVisit()
+        protected override void ApplyStyleVisit()
         {
             try
             {
@@ -243,7 +188,7 @@ namespace DimodeChurch.Forms.출결
 
         #region 기타 메소드
 
-        private void FillStatistic()
+        protected override void FillStatistic()
         {
             try
             {
@@ -276,7 +221,7 @@ namespace DimodeChurch.Forms.출결
             return value == null ? null : value.Replace("'", "''");
         }
 
-        private void MakeAtt()
+        protected override void MakeAtt()
         {
             try
             {

@@ -22,7 +22,7 @@ using Conts = IxveNix.Win.Constants;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 수요예배출결 : DimodeChurch.Forms.DimodeBaseSDI
+    public partial class 예배출결 : DimodeChurch.Forms.DimodeBaseSDI
     {
         /// <summary>
         /// SQL 문자열 리터럴에 넣을 값의 작은따옴표를 이스케이프한다
@@ -180,6 +180,7 @@ namespace DimodeChurch.Forms.출결
                 columns.Add("CVNAME1");
                 columns.Add("STATE1");
                 columns.Add("STATE3");
+                columns.Add("REGDAY"); // 목장예배출결 shows and prints it
                 columns.Add("CVORD");
                 columns.Add("CORE");
                 columns.Add("RELAORD");
@@ -266,6 +267,7 @@ namespace DimodeChurch.Forms.출결
                 columns.Add("CVNAME1");
                 columns.Add("STATE1");
                 columns.Add("STATE3");
+                columns.Add("REGDAY"); // 목장예배출결 shows and prints it
                 columns.Add("CVORD");
                 columns.Add("CORE");
                 columns.Add("RELAORD");
@@ -435,7 +437,7 @@ namespace DimodeChurch.Forms.출결
         }
         #region Events
 
-        private void 출결_Load(object sender, EventArgs e)
+        protected void 출결_Load(object sender, EventArgs e)
         {
             try
             {
@@ -538,8 +540,8 @@ namespace DimodeChurch.Forms.출결
 
                 //출결 이름 표시
 
-                bntAttName.Text = IxveNix.Win.Constants.StDf.ATTWENNAME;
-                this.Text = "출결보기(" + IxveNix.Win.Constants.StDf.ATTWENNAME + ")";
+                AttNameButton.Text = AttName;
+                this.Text = "출결보기(" + AttName + ")";
 
                 // The visit box is shown only to users with visit rights. Admins get all visit
                 // buttons. Other visit users get them through SetVisitVisible, and the rest get
@@ -584,7 +586,7 @@ namespace DimodeChurch.Forms.출결
         /// the filter off. A non-empty one is prefixed with AND so it can be appended after an
         /// existing WHERE.
         /// </summary>
-        private void SetState1Condition()
+        protected void SetState1Condition()
         {
             try
             {
@@ -656,7 +658,7 @@ namespace DimodeChurch.Forms.출결
         }
 
         //날짜변경 이벤트
-        private void monthWeekPicker_DateSelected(object sender, DateRangeEventArgs e)
+        protected void monthWeekPicker_DateSelected(object sender, DateRangeEventArgs e)
         {
             try
             {
@@ -684,7 +686,7 @@ namespace DimodeChurch.Forms.출결
             {
                 monthWeekPicker.SetDate(monthWeekPicker.SelectionStart.AddDays(-monthWeekPicker.SelectionStart.DayOfWeek.GetHashCode()));
                 timeWeek.Value = monthWeekPicker.SelectionStart.ToString("yyyy'-'MM'-'dd");
-                DimodeAtt.Instance.SetSession(monthWeekPicker.SelectionStart.ToShortDateString(), TblNm.ATT_WEN);
+                DimodeAtt.Instance.SetSession(monthWeekPicker.SelectionStart.ToShortDateString(), TableName);
                 txtWeek.Text = IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetDateByEtc(monthWeekPicker.SelectionStart.ToShortDateString());  //현재
                 lblFREE1.Text = DimodeDate.GetMonthType2(timeWeek.Value);   //현재 월
             }

@@ -9,7 +9,7 @@ using IxveNix.Win;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 수요예배출결 : DimodeBaseSDI
+    public partial class 수요예배출결 : 예배출결
     {
         private void btnPrint_Click(object sender, EventArgs e)
         {

@@ -19,7 +19,7 @@ using FastReport.Utils;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 수요예배출결 : DimodeBaseSDI 
+    public partial class 수요예배출결 : 예배출결
     {
 
 
@@ -30,7 +30,7 @@ namespace DimodeChurch.Forms.출결
         /// chkNoPerAtt is checked. Any failure, including a non-numeric id or an unparsable week
         /// date, is reported through DisplayError instead of being thrown.
         /// </summary>
-        private void FillPersonAtt(string strTargetId)
+        protected override void FillPersonAtt(string strTargetId)
         {
             try
             {
@@ -590,7 +590,7 @@ namespace DimodeChurch.Forms.출결
         /// Restores the sort order and the chkNoPerAtt state. An unknown or empty ORDERTYPE falls
         /// back to sorting by name. Only "1" checks chkNoPerAtt.
         /// </summary>
-        private void GetReistryInformation()
+        protected override void GetReistryInformation()
         {
             try
             {
@@ -727,7 +727,7 @@ namespace DimodeChurch.Forms.출결
         /// The new, modify and delete buttons start hidden. They become visible only when a
         /// SearchVisit permission row exists and its flags allow it.
         /// </summary>
-        private void SetVisitVisible()
+        protected override void SetVisitVisible()
         {
             try
             {

@@ -69,12 +69,14 @@ namespace DimodeChurch.Forms.통계.교세통계상세NEW
             }
         }
 
-        /// <summary>One series per number column: x from the first column, y from that column.</summary>
+        /// <summary>One series per number column: x from the first column, y from that column. Text
+        /// columns (a second grouping such as 연령대) get no series.</summary>
         private void FillChart(DataTable dt)
         {
             chartReport.Series.Clear();
             for (int c = 1; c < dt.Columns.Count; c++)
             {
+                if (dt.Columns[c].DataType == typeof(string)) continue;
                 Series s = chartReport.Series.Add(dt.Columns[c].ColumnName);
                 s.ChartType = SeriesChartType.Column;
                 s.IsValueShownAsLabel = true;

@@ -203,7 +203,7 @@ namespace DimodeChurch.Forms.활동
             if (!txtCode.Text.Trim().Equals("")) aWhereFields.Add(new DictionaryEntry("GID", txtCode.Text.Trim()));
 
             ArrayList aOrderFields = new ArrayList();
-            if (cboOrder.SelectedIndex > -1) aOrderFields.Add(cboOrder.SelectedItemKey);
+            if (cboOrder.SelectedIndex > -1) aOrderFields.Add(cboOrder);
 
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(SQLStringBuilder.GetSelect(aWhatFields));
@@ -229,7 +229,7 @@ namespace DimodeChurch.Forms.활동
             if (iOrderIndex >= 0) sql = sql.Remove(iOrderIndex);
 
             ArrayList aOrderFields = new ArrayList();
-            if (cboOrder.SelectedIndex > -1) aOrderFields.Add(cboOrder.SelectedItemKey);
+            if (cboOrder.SelectedIndex > -1) aOrderFields.Add(cboOrder);
             ShowRows(sql + Environment.NewLine + SQLStringBuilder.GetOrder(aOrderFields));
         }
 

@@ -22,6 +22,13 @@ namespace DimodeChurch.Forms.검색결과
         public System.Data.DataSet headerDataSet = new System.Data.DataSet();
         private bool _existNameDistinct = false;
 
+        /// <summary>Releases an Excel object that is a COM object; the Excel stand-in's objects are plain
+        /// managed ones, which Marshal.ReleaseComObject refuses.</summary>
+        static void ReleaseComObject(object o)
+        {
+            if (Marshal.IsComObject(o)) Marshal.ReleaseComObject(o);
+        }
+
         public bool CheckHeader(string FileName)
         {
             bool result = false;
@@ -37,7 +44,7 @@ namespace DimodeChurch.Forms.검색결과
                     Excel.Range currentcell = (Excel.Range)(worksheet.Cells[1, i + 1]);
                     string strContentValue = currentcell.Rows.Value2.ToString();
                     excelHeader.Add(strContentValue);
-                    Marshal.ReleaseComObject(currentcell);
+                    ReleaseComObject(currentcell);
                 }
 
                 for (int i = 0; i < excelHeader.ToArray().Length; i++)
@@ -85,9 +92,9 @@ namespace DimodeChurch.Forms.검색결과
 
                 workbook.Close(null, null, null);
                 app.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(app);
+                ReleaseComObject(workbook);
+                ReleaseComObject(worksheet);
+                ReleaseComObject(app);
                 workbook = null;
                 worksheet = null;
                 app = null;
@@ -200,7 +207,7 @@ namespace DimodeChurch.Forms.검색결과
                                 id = Convert.ToDecimal(strContentValue).ToString();
                                 arrPTableWhere.Add(new DictionaryEntry("ID", id));
                             }
-                            Marshal.ReleaseComObject(currentcell);
+                            ReleaseComObject(currentcell);
                         }
                         else if (j == 1)
                         {
@@ -448,9 +455,9 @@ namespace DimodeChurch.Forms.검색결과
                 IxveNix.Win.DataAccess.WriteHistory("시간[" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() + "] " + worksheet.Rows.CurrentRegion.Rows.Count.ToString() + "건 엑셀 업데이트 진행완료", "엑셀로업데이트", "수정", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrWhereCon, currentdateandtime, currentdatetime);
                 workbook.Close(null, null, null);
                 app.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(app);
+                ReleaseComObject(workbook);
+                ReleaseComObject(worksheet);
+                ReleaseComObject(app);
                 workbook = null;
                 worksheet = null;
                 app = null;
@@ -532,7 +539,7 @@ namespace DimodeChurch.Forms.검색결과
                                     arrPTableInsert.Add(new DictionaryEntry("ID", Convert.ToDecimal(id)));
                                 }
                             }
-                            Marshal.ReleaseComObject(currentcell);
+                            ReleaseComObject(currentcell);
                         }
                         else if (j == 1)
                         {
@@ -661,9 +668,9 @@ namespace DimodeChurch.Forms.검색결과
                 IxveNix.Win.DataAccess.WriteHistory("시간[" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() + "] " + worksheet.Rows.CurrentRegion.Rows.Count.ToString() + "건 엑셀 업데이트 진행완료", "엑셀로업데이트", "수정", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrWhereCon, currentdateandtime, currentdatetime);
                 workbook.Close(null, null, null);
                 app.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(app);
+                ReleaseComObject(workbook);
+                ReleaseComObject(worksheet);
+                ReleaseComObject(app);
                 workbook = null;
                 worksheet = null;
                 app = null;
@@ -718,14 +725,14 @@ namespace DimodeChurch.Forms.검색결과
                         {
                             name = strContentValue;
                         }
-                        Marshal.ReleaseComObject(currentcell);
+                        ReleaseComObject(currentcell);
                     }
                 }
                 workbook.Close(null, null, null);
                 app.Quit();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(workbook);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(worksheet);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(app);
+                ReleaseComObject(workbook);
+                ReleaseComObject(worksheet);
+                ReleaseComObject(app);
                 workbook = null;
                 worksheet = null;
                 app = null;

@@ -55,215 +55,9 @@ namespace DimodeChurch.Forms.개인신상
         }
 
         // joined from LMS.3.cs (dimodeButton_Click)
-        /// <summary>
-        /// Shared handler for the symbol buttons. It puts the chosen symbol between the text before
-        /// the caret and the text after it.
-        /// </summary>
         private void dimodeButton_Click(object sender, EventArgs e)
         {
-
-            string str = "";
-            string strROK = "";
-            // In this environment str holds the whole text and strROK stays empty, so the symbol
-            // always goes at the end, whatever the caret position.
-            if (StDf.C_ENV.Equals("synoren"))
-            {
-                str = str = memoMsg.Text;
-            }
-            else
-            {
-                // SelectionStart never exceeds Text.Length, so the two parts always join back into
-                // the original text.
-                str = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-                strROK = memoMsg.Text.Substring(memoMsg.SelectionStart, memoMsg.Text.Length - memoMsg.SelectionStart);
-            }
-
-            // The button is chosen by its designer Name. A renamed button matches no case and
-            // inserts nothing.
-            switch (((DimodeButton)sender).Name)
-            {
-                case "btnEtcChar1":
-                    {
-                        // Assigning Text resets the caret to position 0. A second click therefore
-                        // inserts at the start unless the user clicks back into the text first.
-                        memoMsg.Text = str + "▥" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar2":
-                    {
-                        memoMsg.Text = str + "▨" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar3":
-                    {
-                        memoMsg.Text = str + "▦" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar4":
-                    {
-                        memoMsg.Text = str + "▦" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar5":
-                    {
-                        memoMsg.Text = str + "♥" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar6":
-                    {
-                        memoMsg.Text = str + "◑" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar7":
-                    {
-                        memoMsg.Text = str + "♪" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar8":
-                    {
-                        memoMsg.Text = str + "♬" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar9":
-                    {
-                        memoMsg.Text = str + "♡" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar10":
-                    {
-                        memoMsg.Text = str + "★" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar11":
-                    {
-                        memoMsg.Text = str + "☆" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar12":
-                    {
-                        memoMsg.Text = str + "♠" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar13":
-                    {
-                        memoMsg.Text = str + "◎" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar14":
-                    {
-                        memoMsg.Text = str + "▶" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar15":
-                    {
-                        memoMsg.Text = str + "▷" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar16":
-                    {
-                        memoMsg.Text = str + "◀" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar17":
-                    {
-                        memoMsg.Text = str + "◁" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar18":
-                    {
-                        memoMsg.Text = str + "▲" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar19":
-                    {
-                        memoMsg.Text = str + "♣" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar20":
-                    {
-                        memoMsg.Text = str + "♧" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar21":
-                    {
-                        memoMsg.Text = str + "◈" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar22":
-                    {
-                        memoMsg.Text = str + "⊙" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar23":
-                    {
-                        memoMsg.Text = str + "♂" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar24":
-                    {
-                        memoMsg.Text = str + "♀" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar25":
-                    {
-                        memoMsg.Text = str + "▒" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar26":
-                    {
-                        memoMsg.Text = str + "♨" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar27":
-                    {
-                        memoMsg.Text = str + "■" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar28":
-                    {
-                        memoMsg.Text = str + "＼" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar29":
-                    {
-                        memoMsg.Text = str + "＠" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar30":
-                    {
-                        memoMsg.Text = str + "☎" + strROK;
-                        break;
-                    }
-            }
+            MessageFormParts.InsertEtcChar(memoMsg, sender);
         }
 
         // joined from LMS.3.cs (btnEtcChar1_Click)
@@ -505,36 +299,9 @@ namespace DimodeChurch.Forms.개인신상
             }
         }
 
-        /// <summary>
-        /// 휴대폰인증: tells whether the callback number's registration is on file; if not, the
-        /// guide to registering it opens.
-        /// </summary>
         private void btn233Hino_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string num = txtCallbackNum.Text.Trim();
-                if (num.Equals(""))
-                {
-                    InformationMessage("회신번호를 입력하세요.");
-                    return;
-                }
-                if (DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Hino(num, SmsText.ChurchSmsCode()))
-                {
-                    InformationMessage("[" + num + "] 인증된 휴대폰 번호입니다.");
-                }
-                else
-                {
-                    using (var frm = new DimodeChurch.Forms.공통.회신번호안내1())
-                    {
-                        frm.ShowDialog();
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.CheckCallbackNumber(this, txtCallbackNum, false);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -543,314 +310,74 @@ namespace DimodeChurch.Forms.개인신상
         }
 
         // joined from LMS.3.cs (btnExcel_Click)
-        /// <summary>
-        /// An empty grid produces no export.
-        /// </summary>
         private void btnExcel_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (DvSMS.Rows.Count == 0) return;
-                DimodeExcel excel = new DimodeExcel();
-                excel.ShowExcel(DvSMS);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            MessageFormParts.ExportGrid(this, DvSMS);
         }
 
         // joined from LMS.3.cs (chkInsertCvname_CheckedChanged)
         private void chkInsertCvname_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                #region
-                if (chkInsertCvname.Checked)
-                {
-                    string before = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-                    string after = memoMsg.Text.Substring(memoMsg.SelectionStart);
-
-                    // The honorific is part of the token. Unchecking removes only the exact
-                    // "[CV]님" pair and leaves a bare "[CV]" in place.
-                    memoMsg.Text = before + "[CV]님" + after;
-                }
-                else
-                {
-                    memoMsg.Text = memoMsg.Text.Replace("[CV]님", "");
-                }
-                #endregion
-                memoMsg.Select(memoMsg.Text.Length, 0);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertCvname.Checked, "[CV]님");
         }
 
         // joined from LMS.3.cs (chkInsertId_CheckedChanged)
         private void chkInsertId_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                #region
-                if (chkInsertId.Checked)
-                {
-                    string before = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-                    string after = memoMsg.Text.Substring(memoMsg.SelectionStart);
-
-                    memoMsg.Text = before + "[ID]" + after;
-                }
-                else
-                {
-                    memoMsg.Text = memoMsg.Text.Replace("[ID]", "");
-                }
-                #endregion
-                memoMsg.Select(memoMsg.Text.Length, 0);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertId.Checked, "[ID]");
         }
 
         // joined from LMS.3.cs (chkInsertName_CheckedChanged)
-        /// <summary>
-        /// Checking inserts the placeholder at the caret. Unchecking removes every copy of it in
-        /// the text, including any the user typed by hand.
-        /// </summary>
         private void chkInsertName_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                #region
-                if (chkInsertName.Checked)
-                {
-                    string before = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-                    string after = memoMsg.Text.Substring(memoMsg.SelectionStart);
-
-                    memoMsg.Text = before + "[NAME]" + after;
-                }
-                else
-                {
-                    memoMsg.Text = memoMsg.Text.Replace("[NAME]", "");
-                }
-                #endregion
-                // The caret goes to the end so further typing continues after the whole text.
-                memoMsg.Select(memoMsg.Text.Length, 0);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertName.Checked, "[NAME]");
         }
 
         // joined from LMS.3.cs (chkInsertNamedis_CheckedChanged)
         private void chkInsertNamedis_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                #region
-                if (chkInsertNamedis.Checked)
-                {
-                    string before = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-                    string after = memoMsg.Text.Substring(memoMsg.SelectionStart);
-
-                    memoMsg.Text = before + "[ND]" + after;
-                }
-                else
-                {
-                    memoMsg.Text = memoMsg.Text.Replace("[ND]", "");
-                }
-                #endregion
-                memoMsg.Select(memoMsg.Text.Length, 0);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertNamedis.Checked, "[ND]");
         }
 
         // joined from LMS.3.cs (comboFREE_Leave)
-        /// <summary>
-        /// Runs on every focus leave. While the combo has text, each leave inserts another "[FREE]"
-        /// at the caret. Clearing the combo removes all of them.
-        /// </summary>
         private void comboFREE_Leave(object sender, EventArgs e)
         {
-            try
-            {
-                #region
-                if (!comboFREE.Text.Equals(""))
-                {
-                    string before = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-                    string after = memoMsg.Text.Substring(memoMsg.SelectionStart);
-
-                    memoMsg.Text = before + "[FREE]" + after;
-                }
-                else
-                {
-                    memoMsg.Text = memoMsg.Text.Replace("[FREE]", "");
-                }
-                #endregion
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, !comboFREE.Text.Equals(""), "[FREE]", caretToEnd: false);
         }
 
-        /// <summary>
-        /// 대표번호인증: tells whether the callback number's registration is on file; if not, the
-        /// guide to registering it opens.
-        /// </summary>
         private void btn233Docu_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string num = txtCallbackNum.Text.Trim();
-                if (num.Equals(""))
-                {
-                    InformationMessage("회신번호를 입력하세요.");
-                    return;
-                }
-                if (DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Docu(num, SmsText.ChurchSmsCode()))
-                {
-                    InformationMessage("[" + num + "] 인증된 대표번호 번호입니다.");
-                }
-                else
-                {
-                    using (var frm = new DimodeChurch.Forms.공통.회신번호안내1())
-                    {
-                        frm.ShowDialog();
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.CheckCallbackNumber(this, txtCallbackNum, true);
         }
 
-        /// <summary>
-        /// 점검: writes the message again without the invisible characters (control and format
-        /// characters other than line breaks) and says how many were taken out.
-        /// </summary>
         private void btnCheck_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string before = memoMsg.Text;
-                string after = SmsText.RemoveInvisible(before);
-                memoMsg.Text = after;
-                if (before.Length == after.Length)
-                    InformationMessage("보이지 않는 글자가 없습니다.");
-                else
-                    InformationMessage("보이지 않는 글자 " + (before.Length - after.Length) + "자를 지웠습니다.");
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.RemoveInvisible(this, memoMsg, sender);
         }
 
-        /// <summary>
-        /// 회신번호: opens the callback-number manager, then reloads the list.
-        /// </summary>
         private void btnRegNum_Click(object sender, EventArgs e)
         {
-            try
-            {
-                using (var frm = new DimodeChurch.Forms.공통.회신번호관리())
-                {
-                    frm.ShowDialog();
-                }
-                FillRegNoList();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.OpenCallbackManager(this, FillRegNoList);
         }
 
-        /// <summary>
-        /// Fills the callback-number list: every certified number of the church, or only the
-        /// login user's own mobile and office numbers.
-        /// </summary>
         private void FillRegNoList()
         {
-            if (rdoAllRegNo.Checked)
-            {
-                DefineLists.FillSmsList(dvSmsList, Constants.RETNUMKEY, SmsText.ChurchSmsCode());
-            }
-            else
-            {
-                ArrayList numbers = new ArrayList();
-                numbers.Add(Constants.Login.CELLPHONE);
-                numbers.Add(Constants.Login.OFFTEL);
-                DefineLists.FillMySmsList(dvSmsList, Constants.RETNUMKEY, SmsText.ChurchSmsCode(), numbers);
-            }
-            dvSmsList.ClearSelection();
+            MessageFormParts.FillRegNoList(dvSmsList, rdoAllRegNo.Checked);
         }
 
         private void rdoMyRegNo_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // Both radios fire on a switch; the list is filled once, for the one turned on.
-                if (((RadioButton)sender).Checked) FillRegNoList();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.RegNoRadioChanged(this, sender, FillRegNoList);
         }
 
         private void rdoAllRegNo_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // Both radios fire on a switch; the list is filled once, for the one turned on.
-                if (((RadioButton)sender).Checked) FillRegNoList();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.RegNoRadioChanged(this, sender, FillRegNoList);
         }
 
-        /// <summary>
-        /// A number picked in the callback-number list becomes the callback number.
-        /// </summary>
         private void dvSmsList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            try
-            {
-                if (e.RowIndex < 0 || !dvSmsList.Columns.Contains("CELLP")) return;
-                txtCallbackNum.Text = Convert.ToString(dvSmsList.Rows[e.RowIndex].Cells["CELLP"].Value);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.PickCallbackNumber(this, dvSmsList, txtCallbackNum, e);
         }
     }
 }

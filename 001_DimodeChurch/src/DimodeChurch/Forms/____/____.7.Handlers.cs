@@ -35,59 +35,7 @@ namespace DimodeChurch.Forms.개인신상
         // joined from SMS.5.cs (dimodeButton_Click)
         private void dimodeButton_Click(object sender, EventArgs e)
         {
-            #region " 기타 각종 문자 정의 Started "
-            string Txt1 = "";
-            string Txt2 = "";
-            if (StDf.C_ENV.Equals("synoren"))
-            {
-                Txt1 = this.memoMsg.Text;
-            }
-            else
-            {
-                // Splits the text at the caret so the symbol lands where the user is typing. In
-                // the synoren environment the caret is ignored and Txt2 stays empty, so the
-                // symbol is always appended at the end.
-                Txt1 = this.memoMsg.Text.Substring(0, this.memoMsg.SelectionStart);
-                Txt2 = this.memoMsg.Text.Substring(this.memoMsg.SelectionStart, this.memoMsg.Text.Length - this.memoMsg.SelectionStart);
-            }
-
-            // The button is picked by control Name. A renamed button falls through the switch and
-            // inserts nothing.
-            switch (((DimodeButton)sender).Name)
-            {
-                case "btnEtcChar1": this.memoMsg.Text = Txt1 + "▥" + Txt2; break;
-                case "btnEtcChar2": this.memoMsg.Text = Txt1 + "▨" + Txt2; break;
-                case "btnEtcChar3": this.memoMsg.Text = Txt1 + "▦" + Txt2; break;
-                case "btnEtcChar4": this.memoMsg.Text = Txt1 + "▦" + Txt2; break;
-                case "btnEtcChar5": this.memoMsg.Text = Txt1 + "♥" + Txt2; break;
-                case "btnEtcChar6": this.memoMsg.Text = Txt1 + "◑" + Txt2; break;
-                case "btnEtcChar7": this.memoMsg.Text = Txt1 + "♪" + Txt2; break;
-                case "btnEtcChar8": this.memoMsg.Text = Txt1 + "♬" + Txt2; break;
-                case "btnEtcChar9": this.memoMsg.Text = Txt1 + "♡" + Txt2; break;
-                case "btnEtcChar10": this.memoMsg.Text = Txt1 + "★" + Txt2; break;
-                case "btnEtcChar11": this.memoMsg.Text = Txt1 + "☆" + Txt2; break;
-                case "btnEtcChar12": this.memoMsg.Text = Txt1 + "♠" + Txt2; break;
-                case "btnEtcChar13": this.memoMsg.Text = Txt1 + "◎" + Txt2; break;
-                case "btnEtcChar14": this.memoMsg.Text = Txt1 + "▶" + Txt2; break;
-                case "btnEtcChar15": this.memoMsg.Text = Txt1 + "▷" + Txt2; break;
-                case "btnEtcChar16": this.memoMsg.Text = Txt1 + "◀" + Txt2; break;
-                case "btnEtcChar17": this.memoMsg.Text = Txt1 + "◁" + Txt2; break;
-                case "btnEtcChar18": this.memoMsg.Text = Txt1 + "▲" + Txt2; break;
-                case "btnEtcChar19": this.memoMsg.Text = Txt1 + "♣" + Txt2; break;
-                case "btnEtcChar20": this.memoMsg.Text = Txt1 + "♧" + Txt2; break;
-                case "btnEtcChar21": this.memoMsg.Text = Txt1 + "◈" + Txt2; break;
-                case "btnEtcChar22": this.memoMsg.Text = Txt1 + "⊙" + Txt2; break;
-                case "btnEtcChar23": this.memoMsg.Text = Txt1 + "♂" + Txt2; break;
-                case "btnEtcChar24": this.memoMsg.Text = Txt1 + "♀" + Txt2; break;
-                case "btnEtcChar25": this.memoMsg.Text = Txt1 + "▒" + Txt2; break;
-                case "btnEtcChar26": this.memoMsg.Text = Txt1 + "♨" + Txt2; break;
-                case "btnEtcChar27": this.memoMsg.Text = Txt1 + "■" + Txt2; break;
-                case "btnEtcChar28": this.memoMsg.Text = Txt1 + "＼" + Txt2; break;
-                case "btnEtcChar29": this.memoMsg.Text = Txt1 + "＠" + Txt2; break;
-                case "btnEtcChar30": this.memoMsg.Text = Txt1 + "☎" + Txt2; break;
-            }
-
-            #endregion
+            MessageFormParts.InsertEtcChar(memoMsg, sender);
         }
 
         // joined from LMS.3.cs (btnEtcChar1_Click)
@@ -283,36 +231,9 @@ namespace DimodeChurch.Forms.개인신상
             }
         }
 
-        /// <summary>
-        /// 휴대폰인증: tells whether the callback number's registration is on file; if not, the
-        /// guide to registering it opens.
-        /// </summary>
         private void btn233Hino_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string num = txtCallbackNum.Text.Trim();
-                if (num.Equals(""))
-                {
-                    InformationMessage("회신번호를 입력하세요.");
-                    return;
-                }
-                if (DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Hino(num, SmsText.ChurchSmsCode()))
-                {
-                    InformationMessage("[" + num + "] 인증된 휴대폰 번호입니다.");
-                }
-                else
-                {
-                    using (var frm = new DimodeChurch.Forms.공통.회신번호안내1())
-                    {
-                        frm.ShowDialog();
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.CheckCallbackNumber(this, txtCallbackNum, false);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -323,181 +244,37 @@ namespace DimodeChurch.Forms.개인신상
         // joined from SMS.5.cs (btnExcel_Click)
         private void btnExcel_Click(object sender, EventArgs e)
         {
-            try
-            {
-                // An empty grid is not exported, and no message is shown.
-                if (this.DvSMS.Rows.Count == 0)
-                    return;
-
-                DimodeExcel excel = new DimodeExcel();
-
-                excel.ShowExcel(this.DvSMS);
-            }
-            catch (System.Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-            }
+            MessageFormParts.ExportGrid(this, DvSMS);
         }
 
         // joined from SMS.5.cs (chkInsertCvname_CheckedChanged)
         private void chkInsertCvname_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                byte[] SMSByte = System.Text.Encoding.Default.GetBytes(this.memoMsg.Text);
-                if (SMSByte.Length > 84)
-                    InformationMessage("메세지가 90 Byte를 초과하였습니다.");
-
-                if (chkInsertCvname.Checked)
-                {
-                    string Txt1 = this.memoMsg.Text.Substring(0, this.memoMsg.SelectionStart);
-                    string Txt2 = this.memoMsg.Text.Substring(this.memoMsg.SelectionStart);
-                    // The token is inserted with its suffix attached. Removal matches the whole
-                    // "[CV]님", so a bare "[CV]" is left in place.
-                    this.memoMsg.Text = Txt1 + "[CV]님" + Txt2;
-                }
-                else
-                    this.memoMsg.Text = this.memoMsg.Text.Replace("[CV]님", "");
-
-                this.memoMsg.Select(this.memoMsg.Text.Length, 0);
-            }
-            catch (System.Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertCvname.Checked, "[CV]님", warnBytes: true);
         }
 
         // joined from SMS.5.cs (chkInsertId_CheckedChanged)
         private void chkInsertId_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                byte[] SMSByte = System.Text.Encoding.Default.GetBytes(this.memoMsg.Text);
-                if (SMSByte.Length > 84)
-                    InformationMessage("메세지가 90 Byte를 초과하였습니다.");
-
-                if (chkInsertId.Checked)
-                {
-                    string Txt1 = this.memoMsg.Text.Substring(0, this.memoMsg.SelectionStart);
-                    string Txt2 = this.memoMsg.Text.Substring(this.memoMsg.SelectionStart);
-                    this.memoMsg.Text = Txt1 + "[ID]" + Txt2;
-                }
-                else
-                    this.memoMsg.Text = this.memoMsg.Text.Replace("[ID]", "");
-
-                this.memoMsg.Select(this.memoMsg.Text.Length, 0);
-            }
-            catch (System.Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertId.Checked, "[ID]", warnBytes: true);
         }
 
         // joined from SMS.5.cs (chkInsertName_CheckedChanged)
         private void chkInsertName_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // Length is measured in the system default code page before the token is inserted.
-                // The warning reflects the text as it was before this change.
-                byte[] SMSByte = System.Text.Encoding.Default.GetBytes(this.memoMsg.Text);
-                if (SMSByte.Length > 84)
-                    InformationMessage("메세지가 90 Byte를 초과하였습니다.");
-
-                // Checking inserts the token at the caret. Unchecking removes every occurrence,
-                // including ones typed by hand.
-                if (chkInsertName.Checked)
-                {
-                    string Txt1 = this.memoMsg.Text.Substring(0, this.memoMsg.SelectionStart);
-                    string Txt2 = this.memoMsg.Text.Substring(this.memoMsg.SelectionStart);
-                    this.memoMsg.Text = Txt1 + "[NAME]" + Txt2;
-                }
-                else
-                    this.memoMsg.Text = this.memoMsg.Text.Replace("[NAME]", "");
-
-                // Moves the caret to the end after Text is replaced, so further typing continues
-                // after the existing content.
-                this.memoMsg.Select(this.memoMsg.Text.Length, 0);
-            }
-            catch (System.Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertName.Checked, "[NAME]", warnBytes: true);
         }
 
         // joined from SMS.5.cs (chkInsertNamedis_CheckedChanged)
         private void chkInsertNamedis_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                byte[] SMSByte = System.Text.Encoding.Default.GetBytes(this.memoMsg.Text);
-                if (SMSByte.Length > 84)
-                    InformationMessage("메세지가 90 Byte를 초과하였습니다.");
-
-                if (chkInsertNamedis.Checked)
-                {
-                    string Txt1 = this.memoMsg.Text.Substring(0, this.memoMsg.SelectionStart);
-                    string Txt2 = this.memoMsg.Text.Substring(this.memoMsg.SelectionStart);
-                    this.memoMsg.Text = Txt1 + "[ND]" + Txt2;
-                }
-                else
-                    this.memoMsg.Text = this.memoMsg.Text.Replace("[ND]", "");
-
-                this.memoMsg.Select(this.memoMsg.Text.Length, 0);
-            }
-            catch (System.Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, chkInsertNamedis.Checked, "[ND]", warnBytes: true);
         }
 
         // joined from SMS.5.cs (comboFREE_Leave)
         private void comboFREE_Leave(object sender, EventArgs e)
         {
-            try
-            {
-                byte[] SMSByte = System.Text.Encoding.Default.GetBytes(this.memoMsg.Text);
-                if (SMSByte.Length > 84)
-                    InformationMessage("메세지가 90 Byte를 초과하였습니다.");
-
-                // Runs on every Leave. Each time the combo is left non-empty, another "[FREE]" is
-                // inserted. Leaving it empty removes all of them.
-                if (!this.comboFREE.Text.Equals(""))
-                {
-                    string Txt1 = this.memoMsg.Text.Substring(0, this.memoMsg.SelectionStart);
-                    string Txt2 = this.memoMsg.Text.Substring(this.memoMsg.SelectionStart);
-                    this.memoMsg.Text = Txt1 + "[FREE]" + Txt2;
-                }
-                else
-                    this.memoMsg.Text = this.memoMsg.Text.Replace("[FREE]", "");
-            }
-            catch (System.Exception ex)
-            {
-                this.DisplayError(this.Name, ex.Message, ex);
-            }
-            finally
-            {
-
-            }
+            MessageFormParts.ToggleTag(this, memoMsg, !comboFREE.Text.Equals(""), "[FREE]", warnBytes: true, caretToEnd: false);
         }
 
         // joined from SMS.5.cs (txtCallbackNum_KeyPress)
@@ -522,139 +299,39 @@ namespace DimodeChurch.Forms.개인신상
             }
         }
 
-        /// <summary>
-        /// 대표번호인증: tells whether the callback number's registration is on file; if not, the
-        /// guide to registering it opens.
-        /// </summary>
         private void btn233Docu_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string num = txtCallbackNum.Text.Trim();
-                if (num.Equals(""))
-                {
-                    InformationMessage("회신번호를 입력하세요.");
-                    return;
-                }
-                if (DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Docu(num, SmsText.ChurchSmsCode()))
-                {
-                    InformationMessage("[" + num + "] 인증된 대표번호 번호입니다.");
-                }
-                else
-                {
-                    using (var frm = new DimodeChurch.Forms.공통.회신번호안내1())
-                    {
-                        frm.ShowDialog();
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.CheckCallbackNumber(this, txtCallbackNum, true);
         }
 
-        /// <summary>
-        /// 점검: writes the message again without the invisible characters (control and format
-        /// characters other than line breaks) and says how many were taken out.
-        /// </summary>
         private void btnCheck_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string before = memoMsg.Text;
-                string after = SmsText.RemoveInvisible(before);
-                memoMsg.Text = after;
-                if (before.Length == after.Length)
-                    InformationMessage("보이지 않는 글자가 없습니다.");
-                else
-                    InformationMessage("보이지 않는 글자 " + (before.Length - after.Length) + "자를 지웠습니다.");
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.RemoveInvisible(this, memoMsg, sender);
         }
 
-        /// <summary>
-        /// 회신번호: opens the callback-number manager, then reloads the list.
-        /// </summary>
         private void btnRegNum_Click(object sender, EventArgs e)
         {
-            try
-            {
-                using (var frm = new DimodeChurch.Forms.공통.회신번호관리())
-                {
-                    frm.ShowDialog();
-                }
-                FillRegNoList();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.OpenCallbackManager(this, FillRegNoList);
         }
 
-        /// <summary>
-        /// Fills the callback-number list: every certified number of the church, or only the
-        /// login user's own mobile and office numbers.
-        /// </summary>
         private void FillRegNoList()
         {
-            if (rdoAllRegNo.Checked)
-            {
-                DefineLists.FillSmsList(dvSmsList, Constants.RETNUMKEY, SmsText.ChurchSmsCode());
-            }
-            else
-            {
-                ArrayList numbers = new ArrayList();
-                numbers.Add(Constants.Login.CELLPHONE);
-                numbers.Add(Constants.Login.OFFTEL);
-                DefineLists.FillMySmsList(dvSmsList, Constants.RETNUMKEY, SmsText.ChurchSmsCode(), numbers);
-            }
-            dvSmsList.ClearSelection();
+            MessageFormParts.FillRegNoList(dvSmsList, rdoAllRegNo.Checked);
         }
 
         private void rdoMyRegNo_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // Both radios fire on a switch; the list is filled once, for the one turned on.
-                if (((RadioButton)sender).Checked) FillRegNoList();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.RegNoRadioChanged(this, sender, FillRegNoList);
         }
 
         private void rdoAllRegNo_CheckedChanged(object sender, EventArgs e)
         {
-            try
-            {
-                // Both radios fire on a switch; the list is filled once, for the one turned on.
-                if (((RadioButton)sender).Checked) FillRegNoList();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.RegNoRadioChanged(this, sender, FillRegNoList);
         }
 
-        /// <summary>
-        /// A number picked in the callback-number list becomes the callback number.
-        /// </summary>
         private void dvSmsList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            try
-            {
-                if (e.RowIndex < 0 || !dvSmsList.Columns.Contains("CELLP")) return;
-                txtCallbackNum.Text = Convert.ToString(dvSmsList.Rows[e.RowIndex].Cells["CELLP"].Value);
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.PickCallbackNumber(this, dvSmsList, txtCallbackNum, e);
         }
     }
 }

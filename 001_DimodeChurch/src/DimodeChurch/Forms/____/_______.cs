@@ -338,13 +338,13 @@ namespace DimodeChurch.Forms.교세월보
                     DvHistoryState.CurrentCell = null;
 
                     DataSet dsG = DataAccess.GetDataSet(sb.ToString());
-                    dsG.Tables[0].DefaultView.RowFilter = "RANGE LIKE '%강남%'";
+                    dsG.Tables[0].DefaultView.RowFilter = "[교구] LIKE '%강남%'";
                     DvHistoryStateGang.DataSource = dsG.Tables[0];
                     DvHistoryStateGang.SortDisable();
                     DvHistoryStateGang.CurrentCell = null;
 
                     DataSet dsS = DataAccess.GetDataSet(sb.ToString());
-                    dsS.Tables[0].DefaultView.RowFilter = "RANGE LIKE '%서초%'";
+                    dsS.Tables[0].DefaultView.RowFilter = "[교구] LIKE '%서초%'";
                     DvHistoryStateSeo.DataSource = dsS.Tables[0];
                     DvHistoryStateSeo.SortDisable();
                     DvHistoryStateSeo.CurrentCell = null;

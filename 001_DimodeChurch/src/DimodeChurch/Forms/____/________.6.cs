@@ -1312,7 +1312,9 @@ namespace DimodeChurch.Forms.교세월보
 		{
 			try
 			{
-				// Selecting a district row reloads the change log below for that district.
+				// Selecting a district row reloads the change log below for that district. The
+				// search clears the current cell after binding, which raises this with no row.
+				if (DvHistoryState.CurrentRow == null) return;
 				string myrange = DvHistoryState.CurrentRow.Cells["range"].Value.ToString();
 
 				if (myrange.Equals(""))

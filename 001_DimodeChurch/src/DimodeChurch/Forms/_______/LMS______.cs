@@ -468,12 +468,11 @@ namespace DimodeChurch.Forms.디모데장문전송
 
                 // The same SMSSEARCH ORDERINDEX1..3 keys drive both the SMS and LMS sort boxes, so
                 // one saved choice restores both tabs. An index is taken as-is, so it must stay
-                // below the row count of the fill method (nine rows for SMS and LMS). The check
-                // converts the value passed through Code.GetZero, but the assignment converts the
-                // raw registry string again, so the two conversions must agree for the same input.
+                // below the row count of the fill method (nine rows for SMS and LMS). A missing value
+                // reads as 0 through Code.GetZero, in the check and in the assignment alike.
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1"))) > -1)
                 {
-                    this.cboSmsOrder.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1"));
+                    this.cboSmsOrder.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1")));
                 }
                 else
                 {
@@ -483,7 +482,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 }
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2"))) > -1)
                 {
-                    this.cboSmsOrder1.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2"));
+                    this.cboSmsOrder1.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2")));
                 }
                 else
                 {
@@ -494,7 +493,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 }
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3"))) > -1)
                 {
-                    this.cboSmsOrder2.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3"));
+                    this.cboSmsOrder2.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3")));
                 }
                 else
                 {
@@ -508,7 +507,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 // break that pairing.
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1"))) > -1)
                 {
-                    this.cboLmsOrder.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1"));
+                    this.cboLmsOrder.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX1")));
                 }
                 else
                 {
@@ -516,7 +515,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 }
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2"))) > -1)
                 {
-                    this.cboLmsOrder1.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2"));
+                    this.cboLmsOrder1.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX2")));
                 }
                 else
                 {
@@ -525,7 +524,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                 }
                 if (Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3"))) > -1)
                 {
-                    this.cboLmsOrder2.SelectedIndex = Convert.ToInt32(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3"));
+                    this.cboLmsOrder2.SelectedIndex = Convert.ToInt32(Code.GetZero(DimodeRegistry.GetRigistryProfile("SMSSEARCH", "ORDERINDEX3")));
                 }
                 else
                 {

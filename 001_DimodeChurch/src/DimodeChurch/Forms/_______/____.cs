@@ -130,7 +130,7 @@ namespace DimodeChurch.Forms.항존직후보검색
             }
             catch (Exception err)
             {
-                base.DisplayError(base.Name, err.Message, err);
+                this.DisplayError(base.Name, err.Message, err);
             }
             finally
             {
@@ -149,12 +149,12 @@ namespace DimodeChurch.Forms.항존직후보검색
             {
                 if (_gStartYear == 0)
                 {
-                    base.InformationMessage("검색을 하신 후에 사용해 주세요.");
+                    this.InformationMessage("검색을 하신 후에 사용해 주세요.");
                     return;
                 }
                 if (_gEndYear == 0)
                 {
-                    base.InformationMessage("검색을 하신 후에 사용해 주세요.");
+                    this.InformationMessage("검색을 하신 후에 사용해 주세요.");
                     return;
                 }
             }
@@ -215,14 +215,14 @@ namespace DimodeChurch.Forms.항존직후보검색
                 // nothing is inserted, but the completion message still shows and the form closes.
                 if (count > 0)
                 {
-                    DialogResult dlgResult = base.ConfirmMessage("이미 명단에 포함된 " + count + "명을 제외한 " + arrResult.Count.ToString() + "명을 추천하시겠습니까?");
+                    DialogResult dlgResult = this.ConfirmMessage("이미 명단에 포함된 " + count + "명을 제외한 " + arrResult.Count.ToString() + "명을 추천하시겠습니까?");
 
                     if (dlgResult != DialogResult.OK)
                         return;
                 }
                 else
                 {
-                    DialogResult dlgResult = base.ConfirmMessage("선택한 " + arrTemp3.Count.ToString() + "명에 대하여 추천을 하시겠습니까?");
+                    DialogResult dlgResult = this.ConfirmMessage("선택한 " + arrTemp3.Count.ToString() + "명에 대하여 추천을 하시겠습니까?");
 
                     if (dlgResult != DialogResult.OK)
                         return;
@@ -322,14 +322,14 @@ namespace DimodeChurch.Forms.항존직후보검색
                     int count2 = DataAccess.Execute(insertQuery.ToString(), base.Name, "당회추천");
                 }
 
-                base.InformationMessage("당회 추천을 완료하였습니다.");
+                this.InformationMessage("당회 추천을 완료하였습니다.");
 
                 // The form closes only after a completed run; on cancel or error it stays open.
                 this.Close();
             }
             catch (Exception ex)
             {
-                base.DisplayError(base.Name, ex.Message, ex);
+                this.DisplayError(base.Name, ex.Message, ex);
             }
             finally
             {
@@ -633,7 +633,7 @@ namespace DimodeChurch.Forms.항존직후보검색
             }
             catch (Exception err)
             {
-                base.DisplayError(base.Name, err.Message, err);
+                this.DisplayError(base.Name, err.Message, err);
             }
             finally
             {
@@ -807,7 +807,7 @@ namespace DimodeChurch.Forms.항존직후보검색
             }
             catch (Exception err)
             {
-                base.DisplayError(base.Name, err.Message, err);
+                this.DisplayError(base.Name, err.Message, err);
             }
             finally
             {
@@ -835,7 +835,7 @@ namespace DimodeChurch.Forms.항존직후보검색
             }
             catch (Exception err)
             {
-                base.DisplayError(base.Name, err.Message, err);
+                this.DisplayError(base.Name, err.Message, err);
             }
             finally
             {
@@ -899,7 +899,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                 // the search returned nothing.
                 if (DvLevel1.Rows.Count == 0)
                 {
-                    base.InformationMessage("검색된 내역이 존재하지 않습니다.");
+                    this.InformationMessage("검색된 내역이 존재하지 않습니다.");
                     return;
                 }
 
@@ -1057,7 +1057,7 @@ namespace DimodeChurch.Forms.항존직후보검색
             }
             catch (Exception err)
             {
-                base.DisplayError(base.Name, err.Message, err);
+                this.DisplayError(base.Name, err.Message, err);
             }
             finally
             {

@@ -55,215 +55,9 @@ namespace DimodeChurch.Forms.디모데장문전송
         }
 
         // joined from LMS.3.cs (dimodeButton_Click)
-        /// <summary>
-        /// Shared handler for the symbol buttons. It puts the chosen symbol between the text before
-        /// the caret and the text after it.
-        /// </summary>
         private void dimodeButton_Click(object sender, EventArgs e)
         {
-
-            string str = "";
-            string strROK = "";
-            // In this environment str holds the whole text and strROK stays empty, so the symbol
-            // always goes at the end, whatever the caret position.
-            if (StDf.C_ENV.Equals("synoren"))
-            {
-                str = str = memoMsg.Text;
-            }
-            else
-            {
-                // SelectionStart never exceeds Text.Length, so the two parts always join back into
-                // the original text.
-                str = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-                strROK = memoMsg.Text.Substring(memoMsg.SelectionStart, memoMsg.Text.Length - memoMsg.SelectionStart);
-            }
-
-            // The button is chosen by its designer Name. A renamed button matches no case and
-            // inserts nothing.
-            switch (((DimodeButton)sender).Name)
-            {
-                case "btnEtcChar1":
-                    {
-                        // Assigning Text resets the caret to position 0. A second click therefore
-                        // inserts at the start unless the user clicks back into the text first.
-                        memoMsg.Text = str + "▥" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar2":
-                    {
-                        memoMsg.Text = str + "▨" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar3":
-                    {
-                        memoMsg.Text = str + "▦" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar4":
-                    {
-                        memoMsg.Text = str + "▦" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar5":
-                    {
-                        memoMsg.Text = str + "♥" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar6":
-                    {
-                        memoMsg.Text = str + "◑" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar7":
-                    {
-                        memoMsg.Text = str + "♪" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar8":
-                    {
-                        memoMsg.Text = str + "♬" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar9":
-                    {
-                        memoMsg.Text = str + "♡" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar10":
-                    {
-                        memoMsg.Text = str + "★" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar11":
-                    {
-                        memoMsg.Text = str + "☆" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar12":
-                    {
-                        memoMsg.Text = str + "♠" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar13":
-                    {
-                        memoMsg.Text = str + "◎" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar14":
-                    {
-                        memoMsg.Text = str + "▶" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar15":
-                    {
-                        memoMsg.Text = str + "▷" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar16":
-                    {
-                        memoMsg.Text = str + "◀" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar17":
-                    {
-                        memoMsg.Text = str + "◁" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar18":
-                    {
-                        memoMsg.Text = str + "▲" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar19":
-                    {
-                        memoMsg.Text = str + "♣" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar20":
-                    {
-                        memoMsg.Text = str + "♧" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar21":
-                    {
-                        memoMsg.Text = str + "◈" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar22":
-                    {
-                        memoMsg.Text = str + "⊙" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar23":
-                    {
-                        memoMsg.Text = str + "♂" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar24":
-                    {
-                        memoMsg.Text = str + "♀" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar25":
-                    {
-                        memoMsg.Text = str + "▒" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar26":
-                    {
-                        memoMsg.Text = str + "♨" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar27":
-                    {
-                        memoMsg.Text = str + "■" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar28":
-                    {
-                        memoMsg.Text = str + "＼" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar29":
-                    {
-                        memoMsg.Text = str + "＠" + strROK;
-                        break;
-                    }
-
-                case "btnEtcChar30":
-                    {
-                        memoMsg.Text = str + "☎" + strROK;
-                        break;
-                    }
-            }
+            MessageFormParts.InsertEtcChar(memoMsg, sender);
         }
 
         // joined from LMS.3.cs (btnEtcChar1_Click)
@@ -446,108 +240,24 @@ namespace DimodeChurch.Forms.디모데장문전송
             dimodeButton_Click(sender, e);
         }
 
-        /// <summary>
-        /// 휴대폰인증: tells whether the callback number's registration is on file; if not, the
-        /// guide to registering it opens.
-        /// </summary>
         private void btn233Hino_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string num = txtCallbackNum.Text.Trim();
-                if (num.Equals(""))
-                {
-                    InformationMessage("회신번호를 입력하세요.");
-                    return;
-                }
-                if (DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Hino(num, SmsText.ChurchSmsCode()))
-                {
-                    InformationMessage("[" + num + "] 인증된 휴대폰 번호입니다.");
-                }
-                else
-                {
-                    using (var frm = new DimodeChurch.Forms.공통.회신번호안내1())
-                    {
-                        frm.ShowDialog();
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.CheckCallbackNumber(this, txtCallbackNum, false);
         }
 
-        /// <summary>
-        /// 대표번호인증: tells whether the callback number's registration is on file; if not, the
-        /// guide to registering it opens.
-        /// </summary>
         private void btn233Docu_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string num = txtCallbackNum.Text.Trim();
-                if (num.Equals(""))
-                {
-                    InformationMessage("회신번호를 입력하세요.");
-                    return;
-                }
-                if (DimodeChurch.Forms.디모데문자전송.SMS.is233Board_Docu(num, SmsText.ChurchSmsCode()))
-                {
-                    InformationMessage("[" + num + "] 인증된 대표번호 번호입니다.");
-                }
-                else
-                {
-                    using (var frm = new DimodeChurch.Forms.공통.회신번호안내1())
-                    {
-                        frm.ShowDialog();
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.CheckCallbackNumber(this, txtCallbackNum, true);
         }
 
-        /// <summary>
-        /// 점검: writes the message again without the invisible characters (control and format
-        /// characters other than line breaks) and says how many were taken out.
-        /// </summary>
         private void btnCheck_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string before = memoMsg.Text;
-                string after = SmsText.RemoveInvisible(before);
-                memoMsg.Text = after;
-                if (before.Length == after.Length)
-                    InformationMessage("보이지 않는 글자가 없습니다.");
-                else
-                    InformationMessage("보이지 않는 글자 " + (before.Length - after.Length) + "자를 지웠습니다.");
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.RemoveInvisible(this, memoMsg, sender);
         }
 
-        /// <summary>
-        /// 회신번호: opens the callback-number manager.
-        /// </summary>
         private void btnRegNum_Click(object sender, EventArgs e)
         {
-            try
-            {
-                using (var frm = new DimodeChurch.Forms.공통.회신번호관리())
-                {
-                    frm.ShowDialog();
-                }
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.OpenCallbackManager(this, null);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -573,121 +283,39 @@ namespace DimodeChurch.Forms.디모데장문전송
             System.Diagnostics.Process.Start(Manual.문자_문자전송);
         }
 
-        /// <summary>
-        /// 미발송리스트 발송: sends what is left in the waiting list (btnSend_Click takes a null
-        /// event argument as "resend the unsent list").
-        /// </summary>
         private void btnNoSenddingItemSend_Click(object sender, EventArgs e)
         {
-            if (grdNoSendingHistory.Rows.Count == 0)
-            {
-                InformationMessage("미발송 내역이 없습니다.");
-                return;
-            }
-            btnSend_Click(sender, null);
+            MessageFormParts.SendUnsent(this, grdNoSendingHistory, () => btnSend_Click(sender, null));
         }
 
         private void btnNoSenddingItemAllDelete_Click(object sender, EventArgs e)
         {
-            if (grdNoSendingHistory.Rows.Count == 0)
-            {
-                InformationMessage("삭제할 미발송 내역이 없습니다.");
-                return;
-            }
-            // SMSNOSendDeleteAll asks for confirmation itself and reloads the list.
-            SMSNOSendDeleteAll();
+            MessageFormParts.DeleteAllUnsent(this, grdNoSendingHistory, SMSNOSendDeleteAll);
         }
 
         private void btnNoSenddingItemSelectedDelete_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (grdNoSendingHistory.SelectedRows.Count == 0)
-                {
-                    InformationMessage("삭제할 미발송 내역을 선택해주세요.");
-                    return;
-                }
-                if (ConfirmMessage("선택한 미발송 내역을 삭제하시겠습니까?") != DialogResult.OK) return;
-                foreach (DataGridViewRow r in grdNoSendingHistory.SelectedRows)
-                {
-                    DataRowView drv = r.DataBoundItem as DataRowView;
-                    if (drv != null) SMSNOSendDelete(drv.Row);
-                }
-                FillNoSendReload();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.DeleteSelectedUnsent(this, grdNoSendingHistory, SMSNOSendDelete, FillNoSendReload);
         }
 
-        /// <summary>
-        /// A typed value is kept only as a two-digit number in range; anything else goes back to
-        /// the server's current value.
-        /// </summary>
         private void comboReservationHour_Leave(object sender, EventArgs e)
         {
-            int v;
-            if (int.TryParse(comboReservationHour.Text.Trim(), out v) && v >= 0 && v <= 23)
-                comboReservationHour.Text = v.ToString("00");
-            else
-                comboReservationHour.Text = DimodeDate.GetServerHour();
+            MessageFormParts.KeepTwoDigits(comboReservationHour, 23, () => DimodeDate.GetServerHour());
         }
 
-        /// <summary>
-        /// A typed value is kept only as a two-digit number in range; anything else goes back to
-        /// the server's current value.
-        /// </summary>
         private void comboReservationMinute_Leave(object sender, EventArgs e)
         {
-            int v;
-            if (int.TryParse(comboReservationMinute.Text.Trim(), out v) && v >= 0 && v <= 59)
-                comboReservationMinute.Text = v.ToString("00");
-            else
-                comboReservationMinute.Text = DimodeDate.GetServerMinute();
+            MessageFormParts.KeepTwoDigits(comboReservationMinute, 59, () => DimodeDate.GetServerMinute());
         }
 
-        /// <summary>
-        /// Opens the how-to video window for messages (one at a time).
-        /// </summary>
         private void lblYou_Click(object sender, EventArgs e)
         {
-            try
-            {
-                if (_frmYou != null) _frmYou.Close();
-                _frmYou = new DimodeChurch.Forms.공통.유튜브동영상안내_문자();
-                _frmYou.MdiParent = Owner;
-                _frmYou.StartPosition = FormStartPosition.Manual;
-                _frmYou.Location = new System.Drawing.Point(0, 0);
-                _frmYou.Show();
-                _frmYou.BringToFront();
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.ShowHowToVideo(this, ref _frmYou);
         }
 
-        /// <summary>
-        /// 이전내용 가져오기: the text of the last message sent from this form (kept in the
-        /// registry by the send).
-        /// </summary>
         private void btnPreMsg_Click(object sender, EventArgs e)
         {
-            try
-            {
-                string pre = Convert.ToString(DimodeRegistry.GetRigistryProfile("LMS", "CALLBACKMSG_LMS"));
-                if (pre.Equals(""))
-                {
-                    InformationMessage("이전에 보낸 내용이 없습니다.");
-                    return;
-                }
-                memoMsg.Text = pre;
-            }
-            catch (Exception ex)
-            {
-                DisplayError(Name, ex.Message, ex);
-            }
+            MessageFormParts.LoadPreviousMessage(this, memoMsg, "LMS", "CALLBACKMSG_LMS");
         }
 
         private void 번호넣어서문자보내기_FormClosed(object sender, FormClosedEventArgs e)

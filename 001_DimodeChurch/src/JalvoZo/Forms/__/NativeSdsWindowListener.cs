@@ -46,8 +46,8 @@ namespace DimodeChurch.Forms.공통
 				// once.
 				_meTel = ((삼성SDS)parent).txtCallingTel.Text.ToString();
 
+				// Only the phone service's own messages carry a string in LParam; each case reads it.
 				string strVL = "";
-				strVL = Marshal.PtrToStringAnsi(msg.LParam);
 
 				switch (msg.Msg)
 				{

@@ -13,7 +13,7 @@ using System.Drawing.Imaging;
 
 namespace DimodeChurch.Forms.출결
 {
-    public partial class 목장예배출결 : DimodeBaseSDI
+    public partial class 목장예배출결 : 예배출결
     {
         void CallAttend(int ColumnIndex, object sender)
         {

@@ -13,13 +13,13 @@ using IxveNix.Win;
 namespace DimodeChurch.Forms.출결
 {
 	/// <summary>		/// /수요예배출결의 요약 설명입니다.		/// </summary>
-	public partial class 수요예배출결 : DimodeBaseSDI
+	public partial class 예배출결 : DimodeBaseSDI
 	{
 		/// <summary>
 		/// 심방정보를 채워준다.
 		/// </summary>
 		/// <param name="ID">오늘출석에서 심방을 하려는 사람</param>
-		private void FillVisitInfo(string ID)
+		protected void FillVisitInfo(string ID)
 		{
 			DataSet objRs = null;
 			string HID = string.Empty;
@@ -263,7 +263,7 @@ namespace DimodeChurch.Forms.출결
 
 			}
 		}
-		private void ClearVisitPanelInfo()
+		protected void ClearVisitPanelInfo()
 		{
 			try
 			{
@@ -286,7 +286,7 @@ namespace DimodeChurch.Forms.출결
 		/// <summary>
 		/// 사진정보를 정보를 제거해준다.
 		/// </summary>
-		private void ClearPictureInfo()
+		protected void ClearPictureInfo()
 		{
 
 			try
@@ -304,7 +304,7 @@ namespace DimodeChurch.Forms.출결
 
 
 
-		private void DvAttend_CurrentCellChanged(object sender, EventArgs e)
+		protected void DvAttend_CurrentCellChanged(object sender, EventArgs e)
 		{
 
 			try
@@ -329,7 +329,7 @@ namespace DimodeChurch.Forms.출결
 		}
 
 
-		private void DvVisit_CurrentCellChanged(object sender, EventArgs e)
+		protected void DvVisit_CurrentCellChanged(object sender, EventArgs e)
 		{
 
 			try
@@ -352,7 +352,7 @@ namespace DimodeChurch.Forms.출결
 
 		}
 
-		private void btnClear_Click(object sender, EventArgs e)
+		protected void btnClear_Click(object sender, EventArgs e)
 		{
 
 			try
@@ -373,7 +373,7 @@ namespace DimodeChurch.Forms.출결
 
 		}
 
-		private void btnNew_Click(object sender, EventArgs e)
+		protected void btnNew_Click(object sender, EventArgs e)
 		{
 
 			try
@@ -453,7 +453,7 @@ namespace DimodeChurch.Forms.출결
 
 		}
 
-		private void btnModify_Click(object sender, EventArgs e)
+		protected void btnModify_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -522,7 +522,7 @@ namespace DimodeChurch.Forms.출결
 			}
 		}
 
-		private void btnDelete_Click(object sender, EventArgs e)
+		protected void btnDelete_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -563,7 +563,11 @@ namespace DimodeChurch.Forms.출결
 
 			}
 		}
+	}
 
+	/// <summary>수요예배출결's own handlers of its register (the members above serve 목장예배출결 too)</summary>
+	public partial class 수요예배출결
+	{
 		private void btnSearch_Click(object sender, EventArgs e)
 		{
 			try

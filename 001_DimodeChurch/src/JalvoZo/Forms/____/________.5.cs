@@ -253,11 +253,12 @@ namespace DimodeChurch.Forms.교세월보
                     sDateJungrok = "0" + sDateJungrok;
                 }
 
-                // This gives the previous month as a number in the same year, with no zero
-                // padding. With 2024 and "3월", "3" becomes "03", then 3-1 = 2, so yearMonth below
-                // is "20242". "12월" gives "202411" and "1월" gives "20240". Month text that is
-                // empty or not numeric once 월 is removed throws here and is reported by the catch.
+                // This gives the previous month in the same year, padded to two digits like the
+                // saved keys: with 2024 and "3월", 3-1 = 2, so yearMonth below is "202402". "1월"
+                // gives "202400", the year's start rows. Month text that is empty or not numeric
+                // once 월 is removed throws here and is reported by the catch.
                 sDateJungrok = System.Convert.ToString(System.Convert.ToInt16(sDateJungrok.Substring(0, 2)) - 1); // 전월
+                if (sDateJungrok.Length == 1) sDateJungrok = "0" + sDateJungrok;
                 // This key selects the previous month's figures in the month-end functions. See
                 // the example above for its form.
                 string yearMonth = SqlText(cboYear.Text) + sDateJungrok;
@@ -555,12 +556,13 @@ namespace DimodeChurch.Forms.교세월보
                 }
 
                 // This is the saved month key, padded to two digits: 2024 and "3월" give "202403".
-                // getCount_ChMonth, the delete and btnSaveSearch all use this form, not the
-                // unpadded previous-month key built on the next line.
+                // getCount_ChMonth, the delete, btnSaveSearch and the previous-month key built
+                // on the next lines all use this form.
                 string yearmonthType4 = SqlText(cboYear.Text + sDateJungrok.Substring(0, 2));
-                // The previous-month rule is the same as in DataSearch1: "03" gives "2", so
-                // yearMonth becomes "20242".
+                // The previous-month rule is the same as in DataSearch1: "03" gives "02", so
+                // yearMonth becomes "202402".
                 sDateJungrok = System.Convert.ToString(System.Convert.ToInt16(sDateJungrok.Substring(0, 2)) - 1); // 전월
+                if (sDateJungrok.Length == 1) sDateJungrok = "0" + sDateJungrok;
                 string yearMonth = SqlText(cboYear.Text) + sDateJungrok;
                 // This is the start of the year, e.g. "2024-01-01". The new-member cumulative
                 // functions run from here to timeEnd, so they cover the year to date whatever

@@ -177,6 +177,7 @@ namespace DimodeChurch.Forms.관리자.직책별권한
             UtilBindingItemToPannel_Checked(chkMOBILE_RANGE_ATT_STATE, Item.MrAttState);
             UtilBindingItemToPannel_Checked(chkMOBILE_RANGE_REPORT, Item.MrReport);
             UtilBindingItemToPannel_Checked(chkMOBILE_RANGE_PRAY, Item.MrPray);
+            UtilBindingItemToPannel_Checked(chkMOBILE_STU_NOTICE, Item.MrNotice);
             UtilBindingItemToPannel_Checked(chkMOBILE_RANGE_SMS,Item.MrSms);
             UtilBindingItemToPannel_Checked(chkMOBILE_RANGE_MESSAGE, Item.MrMessage);
         }
@@ -198,6 +199,7 @@ namespace DimodeChurch.Forms.관리자.직책별권한
             Item.MrAttState = Util_Checked1ByStringEmtpy(chkMOBILE_RANGE_ATT_STATE);
             Item.MrReport = Util_Checked1ByStringEmtpy(chkMOBILE_RANGE_REPORT);
             Item.MrPray = Util_Checked1ByStringEmtpy(chkMOBILE_RANGE_PRAY);            
+            Item.MrNotice = Util_Checked1ByStringEmtpy(chkMOBILE_STU_NOTICE);
             Item.MrSms = Util_Checked1ByStringEmtpy(chkMOBILE_RANGE_SMS);            
             Item.MrMessage = Util_Checked1ByStringEmtpy(chkMOBILE_RANGE_MESSAGE);
         }
