@@ -607,6 +607,16 @@ GO
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'BAPT' AND COLUMN_NAME = 'DELETE_FLAG')
 ALTER TABLE [BAPT] ADD [DELETE_FLAG] NVARCHAR(5) NULL
 GO
+-- 새문안신급 keeps a certificate file with each grade entry (name, bytes, extension without the dot).
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'BAPT' AND COLUMN_NAME = 'BAPT_RFILENAME1')
+ALTER TABLE [BAPT] ADD [BAPT_RFILENAME1] NVARCHAR(50) NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'BAPT' AND COLUMN_NAME = 'BAPT_RIMAGE1')
+ALTER TABLE [BAPT] ADD [BAPT_RIMAGE1] IMAGE NULL
+GO
+IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'BAPT' AND COLUMN_NAME = 'BAPT_REXTENTION1')
+ALTER TABLE [BAPT] ADD [BAPT_REXTENTION1] NVARCHAR(5) NULL
+GO
 -- 백신: the vaccines and rounds that the vaccination input lists (VACCINE, VACCINECHA).
 INSERT INTO [VACCINE] ([NAME], [ORD], [DEPTH], [USE]) SELECT N'화이자', 1, 1, '*' WHERE NOT EXISTS (SELECT 1 FROM [VACCINE] WHERE [NAME] = N'화이자')
 GO
@@ -913,19 +923,18 @@ GO
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'PIMAGE' AND COLUMN_NAME = 'PICGUBUN')
 ALTER TABLE [PIMAGE] ADD [PICGUBUN] NVARCHAR(10) NULL
 GO
--- 가계도 places each member by the generation (DEPTH: -1 parents, 0 the couple, 1 children) and order (RELAORD) of
--- their relation to the householder.
+-- 가계도 places each member by the generation (DEPTH: -1 parents, 0 the couple, 1 children) of their relation to the
+-- householder; within a generation by the member's own order P.RELAORD.
 IF OBJECT_ID('RELATIVEORD') IS NULL
 CREATE TABLE [RELATIVEORD] (
     [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [NAME] NVARCHAR(100) NULL,
-    [DEPTH] INT NULL,
-    [RELAORD] INT NULL
+    [DEPTH] INT NULL
 )
 GO
 IF NOT EXISTS (SELECT 1 FROM [RELATIVEORD])
-INSERT INTO [RELATIVEORD] ([NAME], [DEPTH], [RELAORD]) VALUES (N'부모', -1, 1), (N'세대주', 0, 1), (N'본인', 0, 1), (N'배우자', 0, 2),
-    (N'형제', 0, 3), (N'기타', 0, 9), (N'자녀', 1, 1)
+INSERT INTO [RELATIVEORD] ([NAME], [DEPTH]) VALUES (N'부모', -1), (N'세대주', 0), (N'본인', 0), (N'배우자', 0),
+    (N'형제', 0), (N'기타', 0), (N'자녀', 1)
 GO
 -- 가계도: a member's relation to the householder, household and that relation's generation.
 CREATE FUNCTION [dbo].[ftnGetRelativebyid] (@ID INT)

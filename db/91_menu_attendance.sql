@@ -45,3 +45,7 @@ INNER JOIN MENUCATEGORY C ON C.CATEGORYNO = P.CATEGORYNO
 WHERE C.CATEGORYNAMESPACE IN ('출결', '출결.cyromex', '바코드', 'RFID카드')
   AND NOT EXISTS (SELECT 1 FROM GROUPMENUPROGRAM X WHERE X.SUBSYSTEMNO = G.SUBSYSTEMNO AND X.GROUPNO = G.GROUPNO AND X.PROGRAMNO = P.PROGRAMNO)
 GO
+-- The youth registers' sheets (청년출결 인쇄: the departments are GROUP1 rows of depth 1 whose code lies in the youth code range) need
+-- the church's youth code range, which the seed leaves empty (the district range is 0..999999999, 91_menu_search.sql).
+UPDATE RDNAMEDEF SET TYOUTHCODEFROM = '1000000000', TYOUTHCODETO = '1999999999' WHERE ISNULL(TYOUTHCODEFROM, '') = ''
+GO

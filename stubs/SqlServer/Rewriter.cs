@@ -310,6 +310,8 @@ namespace SqlServerStandIn
                     u++;
                 }
                 if (u == startU) { r.AddRange(o.GetRange(units[u].s, units[u].e - units[u].s)); u++; continue; }
+                // a leading unary plus over strings (", +W50+W51 ATTTOTAL") is SQL Server's concatenation too
+                if (ops.Count > 2 && ops[0].Count == 0 && ops.Skip(1).All(x => x.Count > 0) && ops.Skip(1).Any(x => Stringy(x, c))) ops.RemoveAt(0);
                 if (ops.Count > 1 && ops.All(x => x.Count > 0) && ops.Any(x => Stringy(x, c)))
                 {
                     var call = new List<Tok> { W("CONCAT"), O("(") };

@@ -161,6 +161,20 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
 
+        class RangeDepts : DimodeChurch.Forms.설정.RANGE부서정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
+        class SchoolDepts : DimodeChurch.Forms.설정.교회학교부서정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
         class AreaRights : DimodeChurch.Forms.관리자.직책별권한.구역
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
@@ -430,14 +444,14 @@ namespace DimodeChurch.Tests
         public void TheSameNameChooserHandsBackTheChosenPersonOrNobody()
         {
             Exec("DELETE FROM P WHERE ID IN (98201, 98202, 98203)");
-            Exec("INSERT INTO P (ID, NAME, NAMEDISTINCT, STATE) VALUES (98201, N'동명시험', 'A', N'교인'); INSERT INTO P (ID, NAME, NAMEDISTINCT, STATE) VALUES (98202, N'동명시험', 'B', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (98203, N'단독시험', N'교인')");
+            Exec("INSERT INTO P (ID, NAME, NAMEDISTINCT, STATE) VALUES (98201, N'동명선택시험', 'A', N'교인'); INSERT INTO P (ID, NAME, NAMEDISTINCT, STATE) VALUES (98202, N'동명선택시험', 'B', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (98203, N'단독선택시험', N'교인')");
             string enc = IxveNix.Win.Constants.StDf.USEENCYPTOPT, key = IxveNix.Win.Constants.EVNKEY;
             using (SameName form = new SameName())
             {
                 // one person of the name: no window, that person
-                System.Collections.DictionaryEntry one = form.FindPidByNameLike(enc, key, "단독시험", "");
+                System.Collections.DictionaryEntry one = form.FindPidByNameLike(enc, key, "단독선택시험", "");
                 Assert.Equal("98203", one.Key);
-                Assert.Equal("단독시험", one.Value);
+                Assert.Equal("단독선택시험", one.Value);
             }
             using (SameName form = new SameName())
             {
@@ -451,14 +465,15 @@ namespace DimodeChurch.Tests
                     catch (Exception) { form.DialogResult = DialogResult.Cancel; return; } // never leave the window up
                     Run(form, typeof(동명이인선택), "P_KeyDown", grid, new KeyEventArgs(Keys.Return));
                 };
-                System.Collections.DictionaryEntry two = form.FindPidByNameLike(enc, key, "동명시험", "", true);
+                System.Collections.DictionaryEntry two = form.FindPidByNameLike(enc, key, "동명선택시험", "", true);
                 Assert.Equal(2, listed);
                 Assert.Equal("98202", two.Key);
-                Assert.Equal("동명시험B", two.Value);
+                Assert.Equal("동명선택시험B", two.Value);
             }
             using (SameName form = new SameName())
                 Assert.Null(form.FindPidByNameLike(enc, key, "없는이름시험", "").Key);
             Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            Exec("DELETE FROM P WHERE ID IN (98201, 98202, 98203)"); // other screens' same-name lists
         }
 
         [Fact]
@@ -1105,6 +1120,110 @@ namespace DimodeChurch.Tests
         static void 만나이계산기_BirthRange(int from, int to, DateTime day, bool korean, out DateTime s, out DateTime e)
         {
             DimodeChurch.Forms.검색.만나이계산기.BirthRange(from, to, day, korean, out s, out e);
+        }
+            [Fact]
+        public void DepartmentNamesAreAddedUnderTheirParentsDownToTheThirdLevelOnly()
+        {
+            int year = DateTime.Today.Year + 8; // a year no other test keeps codes in
+            const string clean = "DELETE FROM GROUP1 WHERE [YEAR] = @Y";
+            Exec(clean, new SqlParameter("@Y", year));
+            // the first level, as 구역코드정의 writes it
+            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES (10000000, @Y, N'가교구', N'가교구', '', '', 1, 0, 10000000, 0, 0)", new SqlParameter("@Y", year));
+            Assert.True(LogIn("admin", "Church#2468"));
+            Constants.StDf.FillStephenDefine(DateTime.Today.Year.ToString());
+            Type t = typeof(DimodeChurch.Forms.설정.RANGE부서정의);
+            Main main = new Main();
+            IxveNix.Win.DimodeUtils.DefineLists.FillYears(ref main.cboYear);
+            main.cboYear.SelectedItem = Convert.ToInt32(IxveNix.Win.DimodeUtils.DimodeDate.GetServerYear());
+            try
+            {
+                using (RangeDepts form = new RangeDepts())
+                {
+                    form.Show(main);
+                    Field<ListBox>(form, t, "listBoxYear").SelectedItem = year;
+                    ListBox level1 = Field<ListBox>(form, t, "listCGName"), level2 = Field<ListBox>(form, t, "listCGName1"), level3 = Field<ListBox>(form, t, "listCGName2");
+                    Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow");
+                    level1.SelectedIndex = 0;
+                    foreach (string n in new[] { "가구역", "나구역" })
+                    {
+                        name.Text = n;
+                        Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                    }
+                    Assert.Equal(2, level2.Items.Count);
+                    level2.SelectedIndex = 1;
+                    name.Text = "나속";
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                    Assert.Equal(1, level3.Items.Count);
+                    level3.SelectedIndex = 0;
+                    name.Text = "넷째";
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                    Assert.Contains("죄송합니다. 현재 교구부서는 3단계 까지만 가능합니다.", Messages);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, SECTION3, HASCHILD FROM GROUP1 WHERE [YEAR] = @Y ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
+                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
+                Assert.Equal(4, ds.Tables[0].Rows.Count);
+                Assert.Equal("10000000,1,가교구,,,1", row(0));
+                Assert.Equal("10100000,2,가교구,가구역,,0", row(1));
+                Assert.Equal("10200000,2,가교구,나구역,,1", row(2));
+                Assert.Equal("10201000,3,가교구,나구역,나속,0", row(3));
+            }
+            finally { Exec(clean, new SqlParameter("@Y", year)); main.Dispose(); }
+        }
+            [Fact]
+        public void SchoolDepartmentsAreAddedEachUnderItsOwnCodeAndABlankNameIsRefused()
+        {
+            int year = DateTime.Today.Year + 1;
+            const string clean = "DELETE FROM GROUP1 WHERE [YEAR] = @Y AND ID BETWEEN 1000000000 AND 1999999999";
+            Exec(clean, new SqlParameter("@Y", year));
+            object from = Scalar("SELECT TSCHOOLCODEFROM FROM RDNAMEDEF"), to = Scalar("SELECT TSCHOOLCODETO FROM RDNAMEDEF");
+            // the school's code range and a first department with a class, as 구역명칭정의 and this screen write them
+            Exec("UPDATE RDNAMEDEF SET TSCHOOLCODEFROM = '1000000000', TSCHOOLCODETO = '1999999999'");
+            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES (1000000000, @Y, N'유치부', N'유치부', '', '', 1, 1, 1000000000, 0, 0); " +
+                "INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES (1000100000, @Y, N'유치1반', N'유치부', N'유치1반', '', 2, 0, 1000000000, 1000100000, 0)", new SqlParameter("@Y", year));
+            Constants.StDf.FillStephenDefine(DateTime.Today.Year.ToString());
+            Type t = typeof(DimodeChurch.Forms.설정.교회학교부서정의);
+            Main main = new Main();
+            IxveNix.Win.DimodeUtils.DefineLists.FillYears(ref main.cboYear);
+            main.cboYear.SelectedItem = Convert.ToInt32(IxveNix.Win.DimodeUtils.DimodeDate.GetServerYear());
+            try
+            {
+                using (SchoolDepts form = new SchoolDepts())
+                {
+                    form.Show(main);
+                    Field<ListBox>(form, t, "listBoxYear").SelectedItem = year;
+                    ListBox level1 = Field<ListBox>(form, t, "listCGName");
+                    Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow");
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                    Assert.Contains("등록할 명칭을 입력해주세요.", Messages);
+                    name.Text = "유년부";
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                    Assert.Equal(2, level1.Items.Count);
+                    level1.SelectedIndex = 1;
+                    foreach (string n in new[] { "유년1반", "유년2반" })
+                    {
+                        name.Text = n;
+                        Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                    }
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, HASCHILD, SEC1 FROM GROUP1 WHERE [YEAR] = @Y AND ID BETWEEN 1000000000 AND 1999999999 ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
+                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
+                Assert.Equal(5, ds.Tables[0].Rows.Count);
+                Assert.Equal("1000100000,2,유치부,유치1반,0,1000000000", row(1));
+                Assert.Equal("1010000000,1,유년부,,1,1010000000", row(2));
+                Assert.Equal("1010100000,2,유년부,유년1반,0,1010000000", row(3));
+                Assert.Equal("1010200000,2,유년부,유년2반,0,1010000000", row(4));
+            }
+            finally
+            {
+                Exec(clean, new SqlParameter("@Y", year));
+                Exec("UPDATE RDNAMEDEF SET TSCHOOLCODEFROM = @F, TSCHOOLCODETO = @T", new SqlParameter("@F", from ?? DBNull.Value), new SqlParameter("@T", to ?? DBNull.Value));
+                Constants.StDf.FillStephenDefine(DateTime.Today.Year.ToString());
+                main.Dispose();
+            }
         }
     }
 }

@@ -161,6 +161,54 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
         }
 
+        class Youth52 : 청년52출결보기
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class School52 : 교회학교52출결보기
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+        class New52 : 새가족52출결보기
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class PrevWeek : 개인별출석현황전주대비
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class BarcodeSunday : 바코드주일출결
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class Kiosk : 바코드출결입력
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class DistrictCompare : 교구별출석대비현황
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class FreeGroup : 임의출결
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
+        class CountEntry : 출석현황입력
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Error(ex); }
+        }
+
         static void Exec(string sql, params SqlParameter[] prms) { DataAccess.Execute(sql, prms, CommandType.Text, ""); }
 
         static object Scalar(string sql, params SqlParameter[] prms)
@@ -910,6 +958,328 @@ namespace DimodeChurch.Tests
                 Assert.Equal("2", first.Cells["all_register"].Value.ToString());
                 Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
             }
+        }
+
+        /// <summary>The other 52-week views: a member of the year's youth department, school class or new
+        /// families shows each week and the year's count; with no year picked the new-family view asks for one.</summary>
+        [Theory]
+        [InlineData(typeof(Youth52), typeof(청년52출결보기), "INSERT INTO YOUTHCA (ID, [YEAR], YOUTH, AUTH_FLAG) VALUES (98211, @Y, N'청년52부', '1')")]
+        [InlineData(typeof(School52), typeof(교회학교52출결보기), "INSERT INTO STCA (ID, NAME, [YEAR], GNAME, CODE, AUTH_FLAG) VALUES (98211, N'오십이가', @Y, N'유치부', '1', '1')")]
+        [InlineData(typeof(New52), typeof(새가족52출결보기), "UPDATE P SET REGDAY = CONCAT(@Y, '-03-01') WHERE ID = 98211")]
+        public void TheOther52WeekViewsShowEachWeekAndTheYearsCount(Type recorded, Type t, string department)
+        {
+            AddMember(98211, "오십이가");
+            string year = DateTime.Now.Year.ToString();
+            Exec("DELETE FROM YOUTHCA WHERE ID = 98211; DELETE FROM STCA WHERE ID = 98211; DELETE FROM ATT WHERE ID = 98211; INSERT INTO ATT (ID, [YEAR], W01, W02, W03) VALUES (98211, @Y, 'O', 'X', 'O')", new SqlParameter("@Y", year));
+            Exec(department, new SqlParameter("@Y", year));
+            using (Main main = LogIn())
+            using (Form form = (Form)Activator.CreateInstance(recorded))
+            {
+                form.Owner = main;
+                form.Show();
+                DimodeComboBox years = Field<DimodeComboBox>(form, t, "cboYear");
+                if (t == typeof(새가족52출결보기))
+                {
+                    years.SelectedIndex = -1;
+                    Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "년도를 선택해주세요." }, Messages);
+                }
+                years.SelectedIndex = years.FindStringExact(year);
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridViewRow row = RowOf(Field<DimodeDataGridView>(form, t, "DvPersonAttend"), 98211);
+                Assert.Equal("O", row.Cells["W01"].Value.ToString());
+                Assert.Equal("X", row.Cells["W02"].Value.ToString());
+                Assert.Equal("2", row.Cells["ATTTOTAL"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Exec("DELETE FROM YOUTHCA WHERE ID = 98211; DELETE FROM STCA WHERE ID = 98211");
+        }
+
+        [Fact]
+        public void ThePreviousWeekReportShowsEachMembersLastTwoSundaysAndRefusesTheFirstWeek()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98221, 98222); INSERT INTO P (ID, NAME, STATE, CVNAME, RANGE) VALUES (98221, N'전주가', N'교인', N'장로', N'강남'), (98222, N'전주나', N'교인', N'', N'서초')");
+            using (Main main = LogIn())
+            using (PrevWeek form = new PrevWeek())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(개인별출석현황전주대비);
+                DimodeMonthCalendar calendar = Field<DimodeMonthCalendar>(form, t, "monthWeekPicker");
+                calendar.SetDate(new DateTime(2023, 1, 7)); // a day of a year's first week (2023 began on a Sunday)
+                Run(form, t, "monthWeekPicker_DateSelected", calendar, null);
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Contains("2주차 이후 부터 검색이 가능합니다.", Messages);
+
+                calendar.SetDate(DateTime.Today);
+                Run(form, t, "monthWeekPicker_DateSelected", calendar, null);
+                int week = int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text);
+                string w0 = "W" + (week - 1).ToString("00"), w1 = "W" + week.ToString("00");
+                Exec("DELETE FROM ATT WHERE ID IN (98221, 98222); INSERT INTO ATT (ID, [YEAR], " + w0 + ", " + w1 + ") VALUES (98221, @Y, 'X', 'O'), (98222, @Y, 'O', 'O')",
+                    new SqlParameter("@Y", Field<DimodeDateTimePicker>(form, t, "timeWeek").Value.ToString().Substring(0, 4)));
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "DvHistoryGroup");
+                Assert.Equal("X", RowOf(grid, 98221).Cells[w0].Value.ToString());
+                Assert.Equal("O", RowOf(grid, 98221).Cells[w1].Value.ToString());
+                Assert.Equal("O", RowOf(grid, 98222).Cells[w0].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        /// <summary>The barcode-only Sunday screen (바코드주일출결): each scanned code marks that member present
+        /// this week, making the year's register row when there is none; a code of nobody writes nothing.</summary>
+        [Fact]
+        public void ScannedCodesMarkTheWeekInTheSundayRegisterAndAnUnknownCodeWritesNothing()
+        {
+            AddMember(98231, "주일바가");
+            AddMember(98232, "주일바나");
+            Exec("DELETE FROM ATT WHERE ID IN (98231, 98232, 98239); DELETE FROM P WHERE ID = 98239");
+            using (Main main = LogIn())
+            using (BarcodeSunday form = new BarcodeSunday())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(바코드주일출결);
+                string week = "W" + int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text).ToString("00");
+                int year = Field<DimodeMonthCalendar>(form, t, "monthWeekPicker").SelectionStart.Year;
+                DimodeTextBox txtID = Field<DimodeTextBox>(form, t, "txtID");
+                foreach (int id in new[] { 98239, 98231, 98232 })
+                {
+                    txtID.Text = id.ToString(); // the scanner types the code, then Enter
+                    Run(form, t, "txtID_KeyDown", txtID, new KeyEventArgs(Keys.Return));
+                }
+                Assert.Equal("O", Scalar("SELECT " + week + " FROM ATT WHERE ID = 98231 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                Assert.Equal("O", Scalar("SELECT " + week + " FROM ATT WHERE ID = 98232 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                Assert.Null(Scalar("SELECT ID FROM ATT WHERE ID = 98239"));
+                Assert.Equal("98232 주일바나 출석저장", Field<DimodeTextBox>(form, t, "txtInfo").Text);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        /// <summary>The barcode kiosk (바코드출결입력): with the Wednesday service chosen, each scanned code marks
+        /// that member in the Wednesday register; a code of nobody asks to check the register.</summary>
+        [Fact]
+        public void TheKioskMarksTheChosenServiceForEachScanAndAsksToCheckTheRegisterForAnUnknownCode()
+        {
+            AddMember(98241, "키오스크가");
+            AddMember(98242, "키오스크나");
+            Exec("DELETE FROM ATT_WEN WHERE ID IN (98241, 98242, 98249); DELETE FROM P WHERE ID = 98249");
+            using (Main main = LogIn())
+            using (Kiosk form = new Kiosk())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(바코드출결입력);
+                Field<CheckBox>(form, t, "chkPlaySound").Checked = false; // no sound device here
+                Field<RadioButton>(form, t, "rdoAttWen").Checked = true;
+                string week = "W" + int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text).ToString("00");
+                int year = Field<DimodeMonthCalendar>(form, t, "monthWeekPicker").SelectionStart.Year;
+                DimodeTextBox txtID = Field<DimodeTextBox>(form, t, "txtID");
+                foreach (int id in new[] { 98241, 98242, 98249 })
+                {
+                    txtID.Text = id.ToString();
+                    Run(form, t, "txtID_KeyDown", txtID, new KeyEventArgs(Keys.Return));
+                    if (id == 98242) Assert.Equal("키오스크나(98242) 출석저장", Field<Control>(form, t, "lblInfo").Text);
+                }
+                Assert.Equal("교적부를 확인해 주세요.", Field<Control>(form, t, "lblName").Text);
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_WEN WHERE ID IN (98241, 98242, 98249) AND [YEAR] = @Y AND " + week + " = 'O'", new SqlParameter("@Y", year))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        /// <summary>교구별출석대비현황: a row a district group of the year, counting each office's register of the
+        /// last week and its Sundays over the weeks picked; a start after the end is refused.</summary>
+        [Fact]
+        public void TheDistrictReportCountsEachOfficesSundaysOverTheWeeksPickedAndRefusesAStartAfterTheEnd()
+        {
+            DateTime sunday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek);
+            string year = sunday.Year.ToString(), table = "register_per_week_" + year;
+            SqlParameter y() => new SqlParameter("@Y", year);
+            const string clean = "DELETE FROM GROUP1 WHERE ID IN (98250000, 98250100); DELETE FROM {0} WHERE ID IN (98251, 98252)";
+            Exec(string.Format(clean, table));
+            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, HASCHILD, SEC1) VALUES (98250000, @Y, N'강남', '', 1, 1, 98250000), (98250100, @Y, N'강남', N'강남대비교구', 2, 0, 98250000)", y());
+            Exec("INSERT INTO " + table + " (ID, NAME, CVNAME, STATE, RANGE, RANGE1, date1) VALUES (98251, N'대비가', N'장로', N'교인', N'강남', N'강남대비교구', @D), (98252, N'대비나', N'안수집사', N'교인', N'강남', N'강남대비교구', @D)",
+                new SqlParameter("@D", sunday.ToString("yyyy-MM-dd")));
+            using (Main main = LogIn())
+            using (DistrictCompare form = new DistrictCompare())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(교구별출석대비현황);
+                DimodeMonthCalendar from = Field<DimodeMonthCalendar>(form, t, "monthWeekPickerFrom"), to = Field<DimodeMonthCalendar>(form, t, "monthWeekPicker");
+                to.SetDate(sunday);
+                Run(form, t, "monthWeekPicker_DateSelected", to, null);
+                from.SetDate(sunday.AddDays(7));
+                Run(form, t, "monthWeekPickerFrom_DateSelected", from, null);
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Contains("검색할 날짜를 다시 선택해 주세요.", Messages);
+
+                from.SetDate(sunday.AddDays(-7)); // the last two Sundays
+                Run(form, t, "monthWeekPickerFrom_DateSelected", from, null);
+                int week = int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text);
+                Exec("DELETE FROM ATT WHERE ID IN (98251, 98252); INSERT INTO ATT (ID, [YEAR], W" + (week - 1).ToString("00") + ", W" + week.ToString("00") + ") VALUES (98251, @Y, 'O', 'O'), (98252, @Y, 'X', 'O')", y());
+                Run(form, t, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridViewRow row = null;
+                foreach (DataGridViewRow r in Field<DimodeDataGridView>(form, t, "DvHistoryGroup").Rows)
+                    if (r.Cells["weekname"].Value.ToString() == "강남대비교구") row = r;
+                Assert.Equal("1", row.Cells["a_register"].Value.ToString());
+                Assert.Equal("2", row.Cells["a_att"].Value.ToString());
+                Assert.Equal("1", row.Cells["b_register"].Value.ToString());
+                Assert.Equal("1", row.Cells["b_att"].Value.ToString());
+                Assert.Equal("3", row.Cells["all_att"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Exec(string.Format(clean, table));
+        }
+
+        /// <summary>Each register's print dialog (modal, opened by its 인쇄 button): its preview hands the
+        /// register's members to the report.</summary>
+        [Theory]
+        [InlineData(typeof(Wednesday), typeof(수요예배출결), typeof(수요출결인쇄))]
+        [InlineData(typeof(Friday), typeof(금요예배출결), typeof(금요출결인쇄))]
+        [InlineData(typeof(Youth), typeof(청년출결), typeof(청년출결인쇄))]
+        [InlineData(typeof(Combined), typeof(종합출결), typeof(출결테스트인쇄))]
+        public void EachRegistersPrintDialogHandsItsMembersToTheReport(Type recorded, Type form, Type dialog)
+        {
+            AddMember(98261, "인쇄예배가");
+            AddMember(98262, "인쇄예배나");
+            Exec("DELETE FROM YOUTHCA WHERE ID IN (98261, 98262); INSERT INTO YOUTHCA (ID, [YEAR], YOUTH, AUTH_FLAG) VALUES (98261, @Y, N'청년1부', '1'), (98262, @Y, N'청년1부', '1')",
+                new SqlParameter("@Y", DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek).Year.ToString()));
+            using (Main main = LogIn())
+            using (Form f = (Form)Activator.CreateInstance(recorded))
+            {
+                f.Owner = main;
+                f.Show();
+                if (form == typeof(종합출결)) // its calendar opens on December 2019: this week's Sunday picked
+                {
+                    DimodeMonthCalendar calendar = Find<DimodeMonthCalendar>(f, "monthWeekPicker");
+                    DateTime sunday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek);
+                    calendar.SetDate(sunday);
+                    calendar.SetDate(sunday);
+                    Run(f, form, "monthWeekPicker_DateSelected", calendar, new DateRangeEventArgs(sunday, sunday));
+                }
+                Run(f, form, "FillAttendInfo");
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += (o, e) =>
+                {
+                    foreach (Form d in Application.OpenForms)
+                        if (dialog.IsInstanceOfType(d) && d.Modal && d.Visible)
+                        {
+                            t.Stop();
+                            Run(d, dialog, "btnPreview_Click", null, EventArgs.Empty);
+                            d.DialogResult = DialogResult.Cancel;
+                            return;
+                        }
+                };
+                t.Start();
+                Run(f, form, "btnPrint_Click", null, EventArgs.Empty);
+                t.Dispose();
+                새레포트출력 report = null;
+                foreach (Form r in Application.OpenForms) if (r is 새레포트출력 x) report = x;
+                List<string> names = new List<string>();
+                foreach (DataRow r in report._dataTable.Rows) names.Add(r["NAME"].ToString());
+                report.Close();
+                Assert.Contains("인쇄예배가", names);
+                Assert.Contains("인쇄예배나", names);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Exec("DELETE FROM YOUTHCA WHERE ID IN (98261, 98262)");
+        }
+
+        /// <summary>With the church's own school register in use (DEFNAME.UseSTCAAtt '1'), 교회학교출결 shows
+        /// UC교회학교출결2, which marks two pupils in their school row (STCA) of the year.</summary>
+        [Fact]
+        public void TheSchoolsOwnRegisterMarksTwoPupilsInTheirSchoolRow()
+        {
+            AddMember(98271, "학교가");
+            AddMember(98272, "학교나");
+            string year = SessionYear().ToString();
+            Exec("DELETE FROM STCA WHERE ID IN (98271, 98272); INSERT INTO STCA (ID, NAME, [YEAR], GNAME, CODE, AUTH_FLAG) VALUES (98271, N'학교가', @Y, N'유치부', '1', '1'), (98272, N'학교나', @Y, N'유치부', '2', '1')", new SqlParameter("@Y", year));
+            object use = Scalar("SELECT TOP 1 UseSTCAAtt FROM DEFNAME");
+            Exec("UPDATE DEFNAME SET UseSTCAAtt = '1'");
+            try
+            {
+                using (Main main = LogIn())
+                using (교회학교출결 form = new 교회학교출결())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    Type t = typeof(UC교회학교출결2);
+                    UC교회학교출결2 school = Field<UC교회학교출결2>(form, typeof(교회학교출결), "uc교회학교출결2");
+                    school.FillAttendInfo();
+                    DataGridView grid = Field<DimodeDataGridView>(school, t, "DvAttend");
+                    string week = int.Parse(Field<DimodeTextBox>(school, t, "txtWeek").Text).ToString("00");
+                    foreach (int id in new[] { 98271, 98272 })
+                    {
+                        grid.CurrentCell = RowOf(grid, id).Cells["C1"];
+                        Run(school, t, "CallAttend", grid.Columns["C1"].Index, grid);
+                    }
+                    Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM STCA WHERE ID IN (98271, 98272) AND [YEAR] = @Y AND W" + week + " = 'O' AND X" + week + " = '1'", new SqlParameter("@Y", year))));
+                    school.FillAttendInfo();
+                    Assert.Equal("O", RowOf(grid, 98272).Cells["C1"].Value.ToString());
+                }
+            }
+            finally
+            {
+                Exec("UPDATE DEFNAME SET UseSTCAAtt = @U; DELETE FROM STCA WHERE ID IN (98271, 98272)", new SqlParameter("@U", use ?? DBNull.Value));
+            }
+        }
+
+        /// <summary>임의출결: the register of one of the user's attendance groups lists its members and marks
+        /// two of them present this week in the group's own register (ATT_TMP).</summary>
+        [Fact]
+        public void AGroupsOwnRegisterMarksTwoOfItsMembers()
+        {
+            AddMember(98281, "임의가");
+            AddMember(98282, "임의나");
+            int u = NewGroup("임의출결그룹", 98281, 98282);
+            Exec("DELETE FROM ATT_TMP WHERE ID IN (98281, 98282)");
+            using (Main main = LogIn())
+            using (FreeGroup form = new FreeGroup())
+            {
+                Exec("UPDATE MULTI_SEEK_DEF SET PID = @P WHERE U = @U", new SqlParameter("@P", IxveNix.Win.Constants.Login.USERPID), new SqlParameter("@U", u)); // a group of the user's
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(임의출결);
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboMultiSeekDef");
+                group.SelectedIndex = group.FindStringExact("임의출결그룹");
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "DvAttend");
+                Assert.Equal(2, grid.Rows.Count);
+                string week = "W" + int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text).ToString("00");
+                foreach (int id in new[] { 98281, 98282 })
+                {
+                    grid.CurrentCell = RowOf(grid, id).Cells["C1"];
+                    Run(form, t, "CallAttend", grid.Columns["C1"].Index, grid);
+                }
+                Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_TMP WHERE ID IN (98281, 98282) AND [YEAR] = @Y AND " + week + " = 'O'", new SqlParameter("@Y", SessionYear()))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        /// <summary>출석현황입력: a count typed for a group on this month's first Sunday is saved, then read back.</summary>
+        [Fact(Skip = "the stand-in does not take the screen's table variable (DECLARE @Calender TABLE ...): NEEDS-areas.txt [attendance6][standin]")]
+        public void AGroupsSundayCountIsTypedSavedAndShownAgain()
+        {
+            Exec("DELETE FROM ATTSTATDATA WHERE CGNAME1 = N'현황입력부'; DELETE FROM ATTSTATMENU WHERE SECTION1 = N'현황입력부'; INSERT INTO ATTSTATMENU (SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD) VALUES (N'현황입력부', N'현황입력부', '', '', 1, 0)");
+            using (Main main = LogIn())
+            using (CountEntry form = new CountEntry())
+            {
+                form.Owner = main;
+                form.Show(); // this month
+                Type t = typeof(출석현황입력);
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "dataGridView1");
+                DataGridViewRow row = null;
+                foreach (DataGridViewRow r in grid.Rows) if (r.Cells["SECTION1"].Value.ToString() == "현황입력부") row = r;
+                string day = row.Cells["TM1DAY"].Value.ToString();
+                row.Cells["TM1"].Value = 37;
+                Run(form, t, "btnSave_Click", null, EventArgs.Empty);
+                Assert.Contains("완료되었습니다.", Messages);
+                Assert.Equal(37, Convert.ToInt32(Scalar("SELECT ATTCOUNT FROM ATTSTATDATA WHERE CGNAME1 = N'현황입력부' AND ATTDATE = @D", new SqlParameter("@D", day))));
+                foreach (DataGridViewRow r in grid.Rows) if (r.Cells["SECTION1"].Value.ToString() == "현황입력부") row = r;
+                Assert.Equal("37", row.Cells["TM1"].Value.ToString());
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Exec("DELETE FROM ATTSTATDATA WHERE CGNAME1 = N'현황입력부'; DELETE FROM ATTSTATMENU WHERE SECTION1 = N'현황입력부'");
         }
 
         /// <summary>The reader stand-in (stubs/RfidReader) as COM1 in the working folder, when its

@@ -1137,5 +1137,220 @@ namespace DimodeChurch.Tests
                 Assert.Equal(new[] { "권한이 없습니다." }, Messages.ToArray());
             }
         }
+            class ServiceMulti : 복수검색섬김저장
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void TwoMembersTypedByNameAreCheckedPresentInTheGroupButAnUnknownNameIsCleared()
+        {
+            string day = DimodeDate.GetServerYear() + "-03-01";
+            Exec("DELETE FROM SERVICE_NAME WHERE ID IN (97251, 97252); DELETE FROM SERVICE_DEF WHERE NAME = N'복수섬김'");
+            Exec("INSERT INTO SERVICE_DEF (NAME, PID, ISSECRET, DEPTH, HASCHILD, useattspecial, attyear, attclose) VALUES (N'복수섬김', 0, 1, 1, 0, 1, @Y, 0)", new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            int defid = Count("SELECT MAX(U) FROM SERVICE_DEF WHERE NAME = N'복수섬김'");
+            Exec("DELETE FROM P WHERE ID IN (97251, 97252); INSERT INTO P (ID, NAME, STATE) VALUES (97251, N'복수검가', N'교인'); INSERT INTO P (ID, NAME, STATE) VALUES (97252, N'복수검나', N'교인')");
+            Exec("INSERT INTO SERVICE_NAME (ID, NAME, DEFID, PID, suryogbn) VALUES (97251, N'복수검가', @D, 0, 1), (97252, N'복수검나', @D, 0, 1)", new SqlParameter("@D", defid));
+            Exec("DELETE FROM ATT_SERVICE WHERE ID IN (97251, 97252)");
+            // the group check screen's 복수검색섬김저장 button opens it with the chosen group and day
+            using (ServiceMulti form = new ServiceMulti { defid = defid.ToString(), attDate = day })
+            {
+                form.Show();
+                DataGridView grid = Ctl<DataGridView>(form, "DvSearch");
+                string[] typed = { "검가", "없는이름", "검나" };
+                grid.Rows.Add(); // a row to type in (under Mono the grid's new-row line takes its first edit late)
+                for (int i = 0; i < typed.Length; i++)
+                {
+                    grid.CurrentCell = grid[i + 1, 0]; // a name typed into the cell is looked up when its edit ends
+                    grid.BeginEdit(false);
+                    grid.EditingControl.Text = typed[i];
+                    grid.EndEdit();
+                    if (i == 1) Assert.Equal("검색 내용이 없습니다.", Ctl<DimodeTextBox>(form, "txtPDetail").Text);
+                }
+                Assert.Equal(new object[] { "복수검가", "", "복수검나" }, new[] { grid[1, 0].Value, grid[2, 0].Value, grid[3, 0].Value });
+                Run(form, typeof(복수검색섬김저장), "btnSaveAndClose_Click", "btnSaveAndClose");
+                NoErrors();
+                Assert.Equal(new[] { "검색한 2명에 대하여 출석 처리를 하시겠습니까?" }, Messages.ToArray());
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM ATT_SERVICE WHERE ID IN (97251, 97252) AND DEFID = @D AND IODATE = @T AND ATTENDANCE = 1 AND GUBUN = '1'", new SqlParameter("@D", defid), new SqlParameter("@T", day)));
+        }
+            class ServiceInputStats : 섬김입력통계
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheYearsServiceIsCountedPerDepartmentAndPerPositionWithOneColumnEachPosition()
+        {
+            string year = DimodeDate.GetServerYear();
+            Exec("DELETE FROM P WHERE ID IN (97261, 97262); INSERT INTO P (ID, NAME, STATE, CVNAME, RANGE) VALUES (97261, N'입력가', N'교인', N'집사', N'입력교구'), (97262, N'입력나', N'교인', N'권사', N'입력교구')");
+            Exec("DELETE FROM REALG WHERE ID IN (97261, 97262); INSERT INTO REALG (ID, NAME, GID, CGNAME1, CGNAME2, [YEAR]) VALUES (97261, N'입력가', '970261', N'입력부', N'입력이부', @Y), (97262, N'입력나', '970261', N'입력부', N'입력이부', @Y)", new SqlParameter("@Y", year));
+            using (ServiceInputStats form = new ServiceInputStats())
+            {
+                form.Show(); // Load runs the first report (by department) for this year
+                DataTable found = (DataTable)Ctl<DataGridView>(form, "DvStatistic").DataSource;
+                DataRow row = found.Select("cgname1 = '입력부' AND cgname2 = '입력이부'")[0];
+                Assert.Equal(new object[] { 1, 1, DBNull.Value }, new[] { Convert.ToInt32(row["집사"]), Convert.ToInt32(row["권사"]), row["장로"] });
+                DataGridView reports = Ctl<DataGridView>(form, "lstReport");
+                reports.CurrentCell = reports.Rows[1].Cells[0];
+                Run(form, typeof(섬김입력통계), "btnSearch_Click", "btnSearch");
+                NoErrors();
+                row = ((DataTable)Ctl<DataGridView>(form, "DvStatistic").DataSource).Select("RANGE = '입력교구'")[0];
+                Assert.Equal(new[] { 1, 1 }, new[] { Convert.ToInt32(row["집사"]), Convert.ToInt32(row["권사"]) });
+            }
+        }
+            class YouthCopy : 청년부항목복사
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.OK; }
+        }
+
+        [Fact]
+        public void TheYouthItemsOfTheYearBeforeReplaceThoseOfTheChosenYearButNotBeforeAYearIsChosen()
+        {
+            int year = Convert.ToInt32(DimodeDate.GetServerYear()) - 10; // a year no other screen's rows use
+            Exec("DELETE FROM YOUTHCA WHERE [YEAR] IN (@Y, @P); INSERT INTO YOUTHCA (ID, NAME, [YEAR], YOUTH, CODE) VALUES (97271, N'복사가', @P, N'청년1부', '1'), (97272, N'복사나', @P, N'청년2부', '2'), (97273, N'복사다', @Y, N'청년1부', '1')",
+                new SqlParameter("@Y", year.ToString()), new SqlParameter("@P", (year - 1).ToString()));
+            using (YouthCopy form = new YouthCopy())
+            {
+                form.Show();
+                DimodeComboBox years = Ctl<DimodeComboBox>(form, "cboYear");
+                years.SelectedIndex = -1;
+                Run(form, typeof(청년부항목복사), "btnCopy_Click", "btnCopy");
+                Assert.Empty(Messages);
+                years.SelectedItem = year;
+                Ctl<RadioButton>(form, "rdoProcess2").Checked = true; // 기존 항목 모두 삭제 후 새로 입력
+                Run(form, typeof(청년부항목복사), "btnCopy_Click", "btnCopy");
+                NoErrors();
+                Assert.Equal("자료 처리를 완료하였습니다", Messages[Messages.Count - 1]);
+            }
+            DataSet ds = new DataSet();
+            DataAccess.GetDataSet(ref ds, "SELECT ID, YOUTH FROM YOUTHCA WHERE [YEAR] = @Y ORDER BY ID", new[] { new SqlParameter("@Y", year.ToString()) }, CommandType.Text, "");
+            Assert.Equal(new[] { "97271 청년1부", "97272 청년2부" }, new[] { ds.Tables[0].Rows[0]["ID"] + " " + ds.Tables[0].Rows[0]["YOUTH"], ds.Tables[0].Rows[1]["ID"] + " " + ds.Tables[0].Rows[1]["YOUTH"] });
+            Assert.Equal(2, ds.Tables[0].Rows.Count);
+        }
+            class ActivityTree : 활동검색트리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheActiveMembersOfAGroupChosenInTheTreeAreListedInTheSearchResult()
+        {
+            int year = Convert.ToInt32(DimodeDate.GetServerYear());
+            Exec("DELETE FROM GROUP1 WHERE ID IN (970281, 970282); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, HASCHILD) VALUES (970281, @Y, N'트리부', '', 1, 1), (970282, @Y, N'트리부', N'트리일반', 2, 0)", new SqlParameter("@Y", year));
+            Exec("DELETE FROM P WHERE ID IN (97281, 97282, 97283); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97281, N'트리가', N'교인', 97281), (97282, N'트리나', N'교인', 97282), (97283, N'트리다', N'교인', 97283)");
+            Exec("DELETE FROM G WHERE ID IN (97281, 97282, 97283); INSERT INTO G (ID, [YEAR], CGNAME1, CGNAME2, PRGGBN, AUTH_FLAG) VALUES (97281, @Y, N'트리부', N'트리일반', '1', '1'), (97282, @Y, N'트리부', N'트리일반', '1', '1'), (97283, @Y, N'트리부', N'트리일반', '1', '')", new SqlParameter("@Y", year));
+            try
+            {
+                using (Main main = SearchWindow())
+                using (ActivityTree form = new ActivityTree())
+                {
+                    form.Show(main);
+                    Run(form, typeof(활동검색트리), "btnSearch_Click", "btnSearch");
+                    TreeView tree = Ctl<TreeView>(form, "group1TreeView");
+                    tree.SelectedNode = tree.Nodes.Find("970282", true)[0]; // 트리부 > 트리일반
+                    NoErrors();
+                    Assert.Equal(2, ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).GetSearchedPersonCount());
+                }
+            }
+            finally { Exec("DELETE FROM GROUP1 WHERE ID IN (970281, 970282); DELETE FROM G WHERE ID IN (97281, 97282, 97283)"); }
+        }
+            class YouthTree : 청년부검색트리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TheActiveMembersOfAYouthGroupChosenInTheTreeAreListedInTheSearchResult()
+        {
+            int year = Convert.ToInt32(DimodeDate.GetServerYear());
+            // youth groups take their codes from the youth band (RDNAMEDEF.TYOUTHCODEFROM ~ TO)
+            Exec("DELETE FROM GROUP1 WHERE ID IN (1000970291, 1000970292); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, SECTION2, DEPTH, HASCHILD) VALUES (1000970291, @Y, N'청트리부', '', 1, 1), (1000970292, @Y, N'청트리부', N'청트리반', 2, 0)", new SqlParameter("@Y", year));
+            Exec("DELETE FROM P WHERE ID IN (97291, 97292, 97293); INSERT INTO P (ID, NAME, STATE, HID) VALUES (97291, N'청트가', N'교인', 97291), (97292, N'청트나', N'교인', 97292), (97293, N'청트다', N'교인', 97293)");
+            Exec("DELETE FROM YOUTHCA WHERE ID IN (97291, 97292, 97293); INSERT INTO YOUTHCA (ID, NAME, [YEAR], YOUTH, YOUTH1, AUTH_FLAG) VALUES (97291, N'청트가', @Y, N'청트리부', N'청트리반', '1'), (97292, N'청트나', @Y, N'청트리부', N'청트리반', '1'), (97293, N'청트다', @Y, N'청트리부', N'청트리반', '')", new SqlParameter("@Y", year.ToString()));
+            try
+            {
+                using (Main main = SearchWindow())
+                using (YouthTree form = new YouthTree())
+                {
+                    form.Show(main);
+                    Run(form, typeof(청년부검색트리), "btnSearch_Click", "btnSearch");
+                    TreeView tree = Ctl<TreeView>(form, "group1TreeView");
+                    tree.SelectedNode = tree.Nodes.Find("1000970292", true)[0]; // 청트리부 > 청트리반
+                    NoErrors();
+                    Assert.Equal(2, ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).GetSearchedPersonCount());
+                }
+            }
+            finally { Exec("DELETE FROM GROUP1 WHERE ID IN (1000970291, 1000970292); DELETE FROM YOUTHCA WHERE ID IN (97291, 97292, 97293)"); }
+        }
+            class NewOfficers : DimodeChurch.Forms.직분자임명.신규직분자추천
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void TwoMembersAreRecommendedAsNewOfficersWithTheirRecordButNotWithoutAName()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97301, 97302); INSERT INTO P (ID, NAME, STATE, CVNAME, BIRTH, REGDAY, BAPTDAY) VALUES (97301, N'신임가', N'교인', N'성도', '1960-05-01', '2000-01-02', '2001-03-04'), (97302, N'신임나', N'교인', N'집사', '1970-05-01', '2010-01-02', '2011-03-04')");
+            Exec("DELETE FROM PCV WHERE ID IN (97301, 97302)");
+            using (NewOfficers form = new NewOfficers())
+            {
+                form.Show();
+                Run(form, typeof(DimodeChurch.Forms.직분자임명.신규직분자추천), "btnNew_Click", "btnNew");
+                Assert.Equal(new[] { "이름을 넣어 주세요." }, Messages.ToArray());
+                Messages.Clear();
+                foreach (string name in new[] { "신임가", "신임나" })
+                {
+                    Ctl<DimodeTextBox>(form, "txtName").Text = name; // leaving the name box fills the member's record
+                    Run(form, typeof(DimodeChurch.Forms.직분자임명.신규직분자추천), "txtName_Leave");
+                    Run(form, typeof(DimodeChurch.Forms.직분자임명.신규직분자추천), "btnNew_Click", "btnNew");
+                }
+                NoErrors();
+                Assert.Equal(new[] { "기존 직분이 집사로 되어 있습니다." }, Messages.ToArray());
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM PCV WHERE ID = 97301 AND NAME = N'신임가' AND CVNAME = N'성도' AND BIRTH = '1960-05-01' AND REGDAY = '2000-01-02' AND PART = 'No'"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM PCV WHERE ID = 97302 AND NAME = N'신임나' AND CVNAME = N'집사'"));
+        }
+            class OnlineUsers : DimodeChurch.Forms.온라인행정.사용자관리
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
+        [Fact]
+        public void AClickOnAnOnlineRightTurnsItOnAndAgainOffForTheOnlineAdminOnly()
+        {
+            Exec("DELETE FROM WD WHERE USERID IN ('onl97311', 'onl97312'); INSERT INTO WD (USERID, USERNAME, IS_ONLINE, ONLINE_ADMIN) VALUES ('onl97311', N'온라인가', '1', '1'), ('onl97312', N'온라인나', '1', '0')");
+            try
+            {
+                using (OnlineUsers form = new OnlineUsers())
+                {
+                    form.Show();
+                    DataGridView grid = Ctl<DataGridView>(form, "grdData");
+                    foreach (string user in new[] { "onl97312", "onl97311" })
+                    {
+                        Ctl<TextBox>(form, "txtUserID").Text = user;
+                        Run(form, typeof(DimodeChurch.Forms.온라인행정.사용자관리), "btnSearch_Click", "btnSearch");
+                    }
+                    Assert.Equal(1, grid.Rows.Count); // only the online admin is listed
+                    MethodInfo click = typeof(DimodeChurch.Forms.온라인행정.사용자관리).GetMethod("grdData_CellClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                    click.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["ONLINE_EDU"].Index, 0) });
+                    Assert.Equal("사용", grid.Rows[0].Cells["ONLINE_EDU"].Value);
+                    Assert.Equal(1, Count("SELECT COUNT(*) FROM WD WHERE USERID = 'onl97311' AND ONLINE_EDU = '1'"));
+                    click.Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["ONLINE_EDU"].Index, 0) });
+                    Assert.Equal("없음", grid.Rows[0].Cells["ONLINE_EDU"].Value);
+                    NoErrors();
+                }
+            }
+            finally { Exec("DELETE FROM WD WHERE USERID IN ('onl97311', 'onl97312')"); }
+        }
     }
 }

@@ -25,7 +25,8 @@ namespace DimodeChurch.Tests
     /// card's call through the phone systems DEFNAME.VOIP names (S, LGC, BC); Infobank's screens (문자전송, 장문전송:
     /// typed numbers, members found, sent history), the long history screen (디모데장문전송), a member card's long
     /// message, and the sending rules: the same text twice a day, a refusing member, an uncertified reply number,
-    /// a hosted church's unpaid month.
+    /// a hosted church's unpaid month; the fee-status window opened from the menu, the call manager hand-off
+    /// (VOIP B, LGDCS), the LGDcs window from the menu, and the Excel sample window.
     /// </summary>
     public class MessagesTests
     {
@@ -64,8 +65,9 @@ namespace DimodeChurch.Tests
 
         class Main : MDIForm
         {
-            public override void InformationMessage(string msg) { }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { }
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
         }
 
         class InfobankSms : 개인문자인포뱅크
@@ -1017,8 +1019,20 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
-        public void FeeCheckSeesAMonthUnpaidUntilItIsMarkedPaid()
+        public void FeeStatusOpensFromTheMenuAndSeesAMonthUnpaidUntilItIsMarkedPaid()
         {
+            LogIn();
+            using (Main main = new Main())
+            {
+                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                main.Show();
+                main.dimodeMainMenu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Name == "모바일비용").PerformClick();
+                Application.DoEvents();
+                Assert.True(main.Messages.Count == 0, string.Join("\n", main.Messages));
+                모바일비용 fee = Application.OpenForms.OfType<모바일비용>().Single(); // the window holds no controls: the status is the check below
+                Assert.Equal("모바일비용", fee.Text);
+                fee.Close();
+            }
             DateTime month = new DateTime(2020, 3, 15);
             Assert.Equal(모바일비용.PayStatus.NoPaid, 모바일비용.GetPayInfo(month, "church01"));
             // Only this test marks a month paid, and only the month it checks.
@@ -1030,6 +1044,100 @@ namespace DimodeChurch.Tests
             finally
             {
                 DataAccess.Execute("UPDATE V5CHURCHPAYINFO SET a3 = NULL WHERE cChurchID = 'church01' AND aYear = '2020'", CommandType.Text, "DimodeWChurch");
+            }
+        }
+
+        class CallCard : 개인신상2
+        {
+            public readonly List<Exception> Errors = new List<Exception>();
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Errors.Add(ex); }
+        }
+
+        [Fact]
+        public void MemberCardCallThroughTheCallManagerShowsThatItsProgramIsMissing()
+        {
+            LogIn();
+            bool isTel = IxveNix.Win.Constants.Login.IS_TEL;
+            IxveNix.Win.Constants.Login.IS_TEL = true;
+            try
+            {
+                foreach (string voip in new[] { "B", "LGDCS" }) // SK Broadband PAS and LG U+ DCS hand the call to 디모데콜매니져.exe
+                {
+                    DataAccess.Execute("UPDATE DEFNAME SET VOIP = @V", new SqlParameter[] { new SqlParameter("@V", voip) }, CommandType.Text, "");
+                    using (CallCard card = new CallCard())
+                    {
+                        card.Controls.Find("txtPID", true)[0].Text = "98121";
+                        card.Controls.Find("txtHandPhone", true)[0].Text = "010-7171-1111";
+                        Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty);
+                        // the call manager is not installed here: starting it fails and the card shows why
+                        Assert.IsType<System.ComponentModel.Win32Exception>(Assert.Single(card.Errors));
+                        Assert.Empty(Application.OpenForms.OfType<LGDcs>());
+                    }
+                }
+            }
+            finally
+            {
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL", CommandType.Text, "");
+                IxveNix.Win.Constants.Login.IS_TEL = isTel;
+            }
+        }
+
+        [Fact]
+        public void ExcelSampleOpensFromTheExcelScreenAndSaysItsPictureIsMissing()
+        {
+            using (ExcelSms f = new ExcelSms())
+            {
+                f.Show(); // Load tells a church not on the hosted service that it has not applied
+                f.Messages.Clear();
+                string shown = null;
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += (s, e) =>
+                {
+                    Form sample = Application.OpenForms.OfType<DimodeChurch.Forms.문자전송.엑셀견본보기>().FirstOrDefault(v => v.Visible);
+                    if (sample == null) return;
+                    t.Stop();
+                    shown = AllText(sample);
+                    sample.Close();
+                };
+                t.Start();
+                f.Click("btnShow_Click"); // 엑셀 견본 보기: the sample picture (shortmessage.jpg) is not installed here
+                t.Dispose();
+                Assert.Empty(f.Messages);
+                Assert.Contains("견본 파일(shortmessage.jpg)이 없습니다.", shown);
+            }
+        }
+
+        [Fact]
+        public void LgDcsWindowFromTheMenuLogsInThroughTheDeviceAndKeepsItsCallButtonHidden()
+        {
+            LogIn();
+            DataAccess.Execute("UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, ""); // no line saved yet
+            try
+            {
+                using (Main main = new Main())
+                {
+                    Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                    main.Show();
+                    List<string> boxes = AnswerBoxes(main);
+                    main.dimodeMainMenu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Name == "LGDcs").PerformClick();
+                    LGDcs dcs = Application.OpenForms.OfType<LGDcs>().Single();
+                    Run(dcs, typeof(LGDcs), "btnIPC_Login_Click", dcs, EventArgs.Empty);
+                    Assert.Contains(boxes, b => b.Contains("입력 정보가 부족합니다."));
+                    dcs.Controls.Find("txtUserID", true)[0].Text = "070-1111-4444";
+                    dcs.Controls.Find("txtUserPWD", true)[0].Text = "pw";
+                    Run(dcs, typeof(LGDcs), "btnIPC_Login_Click", dcs, EventArgs.Empty);
+                    // no LG server here: the device stand-in reports a network error, the window logs it and never shows its call button
+                    Assert.Equal(1, ((ListBox)dcs.Controls.Find("lstLog", true)[0]).Items.Count);
+                    Assert.False(dcs.Controls.Find("btnCall", true)[0].Visible);
+                    Assert.True(main.Messages.Count == 0 && boxes.Count == 1, string.Join("\n", main.Messages.Concat(boxes)));
+                    dcs.Close();
+                }
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM WD WHERE USERNO = @U AND dbo.ftnGetDecryptNData(@K, V_S_ENV1) = '070-1111-4444'", "",
+                    new SqlParameter("@U", IxveNix.Win.Constants.Login.USERNO), new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY)));
+            }
+            finally
+            {
+                DataAccess.Execute("UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, "");
             }
         }
     }

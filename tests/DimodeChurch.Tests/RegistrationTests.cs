@@ -212,6 +212,49 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
+        class Visit : 심방
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class SaintGrade : 성도등급
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class CertifiedGrade : 새문안신급
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Relief : 구제장학내역검색
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class FamilyUnit : 가족단위검색
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class Crop : 사진자르기
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
+        class FamilyFaces : 가족사진개인
+        {
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
         class Login : 로그인
         {
             public override void InformationMessage(string msg) { }
@@ -728,8 +771,9 @@ namespace DimodeChurch.Tests
             using (Window main = Started())
             using (Youth form = new Youth { _mdiForm = main })
             {
+                // youth departments are GROUP1 rows whose code lies in the church's youth code range (RDNAMEDEF.TYOUTHCODEFROM..TO)
                 DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, DEPTH) VALUES (@A, @Y, @N1, 1), (@B, @Y, @N2, 1)", new SqlParameter[] {
-                    new SqlParameter("@A", 9207301), new SqlParameter("@B", 9207302), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@A", 1920730001), new SqlParameter("@B", 1920730002), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
                     new SqlParameter("@N1", "청년1" + tag), new SqlParameter("@N2", "청년2" + tag) }, CommandType.Text, "");
                 SetCells(form, cells);
                 Call(form, "청년부_Load", form, EventArgs.Empty);
@@ -742,6 +786,7 @@ namespace DimodeChurch.Tests
                 Call(form, "btnNew_Click", null, EventArgs.Empty);
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM YOUTHCA WHERE ID = @ID", 92073));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND YOUTH = N'청년2" + tag + "' AND YOUTHSTATE = '" + main.cboYear.Text + "'", 92073));
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (1920730001, 1920730002)");
             }
         }
         [Fact]
@@ -1077,6 +1122,206 @@ namespace DimodeChurch.Tests
                 Call(form, "btnNew_Click", null, EventArgs.Empty);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM ADDR WHERE ID = @ID AND ZIPCODE = '04524' AND DONG = N'세종대로' AND CONVDAY = '2024-05-01'", 92030));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND ZIPCODE = '04524' AND DONG = N'세종대로'", 92030));
+            }
+        }
+        [Fact]
+        public void VisitsByAVisitorFoundByNameAreKeptForTheMemberAndNoVisitorIsRefused()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM V WHERE ID = 92180; DELETE FROM P WHERE ID IN (92180, 92181); INSERT INTO P (ID, HID, NAME, STATE) VALUES "
+                + "(92180, 92180, N'심방가', N'등록'), (92181, 92181, N'목사" + tag + "', N'등록')");
+            using (Window main = Started())
+            using (Visit form = new Visit { _mdiForm = main })
+            {
+                Current(main, "92180", "92180", "심방가");
+                Call(form, "심방검색_Load", form, EventArgs.Empty);
+                form.Messages.Clear(); // the admin who logged in is no member, so no visitor is set
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                Call(form, "btnVisitNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "필수 입력 요소를 입력하세요 : 심방자 , 심방자 ID, 이름, 이름ID, 내역" }, form.Messages.ToArray());
+
+                DimodeTextBox visitor = (DimodeTextBox)Field(form, "txtP1");
+                visitor.Text = "목사" + tag;
+                Call(form, "txtP1_Leave", visitor, EventArgs.Empty);
+                DimodeTimePicker day = (DimodeTimePicker)Field(form, "timeDAY");
+                foreach (string d in new[] { "2024-03-03", "2024-04-07" })
+                {
+                    day.timeDateValue = d;
+                    ((DimodeRichTextBox)Field(form, "memoCONT")).Text = "기도 " + d;
+                    Call(form, "btnVisitNew_Click", button, EventArgs.Empty);
+                }
+                Assert.Equal(2, ((DataGridView)Field(form, "DvHistoryVisit")).Rows.Count);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM V WHERE ID = @ID AND HID = 92180 AND DAY = '2024-04-07' AND P1ID = 92181 AND DELETE_FLAG = 'S'", 92180));
+            }
+        }
+        [Fact]
+        public void SaintGradeChangesAreKeptWithTheirDaysAndTheHouseholdGradeGoesToTheFamilyAndNoGradeIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM P_STATE_HIS WHERE 변동성도번호 = '92190'; DELETE FROM P WHERE HID = 92190; INSERT INTO P (ID, HID, NAME, STATE, RELATIVE) VALUES "
+                + "(92190, 92190, N'등급가', N'등록', N'세대주'), (92191, 92190, N'등급처', N'등록', N'배우자')");
+            using (Window main = Started())
+            using (SaintGrade form = new SaintGrade { _mdiForm = main })
+            {
+                Current(main, "92190", "92190", "등급가");
+                Call(form, "성도등급_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                DimodeComboBox grade = (DimodeComboBox)Field(form, "cboState");
+                grade.SelectedIndex = -1;
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "추가할 성도등급을 선택해주세요." }, form.Messages.ToArray());
+
+                foreach (string[] g in new[] { new[] { "새가족", "2024-01-07" }, new[] { "등록", "2024-06-02" } })
+                {
+                    Pick(form, "cboState", g[0]);
+                    ((DimodeTimePicker)Field(form, "timeSTATEDAY")).timeDateValue = g[1];
+                    Call(form, "btnNew_Click", button, EventArgs.Empty);
+                }
+                Assert.Equal(2, ((DataGridView)Field(form, "DvHistoryState")).Rows.Count);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS WHERE 변동성도번호 = @ID AND 성도변동일 = '2024-06-02' AND HUSAINT = N'등록' AND hid = '92190'", 92190));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P A JOIN P B ON B.HID = A.HID AND B.ID = 92191 WHERE A.ID = @ID AND A.STATE = N'등록' AND ISNULL(B.STATE1, '') = ISNULL(A.STATE1, '')", 92190));
+            }
+        }
+        [Fact]
+        public void FaithGradeIsKeptWithItsCertificateFileGivenByPath()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "증명92195.png");
+            using (System.Drawing.Bitmap png = new System.Drawing.Bitmap(4, 4)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            DataAccess.Execute("DELETE FROM BAPT WHERE ID = 92195; DELETE FROM P WHERE ID = 92195; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92195, 92195, N'증명가', N'등록')");
+            using (Window main = Started())
+            using (CertifiedGrade form = new CertifiedGrade { _mdiForm = main })
+            {
+                Current(main, "92195", "92195", "증명가");
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                // the path the file dialog of btnPictureSave leaves for the save to read
+                ((Control)Field(form, "txtNewFile1")).Text = file;
+                Pick(form, "comboBAPTNAME", "세례");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2023-05-28";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.NotNull(((PictureBox)Field(form, "picPartner")).Image);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM BAPT WHERE ID = @ID AND BAPTNAME = N'세례' AND BAPT_RFILENAME1 = N'증명92195.png' AND BAPT_REXTENTION1 = 'png' AND BAPT_RIMAGE1 IS NOT NULL", 92195));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND GRADE = N'세례' AND BAPTDAY = '2023-05-28'", 92195));
+            }
+        }
+        [Fact]
+        public void ReliefOfTheYearIsListedForTheMemberAndForTheWholeFamily()
+        {
+            string y = DateTime.Today.Year.ToString();
+            DataAccess.Execute("DELETE FROM RELIEF WHERE ID IN (92200, 92201); DELETE FROM P WHERE HID = 92200; INSERT INTO P (ID, HID, NAME, STATE, RELATIVE) VALUES "
+                + "(92200, 92200, N'구제가', N'등록', N'세대주'), (92201, 92200, N'구제처', N'등록', N'배우자'); INSERT INTO RELIEF (ID, NAME, MeetingDay, MONEY, PrayPart, DELETE_FLAG) VALUES "
+                + "(92200, N'구제가', '" + y + "-01-02', 100000, N'구제', 'S'), (92201, N'구제처', '" + y + "-01-03', 50000, N'장학', 'S'), (92200, N'구제가', '2000-01-02', 7, N'구제', 'S')");
+            using (Window main = Started())
+            using (Relief form = new Relief { _mdiForm = main })
+            {
+                Current(main, "92200", "92200", "구제가");
+                Call(form, "가족단위검색_Load", form, EventArgs.Empty);
+                Assert.Equal(1, ((DataGridView)Field(form, "personDataGridView")).Rows.Count);
+                Assert.Equal("100,000", ((Control)Field(form, "txtPersonTotal")).Text);
+                Assert.Equal(2, ((DataGridView)Field(form, "familyDataGridView")).Rows.Count);
+                Assert.Equal("150,000", ((Control)Field(form, "txtFamilyTotal")).Text);
+            }
+        }
+        [Fact]
+        public void FamilyUnitSearchListsTheOfferingsOfTheWholeFamilyOrOnlyOfTheCouple()
+        {
+            int d = DateTime.Today.Year * 10000 + 102;
+            DataAccess.Execute("DELETE FROM IODETAIL1D WHERE IOPERSID BETWEEN 92210 AND 92212; DELETE FROM P WHERE HID = 92210; INSERT INTO P (ID, HID, NAME, STATE, RELATIVE) VALUES "
+                + "(92210, 92210, N'단위가', N'등록', N'본인'), (92211, 92210, N'단위처', N'등록', N'배우자'), (92212, 92210, N'단위자', N'등록', N'자녀'); "
+                + "INSERT INTO IODETAIL1D (CODE, IODATE1, IO, IOPERSID, IOPERSHID, IOPERS, MONEY) VALUES "
+                + "(1, " + d + ", 1, 92210, 92210, N'단위가', 30000), (1, " + d + ", 1, 92211, 92210, N'단위처', 20000), (1, " + d + ", 1, 92212, 92210, N'단위자', 1000)");
+            using (Window main = Started())
+            using (FamilyUnit form = new FamilyUnit { _mdiForm = main })
+            {
+                Current(main, "92210", "92210", "단위가");
+                Call(form, "가족단위검색_Load", form, EventArgs.Empty);
+                Assert.Equal("30,000", ((Control)Field(form, "txtPersonTotal")).Text);
+                Assert.Equal(3, ((DataGridView)Field(form, "familyDataGridView")).Rows.Count);
+                Assert.Equal("51,000", ((Control)Field(form, "txtFamilyTotal")).Text);
+
+                ((CheckBox)Field(form, "chkPartner")).Checked = true;
+                Call(form, "btnRangeSearch_Click", null, EventArgs.Empty);
+                Assert.Equal("50,000", ((Control)Field(form, "txtFamilyTotal")).Text);
+            }
+        }
+        [Fact]
+        public void CroppedPhotoFromAFileGivenByPathIsKeptAsTheMembersPhotoAndAnUpwardDragCropsNothing()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "사진92220.png");
+            using (System.Drawing.Bitmap png = new System.Drawing.Bitmap(210, 280)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            DataAccess.Execute("DELETE FROM PIMAGE WHERE ID = 92220; DELETE FROM P WHERE ID = 92220; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92220, 92220, N'사진가', N'등록')");
+            using (Window main = Started())
+            using (Crop form = new Crop { _mdiForm = main })
+            {
+                ShowCard(main, "92220", "92220", "사진가");
+                // what btnSave_Click keeps from its file dialog: the name, the file, the picture
+                ((OpenFileDialog)Field(form, "openFileDialog")).FileName = file;
+                typeof(사진자르기).GetField("fileInfo", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new System.IO.FileInfo(file));
+                PictureBox original = (PictureBox)Field(form, "picOriginal"), cropped = (PictureBox)Field(form, "picCropped");
+                original.Load(file);
+                foreach (int[] drag in new[] { new[] { 60, 80, 10, 10 }, new[] { 10, 20, 60, 90 } })
+                {
+                    Call(form, "picPartner_MouseDown", original, new MouseEventArgs(MouseButtons.Left, 1, drag[0], drag[1], 0));
+                    Call(form, "picPartner_MouseMove", original, new MouseEventArgs(MouseButtons.Left, 0, drag[2], drag[3], 0));
+                    Call(form, "picPartner_MouseUp", original, new MouseEventArgs(MouseButtons.Left, 1, drag[2], drag[3], 0));
+                    if (drag[0] == 60) Assert.Null(cropped.Image);
+                }
+                Assert.Equal(new System.Drawing.Size(50, 70), cropped.Image.Size);
+
+                Call(form, "dimodeFlatButton2_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "사진 등록을 완료하였습니다." }, form.Messages.ToArray());
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM PIMAGE WHERE ID = @ID AND NAME = N'사진가' AND EXTENTION = 'png' AND PICGUBUN = N'개인' AND PIMAGE IS NOT NULL", 92220));
+            }
+        }
+        [Fact]
+        public void FamilyPhotosShowEachMemberWithTheRelationAndTheGroupPhoto()
+        {
+            byte[] png;
+            using (System.IO.MemoryStream m = new System.IO.MemoryStream())
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(3, 4)) { b.Save(m, System.Drawing.Imaging.ImageFormat.Png); png = m.ToArray(); }
+            DataAccess.Execute("DELETE FROM PIMAGE WHERE ID IN (92230, 92231); DELETE FROM FIMAGE WHERE HID = 92230; DELETE FROM P WHERE HID = 92230; "
+                + "INSERT INTO P (ID, HID, NAME, STATE, RELATIVE, RELAORD) VALUES (92230, 92230, N'얼굴가', N'등록', N'세대주', 1), (92231, 92230, N'얼굴자', N'등록', N'자녀', 2); "
+                + "INSERT INTO PIMAGE (ID, NAME, PIMAGE, EXTENTION, PICGUBUN) VALUES (92230, N'얼굴가', @IMG, 'png', N'개인'); INSERT INTO FIMAGE (HID, NAME, FIMAGE, EXTENTION) VALUES (92230, N'얼굴가', @IMG, 'png')",
+                new SqlParameter[] { new SqlParameter("@IMG", SqlDbType.Image) { Value = png } }, CommandType.Text, "");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME", "CORE" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92230", "92230", "얼굴가", "얼굴가");
+            using (Window main = Started())
+            using (FamilyFaces form = new FamilyFaces { Owner = main, hid = "92230" })
+            {
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                main._famType = "1";
+                Call(form, "가족사진개인_Load", form, EventArgs.Empty);
+                Assert.Equal("얼굴가[세대주]", ((Control)Field(form, "txtName1")).Text);
+                Assert.Equal("얼굴자[자녀]", ((Control)Field(form, "txtName2")).Text);
+                Assert.Equal(new System.Drawing.Size(3, 4), ((PictureBox)Field(form, "picFace1")).Image.Size);
+                Assert.Null(((PictureBox)Field(form, "picFace2")).Image);
+                Assert.NotNull(((PictureBox)Field(form, "picFamily")).Image);
+            }
+        }
+        [Fact]
+        public void CorrectedSaintGradeKeepsTheOldEntryInTheLogAndNoChosenEntryIsRefused()
+        {
+            DataAccess.Execute("DELETE FROM P_STATE_HIS WHERE 변동성도번호 = '92196'; DELETE FROM P_STATE_HIS_MODIFY WHERE 변동성도번호 = '92196'; DELETE FROM P WHERE ID = 92196; "
+                + "INSERT INTO P (ID, HID, NAME, STATE, RELATIVE) VALUES (92196, 92196, N'정정가', N'등록', N'세대주')");
+            using (Window main = Started())
+            using (SaintGrade form = new SaintGrade { _mdiForm = main })
+            {
+                Current(main, "92196", "92196", "정정가");
+                Call(form, "성도등급_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "수정" };
+                Pick(form, "cboState", "새가족");
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                DataGridView history = (DataGridView)Field(form, "DvHistoryState");
+                history.CurrentCell = null;
+                Call(form, "btnModify_Click", button, EventArgs.Empty);
+                Assert.Equal(new[] { "수정할 데이터를 선택해주세요." }, form.Messages.ToArray());
+
+                history.CurrentCell = history.Rows[0].Cells[0];
+                Pick(form, "cboState", "이명");
+                Call(form, "btnModify_Click", button, EventArgs.Empty);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS WHERE 변동성도번호 = @ID AND HUSAINT = N'이명'", 92196));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS_MODIFY WHERE 변동성도번호 = @ID AND HUSAINT = N'새가족' AND MODIFY_NAME = N'관리자'", 92196));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND STATE = N'이명'", 92196));
             }
         }
     }

@@ -957,8 +957,8 @@ namespace DimodeChurch.Tests
             AddMember(95501, "청년수정가");
             AddMember(95502, "청년수정나");
             int year = DateTime.Now.Year;
-            Sql("DELETE FROM YOUTHCA WHERE ID IN (95501, 95502); DELETE FROM GROUP1 WHERE ID = 955000; "
-                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (955000, " + year + ", '청년시험부', 1, 1); "
+            Sql("DELETE FROM YOUTHCA WHERE ID IN (95501, 95502); DELETE FROM GROUP1 WHERE ID = 1000955000; "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (1000955000, " + year + ", '청년시험부', 1, 1); "
                 + "INSERT INTO YOUTHCA (ID, NAME, YEAR, YOUTH, AUTH_FLAG) VALUES (95501, '청년수정가', '" + year + "', '옛청년부', '1')");
             List<string> boxes;
             using (Main main = Started(out boxes))
@@ -1078,6 +1078,152 @@ namespace DimodeChurch.Tests
                 NoErrors(main, boxes);
                 Assert.Equal(new[] { "특별가", "특별나" }, Names(Result(main)).OrderBy(n => n).ToArray());
             }
+        }
+            [Fact]
+        public void DbMoveTakesTheTickedMemberOffTheRegisterWarnsOfThisYearsOfferingsAndAsksForAMemberFirst()
+        {
+            AddMember(95901, "제적이동가");
+            AddMember(95902, "제적이동나");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM PDELETE WHERE ID IN (95901, 95902); DELETE FROM CELLSPECIAL WHERE ID = 95901; DELETE FROM IODETAIL7D WHERE IOPERSID = 95901; "
+                + "INSERT INTO IODETAIL7D (YEAR, CODE, IODATE1, MONEY, IOPERS, IOPERSID) VALUES (" + year + ", 1, " + year + "0105, 1000, '제적이동가', 95901)");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Form move = BatchEdit(main, "제적이동", "DB이동_Click", "DB이동");
+                    boxes.Clear();
+                    Call(move, typeof(DB이동), "btnModify_Click", move, EventArgs.Empty);
+                    Assert.Contains("교인을 선택하시고 사용하세요.", Assert.Single(boxes));
+                    boxes.Clear();
+
+                    move = BatchEdit(main, "제적이동", "DB이동_Click", "DB이동", 95901);
+                    move.Controls.Find("memoSpecial", true)[0].Text = "이사";
+                    Call(move, typeof(DB이동), "btnModify_Click", move, EventArgs.Empty);
+                    Assert.Empty(main.Messages);
+                    Assert.Contains("금(전)년도 헌금이 입력되어 있습니다.", boxes[1]);
+                    Assert.Contains("자료 처리가 완료되었습니다.", boxes.Last());
+                    Assert.Equal("0|1|1", Value("SELECT CAST((SELECT COUNT(*) FROM P WHERE ID = @ID) AS VARCHAR(5)) + '|' + CAST((SELECT COUNT(*) FROM PDELETE WHERE ID = @ID) AS VARCHAR(5)) + '|' + CAST((SELECT COUNT(*) FROM CELLSPECIAL WHERE ID = @ID) AS VARCHAR(5))", 95901));
+                    Assert.Equal("1", Value("SELECT COUNT(*) FROM P WHERE ID = @ID", 95902));
+                }
+            }
+            finally { Sql("DELETE FROM PDELETE WHERE ID = 95901; DELETE FROM IODETAIL7D WHERE IOPERSID = 95901"); }
+        }
+            [Fact]
+        public void FamilySearchF2ListsTheFamilyOfTheMemberNamed()
+        {
+            AddMember(96001, "가족검색주");
+            AddMember(96002, "가족검색처");
+            AddMember(96003, "가족검색남");
+            Sql("UPDATE P SET RID = '96001', HID = 96001 WHERE ID IN (96001, 96002); UPDATE P SET RID = '96003' WHERE ID = 96003");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "가족검색");
+                ToolStripTextBox name = (ToolStripTextBox)Field(main, typeof(MDIForm), "txtName1");
+                name.Text = "가족검색처";
+                Call(main, typeof(MDIForm), "txtName1_KeyDown", name, new KeyEventArgs(Keys.Return));
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "가족검색주", "가족검색처" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+            [Fact]
+        public void HouseholderSearchF6ListsTheHouseholdOfTheMemberNamed()
+        {
+            AddMember(96101, "세대검색주");
+            AddMember(96102, "세대검색자");
+            AddMember(96103, "세대검색남");
+            Sql("UPDATE P SET HID = 96101 WHERE ID IN (96101, 96102)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "신앙세대주검색");
+                ToolStripTextBox name = (ToolStripTextBox)Field(main, typeof(MDIForm), "txtName2");
+                name.Text = "세대검색자";
+                Call(main, typeof(MDIForm), "btnSearchHouseHolder_Click", main, EventArgs.Empty);
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                Assert.Equal(new[] { "세대검색자", "세대검색주" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+            [Fact]
+        public void SameNameSearchF8ListsOnlyNamesHeldTwice()
+        {
+            AddMember(96201, "동명시험");
+            AddMember(96202, "동명시험");
+            AddMember(96203, "동명시험외");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "동명이인검색");
+                Application.DoEvents();
+                NoErrors(main, boxes);
+                List<string> names = Names(Result(main));
+                Assert.Equal(2, names.Count(n => n == "동명시험"));
+                Assert.DoesNotContain("동명시험외", names);
+            }
+        }
+            [Fact]
+        public void SubCellMoveRecordsTheSecondParishAndMovesTheTickedMembersButAsksForAParishFirst()
+        {
+            AddMember(96301, "부셀이동가");
+            AddMember(96302, "부셀이동나");
+            AddMember(96303, "부셀이동다");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM G WHERE ID BETWEEN 96301 AND 96303; DELETE FROM GROUP1 WHERE ID = 963000; "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (963000, " + year + ", '부셀교구', 1, 1); "
+                + "UPDATE P SET SRANGE = '옛부셀', RANGE = '본교구' WHERE ID BETWEEN 96301 AND 96303");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Form edit = BatchEdit(main, "부셀이동", "부셀원이동_Click", "부셀원이동", 96301, 96302);
+                    boxes.Clear();
+                    Call(edit, typeof(부셀원이동), "btnModifyMove_Click", edit.Controls.Find("btnModifyMove", true)[0], EventArgs.Empty);
+                    Assert.Contains("을 선택하세요.", Assert.Single(boxes));
+                    boxes.Clear();
+                    ComboBox parish = (ComboBox)edit.Controls.Find("cboRange", true)[0];
+                    parish.SelectedIndex = parish.FindStringExact("부셀교구");
+                    ((CheckBox)edit.Controls.Find("chkUpdateP", true)[0]).Checked = true;
+                    Call(edit, typeof(부셀원이동), "btnModifyMove_Click", edit.Controls.Find("btnModifyMove", true)[0], EventArgs.Empty);
+                    NoErrors(main, new List<string>());
+                    Assert.Contains("자료 처리가 완료되었습니다.", boxes.Last());
+                    Assert.Equal("부셀교구|옛부셀", Value("SELECT CGNAME1 + '|' + OLD_RANGE FROM G WHERE PRGGBN = '2' AND ID = @ID", 96302));
+                    Assert.Equal("부셀교구|본교구", Value("SELECT SRANGE + '|' + RANGE FROM P WHERE ID = @ID", 96301));
+                    Assert.Equal("옛부셀", Value("SELECT SRANGE FROM P WHERE ID = @ID", 96303));
+                }
+            }
+            finally { Sql("DELETE FROM G WHERE ID BETWEEN 96301 AND 96303; DELETE FROM GROUP1 WHERE ID = 963000"); }
+        }
+            [Fact]
+        public void D12SearchListsTheDisciplesOfTheChosenMaster()
+        {
+            AddMember(96401, "제자스승가");
+            AddMember(96402, "제자일세대가");
+            AddMember(96403, "제자일세대나");
+            AddMember(96404, "제자스승나");
+            AddMember(96405, "제자다른가");
+            Sql("UPDATE P SET MASTERID = '96401' WHERE ID BETWEEN 96401 AND 96403; UPDATE P SET MASTERID = '96404' WHERE ID IN (96404, 96405)");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Search(main, "제자");
+                    Menu(main, "D12검색");
+                    Form d12 = Opened("D12검색");
+                    ((RadioButton)d12.Controls.Find("radio1", true)[0]).Checked = true;
+                    ListBox masters = (ListBox)d12.Controls.Find("list1", true)[0];
+                    masters.SelectedIndex = masters.FindStringExact("제자스승가");
+                    Application.DoEvents();
+                    NoErrors(main, boxes);
+                    Assert.Equal(new[] { "제자일세대가", "제자일세대나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+                }
+            }
+            finally { Sql("UPDATE P SET MASTERID = NULL WHERE ID BETWEEN 96401 AND 96405"); }
         }
     }
 }

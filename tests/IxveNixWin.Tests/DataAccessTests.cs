@@ -49,10 +49,11 @@ namespace IxveNixWin.Tests
         [Fact]
         public void ExecuteMultipleRunsAllOrNothing()
         {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (99003, 99004); DELETE FROM WRITEHISTORY WHERE GUBUN = N'일괄처리' AND CONTENT LIKE N'%99003%'", "정리", "삭제");
             ArrayList ok = new ArrayList { "INSERT INTO P (ID, NAME) VALUES (99003, N'가')", "UPDATE P SET NAME = N'나' WHERE ID = 99003" };
             Assert.Equal(2, DataAccess.ExecuteMultiple(ok, "일괄처리", "적용"));
             Assert.Equal("나", Rows("SELECT NAME FROM P WHERE ID = 99003").Rows[0][0].ToString());
-            Assert.Equal(2, Rows("SELECT U FROM WRITEHISTORY WHERE GUBUN = N'일괄처리'").Rows.Count);
+            Assert.Equal(2, Rows("SELECT U FROM WRITEHISTORY WHERE GUBUN = N'일괄처리' AND CONTENT LIKE N'%99003%'").Rows.Count);
 
             ArrayList bad = new ArrayList { "INSERT INTO P (ID, NAME) VALUES (99004, N'다')", "INSERT INTO NO_SUCH_TABLE (ID) VALUES (1)" };
             Assert.ThrowsAny<Exception>(() => DataAccess.ExecuteMultiple(bad, "일괄처리", "적용", "99004", "다"));
@@ -70,10 +71,11 @@ namespace IxveNixWin.Tests
                 new SqlParameter("@NAME", SqlDbType.NVarChar, 20) { Value = "이영희" },
                 new SqlParameter("@PIMAGE", SqlDbType.Image, photo.Length) { Value = photo },
             };
+            DataAccess.Execute("DELETE FROM PIMAGE WHERE ID = 99005", "정리", "삭제");
             DataAccess.Execute("INSERT INTO PIMAGE (ID, NAME, PIMAGE) VALUES (@ID, @NAME, @PIMAGE)", prms, "개인신상", "사진저장", "99005", "이영희");
 
             Assert.Equal(photo, (byte[])Rows("SELECT PIMAGE FROM PIMAGE WHERE ID = 99005").Rows[0]["PIMAGE"]);
-            Assert.Equal("이영희", Rows("SELECT TargetName FROM WRITEHISTORY WHERE GUBUN1 = N'사진저장'").Rows[0][0].ToString());
+            Assert.Equal("이영희", Rows("SELECT TargetName FROM WRITEHISTORY WHERE GUBUN1 = N'사진저장' AND TargetPID = '99005'").Rows[0][0].ToString());
         }
 
         [Fact]
@@ -89,6 +91,17 @@ namespace IxveNixWin.Tests
                               + " AND WDENC = HASHBYTES('SHA1', CAST('Church#2468' as varchar(512))) ");
             Assert.Equal(1, wd.Rows.Count);
             Assert.Equal(0, Rows(" SELECT * FROM WD WHERE UserID = 'admin' AND WDENC = HASHBYTES('SHA1', CAST('wrong' as varchar(512))) ").Rows.Count);
+        }
+
+        [Fact]
+        public void ALeadingPlusOverStringColumnsConcatenatesThemAsSqlServerDoes()
+        {
+            DataAccess.Execute("DELETE FROM ATT WHERE ID IN (99021, 99022); INSERT INTO ATT (ID, [YEAR], W50, W51) VALUES (99021, 1999, 'X', 'O'), (99022, 1999, 'O', NULL)", "출결", "저장");
+            DataTable t = Rows("SELECT ID, +W50+W51 ATTTOTAL FROM ATT WHERE ID IN (99021, 99022) AND [YEAR] = 1999 ORDER BY ID");
+            Assert.Equal(typeof(string), t.Columns["ATTTOTAL"].DataType);
+            Assert.Equal("XO", t.Rows[0]["ATTTOTAL"]);
+            Assert.Equal(DBNull.Value, t.Rows[1]["ATTTOTAL"]); // a NULL week gives NULL
+            DataAccess.Execute("DELETE FROM ATT WHERE ID IN (99021, 99022)", "출결", "삭제");
         }
     }
 }

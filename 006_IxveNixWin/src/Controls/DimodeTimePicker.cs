@@ -91,6 +91,7 @@ namespace IxveNix.Win.Controls
             if (text == null) return string.Empty;
             text = text.Trim();
             if (text.Length == 0) return string.Empty;
+            if (System.Text.RegularExpressions.Regex.IsMatch(text, "^[0-9]{4}$")) return text; // a bare year stays a year (callers keep year-only values)
             DateTime d;
             if (text.Length == 8 && DateTime.TryParseExact(text, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
                 return d.ToString("yyyy-MM-dd");

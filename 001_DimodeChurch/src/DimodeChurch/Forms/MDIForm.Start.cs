@@ -370,7 +370,7 @@ namespace DimodeChurch.Forms
                 ArrayList whereCond = new ArrayList();
                 whereCond.Add(new DictionaryEntry("HID", de.Key.ToString()));
                 ArrayList orderCond = new ArrayList();
-                orderCond.Add("RELATIVEORD");
+                orderCond.Add("RELAORD");
                 FillPerson(whereCond, orderCond);
             }
             catch (Exception ex)

@@ -95,7 +95,7 @@ namespace DimodeChurch.Forms.검색
 
                    //쿼리문 만들기
                    string GtSqlStr = SQLStringBuilder.GetSelectClause(PTable.BasicSelectItems, //널직한 검색가능먼저 하는 데이터Items배열, 해당 Table명배열, 선택조건Where절주조건.Value만 설정, AndOr(OR/and)
-                                                                      TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.OR, alListItems);
+                                                                      TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.AND, alListItems);
                       // The generated SQL is logged before the results panel runs it, so the entry
                       // is written even if FillPerson throws.
                       DataAccess.WriteHistory(GtSqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
@@ -105,7 +105,7 @@ namespace DimodeChurch.Forms.검색
 
                     // The second entry holds readable criteria. Dropping "WHERE" turns the clause
                     // into plain conditions after the message prefix.
-                    GtSqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.OR).Replace("WHERE", "");
+                    GtSqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.AND).Replace("WHERE", "");
                     DataAccess.WriteHistory(GtSqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
                 }
             }
@@ -152,13 +152,13 @@ namespace DimodeChurch.Forms.검색
                     string serverTime = DimodeDate.GetCurrentDateTimeType5();
 
                     string sqlStr = SQLStringBuilder.GetSelectClause(PTable.BasicSelectItems, //널직한 검색가능먼저 하는 데이터Items배열, 해당 Table명배열, 선택조건Where절주조건.Value만 설정, AndOr(OR/and)
-                                                                      TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.OR, alListItems);
+                                                                      TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.AND, alListItems);
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
 
                     ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sqlStr);
                     ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 
-                    sqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.OR).Replace("WHERE", "");
+                    sqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.AND).Replace("WHERE", "");
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
                 }
             }
@@ -204,13 +204,13 @@ namespace DimodeChurch.Forms.검색
                     alKeyValue.Add(new DictionaryEntry("-1", "없음"));
 
                     string sqlStr = SQLStringBuilder.GetSelectClause(PTable.BasicSelectItems, //널직한 검색가능먼저 하는 데이터Items배열, 해당 Table명배열, 선택조건Where절주조건.Value만 설정, AndOr(OR/and)
-                                                                      TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.OR, alListItems);
+                                                                      TblNm.PTABLE, alCri, SQLStringBuilder.AndOr.AND, alListItems);
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
 
                     ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(sqlStr);
                     ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
 
-                    sqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.OR).Replace("WHERE", "");
+                    sqlStr = "D12 검색을 다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(alCri, SQLStringBuilder.AndOr.AND).Replace("WHERE", "");
                     DataAccess.WriteHistory(sqlStr, base.Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, alKeyValue, serverDate, serverTime);
                 }
             }

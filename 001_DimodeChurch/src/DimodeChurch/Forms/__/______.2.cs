@@ -109,7 +109,7 @@ using IxveNix.Win;
                 
                 StringBuilder sb = new StringBuilder();
 
-                sb.AppendLine("SELECT NAME FROM VD where len(name) > 1 ORDER BY NAME ");
+                sb.AppendLine("SELECT NAME FROM VD where len(name) > 1 AND DEPTH = 1 ORDER BY NAME ");
 
                 DataSet DsPerson = DataAccess.GetDataSet(sb.ToString());
 
@@ -117,7 +117,8 @@ using IxveNix.Win;
                 {
                     if (sb1.ToString().Length > 0)
                     {
-                        // Each VD name becomes one PIVOT column. Doubling "]" keeps a name as a
+                        // Each depth-1 VD name becomes one PIVOT column (depth-2 rows repeat
+                        // their parent's NAME). Doubling "]" keeps a name as a
                         // single bracketed identifier, so "a]b" becomes "[a]]b]". Only the first
                         // entry omits the leading comma.
                         sb1.Append(", [" + dr["NAME"].ToString().Replace("]", "]]") + "]");
@@ -197,7 +198,7 @@ using IxveNix.Win;
 
                 StringBuilder sb = new StringBuilder();
 
-                sb.AppendLine("SELECT NAME FROM VD where len(name) > 1 ORDER BY NAME ");
+                sb.AppendLine("SELECT NAME FROM VD where len(name) > 1 AND DEPTH = 1 ORDER BY NAME ");
 
                 DataSet DsPerson = DataAccess.GetDataSet(sb.ToString());
 

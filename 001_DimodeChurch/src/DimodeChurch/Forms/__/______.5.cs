@@ -382,11 +382,10 @@ namespace DimodeChurch.Forms.통계 {
                 try {
                     DvStatistic.Columns[StDf.TENONE].DisplayIndex = iColumnSequence++;
                     DvStatistic.Columns[StDf.TENONE + "C"].DisplayIndex = iColumnSequence++;
+                    DvStatistic.Columns[StDf.TENONE1].DisplayIndex = iColumnSequence++;
+                    DvStatistic.Columns[StDf.TENONE1 + "C"].DisplayIndex = iColumnSequence++;
                 } catch (Exception) {
                 }
-
-                DvStatistic.Columns[StDf.TENONE1].DisplayIndex = iColumnSequence++;
-                DvStatistic.Columns[StDf.TENONE1 + "C"].DisplayIndex = iColumnSequence++;
 
                 // 재정들은 코드명으로 순차 정렬
                 sortColumnNames.Sort();

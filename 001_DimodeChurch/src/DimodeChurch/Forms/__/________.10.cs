@@ -963,12 +963,12 @@ namespace DimodeChurch.Forms.설정
 
                 if (depth.Equals("1"))
                 {
-                    // Selected index 0 and index 1 both map to slot 0, because the index is
-                    // reduced by one and floored at zero. Example: index 2 with 3 grid rows gives
-                    // base + 10,000,000 + 300,000 = base + 10,300,000.
+                    // The slot is the selected index, as the level-1 add numbered the first
+                    // list. Example: index 2 with 3 grid rows gives
+                    // base + 20,000,000 + 300,000 = base + 20,300,000.
                     if (this.listCGName.SelectedIndex > 0)
                     {
-                        sec1Index = this.listCGName.SelectedIndex - 1;
+                        sec1Index = this.listCGName.SelectedIndex;
                     }
                     else
                     {
@@ -1050,11 +1050,11 @@ namespace DimodeChurch.Forms.설정
                 {
                     // Unlike depth 1, sec2Index starts at 1 and the second list's index is added
                     // to it. Example: first list index 1, second list index 2, 4 grid rows. Then
-                    // sec1 = base + 0, sec2 = 3 × 100,000 and sec3 = 4 × 1,000, so newId = base +
-                    // 304,000.
+                    // sec1 = base + 10,000,000, sec2 = 3 × 100,000 and sec3 = 4 × 1,000, so newId = base +
+                    // 10,304,000.
                     if (this.listCGName.SelectedIndex > 0)
                     {
-                        sec1Index = this.listCGName.SelectedIndex - 1;
+                        sec1Index = this.listCGName.SelectedIndex;
                     }
 
                     sec1 = baseSec + (sec1Index * sec1Val);
@@ -1128,11 +1128,11 @@ namespace DimodeChurch.Forms.설정
 
                     // Same scheme one level deeper. The level-3 slot is 1 plus the third list's
                     // index, and the level-4 slot is the grid row count × 10, or 10 when the grid
-                    // is empty. Example: list indexes 1, 1, 1 and 5 rows give base + 0 + 200,000 +
-                    // 2,000 + 50 = base + 202,050.
+                    // is empty. Example: list indexes 1, 1, 1 and 5 rows give base + 10,000,000 + 200,000 +
+                    // 2,000 + 50 = base + 10,202,050.
                     if (this.listCGName.SelectedIndex > 0)
                     {
-                        sec1Index = this.listCGName.SelectedIndex - 1;
+                        sec1Index = this.listCGName.SelectedIndex;
                     }
 
                     sec1 = baseSec + (sec1Index * sec1Val);

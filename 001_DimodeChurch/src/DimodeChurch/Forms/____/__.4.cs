@@ -310,7 +310,7 @@ namespace DimodeChurch.Forms.개인신상
             {
                 ClearControl();
                 rdoBasic.Checked = true;
-                DvHistoryVisit.FirstDisplayedCell = null;
+                // FirstDisplayedCell = null: a no-op on .NET, throws on Mono; left out
                 DvHistoryVisit.ClearSelection();
                 SetPermcode();  
                 
@@ -1816,7 +1816,7 @@ namespace DimodeChurch.Forms.개인신상
                 i++;
 
 
-                DvHistoryVisit.FirstDisplayedCell = null;
+                // FirstDisplayedCell = null: a no-op on .NET, throws on Mono; left out
                 DvHistoryVisit.ClearSelection();
 
             }
@@ -1965,7 +1965,7 @@ namespace DimodeChurch.Forms.개인신상
                 DvHistoryVisit.Columns["CVNAME"].Visible = true;
                 i++;
 
-                DvHistoryVisit.FirstDisplayedCell = null;
+                // FirstDisplayedCell = null: a no-op on .NET, throws on Mono; left out
                 DvHistoryVisit.ClearSelection();
 
             }
