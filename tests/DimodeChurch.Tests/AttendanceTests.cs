@@ -803,8 +803,8 @@ namespace DimodeChurch.Tests
         [Fact]
         public void TwoMembersGetRightsOnAGroupAndTheSameOneTwiceIsRefused()
         {
-            AddMember(98141, "권한가");
-            AddMember(98142, "권한나");
+            AddMember(98141, "출권가");
+            AddMember(98142, "출권나");
             int u = NewGroup("출결권한그룹");
             using (Main main = LogIn())
             using (GroupRights form = new GroupRights())
@@ -815,7 +815,7 @@ namespace DimodeChurch.Tests
                 DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboMultiSeekDef");
                 group.SelectedIndex = group.FindStringExact("출결권한그룹");
                 Field<CheckBox>(form, t, "chkR1").Checked = true; // may read the group's attendance
-                foreach (string name in new[] { "권한가", "권한나", "권한가" })
+                foreach (string name in new[] { "출권가", "출권나", "출권가" })
                 {
                     Control txtName = Field<Control>(form, t, "txtNAME");
                     txtName.Text = name;

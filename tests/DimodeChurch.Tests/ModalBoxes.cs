@@ -51,6 +51,15 @@ namespace DimodeChurch.Tests
                     }
                     catch (Exception) { }
                 }
+                // any other modal form (a chooser the test did not expect, e.g. 동명이인선택 when a name is held twice)
+                // is cancelled after 30 s, so the test fails instead of hanging the run
+                foreach (Form form in open.Where(f => f.Modal && f.IsHandleCreated && f.DialogResult == DialogResult.None))
+                {
+                    if (!seen.ContainsKey(form)) seen[form] = DateTime.Now;
+                    if (DateTime.Now - seen[form] < TimeSpan.FromSeconds(30)) continue;
+                    try { form.BeginInvoke(new Action(() => { Console.WriteLine("modal form cancelled: " + form.Name); form.DialogResult = DialogResult.Cancel; })); }
+                    catch (Exception) { }
+                }
             }
         }
 
