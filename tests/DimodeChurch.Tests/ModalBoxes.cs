@@ -7,6 +7,7 @@ using Xunit.Abstractions;
 using Xunit.Sdk;
 
 [assembly: Xunit.TestFramework("DimodeChurch.Tests.ModalBoxes", "DimodeChurch.Tests")]
+[assembly: Xunit.TestCollectionOrderer("DimodeChurch.Tests.ByName", "DimodeChurch.Tests")]
 
 namespace DimodeChurch.Tests
 {
@@ -68,6 +69,15 @@ namespace DimodeChurch.Tests
             string text = c.Text;
             foreach (Control child in c.Controls) text += " " + AllText(child);
             return text;
+        }
+    }
+
+    /// <summary>The test classes share one database: they run in the order of their names, the same on every machine.</summary>
+    public class ByName : Xunit.ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(c => c.DisplayName, StringComparer.Ordinal);
         }
     }
 }
