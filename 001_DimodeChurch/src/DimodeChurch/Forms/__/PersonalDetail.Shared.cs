@@ -624,8 +624,8 @@ namespace DimodeChurch.Forms.보기
 
         // moved from 개인신상3 (____3.19.cs); 개인신상2 calls it too
         /// <summary>
-        /// Does the same tick-all or clear-all over chkVIEWP1 to chkVIEWP21 as the chkVIEWP22
-        /// handler. A change to the option range has to be made in both handlers.
+        /// Ticks or clears chkVIEWP1 to chkVIEWP21 together; the chkYoramAll and chkVIEWP22 handlers
+        /// both call it.
         /// </summary>
         public static void CheckAllViewOptions(CheckBox chkYoramAll, Control tabPage5)
         {

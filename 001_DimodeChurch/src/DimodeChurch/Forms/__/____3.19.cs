@@ -541,37 +541,7 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private void chkVIEWP22_CheckedChanged(object sender, EventArgs e)
         {
-            if (chkVIEWP22.Checked)
-            {
-                // The range 1 to 21 is inclusive. A new option box numbered 22 or higher would not
-                // be reached by this loop.
-                for (int i = 1; i <= 21; i++)
-                {
-                    // Passing true searches nested containers inside tabPage5 as well. A name that
-                    // is not found gives an empty array and is skipped.
-                    Control[] ctls = tabPage5.Controls.Find("chkVIEWP" + i, true);
-                    if (ctls != null && ctls.Length > 0)
-                    {
-                        // Only the first match is used. A control with that name that is not a
-                        // DimodeCheckBox is left unchanged.
-                        DimodeCheckBox chkselect = ctls[0] as DimodeCheckBox;
-                        if (chkselect != null) chkselect.Checked = true;
-                    }
-                }
-
-            }
-            else
-            {
-                for (int i = 1; i <= 21; i++)
-                {
-                    Control[] ctls = tabPage5.Controls.Find("chkVIEWP" + i, true);
-                    if (ctls != null && ctls.Length > 0)
-                    {
-                        DimodeCheckBox chkselect = ctls[0] as DimodeCheckBox;
-                        if (chkselect != null) chkselect.Checked = false;
-                    }
-                }
-            }
+            PersonalDetailShared.CheckAllViewOptions(chkVIEWP22, tabPage5);
         }
 
         /// <summary>
