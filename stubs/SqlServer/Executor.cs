@@ -193,6 +193,8 @@ namespace SqlServerStandIn
             catch (TsqlError ex) { err = ex.Message; Error(ex.Message, ex.Number); }
             catch (MySqlException ex) { err = ex.Message; Error(ex.Message, MapError(ex)); }
             catch (Exception ex) { err = ex.Message; Log("internal: " + ex); Error(ex.Message, 50000); }
+            foreach (string table in _ctx.TableVars.Values)
+                try { using var drop = Cmd("DROP TABLE IF EXISTS `" + table + "`"); drop.ExecuteNonQuery(); } catch (MySqlException ex) { Log("table variable: " + ex.Message); }
             if (err != null) Log("error: " + err + "\n    statement: " + Program.Short(LastStatement, 2000));
             if (rpc) { w.ReturnStatus(0); returnValues?.Invoke(); w.Done(0xFE, err != null ? 0x02 : 0, 0, 0); }
             else w.Done(0xFD, err != null ? 0x02 : 0, 0, 0);
@@ -508,7 +510,16 @@ namespace SqlServerStandIn
                 if (it.Count < 2 || it[0].Kind != T.Var) { if (it.Any(z => z.Is("CURSOR"))) throw new TsqlError("The stand-in does not support cursors"); continue; }
                 int ty = 1;
                 if (it[1].Is("AS")) ty = 2;
-                if (it[ty].Is("TABLE")) throw new TsqlError("The stand-in does not support table variables");
+                if (it[ty].Is("TABLE"))
+                {
+                    // a table variable is a table of this batch (MariaDB cannot name a temporary table twice in one query)
+                    string table = "tv" + _conn.ServerThread + "_" + it[0].Text.Substring(1);
+                    RunRaw("DROP TABLE IF EXISTS `" + table + "`");
+                    _ctx.TableVars[it[0].Text] = table;
+                    var create = Rw.Lex("CREATE TABLE"); create.Add(it[0]); create.AddRange(it.GetRange(ty + 1, it.Count - ty - 1));
+                    ExecSimple(create);
+                    continue;
+                }
                 _ctx.VarTypes[it[0].Text] = it[ty].Text;
                 int eq = it.FindIndex(z => z.IsOp("="));
                 string val = eq > 0 ? Lexer.Render(Rw.Expr(Rw.Names(it.GetRange(eq + 1, it.Count - eq - 1), _ctx), _ctx)) : "NULL";

@@ -10,6 +10,7 @@ namespace SqlServerStandIn
     {
         public Func<string, bool> IsStringColumn = _ => false;
         public Dictionary<string, string> VarTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        public Dictionary<string, string> TableVars = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);   // table variable -> its table for the batch
         public bool Routine;
         public Func<string, List<string>> ColumnsOf = _ => new List<string>();   // column names of a MariaDB query                       // inside a procedure/function body: @x becomes the local v_x
         public string VarName(string v) => Routine && !v.StartsWith("@@") ? "v_" + v.Substring(1) : v;
@@ -133,6 +134,7 @@ namespace SqlServerStandIn
                 { i = Close(t, i + 1); continue; }
                 if (x.IsOp("(") && i + 2 < t.Count && t[i + 1].IsAny("NOLOCK", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST") && t[i + 2].IsOp(")") && r.Count > 0 && r[^1].IsName)
                 { i += 2; continue; }
+                if (x.Kind == T.Var && c.TableVars.TryGetValue(x.Text, out var table)) { r.Add(new Tok(T.Ident, table) { Gen = true }); continue; }
                 if (x.Kind == T.Var)
                 {
                     string u = x.Text.ToUpperInvariant();

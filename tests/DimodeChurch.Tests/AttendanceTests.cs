@@ -1257,7 +1257,7 @@ namespace DimodeChurch.Tests
         }
 
         /// <summary>출석현황입력: a count typed for a group on this month's first Sunday is saved, then read back.</summary>
-        [Fact(Skip = "the stand-in does not take the screen's table variable (DECLARE @Calender TABLE ...): NEEDS-areas.txt [attendance6][standin]")]
+        [Fact]
         public void AGroupsSundayCountIsTypedSavedAndShownAgain()
         {
             Exec("DELETE FROM ATTSTATDATA WHERE CGNAME1 = N'현황입력부'; DELETE FROM ATTSTATMENU WHERE SECTION1 = N'현황입력부'; INSERT INTO ATTSTATMENU (SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD) VALUES (N'현황입력부', N'현황입력부', '', '', 1, 0)");

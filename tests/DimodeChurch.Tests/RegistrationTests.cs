@@ -255,6 +255,14 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
+        class GroupPhoto : 가족사진단체
+        {
+            public DialogResult Answer = DialogResult.OK;
+            public readonly List<string> Messages = new List<string>();
+            public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return Answer; }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
+        }
+
         class Login : 로그인
         {
             public override void InformationMessage(string msg) { }
@@ -1296,6 +1304,60 @@ namespace DimodeChurch.Tests
                 Assert.Equal(new System.Drawing.Size(3, 4), ((PictureBox)Field(form, "picFace1")).Image.Size);
                 Assert.Null(((PictureBox)Field(form, "picFace2")).Image);
                 Assert.NotNull(((PictureBox)Field(form, "picFamily")).Image);
+            }
+        }
+        /// <summary>Clicks the form's button and, in the file dialog it opens, types the file's path and clicks Open, as a user does.</summary>
+        static void ChooseFile(Form form, string button, string file)
+        {
+            OpenFileDialog dialog = (OpenFileDialog)Field(form, "openFileDialog");
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form shown = (Form)Field(dialog, "form");
+                    if (shown == null || !shown.Visible) return;
+                    timer.Stop();
+                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
+                    ((Button)Field(dialog, "openSaveButton")).PerformClick();
+                };
+                timer.Start();
+                Call(form, "btnPictureSave_Click", Field(form, button), EventArgs.Empty);
+            }
+        }
+        [Fact]
+        public void FamilyGroupPhotoChosenInTheFileDialogIsStoredAndReplacedOnlyWhenConfirmed()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "단체사진92240");
+            System.IO.Directory.CreateDirectory(dir);
+            string first = System.IO.Path.Combine(dir, "first.png"), second = System.IO.Path.Combine(dir, "second.bmp");
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(5, 6)) b.Save(first, System.Drawing.Imaging.ImageFormat.Png);
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(7, 8)) b.Save(second, System.Drawing.Imaging.ImageFormat.Bmp);
+            Constants.PICTURELOADPATH = dir;
+            Constants.PICTURESTORAGE = dir + System.IO.Path.DirectorySeparatorChar;
+            DataAccess.Execute("DELETE FROM FIMAGE WHERE HID = 92240; DELETE FROM P WHERE HID = 92240; INSERT INTO P (ID, HID, NAME, STATE, RELATIVE) VALUES (92240, 92240, N'단체가', N'등록', N'세대주')");
+            using (Window main = Started())
+            using (GroupPhoto form = new GroupPhoto { Owner = main })
+            {
+                Current(main, "92240", "92240", "단체가");
+                Call(form, "가족사진단체_Load", form, EventArgs.Empty);
+                PictureBox picture = (PictureBox)Field(form, "picFamily");
+                ChooseFile(form, "btnPictureSave", first);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM FIMAGE WHERE HID = @ID AND NAME = N'단체가' AND EXTENTION = 'png' AND FIMAGE IS NOT NULL", 92240));
+                Assert.Equal(new System.Drawing.Size(5, 6), picture.Image.Size);
+                Assert.Empty(form.Messages);
+
+                // a photo is there: the user is asked first, and a cancel keeps the old one
+                form.Answer = DialogResult.Cancel;
+                ChooseFile(form, "btnPictureSave", second);
+                Assert.Equal(new[] { "원래 사진이 있습니다. 덮어 씌우시겠습니까?" }, form.Messages.ToArray());
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM FIMAGE WHERE HID = @ID AND EXTENTION = 'png'", 92240));
+
+                form.Answer = DialogResult.OK;
+                ChooseFile(form, "btnPictureSave", second);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM FIMAGE WHERE HID = @ID AND EXTENTION = 'bmp'", 92240));
+                Assert.Equal(new System.Drawing.Size(7, 8), picture.Image.Size);
+                // the replaced photo is kept as a file
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(dir, "92240단체가F.png")));
             }
         }
         [Fact]

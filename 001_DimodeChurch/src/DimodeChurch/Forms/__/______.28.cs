@@ -28,7 +28,7 @@ namespace DimodeChurch.Forms.출결
             IxveNix.Win.DimodeUtils.DefineLists.FillYear10M(ref comboCurYear);
             comboCurYear.Text = DateTime.Now.Year.ToString();
 
-            IxveNix.Win.DimodeUtils.DefineLists.FillMonths(ref comboCurMonth);
+            IxveNix.Win.DimodeUtils.DefineLists.FillMonthsType1(ref comboCurMonth);
             comboCurMonth.Text = DateTime.Now.Month.ToString() + "월";
             FillData();
         }
