@@ -194,7 +194,7 @@ namespace SqlServerStandIn
             catch (MySqlException ex) { err = ex.Message; Error(ex.Message, MapError(ex)); }
             catch (Exception ex) { err = ex.Message; Log("internal: " + ex); Error(ex.Message, 50000); }
             foreach (string table in _ctx.TableVars.Values)
-                try { using var drop = Cmd("DROP TABLE IF EXISTS `" + table + "`"); drop.ExecuteNonQuery(); } catch (MySqlException ex) { Log("table variable: " + ex.Message); }
+                try { DropTableVariable(table); } catch (MySqlException ex) { Log("table variable: " + ex.Message); }
             if (err != null) Log("error: " + err + "\n    statement: " + Program.Short(LastStatement, 2000));
             if (rpc) { w.ReturnStatus(0); returnValues?.Invoke(); w.Done(0xFE, err != null ? 0x02 : 0, 0, 0); }
             else w.Done(0xFD, err != null ? 0x02 : 0, 0, 0);
@@ -514,7 +514,7 @@ namespace SqlServerStandIn
                 {
                     // a table variable is a table of this batch (MariaDB cannot name a temporary table twice in one query)
                     string table = "tv" + _conn.ServerThread + "_" + it[0].Text.Substring(1);
-                    RunRaw("DROP TABLE IF EXISTS `" + table + "`");
+                    DropTableVariable(table); // left over from a batch this connection number ran before a restart
                     _ctx.TableVars[it[0].Text] = table;
                     var create = Rw.Lex("CREATE TABLE"); create.Add(it[0]); create.AddRange(it.GetRange(ty + 1, it.Count - ty - 1));
                     ExecSimple(create);
@@ -527,6 +527,8 @@ namespace SqlServerStandIn
             }
             if (sets.Count > 0) { LastStatement = "SET " + string.Join(", ", sets); using var cmd = Cmd(LastStatement); cmd.ExecuteNonQuery(); }
         }
+
+        void DropTableVariable(string table) { using var drop = Cmd("DROP TABLE IF EXISTS `" + table + "`"); drop.ExecuteNonQuery(); }
 
         void ExecSet(List<Tok> t)
         {

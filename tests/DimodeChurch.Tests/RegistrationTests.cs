@@ -1306,8 +1306,8 @@ namespace DimodeChurch.Tests
                 Assert.NotNull(((PictureBox)Field(form, "picFamily")).Image);
             }
         }
-        /// <summary>Clicks the form's button and, in the file dialog it opens, types the file's path and clicks Open, as a user does.</summary>
-        static void ChooseFile(Form form, string button, string file)
+        /// <summary>Clicks 사진불러오기&amp;저장 and, in the file dialog it opens, types the file's path and clicks Open, as a user does.</summary>
+        static void ChooseFile(Form form, string file)
         {
             OpenFileDialog dialog = (OpenFileDialog)Field(form, "openFileDialog");
             using (Timer timer = new Timer { Interval = 200 })
@@ -1321,7 +1321,7 @@ namespace DimodeChurch.Tests
                     ((Button)Field(dialog, "openSaveButton")).PerformClick();
                 };
                 timer.Start();
-                Call(form, "btnPictureSave_Click", Field(form, button), EventArgs.Empty);
+                Call(form, "btnPictureSave_Click", Field(form, "btnPictureSave"), EventArgs.Empty);
             }
         }
         [Fact]
@@ -1341,19 +1341,19 @@ namespace DimodeChurch.Tests
                 Current(main, "92240", "92240", "단체가");
                 Call(form, "가족사진단체_Load", form, EventArgs.Empty);
                 PictureBox picture = (PictureBox)Field(form, "picFamily");
-                ChooseFile(form, "btnPictureSave", first);
+                ChooseFile(form, first);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM FIMAGE WHERE HID = @ID AND NAME = N'단체가' AND EXTENTION = 'png' AND FIMAGE IS NOT NULL", 92240));
                 Assert.Equal(new System.Drawing.Size(5, 6), picture.Image.Size);
                 Assert.Empty(form.Messages);
 
                 // a photo is there: the user is asked first, and a cancel keeps the old one
                 form.Answer = DialogResult.Cancel;
-                ChooseFile(form, "btnPictureSave", second);
+                ChooseFile(form, second);
                 Assert.Equal(new[] { "원래 사진이 있습니다. 덮어 씌우시겠습니까?" }, form.Messages.ToArray());
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM FIMAGE WHERE HID = @ID AND EXTENTION = 'png'", 92240));
 
                 form.Answer = DialogResult.OK;
-                ChooseFile(form, "btnPictureSave", second);
+                ChooseFile(form, second);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM FIMAGE WHERE HID = @ID AND EXTENTION = 'bmp'", 92240));
                 Assert.Equal(new System.Drawing.Size(7, 8), picture.Image.Size);
                 // the replaced photo is kept as a file
