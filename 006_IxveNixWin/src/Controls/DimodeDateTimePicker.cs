@@ -26,6 +26,9 @@ namespace IxveNix.Win.Controls
         public DimodeDateTimePicker()
         {
             this.InitializeComponent();
+            // Mono's drop-down calendar (a MonthCalendar it keeps in month_calendar) gets its days drawn.
+            System.Reflection.FieldInfo calendar = typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (calendar != null) DimodeMonthCalendar.DrawDays((MonthCalendar)calendar.GetValue(this));
         }
 
         protected override void OnClick(EventArgs e)

@@ -51,8 +51,22 @@ namespace IxveNix.Win.Controls
         public DimodeMonthCalendar()
         {
             InitializeComponent();
+            DrawDays(this);
         }
         #endregion
+
+        /// <summary>
+        /// Mono draws a calendar's day names and days in cells as high as Font.Height with a
+        /// LineLimit format, and its text line is a pixel higher (13 and 14 for the 8.25pt
+        /// default font), so no day is drawn. Without LineLimit they are drawn as on Windows.
+        /// Windows has no such format: there this does nothing.
+        /// </summary>
+        internal static void DrawDays(MonthCalendar calendar)
+        {
+            System.Reflection.FieldInfo field = typeof(MonthCalendar).GetField("centered_format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            System.Drawing.StringFormat format = field == null ? null : field.GetValue(calendar) as System.Drawing.StringFormat;
+            if (format != null) format.FormatFlags &= ~System.Drawing.StringFormatFlags.LineLimit;
+        }
 
         #region dispose
         protected override void Dispose(bool disposing)

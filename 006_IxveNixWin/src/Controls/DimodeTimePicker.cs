@@ -18,7 +18,7 @@ namespace IxveNix.Win.Controls
         string _lastValue = string.Empty;
         bool _isLock = false;
 
-        /// <summary>Raised when timeDateValue changes, by typing, the calendar or code.</summary>
+        /// <summary>Raised when the box comes to hold another whole date or is emptied, by typing, the calendar or code.</summary>
         public event EventHandler userEventHandler_DateChanged;
 
         public DimodeTimePicker()
@@ -82,6 +82,10 @@ namespace IxveNix.Win.Controls
         {
             string now = timeDateValue;
             if (now == _lastValue) return;
+            // A date being typed ("1980", "1980-03") is not reported: the handlers hear of a whole
+            // date (8 digits or yyyy-MM-dd) or of an emptied box.
+            string text = _box.Text.Trim();
+            if (text.Length > 0 && (now.Length != 10 || (text.Length != 8 && text.Length < 10))) return;
             _lastValue = now;
             if (userEventHandler_DateChanged != null) userEventHandler_DateChanged(this, EventArgs.Empty);
         }

@@ -350,6 +350,7 @@ namespace IxveNix.Win.Controls
                 public CustomCalendar()
                 {
                     this.MaxSelectionCount = 1;
+                    DimodeMonthCalendar.DrawDays(this);
                 }
 
                 protected override void OnClick(EventArgs e)

@@ -22,6 +22,7 @@ namespace IxveNix.Win.Controls
         public DimodeWeekPicker()
         {
             SubMonth.MaxSelectionCount = 7;
+            DimodeMonthCalendar.DrawDays(SubMonth);
             SubMonth.Location = new Point(0, 0);
             SubMonth.DateChanged += SubMonth_DateChanged;
             Controls.Add(SubMonth);

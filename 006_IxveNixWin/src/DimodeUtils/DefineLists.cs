@@ -51,10 +51,11 @@ namespace IxveNix.Win.DimodeUtils
             FillYearItems(List.Items, 20, 1);
         }
 
-        /// <summary>월 "01" ~ "12".</summary>
+        /// <summary>월 "01" ~ "12", 서버의 이번 달을 고른다.</summary>
         public static void FillMonths(ref DimodeComboBox Combo)
         {
             FillNumbers(Combo.Items, 1, 12);
+            Combo.SelectedIndex = DimodeDate.GetServerDateTime().Month - 1;
         }
 
         public static void FillMonths(ref ToolStripComboBox Combo)

@@ -178,15 +178,21 @@ namespace IxveNix.Win.DimodeUtils
         }
 
         /// <summary>
-        /// 회계년도 year 의 month 번째 달(1 = 마감월 다음 달)의 첫날과 마지막 날을 두 달력에 넣는다.
+        /// 회계년도 year 의 기간 month 의 첫날과 마지막 날을 두 달력에 넣는다. month 는 FillBungi 목록의
+        /// 순번: 1 ~ 12 는 그 번째 달(1 = 마감월 다음 달), 13 ~ 16 은 1/4 ~ 4/4분기, 17 전반부, 18 후반부, 19 전체.
         /// </summary>
         public static void MakeDayFromTo8(string year, int month, string closeMonth, string gubun, ref DimodeDateTimePicker start, ref DimodeDateTimePicker end)
         {
             int close = Convert.ToInt32(closeMonth.Replace("월", "").Trim());
             int startYear = Convert.ToInt32(year) - ((gubun.Equals("PRE") || close == 12) ? 0 : 1);
-            DateTime first = new DateTime(startYear, close % 12 + 1, 1).AddMonths(month - 1);
+            int from = month, count = 1;
+            if (month >= 13 && month <= 16) { from = (month - 13) * 3 + 1; count = 3; }
+            else if (month == 17) { from = 1; count = 6; }
+            else if (month == 18) { from = 7; count = 6; }
+            else if (month == 19) { from = 1; count = 12; }
+            DateTime first = new DateTime(startYear, close % 12 + 1, 1).AddMonths(from - 1);
             start.Value = first.ToString(YMD);
-            end.Value = first.AddMonths(1).AddDays(-1).ToString(YMD);
+            end.Value = first.AddMonths(count).AddDays(-1).ToString(YMD);
         }
         #endregion
 

@@ -31,7 +31,7 @@ namespace DimodeChurch.Forms.출결
             try
             {
                 DF.FillYears(ref this.cboYear);
-                ((ComboBox)this.cboYear).SelectedItem = DateTime.Now.Year.ToString();
+                this.cboYear.SelectedItem = DateTime.Now.Year.ToString();
 
                 //단위 구분
                 DF.FillGroup1Type2(ref this.cboRange, this._mdiformYear, STC.StDf.TRANGECODEFROM, STC.StDf.TRANGECODETO, "", "", "", "", 1);
