@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using Glass;
 
@@ -199,6 +200,22 @@ namespace IxveNix.Win.Controls
         {
             get { return _msgType; }
             set { _msgType = value; }
+        }
+
+        bool _painting = false;
+
+        /// <summary>A transparent ForeColor is drawn opaque while painting, as in DimodeFlatButton.</summary>
+        public override Color ForeColor
+        {
+            get { Color c = base.ForeColor; return _painting && c.A == 0 ? Color.FromArgb(255, c) : c; }
+            set { base.ForeColor = value; }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            _painting = true;
+            try { base.OnPaint(e); }
+            finally { _painting = false; }
         }
     }
 }

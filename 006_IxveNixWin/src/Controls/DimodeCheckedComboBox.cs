@@ -109,6 +109,9 @@ namespace IxveNix.Win.Controls
             int rows = Math.Max(1, Math.Min(_list.Items.Count, MaxDropDownItems));
             _list.Size = new Size(Math.Max(Width, 60), rows * rowHeight + 4);
             _popup.Items[0].Size = _list.Size;
+            // Mono centres the resized list in the host's former (larger) bounds and, the host being
+            // hidden, does not place it again; the list would open off the popup, out of sight and reach.
+            _list.Location = Point.Empty;
 
             _popupOpen = true;
             if (_upListPosition)

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace IxveNix.Win.Controls
@@ -356,6 +357,26 @@ namespace IxveNix.Win.Controls
         {
             this.FlatStyle = FlatStyle.Flat;
             this.UseVisualStyleBackColor = false;
+        }
+
+        bool _painting = false;
+
+        /// <summary>
+        /// While the button paints, a transparent ForeColor (the designers set Color.Transparent on the blue
+        /// buttons) is drawn opaque: Windows draws the caption in the colour's RGB part (white), Mono
+        /// would draw it invisible. Read outside painting, ForeColor is what was set.
+        /// </summary>
+        public override Color ForeColor
+        {
+            get { Color c = base.ForeColor; return _painting && c.A == 0 ? Color.FromArgb(255, c) : c; }
+            set { base.ForeColor = value; }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            _painting = true;
+            try { base.OnPaint(e); }
+            finally { _painting = false; }
         }
     }
 }

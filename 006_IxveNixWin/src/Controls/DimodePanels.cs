@@ -13,8 +13,20 @@ namespace IxveNix.Win.Controls
     /// <summary>Status strip of the project's screens.</summary>
     public class DimodeStatusStrip : StatusStrip { }
 
-    /// <summary>Tool strip of the project's screens.</summary>
-    public class DimodeToolStrip : ToolStrip { }
+    /// <summary>
+    /// Tool strip of the project's screens. A text box on it keeps the width it has when added (the
+    /// ToolStripTextBox default, 100 px): Windows lays a ToolStripTextBox out at its set width, Mono at
+    /// the width of its text, 0 px while empty.
+    /// </summary>
+    public class DimodeToolStrip : ToolStrip
+    {
+        protected override void OnItemAdded(ToolStripItemEventArgs e)
+        {
+            base.OnItemAdded(e);
+            ToolStripTextBox box = e.Item as ToolStripTextBox;
+            if (box != null) box.TextBox.MinimumSize = box.TextBox.MaximumSize = new Size(box.Width, 0);
+        }
+    }
 
     /// <summary>Tree view of the project's screens.</summary>
     public class DimodeTreeView : TreeView { }

@@ -5,8 +5,8 @@ namespace IxveNix.Win.Controls
 {
     /// <summary>
     /// Text box of the project's screens. TextBoxType names what the box holds; the number
-    /// kinds take only digits from the keyboard (pasting and code are not filtered). With
-    /// _noEnter set, the Enter key is swallowed.
+    /// kinds take only digits from the keyboard (pasting and code are not filtered), the password
+    /// kinds hide their text. With _noEnter set, the Enter key is swallowed.
     /// </summary>
     public class DimodeTextBox : TextBox
     {
@@ -154,7 +154,29 @@ namespace IxveNix.Win.Controls
         public TxtBoxType TextBoxType
         {
             get { return _txtBoxType; }
-            set { _txtBoxType = value; }
+            set
+            {
+                _txtBoxType = value;
+                // The password kinds hide what is typed.
+                if (IsPasswordType) UseSystemPasswordChar = true;
+            }
+        }
+
+        bool IsPasswordType
+        {
+            get
+            {
+                switch (_txtBoxType)
+                {
+                    case TxtBoxType.Password:
+                    case TxtBoxType.PassWord:
+                    case TxtBoxType.PasswardVal:
+                    case TxtBoxType.비밀번호:
+                        return true;
+                    default:
+                        return false;
+                }
+            }
         }
 
         bool IsNumberType
