@@ -241,3 +241,35 @@ CREATE TABLE [PROOFSET_YTH] (
     [MOBILE_YOUTH_MESSAGE] NVARCHAR(5) NULL
 )
 GO
+-- 교인정리팝업설정: the members (by number and name, or an age span and a birthday span) the program points out.
+IF OBJECT_ID('DISPLAY_PERSON_POPUP') IS NULL
+CREATE TABLE [DISPLAY_PERSON_POPUP] (
+    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] NVARCHAR(20) NULL,
+    [NAME] NVARCHAR(100) NULL,
+    [age1] NVARCHAR(10) NULL,
+    [age2] NVARCHAR(10) NULL,
+    [FROMDAY] NVARCHAR(20) NULL,
+    [TODAY] NVARCHAR(20) NULL,
+    [inserttime] DATETIME NULL DEFAULT GETDATE()
+)
+GO
+-- 기부금기간설정: the span of each year's donation receipts, CUSE '*' when in use.
+IF OBJECT_ID('GIBUGUM_DATE') IS NULL
+CREATE TABLE [GIBUGUM_DATE] (
+    [IDX] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [CYEAR] NVARCHAR(4) NULL,
+    [DATES] NVARCHAR(20) NULL,
+    [DATEE] NVARCHAR(20) NULL,
+    [CUSE] NVARCHAR(5) NULL
+)
+GO
+-- 일괄코드적용: a completion record without an end day takes the end day of its course (EDUCATION, by the three names).
+CREATE PROCEDURE [dbo].[usp_ededay_update]
+AS
+BEGIN
+    UPDATE E SET EDEDAY = C.EDEDAY
+    FROM E INNER JOIN EDUCATION C ON C.NAME = E.EDNAME AND ISNULL(C.NAME1, '') = ISNULL(E.EDNAME1, '') AND ISNULL(C.NAME2, '') = ISNULL(E.EDNAME2, '')
+    WHERE ISNULL(E.EDEDAY, '') = '' AND ISNULL(C.EDEDAY, '') <> ''
+END
+GO

@@ -73,10 +73,11 @@ CREATE TABLE [GROUP1] (
     [ORD] INT NULL
 )
 GO
--- 교육과정 정의 (교육과정설정): three levels NAME / NAME1 / NAME2 with their code.
+-- 교육과정 정의 (교육과정설정): three levels NAME / NAME1 / NAME2 with their code; 항존직후보교육과정 keys each
+-- course on ID.
 IF OBJECT_ID('EDUCATION') IS NULL
 CREATE TABLE [EDUCATION] (
-    [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [EDUCODE] NVARCHAR(50) NULL,
     [NAME] NVARCHAR(100) NULL,
     [NAME1] NVARCHAR(100) NULL,
@@ -648,4 +649,48 @@ CREATE TABLE [PCV] (
     [RANGE1] NVARCHAR(100) NULL,
     [RANGE2] NVARCHAR(100) NULL
 )
+GO
+-- EDP_EDS: the register of discipleship classes (양육) a member took, one row a class: EIO the kind, the class and
+-- teacher, its days, the totals and A1..A19 the attendance of each session. The card's history tabs and
+-- 양육내용엑셀출력 (joined with P on ID) read it.
+IF OBJECT_ID('EDP_EDS') IS NULL
+CREATE TABLE [EDP_EDS] (
+    [EID] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [ID] INT NULL,
+    [EIO] NVARCHAR(50) NULL,
+    [EDNAME] NVARCHAR(100) NULL,
+    [EDTEACHER] NVARCHAR(50) NULL,
+    [EDETC] NVARCHAR(200) NULL,
+    [OPENDAY] NVARCHAR(20) NULL,
+    [ENDDAY] NVARCHAR(20) NULL,
+    [ATOTAL] NVARCHAR(20) NULL,
+    [EDREPORT] NVARCHAR(50) NULL,
+    [EDTEST] NVARCHAR(50) NULL,
+    [EDLAST] NVARCHAR(50) NULL,
+    [A1] NVARCHAR(10) NULL, [A2] NVARCHAR(10) NULL, [A3] NVARCHAR(10) NULL, [A4] NVARCHAR(10) NULL, [A5] NVARCHAR(10) NULL,
+    [A6] NVARCHAR(10) NULL, [A7] NVARCHAR(10) NULL, [A8] NVARCHAR(10) NULL, [A9] NVARCHAR(10) NULL, [A10] NVARCHAR(10) NULL,
+    [A11] NVARCHAR(10) NULL, [A12] NVARCHAR(10) NULL, [A13] NVARCHAR(10) NULL, [A14] NVARCHAR(10) NULL, [A15] NVARCHAR(10) NULL,
+    [A16] NVARCHAR(10) NULL, [A17] NVARCHAR(10) NULL, [A18] NVARCHAR(10) NULL, [A19] NVARCHAR(10) NULL
+)
+GO
+-- 양육내용엑셀출력's service column: the member's groups (G) of the years @YEAR1..@YEAR2, 'year group>subgroup role',
+-- joined with ','.
+CREATE FUNCTION [dbo].[ftnGetGNewByid] (@ID INT, @YEAR1 NVARCHAR(4), @YEAR2 NVARCHAR(4))
+RETURNS NVARCHAR(4000)
+AS
+BEGIN
+    DECLARE @LIST NVARCHAR(4000)
+    DECLARE @U INT
+    SET @LIST = ''
+    SELECT @U = MIN(U) FROM G WHERE ID = @ID AND [YEAR] BETWEEN @YEAR1 AND @YEAR2
+    WHILE @U IS NOT NULL
+    BEGIN
+        SELECT @LIST = @LIST + CASE WHEN @LIST = '' THEN '' ELSE ',' END + CAST([YEAR] AS NVARCHAR(4)) + ' ' + ISNULL(CGNAME1, '')
+            + CASE WHEN ISNULL(CGNAME2, '') <> '' THEN '>' + CGNAME2 ELSE '' END
+            + CASE WHEN ISNULL(SRVNAME, '') <> '' THEN ' ' + SRVNAME ELSE '' END
+        FROM G WHERE U = @U
+        SELECT @U = MIN(U) FROM G WHERE ID = @ID AND [YEAR] BETWEEN @YEAR1 AND @YEAR2 AND U > @U
+    END
+    RETURN @LIST
+END
 GO

@@ -964,3 +964,52 @@ BEGIN
     RETURN @R
 END
 GO
+-- The card's history tab 관계: each member of the household (HID) of member ID.
+CREATE VIEW [HISTORY_RELATION_VIEW] AS
+SELECT A.ID, B.NAME, B.AGE, B.RELATIVE, B.STATE, B.GRADE, B.CVNAME, B.BIRTH
+FROM P A INNER JOIN P B ON B.HID = A.HID
+GO
+-- 가족 목록 with the family-list option (DEFNAME.FAMILYOPT, 가족전체적용): 1 the names only, 2 each name with its
+-- office, 3 and 6 with its relation, 4 with relation and office, 5 with age; the ...NNbyid forms leave out the member @ID himself.
+CREATE FUNCTION [dbo].[ftnGetFamilyListOpt] (@HID INT, @ID INT, @OPT INT)
+RETURNS NVARCHAR(4000)
+AS
+BEGIN
+    DECLARE @LIST NVARCHAR(4000)
+    DECLARE @N INT
+    SET @LIST = ''
+    SELECT @N = MIN(ID) FROM P WHERE HID = @HID AND ID <> @ID
+    WHILE @N IS NOT NULL
+    BEGIN
+        SELECT @LIST = @LIST + CASE WHEN @LIST = '' THEN '' ELSE ',' END + ISNULL(NAME, '')
+            + CASE @OPT WHEN 4 THEN '(' + ISNULL(RELATIVE, '') + '/' + ISNULL(CVNAME, '') + ')'
+                        WHEN 5 THEN '(' + ISNULL(CAST(AGE AS NVARCHAR(10)), '') + ')'
+                        WHEN 1 THEN ''
+                        WHEN 2 THEN '(' + ISNULL(CVNAME, '') + ')'
+                        ELSE '(' + ISNULL(RELATIVE, '') + ')' END
+        FROM P WHERE ID = @N
+        SELECT @N = MIN(ID) FROM P WHERE HID = @HID AND ID <> @ID AND ID > @N
+    END
+    RETURN @LIST
+END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList3byid] (@HID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, -1, 3) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList4byid] (@HID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, -1, 4) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList5byid] (@HID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, -1, 5) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList6byid] (@HID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, -1, 6) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList11byid] (@HID INT, @ID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, @ID, 1) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList22byid] (@HID INT, @ID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, @ID, 2) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList33byid] (@HID INT, @ID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, @ID, 3) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList44byid] (@HID INT, @ID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, @ID, 4) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList55byid] (@HID INT, @ID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, @ID, 5) END
+GO
+CREATE FUNCTION [dbo].[ftnGetFamilyList66byid] (@HID INT, @ID INT) RETURNS NVARCHAR(4000) AS BEGIN RETURN dbo.ftnGetFamilyListOpt(@HID, @ID, 6) END
+GO
