@@ -132,6 +132,8 @@ namespace SqlServerStandIn
                 END IF;
                 RETURN NULL;
               END",
+            // master.dbo.fn_varbintohexstr: a binary value as '0x' and its hex digits (the SMS screens' links)
+            "CREATE OR REPLACE FUNCTION mssql.fn_varbintohexstr(b LONGBLOB) RETURNS LONGTEXT DETERMINISTIC RETURN CONCAT('0x', LOWER(HEX(b)))",
             @"CREATE OR REPLACE FUNCTION mssql.db_id(n VARCHAR(200)) RETURNS BIGINT READS SQL DATA
               RETURN (SELECT CRC32(SCHEMA_NAME) FROM information_schema.SCHEMATA WHERE SCHEMA_NAME = n)",
             @"CREATE TABLE IF NOT EXISTS mssql.proc_params (db VARCHAR(64), proc VARCHAR(64), pos INT, name VARCHAR(128), is_output TINYINT, default_sql TEXT,
