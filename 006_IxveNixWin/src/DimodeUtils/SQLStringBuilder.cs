@@ -118,7 +118,7 @@ namespace IxveNix.Win.DimodeUtils
                         {
                             str = str + " " + (string)obj + " ";
                         }
-                        else if (((string)obj).ToString().Contains("ISNULL"))
+                        else if (((string)obj).ToString().Contains("ISNULL") || ((string)obj).ToUpper().Contains("ROW_NUMBER"))
                         {
                             str = str + " " + (string)obj + " ";
                         }
