@@ -128,6 +128,10 @@ namespace SqlServerStandIn
                 {
                     r.Add(W("mssql")); continue;
                 }
+                if (x.IsName && x.Text.Equals("master", StringComparison.OrdinalIgnoreCase) && i + 2 < t.Count && t[i + 1].IsOp("."))
+                {
+                    r.Add(W("mssql")); continue;                                   // master.dbo.fn_... -> mssql.fn_...
+                }
                 if (x.Is("sysobjects") && (r.Count == 0 || !r[^1].IsOp("."))) { r.Add(W("mssql")); r.Add(O(".")); r.Add(W("sysobjects")); continue; }
                 // table hints
                 if (x.Is("WITH") && i + 2 < t.Count && t[i + 1].IsOp("(") && t[i + 2].IsAny("NOLOCK", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "XLOCK", "PAGLOCK", "READUNCOMMITTED", "READCOMMITTED", "INDEX", "NOWAIT", "SERIALIZABLE", "REPEATABLEREAD"))

@@ -268,6 +268,7 @@ namespace DimodeChurch.Tests
                 Assert.Equal(new[] { "가목장 010-5251-0001", "나목장 010-5252-0002" },
                     cells.Select("SECTION1 = '목장교구'", "SECTION3").Select(r => r["SECTION3"] + " " + r["HH"]));
             }
+            Exec("DELETE FROM GROUP1 WHERE ID IN (195250001, 195250002)");   // the tree search reads the year's groups with their parents
         }
 
         [Fact]
