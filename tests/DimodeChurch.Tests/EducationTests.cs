@@ -340,13 +340,13 @@ namespace DimodeChurch.Tests
         [Fact]
         public void TwoVisitsAreRegisteredAndFoundBySearchButOneWithoutADayIsRefused()
         {
-            Exec("DELETE FROM WD WHERE USERID = 'edu97visit'; INSERT INTO WD (USERID, USERNAME, USERPID, IS_DAYPLAN) VALUES ('edu97visit', N'심방목사', 97030, '*')");
+            Exec("DELETE FROM WD WHERE USERID = 'edu97visit'; INSERT INTO WD (USERID, USERNAME, USERPID, IS_DAYPLAN) VALUES ('edu97visit', N'심방목사', 97030, '1')");
             Exec("DELETE FROM P WHERE ID = 97031; INSERT INTO P (ID, NAME, STATE) VALUES (97031, N'심방가', N'교인')");
             Exec("DELETE FROM V WHERE ID = 97031");
             using (Visit form = new Visit())
             {
                 form.Show();
-                Messages.Clear(); // Load names the user's own pastor row; the seeded admin has none
+                Messages.Clear();
                 DimodeComboBox pastors = Ctl<DimodeComboBox>(form, "comboP1");
                 pastors.SelectedIndex = pastors.FindStringExact("심방목사");
                 Ctl<DimodeTextBox>(form, "txtID").Text = "97031";

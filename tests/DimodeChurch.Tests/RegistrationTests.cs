@@ -1143,7 +1143,10 @@ namespace DimodeChurch.Tests
             {
                 Current(main, "92180", "92180", "심방가");
                 Call(form, "심방검색_Load", form, EventArgs.Empty);
-                form.Messages.Clear(); // the admin who logged in is no member, so no visitor is set
+                form.Messages.Clear();
+                // the visitor starts as the user's own pastor (the seeded admin's); with it emptied, saving is refused
+                ((DimodeTextBox)Field(form, "txtP1")).Text = "";
+                ((DimodeTextBox)Field(form, "txtP1ID")).Text = "";
                 DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
                 Call(form, "btnVisitNew_Click", button, EventArgs.Empty);
                 Assert.Equal(new[] { "필수 입력 요소를 입력하세요 : 심방자 , 심방자 ID, 이름, 이름ID, 내역" }, form.Messages.ToArray());

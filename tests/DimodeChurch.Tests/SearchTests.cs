@@ -263,7 +263,7 @@ namespace DimodeChurch.Tests
                 List<string> cells = new List<string>();
                 for (int r = 1; r <= 3; r++)
                     for (int c = 1; c <= 12; c++) cells.Add(Convert.ToString(((Microsoft.Office.Interop.Excel.Range)ws.Cells[r, c]).Value2));
-                Assert.Contains("NAME", cells);
+                Assert.Contains("이름", cells); // the default style's title of NAME
                 Assert.Contains("엑셀가", cells);
                 Assert.Contains("엑셀가나", cells);
             }

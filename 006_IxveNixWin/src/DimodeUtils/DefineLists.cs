@@ -691,22 +691,22 @@ namespace IxveNix.Win.DimodeUtils
         #endregion
 
         #region 사용자, 메뉴그룹, 검색정의, 보기형식
-        /// <summary>교역자(WD.IS_PASTOR '*'): 키 USERPID, 이름 USERNAME, 맨 앞에 빈 항목.</summary>
+        /// <summary>교역자(WD.IS_PASTOR 1 또는 2, 사용자관리가 쓰는 값): 키 USERPID, 이름 USERNAME, 맨 앞에 빈 항목.</summary>
         public static void FillEssentialUser(ref DimodeComboBox Combo)
         {
-            FillPairs(Combo.Items, Users(" AND IS_PASTOR = '*' "), true);
+            FillPairs(Combo.Items, Users(" AND IS_PASTOR IN ('1', '2') "), true);
         }
 
-        /// <summary>업무일지를 쓰는 사용자(WD.IS_DAYPLAN '*'), 맨 앞에 빈 항목.</summary>
+        /// <summary>업무일지를 쓰는 사용자(WD.IS_DAYPLAN 1, 사용자관리가 쓰는 값), 맨 앞에 빈 항목.</summary>
         public static void FillEssentialUserWork(ref DimodeComboBox Combo)
         {
-            FillPairs(Combo.Items, Users(" AND IS_DAYPLAN = '*' "), true);
+            FillPairs(Combo.Items, Users(" AND IS_DAYPLAN = '1' "), true);
         }
 
         /// <summary>업무일지 사용자 가운데 화면이 준 조건(" and ..." 로 시작하는 WD 조건)에 맞는 사용자.</summary>
         public static void FillEssentialUserWorkRangeLimit(ref DimodeComboBox Combo, string andCondition)
         {
-            FillPairs(Combo.Items, Users(" AND IS_DAYPLAN = '*' " + andCondition), true);
+            FillPairs(Combo.Items, Users(" AND IS_DAYPLAN = '1' " + andCondition), true);
         }
 
         /// <summary>메뉴그룹(MENUGROUPINFO): 키 GROUPNO, 이름 GROUPNAME.</summary>
