@@ -38,7 +38,9 @@ UPDATE DEFNAME SET VOIP = 'S'
 GO
 -- The senior pastor (CHDEF.MAINP) as a member, and the admin user as that member, linked the way 사용자관리 links a user
 -- (USERNAME the member's name, USERPID its ID, IS_DAYPLAN 1): the visit screens and the daily report (일일사역보고서) write for
--- the user's pastor, named in their pastor lists (WD.USERNAME) as the member is (P.NAME)
+-- the user's pastor, named in their pastor lists (WD.USERNAME) as the member is (P.NAME). Its ID is NEXTPID's first, as a
+-- member registered through the program gets its ID
+INSERT INTO NEXTPID (NAME) VALUES ('0000')
 INSERT INTO P (ID, HID, NAME, CORE, SEX, STATE, RELATIVE) VALUES (1, 1, N'김은혜', N'김은혜', N'여', N'교인', N'세대주')
 UPDATE WD SET USERNAME = N'김은혜', USERPID = 1, IS_DAYPLAN = '1' WHERE USERID = 'admin'
 GO

@@ -478,7 +478,7 @@ namespace DimodeChurch.Tests
             }
             finally
             {
-                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL", CommandType.Text, "");
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'S'", CommandType.Text, "");
                 IxveNix.Win.Constants.Login.IS_TEL = isTel;
             }
         }
@@ -520,7 +520,7 @@ namespace DimodeChurch.Tests
             }
             finally
             {
-                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL; UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, "");
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'S'; UPDATE WD SET V_S_ENV1 = NULL, V_S_ENV2 = NULL, V_S_ENV3 = NULL", CommandType.Text, "");
                 IxveNix.Win.Constants.Login.IS_TEL = isTel;
             }
         }
@@ -563,7 +563,7 @@ namespace DimodeChurch.Tests
             }
             finally
             {
-                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL", CommandType.Text, "");
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'S'", CommandType.Text, "");
                 IxveNix.Win.Constants.Login.IS_TEL = isTel;
             }
         }
@@ -1077,7 +1077,7 @@ namespace DimodeChurch.Tests
             }
             finally
             {
-                DataAccess.Execute("UPDATE DEFNAME SET VOIP = NULL", CommandType.Text, "");
+                DataAccess.Execute("UPDATE DEFNAME SET VOIP = 'S'", CommandType.Text, "");
                 IxveNix.Win.Constants.Login.IS_TEL = isTel;
             }
         }

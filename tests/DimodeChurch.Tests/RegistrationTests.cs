@@ -996,7 +996,7 @@ namespace DimodeChurch.Tests
                     Call(form, "btnNew_Click", button, EventArgs.Empty);
                 }
                 Assert.Equal(2, ((DataGridView)Field(form, "DvHistoryPray")).Rows.Count);
-                Assert.Equal(1, Count("SELECT COUNT(*) FROM CELLPRAY WHERE ID = @ID AND PrayingTitle = N'수술 회복' AND PrayPart = N'건강' AND Pastor = N'관리자' AND DELETE_FLAG = 'S'", 92120));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM CELLPRAY WHERE ID = @ID AND PrayingTitle = N'수술 회복' AND PrayPart = N'건강' AND Pastor = N'김은혜' AND DELETE_FLAG = 'S'", 92120));
             }
         }
         [Fact]
@@ -1385,7 +1385,7 @@ namespace DimodeChurch.Tests
                 Pick(form, "cboState", "이명");
                 Call(form, "btnModify_Click", button, EventArgs.Empty);
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS WHERE 변동성도번호 = @ID AND HUSAINT = N'이명'", 92196));
-                Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS_MODIFY WHERE 변동성도번호 = @ID AND HUSAINT = N'새가족' AND MODIFY_NAME = N'관리자'", 92196));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM P_STATE_HIS_MODIFY WHERE 변동성도번호 = @ID AND HUSAINT = N'새가족' AND MODIFY_NAME = N'김은혜'", 92196));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND STATE = N'이명'", 92196));
             }
         }

@@ -251,7 +251,6 @@ namespace DimodeChurch.Tests
             using (GroupMenu menu = new GroupMenu())
             {
                 menu.Show(main);
-                List<Type> opened = new List<Type>();
                 foreach (var step in new[] { new { B = "btnSetup1", T = typeof(출결그룹관리) }, new { B = "btnSetup2", T = typeof(출결그룹관리대상자입력) },
                     new { B = "btnSetup3", T = typeof(출결그룹권한설정) }, new { B = "btnSetup4", T = typeof(출결그룹체크) }, new { B = "btnSetup5", T = typeof(출결그룹통계) } })
                 {
