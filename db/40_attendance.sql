@@ -1027,14 +1027,15 @@ BEGIN
 END
 GO
 -- 출석현황입력: the groups whose Sunday attendance is counted by hand (ATTSTATMENU, as 주일출석정의 defines them: up to three levels,
--- leaves HASCHILD 0) and each leaf's count of a Sunday (ATTSTATDATA: ATTDATE 'yyyy-MM-dd', GID = the group's U, its names, CONT a note).
+-- leaves HASCHILD 0) and each leaf's count of a Sunday (ATTSTATDATA: ATTDATE 'yyyy-MM-dd', GID = the group's U, its names, CONT a note;
+-- no U of its own: 출석현황입력 reads a group's count with GID = U, the group's U).
 IF OBJECT_ID('ATTSTATMENU') IS NULL
 CREATE TABLE [ATTSTATMENU] ([U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY, [SECTION] NVARCHAR(100) NULL, [SECTION1] NVARCHAR(100) NULL,
     [SECTION2] NVARCHAR(100) NULL, [SECTION3] NVARCHAR(100) NULL, [SECTION4] NVARCHAR(100) NULL, [SECTION5] NVARCHAR(100) NULL,
     [DEPTH] INT NULL, [HASCHILD] INT NULL)
 GO
 IF OBJECT_ID('ATTSTATDATA') IS NULL
-CREATE TABLE [ATTSTATDATA] ([U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY, [ATTDATE] NVARCHAR(10) NULL, [GID] NVARCHAR(20) NULL,
+CREATE TABLE [ATTSTATDATA] ([ATTDATE] NVARCHAR(10) NULL, [GID] NVARCHAR(20) NULL,
     [CGNAME1] NVARCHAR(100) NULL, [CGNAME2] NVARCHAR(100) NULL, [CGNAME3] NVARCHAR(100) NULL, [ATTCOUNT] INT NULL, [CONT] NVARCHAR(400) NULL)
 GO
 -- The log of the attendance marks (출결, 금요 출결, 종합출결, 임의출결, 교회학교출결): who marked which week of whom, and how.
