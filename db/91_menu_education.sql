@@ -1,6 +1,7 @@
 -- Menu rows of the education, activity and smaller areas' screens (category = namespace under DimodeChurch.Forms,
 -- form name = class name), for every menu group. A category is added only when missing; programs and the groups'
 -- copies only when missing. 활동입력 keeps PROGRAMID InsertOrganization, the id 연초설정 checks before opening it.
+-- 섬김등록 is no menu item: 섬김그룹관리 opens it with the group and year it registers.
 USE dimodemain_image
 GO
 INSERT INTO MENUCATEGORY (SUBSYSTEMNO, CATEGORYID, CATEGORYNAME, CATEGORYNAMESPACE, [USE], CS, ORDERNUM)
@@ -65,11 +66,6 @@ INSERT INTO MENUPROGRAM (SUBSYSTEMNO, CATEGORYNO, PROGRAMID, PROGRAMNAME, PROGRA
 SELECT 1, C.CATEGORYNO, 'ServiceGroupStat', N'섬김그룹통계', N'섬김그룹통계', N'모달리스', '', '', 7, '*', '*'
 FROM MENUCATEGORY C WHERE C.SUBSYSTEMNO = 1 AND C.CATEGORYNAMESPACE = N'활동'
   AND NOT EXISTS (SELECT 1 FROM MENUPROGRAM P WHERE P.SUBSYSTEMNO = 1 AND P.CATEGORYNO = C.CATEGORYNO AND P.PROGRAMFORMNAME = N'섬김그룹통계')
-GO
-INSERT INTO MENUPROGRAM (SUBSYSTEMNO, CATEGORYNO, PROGRAMID, PROGRAMNAME, PROGRAMFORMNAME, OPENTYPE, STARTUPSHOW, DOCKINGPOSITION, ORDERNUM, [USE], CS)
-SELECT 1, C.CATEGORYNO, 'ServiceRegister', N'섬김등록', N'섬김등록', N'모달리스', '', '', 8, '*', '*'
-FROM MENUCATEGORY C WHERE C.SUBSYSTEMNO = 1 AND C.CATEGORYNAMESPACE = N'활동'
-  AND NOT EXISTS (SELECT 1 FROM MENUPROGRAM P WHERE P.SUBSYSTEMNO = 1 AND P.CATEGORYNO = C.CATEGORYNO AND P.PROGRAMFORMNAME = N'섬김등록')
 GO
 INSERT INTO MENUPROGRAM (SUBSYSTEMNO, CATEGORYNO, PROGRAMID, PROGRAMNAME, PROGRAMFORMNAME, OPENTYPE, STARTUPSHOW, DOCKINGPOSITION, ORDERNUM, [USE], CS)
 SELECT 1, C.CATEGORYNO, 'ServiceInputStat', N'섬김입력통계', N'섬김입력통계', N'모달리스', '', '', 9, '*', '*'

@@ -83,6 +83,13 @@ namespace DimodeChurch.Forms
             {
                 _mdiForm = this.Owner as MDIForm ?? (this.Owner as DimodeBaseSDI_NoGBFill)?._mdiForm;
             }
+            // A screen that declares its own _mdiForm (hiding this one) gets the same main window,
+            // as the card's buttons hand it when they open the screen.
+            for (Type t = GetType(); t != typeof(DimodeBaseSDI_NoGBFill); t = t.BaseType)
+            {
+                System.Reflection.FieldInfo own = t.GetField("_mdiForm", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+                if (own != null && own.FieldType == typeof(MDIForm) && own.GetValue(this) == null) own.SetValue(this, _mdiForm);
+            }
             base.OnLoad(e);
         }
 

@@ -32,6 +32,7 @@ namespace DimodeChurch.Forms.개인신상
 			InitializeComponent();
 
 			GetPermCode();
+			this.Load += 개인활동입력_Load;
 
 			this.listCGName4.Visible = IxveNix.Win.Constants.StDf.UseG5;
 			this.lblLogin1.Visible = false;
@@ -1057,6 +1058,13 @@ namespace DimodeChurch.Forms.개인신상
 
 		public System.Windows.Forms.DialogResult ShowDialog( bool isOnePersonOnly )
 		{
+			return base.ShowDialog();
+		}
+
+		// The setup runs when the form loads, so the window opened from the card's button and from
+		// the menu (both owned by the main window) shows the member selected there.
+		private void 개인활동입력_Load(object sender, EventArgs e)
+		{
 			try
 			{
 				this.Name = "개인 활동 입력";
@@ -1087,7 +1095,6 @@ namespace DimodeChurch.Forms.개인신상
 			{
 
 			}
-			return base.ShowDialog();
 		}
 
 		private void FillTitle()

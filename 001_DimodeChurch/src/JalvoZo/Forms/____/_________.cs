@@ -12,7 +12,7 @@ using IxveNix.Win.DimodeUtils;
 namespace DimodeChurch.Forms.개인신상 {
     public partial class 개인교육이수자입력 : DimodeBaseSDI {
         /// <summary>
-        /// This stays null until SetMdiform runs in ShowDialog. FillTitle, FillId and the close
+        /// This stays null until SetMdiform runs in Load. FillTitle, FillId and the close
         /// handler all depend on it.
         /// </summary>
         MDIForm _mdiForm = null;
@@ -36,6 +36,7 @@ namespace DimodeChurch.Forms.개인신상 {
             GetPermCode();
 
             toolStripStatusLabel1.Text = "";
+            this.Load += 개인교육이수자입력_Load;
         }
 
         #region   리스트박스, 콤보박스 FILL
@@ -655,7 +656,7 @@ namespace DimodeChurch.Forms.개인신상 {
         ///   </summary>
         private void FillId() {
             // This copies the name and ID of the MDI form's current row, the same values
-            // ShowDialog sets just before calling it.
+            // Load sets just before calling it.
             try {
                 txtName.Text = _mdiForm.CurrentCellsNew["NAME"].Value.ToString();
                 txtID.Text = _mdiForm.CurrentCellsNew["ID"].Value.ToString();
@@ -667,10 +668,18 @@ namespace DimodeChurch.Forms.개인신상 {
         /// ShowDialog
         /// </summary>
         public DialogResult ShowDialog(bool isOnePersonOnly) {
+            return base.ShowDialog();
+        }
+
+        /// <summary>
+        /// The setup runs when the form loads, so the window opened from the card's button and
+        /// from the menu (both owned by the main window) shows the member selected there.
+        /// </summary>
+        private void 개인교육이수자입력_Load(object sender, EventArgs e) {
             // Setup order matters. SetMdiform must run first because the name, ID, title and
             // history load all read from _mdiForm, and the history load needs txtID to be filled.
-            // An error during setup is shown, but the dialog still opens because ShowDialog sits
-            // outside the try block.
+            // An error during setup is shown, but the window still opens because this handler
+            // catches it.
             try {
                 SetMdiform();
                 SetPermcode(); //권한별 버튼사용여부
@@ -705,7 +714,6 @@ namespace DimodeChurch.Forms.개인신상 {
             } catch (Exception err) {
                 DisplayError(this.Name, err.Message, err);
             } finally { }
-            return base.ShowDialog();
         }
 
         ///   <summary>
