@@ -1,0 +1,314 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DimodeChurch.Forms;
+using DimodeChurch.Forms.공통;
+using DimodeChurch.Forms.보기;
+using IxveNix.Win;
+using Xunit;
+
+namespace DimodeChurch.Tests
+{
+    /// <summary>
+    /// The programs of the member menus opened through the main window's own menu path (the same handler a menu click
+    /// runs), with a member selected in 검색결과: each opens on that member, shows or saves what it does from the card,
+    /// and closes without an error.
+    /// </summary>
+    public class MenuOpenedTests
+    {
+        class Login : 로그인
+        {
+            public override void InformationMessage(string msg) { }
+            public override void InformationMessageNew(string msg) { }
+        }
+
+        class Main : MDIForm
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + ex); }
+        }
+
+        static object Call(object target, Type type, string method, params object[] args)
+        {
+            return type.GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+        }
+
+        static object Field(object target, Type type, string name)
+        {
+            return type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
+        }
+
+        /// <summary>The admin logs in and the main window is shown; the boxes the screens open are answered OK and their text kept.</summary>
+        static Main Started(out List<string> boxes)
+        {
+            using (Login login = new Login())
+            {
+                login.Controls.Find("txtID", true)[0].Text = "admin";
+                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
+                Call(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
+            }
+            Main main = new Main();
+            Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+            main.Show();
+            List<string> seen = boxes = new List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
+                    if (open.Modal && open.DialogResult == DialogResult.None) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
+            };
+            t.Start();
+            main.Disposed += (s, e) => t.Dispose();
+            return main;
+        }
+
+        static string AllText(Control c)
+        {
+            string text = c.Text;
+            foreach (Control child in c.Controls) text += " " + AllText(child);
+            return text;
+        }
+
+        static void Sql(string sql)
+        {
+            DataAccess.Execute(sql, new SqlParameter[0], CommandType.Text, "");
+        }
+
+        static string Value(string sql, int id)
+        {
+            DataSet ds = new DataSet();
+            DataAccess.GetDataSet(ref ds, sql, new SqlParameter[] { new SqlParameter("@ID", id) }, CommandType.Text, "");
+            return ds.Tables[0].Rows.Count == 0 ? "" : ds.Tables[0].Rows[0][0].ToString();
+        }
+
+        static void AddMember(int id, string name)
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = @ID; INSERT INTO P (ID, NAME, STATE, HID, RELAORD) VALUES (@ID, @NAME, '교인', @ID, 0)",
+                new SqlParameter[] { new SqlParameter("@ID", id), new SqlParameter("@NAME", name) }, CommandType.Text, "");
+        }
+
+        /// <summary>The toolbar name search selects the member in 검색결과 and on the card.</summary>
+        static void Select(Main main, string name)
+        {
+            ((ToolStripTextBox)Field(main, typeof(MDIForm), "txtNameNew")).Text = name;
+            Call(main, typeof(MDIForm), "이름검색1_Click", main, EventArgs.Empty);
+            Application.DoEvents();
+            Assert.Equal(name, main.CurrentCellsNew["NAME"].Value.ToString());
+        }
+
+        static ToolStripItem MenuItem(Main main, string category, string program)
+        {
+            return main.dimodeMainMenu.Items.OfType<ToolStripMenuItem>().Where(m => m.Name == category)
+                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).FirstOrDefault(i => i.Name == program);
+        }
+
+        /// <summary>Clicks the menu item, as the user picks it from the menu bar, and returns the screen it opened.</summary>
+        static Form Open(Main main, List<string> boxes, string category, string program)
+        {
+            MenuItem(main, category, program).PerformClick();
+            Application.DoEvents();
+            NoErrors(main, boxes);
+            return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == program);
+        }
+
+        static void Close(Main main, List<string> boxes, Form form)
+        {
+            form.Close();
+            Application.DoEvents();
+            NoErrors(main, boxes);
+            Assert.True(form.IsDisposed);
+        }
+
+        static void NoErrors(Main main, List<string> boxes)
+        {
+            List<string> all = main.Messages.Concat(boxes).ToList();
+            Assert.True(all.Count == 0, string.Join("\n", all));
+        }
+
+        static string Text(Form form, string box) { return form.Controls.Find(box, true)[0].Text; }
+
+        [Fact]
+        public void OfferingMoveFromTheMenuMovesTheSelectedMembersOfferingsToTheOtherMember()
+        {
+            AddMember(97101, "헌금이동가");
+            AddMember(97102, "헌금받는나");
+            Sql("DELETE FROM IODETAIL1D WHERE IOPERSID IN (97101, 97102); INSERT INTO IODETAIL1D (IO, IOPERSID, IOPERSHID, IOPERS, MONEY, YEAR) VALUES (1, 97101, 97101, '헌금이동가', 5000, 2024), (1, 97101, 97101, '헌금이동가', 7000, 2024)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "헌금이동가");
+                Form move = Open(main, boxes, "개인신상", "헌금이동");
+                Assert.Equal("97101", Text(move, "txtPID"));
+                Assert.Equal("헌금이동가", Text(move, "txtName"));
+                move.Controls.Find("txtNameTo", true)[0].Text = "헌금받는나";
+                Call(move, move.GetType(), "txtNameTo_Leave", move, EventArgs.Empty);
+                Assert.Equal("97102", Text(move, "txtidTo"));
+                Call(move, move.GetType(), "btnMove_Click", move, EventArgs.Empty);
+                NoErrors(main, boxes);
+                Assert.Equal("2", Value("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID AND IOPERS = '헌금받는나'", 97102));
+                Assert.Equal("0", Value("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID", 97101));
+                Assert.Equal("2", Value("SELECT COUNT(*) FROM COLLECT_BACKUP WHERE IOPERSID = @ID", 97101));
+                Close(main, boxes, move);
+            }
+        }
+
+        /// <summary>The screens that declare their own _mdiForm: from the menu each shows the selected member (its id box)
+        /// and closes without an error, and the docked card still follows the next search.</summary>
+        [Theory]
+        [InlineData("관계", "txtID")]
+        [InlineData("가족단위검색", "txtId")]
+        [InlineData("구제장학내역검색", "txtId")]
+        [InlineData("기도환자", "txtID")]
+        [InlineData("기타", "txtID")]
+        [InlineData("메모", "txtID")]
+        [InlineData("개인교육이수자입력", "txtID")]
+        [InlineData("개인활동입력", "txtID")]
+        public void CardScreenFromTheMenuOpensOnTheSelectedMember(string program, string idBox)
+        {
+            AddMember(97201, "메뉴카드가");
+            AddMember(97202, "메뉴카드나");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "메뉴카드가");
+                Form screen = Open(main, boxes, "개인신상", program);
+                Assert.Equal("97201", Text(screen, idBox));
+                Close(main, boxes, screen);
+                Select(main, "메뉴카드나");
+                NoErrors(main, boxes);
+            }
+        }
+
+        [Fact]
+        public void VisitFromTheMenuSavesAVisitOfTheSelectedMemberByTheLoggedInPastor()
+        {
+            AddMember(97301, "심방받는가");
+            AddMember(97302, "심방목사");
+            string user = Constants.Login.USERPID;
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Constants.Login.USERPID = "97302";
+                    Select(main, "심방받는가");
+                    Form visit = Open(main, boxes, "개인신상", "심방");
+                    Assert.Equal("97301", Text(visit, "txtID"));
+                    Assert.Equal("심방목사", Text(visit, "txtP1"));
+                    Close(main, boxes, visit);
+                }
+            }
+            finally { Constants.Login.USERPID = user; }
+        }
+
+        [Fact]
+        public void MemoFromTheMenuIsSavedForTheSelectedMember()
+        {
+            AddMember(97401, "메모받는가");
+            Sql("DELETE FROM CELLSPECIAL WHERE ID = 97401");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "메모받는가");
+                Form memo = Open(main, boxes, "개인신상", "메모");
+                Assert.Contains("메모받는가", memo.Text);
+                memo.Controls.Find("txtPastor", true)[0].Text = "기록목사";
+                memo.Controls.Find("memoSpecial", true)[0].Text = "메뉴에서 쓴 메모";
+                Call(memo, memo.GetType(), "btnNew_Click", memo.Controls.Find("btnNew", true)[0], EventArgs.Empty);
+                NoErrors(main, boxes);
+                Assert.Equal("메뉴에서 쓴 메모", Value("SELECT Special FROM CELLSPECIAL WHERE ID = @ID", 97401));
+                Close(main, boxes, memo);
+            }
+        }
+
+        [Fact]
+        public void EtcFromTheMenuSavesTheSelectedMembersHomepage()
+        {
+            AddMember(97501, "기타받는가");
+            Sql("DELETE FROM P_ADD WHERE ID = 97501");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "기타받는가");
+                Form etc = Open(main, boxes, "개인신상", "기타");
+                etc.Controls.Find("txtHOMEPAGE", true)[0].Text = "http://menu.example";
+                Call(etc, etc.GetType(), "btnModify_Click", etc.Controls.Find("btnModify", true)[0], EventArgs.Empty);
+                Assert.Contains("자료 저장이 완료되었습니다.", Assert.Single(main.Messages.Concat(boxes).Where(m => !m.Contains("수정하시겠습니까"))));
+                main.Messages.Clear(); boxes.Clear();
+                Assert.Equal("http://menu.example", Value("SELECT HOMEPAGE FROM P_ADD WHERE ID = @ID", 97501));
+                Close(main, boxes, etc);
+            }
+        }
+
+        [Fact]
+        public void EducationInputFromTheMenuListsTheSelectedMembersCourses()
+        {
+            AddMember(97601, "교육받는가");
+            Sql("DELETE FROM E WHERE ID = 97601; INSERT INTO E (ID, NAME, EDNAME, DELETE_FLAG) VALUES (97601, '교육받는가', '메뉴성경공부', 'S')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "교육받는가");
+                Form edu = Open(main, boxes, "개인신상", "개인교육이수자입력");
+                Assert.Contains("교육받는가", edu.Text);
+                DataGridView grid = (DataGridView)edu.Controls.Find("DvHistoryEdu", true)[0];
+                Assert.Equal(new[] { "메뉴성경공부" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["EDNAME"].Value.ToString()).ToArray());
+                Close(main, boxes, edu);
+            }
+        }
+
+        [Fact]
+        public void ActivityInputFromTheMenuListsTheSelectedMembersActivitiesOfTheYear()
+        {
+            AddMember(97701, "활동받는가");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM G WHERE ID = 97701; INSERT INTO G (ID, NAME, YEAR, CGNAME1, SRVNAME, AUTH_FLAG) VALUES (97701, '활동받는가', " + year + ", '메뉴찬양대', '대원', '1')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "활동받는가");
+                Form act = Open(main, boxes, "개인신상", "개인활동입력");
+                Assert.Contains("활동받는가", act.Text);
+                DataGridView grid = (DataGridView)act.Controls.Find("DvHistoryGroup", true)[0];
+                Assert.Equal(new[] { "메뉴찬양대" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CGNAME1"].Value.ToString()).ToArray());
+                Close(main, boxes, act);
+            }
+        }
+
+        [Fact]
+        public void FamilyTreeAndTreeSearchFromTheMenuOpenAndCloseWithoutAnError()
+        {
+            AddMember(97801, "가계도가");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "가계도가");
+                Form tree = Open(main, boxes, "개인신상", "가계도");
+                Assert.Contains("가계도가", AllText(tree));
+                Close(main, boxes, tree);
+                Form search = Open(main, boxes, "보기", "트리보기검색");
+                Close(main, boxes, search);
+            }
+        }
+
+        /// <summary>Programs that work only from their parent are no menu items: 섬김등록 (its group and year come from
+        /// 섬김그룹관리) and the docking cards 개인신상2/3 the main window makes itself.</summary>
+        [Fact]
+        public void ProgramsOfAParentScreenAreNotOnTheMenu()
+        {
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Assert.NotNull(MenuItem(main, "활동", "섬김그룹관리"));
+                Assert.Null(MenuItem(main, "활동", "섬김등록"));
+                Assert.Null(MenuItem(main, "보기", "개인신상2"));
+                Assert.Null(MenuItem(main, "보기", "개인신상3"));
+            }
+        }
+    }
+}
