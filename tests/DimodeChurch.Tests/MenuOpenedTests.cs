@@ -185,7 +185,7 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
-        public void VisitFromTheMenuSavesAVisitOfTheSelectedMemberByTheLoggedInPastor()
+        public void VisitFromTheMenuOpensOnTheSelectedMemberWithTheLoggedInPastorAsVisitor()
         {
             AddMember(97301, "심방받는가");
             AddMember(97302, "심방목사");
