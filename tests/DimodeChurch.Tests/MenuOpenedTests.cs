@@ -60,12 +60,15 @@ namespace DimodeChurch.Tests
             t.Tick += (s, e) =>
             {
                 foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
-                    if (open.Modal && open.DialogResult == DialogResult.None) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
+                    if (open.Modal && open.DialogResult == DialogResult.None && open.Name != KeepOpen) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
             };
             t.Start();
             main.Disposed += (s, e) => t.Dispose();
             return main;
         }
+
+        /// <summary>A modal screen under test that the box answerer leaves open.</summary>
+        static string KeepOpen;
 
         static string AllText(Control c)
         {
@@ -116,9 +119,12 @@ namespace DimodeChurch.Tests
             return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == program);
         }
 
+        /// <summary>Closes the screen with its own 닫기 button, or with the window's close box where it has none.</summary>
         static void Close(Main main, List<string> boxes, Form form)
         {
-            form.Close();
+            MethodInfo close = form.GetType().GetMethod("btnClose_Click", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            if (close != null) close.Invoke(form, new object[] { form, EventArgs.Empty });
+            else form.Close();
             Application.DoEvents();
             NoErrors(main, boxes);
             Assert.True(form.IsDisposed);
@@ -132,28 +138,46 @@ namespace DimodeChurch.Tests
 
         static string Text(Form form, string box) { return form.Controls.Find(box, true)[0].Text; }
 
+        /// <summary>헌금이동 is a dialog (its buttons set the dialog result), opened from the menu as 모달.</summary>
         [Fact]
         public void OfferingMoveFromTheMenuMovesTheSelectedMembersOfferingsToTheOtherMember()
         {
             AddMember(97101, "헌금이동가");
             AddMember(97102, "헌금받는나");
-            Sql("DELETE FROM IODETAIL1D WHERE IOPERSID IN (97101, 97102); INSERT INTO IODETAIL1D (IO, IOPERSID, IOPERSHID, IOPERS, MONEY, YEAR) VALUES (1, 97101, 97101, '헌금이동가', 5000, 2024), (1, 97101, 97101, '헌금이동가', 7000, 2024)");
+            Sql("DELETE FROM COLLECT_BACKUP WHERE IOPERSID IN (97101, 97102); DELETE FROM IODETAIL1D WHERE IOPERSID IN (97101, 97102); INSERT INTO IODETAIL1D (IO, IOPERSID, IOPERSHID, IOPERS, MONEY, YEAR) VALUES (1, 97101, 97101, '헌금이동가', 5000, 2024), (1, 97101, 97101, '헌금이동가', 7000, 2024)");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {
                 Select(main, "헌금이동가");
-                Form move = Open(main, boxes, "개인신상", "헌금이동");
-                Assert.Equal("97101", Text(move, "txtPID"));
-                Assert.Equal("헌금이동가", Text(move, "txtName"));
-                move.Controls.Find("txtNameTo", true)[0].Text = "헌금받는나";
-                Call(move, move.GetType(), "txtNameTo_Leave", move, EventArgs.Empty);
-                Assert.Equal("97102", Text(move, "txtidTo"));
-                Call(move, move.GetType(), "btnMove_Click", move, EventArgs.Empty);
+                KeepOpen = "헌금이동";
+                Form move = null;
+                List<string> seen = new List<string>();
+                Timer t = new Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    move = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Name == "헌금이동" && f.Visible);
+                    if (move == null) return;
+                    t.Stop();
+                    seen.Add(Text(move, "txtPID") + " " + Text(move, "txtName"));
+                    move.Controls.Find("txtNameTo", true)[0].Text = "헌금받는나";
+                    Call(move, move.GetType(), "txtNameTo_Leave", move, EventArgs.Empty);
+                    seen.Add(Text(move, "txtidTo"));
+                    Call(move, move.GetType(), "btnMove_Click", move, EventArgs.Empty);
+                };
+                try
+                {
+                    t.Start();
+                    MenuItem(main, "개인신상", "헌금이동").PerformClick();
+                }
+                finally { t.Dispose(); KeepOpen = null; }
+                Application.DoEvents();
                 NoErrors(main, boxes);
+                Assert.Equal(new[] { "97101 헌금이동가", "97102" }, seen.ToArray());
+                Assert.Equal(DialogResult.OK, move.DialogResult);
+                Assert.False(move.Visible);
                 Assert.Equal("2", Value("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID AND IOPERS = '헌금받는나'", 97102));
                 Assert.Equal("0", Value("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID", 97101));
                 Assert.Equal("2", Value("SELECT COUNT(*) FROM COLLECT_BACKUP WHERE IOPERSID = @ID", 97101));
-                Close(main, boxes, move);
             }
         }
 
