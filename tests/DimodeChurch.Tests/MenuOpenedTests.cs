@@ -181,6 +181,68 @@ namespace DimodeChurch.Tests
             }
         }
 
+        /// <summary>With no member selected the dialog reports the missing member instead of ending the program, and its
+        /// move refuses to run without a source member.</summary>
+        [Fact]
+        public void OfferingMoveWithNoMemberSelectedRefusesToMoveAndCloses()
+        {
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                KeepOpen = "헌금이동";
+                Form move = null;
+                List<string> said = new List<string>();
+                Timer t = new Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    move = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Name == "헌금이동" && f.Visible);
+                    if (move == null) return;
+                    t.Stop();
+                    said.AddRange(boxes);
+                    boxes.Clear();
+                    Call(move, move.GetType(), "btnMove_Click", move, EventArgs.Empty);
+                    said.AddRange(boxes);
+                    boxes.Clear();
+                    Call(move, move.GetType(), "btnCancel_Click", move, EventArgs.Empty);
+                };
+                try
+                {
+                    t.Start();
+                    MenuItem(main, "개인신상", "헌금이동").PerformClick();
+                }
+                finally { t.Dispose(); KeepOpen = null; }
+                Application.DoEvents();
+                Assert.Equal(2, said.Count);
+                Assert.Contains("Object reference", said[0]);
+                Assert.Contains("이동전 교인id가 없습니다. 다시 확인해 주세요.", said[1]);
+                Assert.Equal(DialogResult.Cancel, move.DialogResult);
+                NoErrors(main, boxes);
+            }
+        }
+
+        [Fact]
+        public void RelationFromTheMenuLinksTheSelectedMemberBothWays()
+        {
+            AddMember(97901, "관계메뉴가");
+            AddMember(97902, "관계메뉴나");
+            Sql("DELETE FROM RELATION WHERE ID IN (97901, 97902) OR RID IN (97901, 97902)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Select(main, "관계메뉴가");
+                Form relation = Open(main, boxes, "개인신상", "관계");
+                relation.Controls.Find("txtRNAME", true)[0].Text = "관계메뉴나";
+                Call(relation, relation.GetType(), "txtRNAME_Leave", relation, EventArgs.Empty);
+                relation.Controls.Find("comboRelativeOri", true)[0].Text = "형제";
+                relation.Controls.Find("comboRelativeRev", true)[0].Text = "형제";
+                Call(relation, relation.GetType(), "btnNew_Click", relation.Controls.Find("btnNew", true)[0], EventArgs.Empty);
+                NoErrors(main, boxes);
+                Assert.Equal("97902 형제", Value("SELECT CONCAT(RID, ' ', RELATIVE) FROM RELATION WHERE ID = @ID", 97901));
+                Assert.Equal("97901 형제", Value("SELECT CONCAT(RID, ' ', RELATIVE) FROM RELATION WHERE ID = @ID", 97902));
+                Close(main, boxes, relation);
+            }
+        }
+
         /// <summary>The screens that declare their own _mdiForm: from the menu each shows the selected member (its id box)
         /// and closes without an error, and the docked card still follows the next search.</summary>
         [Theory]

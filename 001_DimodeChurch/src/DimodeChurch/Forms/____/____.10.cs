@@ -206,6 +206,10 @@ namespace DimodeChurch.Forms.개인신상
                 txtName.Text = _mdiForm.CurrentCellsNew["NAME"].Value.ToString();
                 txtPID.Text = _mdiForm.CurrentCellsNew["ID"].Value.ToString();
             }
+            catch (Exception ex)
+            {
+                DisplayError(Name, ex.Message, ex);
+            }
             finally
             {
             }
