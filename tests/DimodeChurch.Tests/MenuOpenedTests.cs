@@ -271,10 +271,11 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
-        public void VisitFromTheMenuOpensOnTheSelectedMemberWithTheLoggedInPastorAsVisitor()
+        public void VisitFromTheMenuSavesAVisitOfTheSelectedMemberByTheLoggedInPastor()
         {
             AddMember(97301, "심방받는가");
             AddMember(97302, "심방목사");
+            Sql("DELETE FROM V WHERE ID = 97301");
             string user = Constants.Login.USERPID;
             List<string> boxes;
             try
@@ -286,6 +287,10 @@ namespace DimodeChurch.Tests
                     Form visit = Open(main, boxes, "개인신상", "심방");
                     Assert.Equal("97301", Text(visit, "txtID"));
                     Assert.Equal("심방목사", Text(visit, "txtP1"));
+                    visit.Controls.Find("memoCONT", true)[0].Text = "메뉴에서 심방";
+                    Call(visit, visit.GetType(), "btnVisitNew_Click", visit.Controls.Find("btnVisitNew", true)[0], EventArgs.Empty);
+                    NoErrors(main, boxes);
+                    Assert.Equal("97302 심방목사", Value("SELECT CONCAT(P1ID, ' ', P1) FROM V WHERE ID = @ID AND DELETE_FLAG = 'S'", 97301));
                     Close(main, boxes, visit);
                 }
             }
