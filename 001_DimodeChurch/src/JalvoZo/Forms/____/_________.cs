@@ -477,7 +477,7 @@ namespace DimodeChurch.Forms.개인신상 {
                 // is not refreshed.
                 if (rtn == 0) throw new Exception("DB처리시 문제가 발생하였습니다.");
                 lbStatus.Text = rtn.ToString() + " 건의 자료가 처리되었습니다.";
-                // The same environment switch appears in ShowDialog, btnNew, btnModify and
+                // The same environment switch appears in Load, btnNew, btnModify and
                 // btnDelete. All four must pick the same loader, or a save would redraw the grid
                 // with a different column layout.
                 if (Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel")) {
