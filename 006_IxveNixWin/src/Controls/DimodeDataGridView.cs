@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 
@@ -51,7 +53,18 @@ namespace IxveNix.Win.Controls
 
         public class ColumnCollection : DataGridViewColumnCollection
         {
-            public ColumnCollection(DataGridView owner) : base(owner) { }
+            public ColumnCollection(DataGridView owner) : base(owner)
+            {
+                // Mono only (see MovingList): the list its sort of the display order reads
+                FieldInfo list = typeof(BaseCollection).GetField("list", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (list != null && MovingList.Sorted != null) list.SetValue(this, new MovingList(this));
+            }
+
+            protected override void OnCollectionChanged(CollectionChangeEventArgs e)
+            {
+                base.OnCollectionChanged(e);
+                ((DimodeDataGridView)DataGridView).ScrollBackIfColumnGone();
+            }
 
             public new DataGridViewColumn this[string name]
             {
@@ -64,6 +77,69 @@ namespace IxveNix.Win.Controls
             }
 
             public new DataGridViewColumn this[int index] { get { return base[index]; } }
+        }
+
+        /// <summary>
+        /// Setting a column's DisplayIndex moves the column to that place and shifts the columns between, as on
+        /// Windows. Mono gives the column the number and sorts all columns by their numbers, so the column and
+        /// the one already at that place come out in either order (the week columns of 개인별출석현황 read
+        /// ...47, 35, 48, 50, 49). Mono's sort takes the columns from this list: before handing them over, the
+        /// columns between get their shifted numbers, and no two columns share one.
+        /// </summary>
+        class MovingList : ArrayList
+        {
+            internal static readonly FieldInfo Sorted = typeof(DataGridViewColumnCollection).GetField("display_index_sorted", BindingFlags.Instance | BindingFlags.NonPublic);
+            static readonly PropertyInfo Place = typeof(DataGridViewColumn).GetProperty("DisplayIndexInternal", BindingFlags.Instance | BindingFlags.NonPublic);
+            readonly DataGridViewColumnCollection owner;
+
+            public MovingList(DataGridViewColumnCollection owner) { this.owner = owner; }
+
+            public override Array ToArray(Type type)
+            {
+                // the display order before the change; one column (from) now carries the place it moves to
+                List<DataGridViewColumn> before = (List<DataGridViewColumn>)Sorted.GetValue(owner);
+                int from = -1;
+                if (before != null && before.Count == Count)
+                    for (int i = 0; i < before.Count; i++)
+                        if (before[i].DisplayIndex != i) from = from == -1 ? i : -2;
+                if (from >= 0)
+                {
+                    int to = before[from].DisplayIndex;
+                    for (int i = 0; i < before.Count; i++)
+                        if (i != from) Place.SetValue(before[i], i < from && i >= to ? i + 1 : i > from && i <= to ? i - 1 : i, null);
+                }
+                return base.ToArray(type);
+            }
+        }
+
+        static readonly FieldInfo FirstScrolledColumn = typeof(DataGridView).GetField("first_col_index", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>Mono keeps the place of the first column scrolled into view when columns are removed, and
+        /// then paints columns that are gone (통계 closed the main window when it cleared a scrolled grid's
+        /// columns); with the column scrolled to gone, the grid scrolls back to its start, as on Windows.</summary>
+        void ScrollBackIfColumnGone()
+        {
+            if (FirstScrolledColumn == null || (int)FirstScrolledColumn.GetValue(this) < Columns.Count) return;
+            FirstScrolledColumn.SetValue(this, 0);
+            HorizontalScrollBar.Value = 0;
+            HorizontalScrollingOffset = 0;
+        }
+
+        protected override DataGridViewRowCollection CreateRowsInstance() { return new RowCollection(this); }
+
+        /// <summary>Rows.Add(values) fills the row before adding it, as Windows does. Mono adds an empty row and
+        /// fills it afterwards, so a handler of the events the adding raises (CurrentCellChanged when the first
+        /// row becomes the current one) read empty cells (공동체관리명칭설정 opened with a NullReferenceException).</summary>
+        public class RowCollection : DataGridViewRowCollection
+        {
+            public RowCollection(DataGridView owner) : base(owner) { }
+
+            public override int Add(params object[] values)
+            {
+                DataGridViewRow row = (DataGridViewRow)DataGridView.RowTemplate.Clone();
+                row.CreateCells(DataGridView, values);
+                return Add(row);
+            }
         }
 
         DataGridViewColumn Column(string name)
@@ -83,11 +159,19 @@ namespace IxveNix.Win.Controls
                     Columns.Insert(Math.Min(c.Ordinal, Columns.Count), new DataGridViewImageColumn { Name = c.ColumnName, DataPropertyName = c.ColumnName, HeaderText = c.ColumnName });
         }
 
-        /// <summary>A member without a photo (DBNull) shows the column's NullValue, as on Windows.</summary>
+        /// <summary>A member without a photo (DBNull) shows the column's NullValue, as on Windows. A text cell
+        /// whose vertical padding leaves less room than a line of its font (row 23 high, padding 4 and 4, in
+        /// the card's history grids) is drawn without that padding: Mono's text cell then draws no text at
+        /// all, Windows draws the line in the middle of the cell.</summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             if (e.Value == DBNull.Value && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = e.CellStyle.NullValue as System.Drawing.Image; e.FormattingApplied = true; }
             base.OnCellFormatting(e);
+            Padding pad = e.CellStyle.Padding;
+            // Mono's text cell leaves the row height less the borders and 3 pixels, less the padding
+            if (pad.Vertical > 0 && e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewTextBoxColumn
+                && Rows.SharedRow(e.RowIndex).Height - 4 - pad.Vertical < e.CellStyle.Font.Height)
+                e.CellStyle = new DataGridViewCellStyle(e.CellStyle) { Padding = new Padding(pad.Left, 0, pad.Right, 0) };
         }
 
         /// <summary>Every column stops sorting on header clicks.</summary>

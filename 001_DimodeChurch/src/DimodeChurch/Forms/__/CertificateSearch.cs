@@ -61,12 +61,12 @@ namespace DimodeChurch.Forms.검색
             this.DvList.AllowUserToAddRows = false;
             this.DvList.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.ClientSize = new System.Drawing.Size(656, 406);
-            this.Controls.Add(this.lblType);
-            this.Controls.Add(this.cboYear);
-            this.Controls.Add(this.txtName);
-            this.Controls.Add(this.btnSearch);
-            this.Controls.Add(this.btnClose);
-            this.Controls.Add(this.DvList);
+            dimodeGroupBoxFill1.Controls.Add(this.lblType);
+            dimodeGroupBoxFill1.Controls.Add(this.cboYear);
+            dimodeGroupBoxFill1.Controls.Add(this.txtName);
+            dimodeGroupBoxFill1.Controls.Add(this.btnSearch);
+            dimodeGroupBoxFill1.Controls.Add(this.btnClose);
+            dimodeGroupBoxFill1.Controls.Add(this.DvList);
             this.Name = "증명서검색";
             this.Text = "증명서 발급대장 검색";
             this.Load += new EventHandler(this.증명서검색_Load);

@@ -68,11 +68,11 @@ namespace DimodeChurch.Forms.검색
             this.btnClose.Size = new System.Drawing.Size(88, 26);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.ClientSize = new System.Drawing.Size(296, 376);
-            this.Controls.Add(this.DvSearch);
-            this.Controls.Add(this.txtPDetail);
-            this.Controls.Add(this.btnSearch);
-            this.Controls.Add(this.btnClear);
-            this.Controls.Add(this.btnClose);
+            dimodeGroupBoxFill1.Controls.Add(this.DvSearch);
+            dimodeGroupBoxFill1.Controls.Add(this.txtPDetail);
+            dimodeGroupBoxFill1.Controls.Add(this.btnSearch);
+            dimodeGroupBoxFill1.Controls.Add(this.btnClear);
+            dimodeGroupBoxFill1.Controls.Add(this.btnClose);
             this.Name = "복수검색";
             this.Text = "복수검색";
             this.Load += new EventHandler(this.복수검색_Load);

@@ -331,9 +331,9 @@ namespace DimodeChurch.Forms.출결
             this.dataGridView1.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellEnter);
             // 전체출결
             this.ClientSize = new System.Drawing.Size(1200, 720);
-            this.Controls.Add(this.dataGridView1);
-            this.Controls.Add(this.tableLayoutPanel1);
-            this.Controls.Add(this.dimodePanel1);
+            this.dimodeGroupBoxFill1.Controls.Add(this.dataGridView1);
+            this.dimodeGroupBoxFill1.Controls.Add(this.tableLayoutPanel1);
+            this.dimodeGroupBoxFill1.Controls.Add(this.dimodePanel1);
             this.Name = "전체출결";
             this.Text = "전체출결";
             this.Load += new System.EventHandler(this.종합출결_Load);

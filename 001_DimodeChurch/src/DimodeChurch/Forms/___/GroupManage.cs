@@ -36,7 +36,7 @@ namespace DimodeChurch.Forms.관리자
             btnModify.Text = "수정"; btnModify.SetBounds(171, 318, 75, 27);
             btnDelete.Text = "삭제"; btnDelete.SetBounds(252, 318, 75, 27);
             btnClose.Text = "닫기"; btnClose.SetBounds(333, 318, 75, 27);
-            this.Controls.AddRange(new Control[] { dvGroup, txtGroupName, btnAdd, btnModify, btnDelete, btnClose });
+            dimodeGroupBoxFill1.Controls.AddRange(new Control[] { dvGroup, txtGroupName, btnAdd, btnModify, btnDelete, btnClose });
 
             btnAdd.Click += btnAdd_Click;
             btnModify.Click += btnModify_Click;

@@ -23,7 +23,7 @@ namespace DimodeChurch.Forms.관리자
             청년 youth = new 청년(this);
             AddPart("구역", area);
             AddPart("청년", youth);
-            this.Controls.Add(tabParts);
+            dimodeGroupBoxFill1.Controls.Add(tabParts);
             // Each panel fills its lists and grid when asked (ReadyFunction), once the form opens.
             this.Load += (s, e) => { area.ReadyFunction(); youth.ReadyFunction(); };
         }

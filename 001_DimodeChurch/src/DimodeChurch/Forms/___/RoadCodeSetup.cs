@@ -29,9 +29,9 @@ namespace DimodeChurch.Forms.관리자
             for (int i = 0; i < boxes.Length; i++)
             {
                 int x = 12 + (i % 4) * 156, y = 12 + (i / 4) * 48;
-                this.Controls.Add(new Label { Text = labels[i], Left = x, Top = y, Width = 150 });
+                dimodeGroupBoxFill1.Controls.Add(new Label { Text = labels[i], Left = x, Top = y, Width = 150 });
                 boxes[i].SetBounds(x, y + 18, 150, 21);
-                this.Controls.Add(boxes[i]);
+                dimodeGroupBoxFill1.Controls.Add(boxes[i]);
             }
             dvRoad.SetBounds(12, 110, 616, 260);
             dvRoad.ReadOnly = true;
@@ -41,7 +41,7 @@ namespace DimodeChurch.Forms.관리자
             btnAdd.Text = "등록"; btnAdd.SetBounds(391, 382, 75, 27);
             btnDelete.Text = "삭제"; btnDelete.SetBounds(472, 382, 75, 27);
             btnClose.Text = "닫기"; btnClose.SetBounds(553, 382, 75, 27);
-            this.Controls.AddRange(new Control[] { dvRoad, btnSearch, btnAdd, btnDelete, btnClose });
+            dimodeGroupBoxFill1.Controls.AddRange(new Control[] { dvRoad, btnSearch, btnAdd, btnDelete, btnClose });
             btnSearch.Click += (s, e) => Search();
             btnAdd.Click += btnAdd_Click;
             btnDelete.Click += btnDelete_Click;

@@ -52,11 +52,11 @@ namespace DimodeChurch.Forms.검색결과
             this.btnClose.Size = new System.Drawing.Size(80, 26);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.ClientSize = new System.Drawing.Size(324, 246);
-            this.Controls.Add(this.listHeader);
-            this.Controls.Add(this.txtFile);
-            this.Controls.Add(this.btnFile);
-            this.Controls.Add(this.btnUpdate);
-            this.Controls.Add(this.btnClose);
+            dimodeGroupBoxFill1.Controls.Add(this.listHeader);
+            dimodeGroupBoxFill1.Controls.Add(this.txtFile);
+            dimodeGroupBoxFill1.Controls.Add(this.btnFile);
+            dimodeGroupBoxFill1.Controls.Add(this.btnUpdate);
+            dimodeGroupBoxFill1.Controls.Add(this.btnClose);
             this.Name = "엑셀로업데이트";
             this.Text = "엑셀로 업데이트";
             this.Load += new EventHandler(this.엑셀로업데이트_Load);

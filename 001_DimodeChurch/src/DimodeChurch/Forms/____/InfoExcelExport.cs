@@ -45,7 +45,7 @@ namespace DimodeChurch.Forms.검색결과
                 boxes[i].Checked = true;
                 boxes[i].Location = new System.Drawing.Point(12 + i * 62, 12);
                 boxes[i].Size = new System.Drawing.Size(60, 20);
-                this.Controls.Add(boxes[i]);
+                dimodeGroupBoxFill1.Controls.Add(boxes[i]);
             }
             this.btnExcel.Text = "엑셀출력";
             this.btnExcel.Location = new System.Drawing.Point(80, 44);
@@ -56,8 +56,8 @@ namespace DimodeChurch.Forms.검색결과
             this.btnClose.Size = new System.Drawing.Size(80, 26);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.ClientSize = new System.Drawing.Size(260, 80);
-            this.Controls.Add(this.btnExcel);
-            this.Controls.Add(this.btnClose);
+            dimodeGroupBoxFill1.Controls.Add(this.btnExcel);
+            dimodeGroupBoxFill1.Controls.Add(this.btnClose);
             this.Name = "활동교육신급직분엑셀출력";
             this.Text = "활동/교육/신급/직분 엑셀출력";
             this.Load += new EventHandler(this.활동교육신급직분엑셀출력_Load);

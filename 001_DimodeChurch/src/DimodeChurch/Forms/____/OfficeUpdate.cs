@@ -57,12 +57,12 @@ namespace DimodeChurch.Forms.검색결과
             this.btnClose.Size = new System.Drawing.Size(76, 26);
             this.btnClose.Click += new EventHandler(this.btnClose_Click);
             this.ClientSize = new System.Drawing.Size(236, 112);
-            this.Controls.Add(this.lblCvname);
-            this.Controls.Add(this.comboCVNAME);
-            this.Controls.Add(this.lblCvday);
-            this.Controls.Add(this.timeCVDAY);
-            this.Controls.Add(this.btnNew);
-            this.Controls.Add(this.btnClose);
+            dimodeGroupBoxFill1.Controls.Add(this.lblCvname);
+            dimodeGroupBoxFill1.Controls.Add(this.comboCVNAME);
+            dimodeGroupBoxFill1.Controls.Add(this.lblCvday);
+            dimodeGroupBoxFill1.Controls.Add(this.timeCVDAY);
+            dimodeGroupBoxFill1.Controls.Add(this.btnNew);
+            dimodeGroupBoxFill1.Controls.Add(this.btnClose);
             this.Name = "직분수정";
             this.Text = "직분수정";
             this.Load += new EventHandler(this.직분수정_Load);

@@ -63,12 +63,12 @@ namespace DimodeChurch.Forms.검색결과
             this.btnExcel.Size = new Size(80, 26);
             this.btnExcel.Click += new EventHandler(this.btnExcel_Click);
             this.ClientSize = new Size(284, 136);
-            this.Controls.Add(this.btnExcel);
-            this.Controls.Add(this.txtTitle);
-            this.Controls.Add(this.chkSelectedOnly);
-            this.Controls.Add(this.btnPreview);
-            this.Controls.Add(this.btnPrint);
-            this.Controls.Add(this.btnClose);
+            dimodeGroupBoxFill1.Controls.Add(this.btnExcel);
+            dimodeGroupBoxFill1.Controls.Add(this.txtTitle);
+            dimodeGroupBoxFill1.Controls.Add(this.chkSelectedOnly);
+            dimodeGroupBoxFill1.Controls.Add(this.btnPreview);
+            dimodeGroupBoxFill1.Controls.Add(this.btnPrint);
+            dimodeGroupBoxFill1.Controls.Add(this.btnClose);
             this.Name = "검색결과인쇄";
             this.Text = "검색결과 인쇄";
             this.Load += new EventHandler(this.검색결과인쇄_Load);
