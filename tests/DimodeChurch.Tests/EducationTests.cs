@@ -649,8 +649,6 @@ namespace DimodeChurch.Tests
             using (CellNames form = new CellNames())
             {
                 form.Show();
-                // under Mono, Load reports a NullReferenceException from LoadDefineItem while LoadCateegory
-                // adds the kinds (the grid's current cell moves before the row's values are in): not this job
                 Messages.Clear();
                 DataGridView kinds = Ctl<DataGridView>(form, "DvDefCategory");
                 kinds.CurrentCell = kinds.Rows[1].Cells["DESCRIPTION"]; // 모임요일
