@@ -254,6 +254,22 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void ARowAddedWithMoreValuesThanColumnsKeepsTheValuesOfItsColumns()
+        {
+            // as 스마트요람권한설정 fills its office grid: one value more than there are columns
+            using (Form form = new Form())
+            {
+                DimodeDataGridView grid = new DimodeDataGridView { AllowUserToAddRows = false };
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Columns.Add("U0", "레코드");
+                grid.Columns.Add("NAME0", "제목");
+                grid.Rows.Add("7", "집사", "1");
+                Assert.Equal(new object[] { "7", "집사" }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+            }
+        }
+
+        [Fact]
         public void TheCardsHistoryGridShowsTheMemosText()
         {
             AddMember(95001, "히스토리가");

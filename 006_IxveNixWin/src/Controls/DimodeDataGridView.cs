@@ -127,9 +127,11 @@ namespace IxveNix.Win.Controls
 
         protected override DataGridViewRowCollection CreateRowsInstance() { return new RowCollection(this); }
 
-        /// <summary>Rows.Add(values) fills the row before adding it, as Windows does. Mono adds an empty row and
-        /// fills it afterwards, so a handler of the events the adding raises (CurrentCellChanged when the first
-        /// row becomes the current one) read empty cells (공동체관리명칭설정 opened with a NullReferenceException).</summary>
+        /// <summary>Rows.Add(values) fills the row before adding it, as Windows does, one value a column (values
+        /// past the last column are left out). Mono adds an empty row and fills it afterwards, so a handler of
+        /// the events the adding raises (CurrentCellChanged when the first row becomes the current one) read
+        /// empty cells (공동체관리명칭설정 opened with a NullReferenceException); and it throws at a value past
+        /// the last column.</summary>
         public class RowCollection : DataGridViewRowCollection
         {
             public RowCollection(DataGridView owner) : base(owner) { }
@@ -137,7 +139,8 @@ namespace IxveNix.Win.Controls
             public override int Add(params object[] values)
             {
                 DataGridViewRow row = (DataGridViewRow)DataGridView.RowTemplate.Clone();
-                row.CreateCells(DataGridView, values);
+                row.CreateCells(DataGridView);
+                for (int i = 0; i < row.Cells.Count && i < values.Length; i++) row.Cells[i].Value = values[i];
                 return Add(row);
             }
         }
