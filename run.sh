@@ -22,9 +22,10 @@ build() {
 }
 
 stop_services() {
+  [ -f "$RUN/agent.pid" ] && kill "$(cat "$RUN/agent.pid")" 2>/dev/null || true
   [ -f "$RUN/standin.pid" ] && kill "$(cat "$RUN/standin.pid")" 2>/dev/null || true
   [ -f "$RUN/mariadb.pid" ] && kill "$(cat "$RUN/mariadb.pid")" 2>/dev/null || true
-  rm -f "$RUN/standin.pid"
+  rm -f "$RUN/standin.pid" "$RUN/agent.pid"
 }
 
 start_services() {
@@ -49,6 +50,9 @@ start_services() {
       [ -f "$f" ] || continue
       $STANDIN --load "$f" --mariadb "127.0.0.1:$DBPORT" >>"$RUN/load.log" 2>&1 || { echo "loading $f failed:"; tail -20 "$RUN/load.log"; exit 1; }
     done
+    # the message agents' stand-in (stubs/MessageAgent): files the queued messages in their months' log tables
+    mono stubs/MessageAgent/bin/MessageAgent.exe --server "127.0.0.1,$PORT" >"$RUN/agent.log" 2>&1 &
+    echo $! >"$RUN/agent.pid"
   fi
 }
 

@@ -225,14 +225,26 @@ GO
 
 -- The vendor's central database (DimodeWChurch): the church's service record and its paid months
 -- (a1..a12 of each year; blank = unpaid). The seed leaves every month unpaid: the fee check stays in force.
+-- A church of the hosted message service (DEFNAME.SMSISHOSTING 'Y', RDNAMEDEF.C_ENV its cChurchID) has its
+-- message server here: CSMSIP, CSMSPORT, CSMSDBNAME and two accounts (cTel1_enc/cTel11_enc id and password,
+-- cTel2_enc/cTel22_enc), encrypted with the first gbn characters of V5CHURCHINF99.etc.
 USE dimodewchurch
 GO
 IF OBJECT_ID('V5CHURCHINFO') IS NULL
 CREATE TABLE [V5CHURCHINFO] (
     [idx] INT NOT NULL PRIMARY KEY, [cChurchID] NVARCHAR(50) NULL, [cChurchName] NVARCHAR(200) NULL,
-    [cUsesms] NVARCHAR(5) NULL, [cSMSCode] NVARCHAR(50) NULL, [cSetDate] NVARCHAR(20) NULL,
-    [isWork] NVARCHAR(5) NULL, [WorkMsg] NVARCHAR(500) NULL
+    [cUsesms] NVARCHAR(5) NULL, [cSMSCode] NVARCHAR(50) NULL, [cArsCode] NVARCHAR(50) NULL, [cSetDate] NVARCHAR(20) NULL,
+    [isWork] NVARCHAR(5) NULL, [WorkMsg] NVARCHAR(500) NULL,
+    [CSMSDBNAME] NVARCHAR(100) NULL, [CSMSIP] NVARCHAR(100) NULL, [CSMSPORT] NVARCHAR(10) NULL,
+    [cTel1_enc] VARBINARY(256) NULL, [cTel11_enc] VARBINARY(256) NULL, [cTel2_enc] VARBINARY(256) NULL, [cTel22_enc] VARBINARY(256) NULL
 )
+GO
+IF OBJECT_ID('V5CHURCHINF99') IS NULL
+CREATE TABLE [V5CHURCHINF99] ([etc] NVARCHAR(200) NULL, [gbn] INT NULL)
+GO
+INSERT INTO V5CHURCHINF99 (etc, gbn)
+SELECT N'k7Q2mW9xR4tY8pL3vN6bH1cJ5', 16
+WHERE NOT EXISTS (SELECT 1 FROM V5CHURCHINF99)
 GO
 IF OBJECT_ID('V5CHURCHPAYINFO') IS NULL
 CREATE TABLE [V5CHURCHPAYINFO] (
@@ -243,8 +255,13 @@ CREATE TABLE [V5CHURCHPAYINFO] (
     [a9] NVARCHAR(20) NULL, [a10] NVARCHAR(20) NULL, [a11] NVARCHAR(20) NULL, [a12] NVARCHAR(20) NULL
 )
 GO
-INSERT INTO V5CHURCHINFO (idx, cChurchID, cChurchName, cUsesms, cSMSCode, cSetDate, isWork, WorkMsg)
-SELECT 1, N'church01', N'예시교회', N'Y', N'SC0001', N'2020-01-01', N'Y', N''
+-- church01: the hosted message service on this machine's server (the LG agent's database), account sa
+INSERT INTO V5CHURCHINFO (idx, cChurchID, cChurchName, cUsesms, cSMSCode, cSetDate, isWork, WorkMsg,
+    CSMSDBNAME, CSMSIP, CSMSPORT, cTel1_enc, cTel11_enc, cTel2_enc, cTel22_enc)
+SELECT 1, N'church01', N'예시교회', N'Y', N'SC0001', N'2020-01-01', N'Y', N'',
+    N'dimodelgsms', N'127.0.0.1', N'14330', ENCRYPTBYPASSPHRASE(SUBSTRING(K.etc, 1, K.gbn), N'sa'), ENCRYPTBYPASSPHRASE(SUBSTRING(K.etc, 1, K.gbn), N'standin'),
+    ENCRYPTBYPASSPHRASE(SUBSTRING(K.etc, 1, K.gbn), N'sa'), ENCRYPTBYPASSPHRASE(SUBSTRING(K.etc, 1, K.gbn), N'standin')
+FROM V5CHURCHINF99 K
 WHERE NOT EXISTS (SELECT 1 FROM V5CHURCHINFO WHERE cChurchID = N'church01')
 GO
 INSERT INTO V5CHURCHPAYINFO (idx, c_idx, cChurchID, cName, aYear)

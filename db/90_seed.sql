@@ -7,10 +7,11 @@ GO
 INSERT INTO CHDEF (CHNAME, ESNAME, CHADDR, CHZIPCODE, MAINP, TAXNO, PHONE, HOMEPAGE, FAX)
 VALUES (N'새빛교회', N'Saebit Church', N'서울특별시 중구 세종대로 1', N'04524', N'김은혜', N'123-82-00000', N'02-000-0000', N'', N'02-000-0001')
 GO
--- Its switches: the password is checked one-way (WD.WDENC), no hosted SMS, no backups, menus without the CS filter
+-- Its switches: the password is checked one-way (WD.WDENC), messages through the vendor's hosted service (its fee
+-- checked, C_ENV below), no backups, menus without the CS filter
 INSERT INTO DEFNAME (ONEWAYPASS, SMSISHOSTING, PUSHISHOSTING, CSMNUUSE, DBDISCONNECTYN, USEENCYPTOPT,
     BACK1, BACK2, BACK3, BACK4, BACK5, BACK6, BACK7, SERVERISHOSTING)
-VALUES ('Y', 'N', 'N', 'N', 'N', '', 'N', 'N', 'N', 'N', 'N', 'N', 'N', 'N')
+VALUES ('Y', 'Y', 'N', 'N', 'N', '', 'N', 'N', 'N', 'N', 'N', 'N', 'N', 'N')
 GO
 -- Its names: ranges 교구 > 구역 > 속; TPITEMS is the member list's columns (PTABLE is the table, PWPWPWPW the key)
 INSERT INTO RDNAMEDEF (TRANGENAME, TRANGE1NAME, TRANGE2NAME, TRANGE3NAME, RANGEDEPTH, TBAPTNAME, TADULTNAME, TYOUTHNAME, TSCHOOLNAME, TG,
@@ -19,6 +20,9 @@ VALUES (N'교구', N'구역', N'속', N'', '2', N'세례', N'장년', N'청년',
     N'교구장', N'구역장', N'새가족', N'재적', N'별세', N'별세',
     N'PTABLE.ID, PTABLE.HID, PTABLE.NAME, PTABLE.SEX, PTABLE.BIRTH, PTABLE.AGE, PTABLE.STATE, PTABLE.STATE1, PTABLE.CVNAME, PTABLE.RANGE, PTABLE.RANGE1, PTABLE.RANGE2, PTABLE.RELATIVE, PTABLE.REGDAY, dbo.ftnGetDecryptNData(''PWPWPWPW'', PTABLE.TELENC) TEL, dbo.ftnGetDecryptNData(''PWPWPWPW'', PTABLE.HANDPHONEENC) HANDPHONE, dbo.ftnGetDecryptNData(''PWPWPWPW'', PTABLE.ADDRENC) ADDR',
     N'PTABLE.ID, PTABLE.HID, PTABLE.NAME, PTABLE.SEX, PTABLE.BIRTH, PTABLE.AGE, PTABLE.STATE, PTABLE.STATE1, PTABLE.CVNAME, PTABLE.RANGE, PTABLE.RANGE1, PTABLE.RANGE2, PTABLE.RELATIVE, PTABLE.REGDAY, PTABLE.TEL, dbo.ftnGetDecryptNData(''PWPWPWPW'', PTABLE.HANDPHONEENC) HANDPHONE, PTABLE.ADDR')
+GO
+-- Its id at the vendor (C_ENV: DimodeWChurch V5CHURCHINFO.cChurchID), for the hosted message service and its fee
+UPDATE RDNAMEDEF SET C_ENV = N'church01'
 GO
 -- The attendance kinds in use
 INSERT INTO ATT_DEF (DNAME, TITLE, [RANGE], ORD) VALUES ('ATT', N'주일출석', '*', 1)

@@ -588,6 +588,9 @@ namespace SqlServerStandIn
                 int n = len != null && int.TryParse(len, out var ln) ? ln : 30;
                 if (style == 121 || style == 21 || style == 25 || style == 126 || style == 127) n = Math.Min(n, 23);
                 if (style == 114 || style == 14) n = Math.Min(n, 12);
+                // styles 1 and 2 of a binary value are its hex text, with and without 0x: a value that is no date
+                if (style == 1 || style == 2)
+                    return Call("COALESCE", Call("LEFT", df, L(n.ToString())), Call("CONCAT", L(S(style == 1 ? "0x" : "")), Call("HEX", e)));
                 return Call("LEFT", df, L(n.ToString()));
             }
             if ((b == "datetime" || b == "smalldatetime" || b == "date") && raw.Count >= 3 && int.TryParse(Unq(raw[2]), out int st2) && Styles.TryGetValue(st2, out var f2) && (st2 == 103 || st2 == 3 || st2 == 104 || st2 == 105 || st2 == 101 || st2 == 110))

@@ -130,11 +130,32 @@ namespace DimodeChurch.Tests
             return text;
         }
 
+        static readonly Dictionary<string, string> Logs = new Dictionary<string, string> { { "SC_TRAN", "SC_LOG_" }, { "MMS_MSG", "MMS_LOG_" }, { "em_smt_tran", "em_smt_log_" }, { "em_mmt_tran", "em_mmt_log_" } };
+
+        /// <summary>A count; a message queued in an agent's table is counted there or, once the message agent has
+        /// filed it, in this month's log table of that queue (read together in one statement).</summary>
         static int Count(string sql, string db, params SqlParameter[] prms)
         {
+            foreach (KeyValuePair<string, string> q in Logs)
+            {
+                string log = q.Value + DateTime.Now.ToString("yyyyMM");
+                if (sql.Contains("FROM " + q.Key + " ") && Count("SELECT CASE WHEN OBJECT_ID('" + log + "') IS NULL THEN 0 ELSE 1 END", db) == 1)
+                    sql = sql.Replace("FROM " + q.Key + " ", "FROM (SELECT * FROM " + q.Key + " UNION ALL SELECT * FROM " + log + ") " + q.Key + " ");
+            }
             DataSet ds = new DataSet();
             DataAccess.GetDataSet(ref ds, sql, prms, CommandType.Text, db);
             return Convert.ToInt32(ds.Tables[0].Rows[0][0]);
+        }
+
+        /// <summary>Reserves the send for tomorrow, as a user ticks 예약발송 and picks the day: the message agent leaves a
+        /// reserved message waiting in its table until its time.</summary>
+        static DateTime ReserveForTomorrow(Control f)
+        {
+            DateTime day = DateTime.Now.AddDays(1);
+            ((CheckBox)f.Controls.Find("chkReservation", true)[0]).Checked = true;
+            ((MonthCalendar)f.Controls.Find("monthReservation", true)[0]).SetDate(day);
+            f.Controls.Find("txtReservationDate", true)[0].Text = day.ToString("yyyy-MM-dd");
+            return day;
         }
 
         static TypedSms NewForm(string text, params string[] phones)
@@ -151,6 +172,7 @@ namespace DimodeChurch.Tests
         [Fact]
         public void ShortMessageToTypedNumbersLandsOneRowEachInTheAgentTable()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             string text = "예배 안내 " + Guid.NewGuid().ToString("N").Substring(0, 8);
             using (TypedSms f = NewForm(text, "010-1111-2222", "010-3333-4444"))
             {
@@ -173,12 +195,22 @@ namespace DimodeChurch.Tests
         [Fact]
         public void SentHistoryListsTheWaitingMessagesOfTheNumberAsked()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             string text = "이력 " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            using (TypedSms f = NewForm(text, "010-4242-1111", "010-4242-2222")) f.Send();
+            DateTime day;
+            using (TypedSms f = NewForm(text, "010-4242-1111", "010-4242-2222"))
+            {
+                f.Show(); // Load fills the reservation hours and puts back the last reply number used
+                f.Type("txtCallbackNum", "02-555-1234");
+                day = ReserveForTomorrow(f);
+                f.Send();
+                Assert.True(f.Messages.SequenceEqual(new[] { " 메세지가 발송되었습니다." }), string.Join("\n", f.Messages));
+            }
             using (SmsHistory h = new SmsHistory())
             {
                 h.Show(); // Load fills the year, month and 발송/미발송 lists
-                ((ComboBox)h.Find("comboMonth")).SelectedIndex = DateTime.Now.Month - 1;
+                ((ComboBox)h.Find("cboYear")).SelectedItem = day.Year;
+                ((ComboBox)h.Find("comboMonth")).SelectedIndex = day.Month - 1;
                 ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = -1;
                 h.Search();
                 Assert.True(h.Messages.SequenceEqual(new[] { "발송 미발송을 선택해주세요." }), string.Join("\n", h.Messages));
@@ -281,6 +313,7 @@ namespace DimodeChurch.Tests
         [Fact]
         public void ShortMessageToTheSearchedMembersLandsOneRowEachInTheAgentTable()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             DataAccess.Execute("DELETE FROM P WHERE ID IN (98111, 98112); INSERT INTO P (ID, NAME, STATE, RANGE, HANDPHONEENC) VALUES " +
                 "(98111, N'검색가', N'교인', N'문자교구', dbo.ftnGetEncryptNData(@K, '010-6161-1111')), (98112, N'검색나', N'교인', N'문자교구', dbo.ftnGetEncryptNData(@K, '010-6161-2222'))",
                 new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
@@ -327,6 +360,7 @@ namespace DimodeChurch.Tests
         [Fact]
         public void LongMessageToTheSearchedMembersLandsOneRowEachInMmsMsg()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             DataAccess.Execute("DELETE FROM P WHERE ID IN (98113, 98114); INSERT INTO P (ID, NAME, STATE, RANGE, HANDPHONEENC) VALUES " +
                 "(98113, N'장문가', N'교인', N'장문교구', dbo.ftnGetEncryptNData(@K, '010-6262-1111')), (98114, N'장문나', N'교인', N'장문교구', dbo.ftnGetEncryptNData(@K, '010-6262-2222'))",
                 new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
@@ -606,6 +640,7 @@ namespace DimodeChurch.Tests
         [Fact]
         public void EmptyTextIsRefusedAndNothingIsQueued()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             using (TypedSms f = NewForm("   ", "010-5555-6666"))
             {
                 f.Send();
@@ -617,34 +652,22 @@ namespace DimodeChurch.Tests
         [Fact]
         public void AHostedChurchWhoseFeeMonthIsUnpaidCannotSend()
         {
-            string[] saved = { IxveNix.Win.Constants.StDf.SMSISHOSTING, IxveNix.Win.Constants.StDf.C_ENV };
-            int gap = IxveNix.Win.Constants.StDf.SMSCHECKGAP;
-            IxveNix.Win.Constants.StDf.SMSISHOSTING = "Y"; // the vendor's hosted service, checked against its central database
-            IxveNix.Win.Constants.StDf.C_ENV = "church01";
-            IxveNix.Win.Constants.StDf.SMSCHECKGAP = 1;
-            try
+            // the seeded church is on the vendor's hosted service (SMSISHOSTING 'Y', C_ENV church01), every month unpaid
+            using (TypedSms f = NewForm("요금 확인", "010-5757-1111"))
             {
-                using (TypedSms f = NewForm("요금 확인", "010-5757-1111"))
-                {
-                    f.Send();
-                    DateTime month = DateTime.Now.AddMonths(-1);
-                    Assert.Contains(f.Messages, m => m.StartsWith(month.Year + "년 " + month.Month + "월 비용을 납부하지 않으셔서 서비스가 중지됩니다."));
-                }
-                Assert.Equal(0, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '01057571111'", "DataBaseLgSMS"));
+                f.Send();
+                DateTime month = DateTime.Now.AddMonths(-IxveNix.Win.Constants.StDf.SMSCHECKGAP);
+                Assert.Equal(new[] { month.Year + "년 " + month.Month + "월 비용을 납부하지 않으셔서 서비스가 중지됩니다. 문의 : (주)예시소프트 02-000-0000" + Environment.NewLine }, f.Messages);
             }
-            finally
-            {
-                IxveNix.Win.Constants.StDf.SMSISHOSTING = saved[0];
-                IxveNix.Win.Constants.StDf.C_ENV = saved[1];
-                IxveNix.Win.Constants.StDf.SMSCHECKGAP = gap;
-            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '01057571111'", "DataBaseLgSMS"));
         }
 
         [Fact]
         public void AMobileReplyNumberSendsOnlyOnceItIsCertified()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             string key = IxveNix.Win.Constants.RETNUMKEY;
-            DataAccess.Execute("DELETE FROM BOARD_HINO WHERE SCODE = '-998877' AND NAME = N'전도사'", CommandType.Text, "DataBaseSalvation");
+            DataAccess.Execute("DELETE FROM BOARD_HINO WHERE SCODE = 'SC0001' AND NAME = N'전도사'", CommandType.Text, "DataBaseSalvation");
             string mid = new Random().Next(1000, 10000).ToString();
             using (TypedSms f = NewForm("회신 확인", "010-" + mid + "-1111"))
             {
@@ -654,19 +677,20 @@ namespace DimodeChurch.Tests
                 f.Send(); // not certified: the guide to reply-number registration opens instead
                 Assert.True(boxes.Any(b => b.Contains("회신번호 사전등록제에 따라 인증된 회신번호로만 문자를 보낼 수 있습니다.")), string.Join("\n", f.Messages.Concat(boxes)));
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '010' + @P + '1111'", "DataBaseLgSMS", new SqlParameter("@P", mid)));
-                DataAccess.Execute("INSERT INTO BOARD_HINO (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('H', dbo.ftnGetEncryptNData(@K, '010-4747-0000'), '-998877', N'전도사', '1')",
+                DataAccess.Execute("INSERT INTO BOARD_HINO (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('H', dbo.ftnGetEncryptNData(@K, '010-4747-0000'), 'SC0001', N'전도사', '1')",
                     new SqlParameter[] { new SqlParameter("@K", key) }, CommandType.Text, "DataBaseSalvation");
                 f.Type("memoMsg", "회신 확인");
                 f.Send();
                 Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
             }
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_PHONE = '010' + @P + '1111' AND TR_CALLBACK = '010-4747-0000'", "DataBaseLgSMS", new SqlParameter("@P", mid)));
-            DataAccess.Execute("DELETE FROM BOARD_HINO WHERE SCODE = '-998877' AND NAME = N'전도사'", CommandType.Text, "DataBaseSalvation");
+            DataAccess.Execute("DELETE FROM BOARD_HINO WHERE SCODE = 'SC0001' AND NAME = N'전도사'", CommandType.Text, "DataBaseSalvation");
         }
 
         [Fact]
         public void LongMessageToTypedNumbersLandsOneRowEachInMmsMsg()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             string text = "수련회 안내: 다음 주 금요일부터 이틀 동안 수련회가 열립니다. 참석하실 분은 주일까지 교회 사무실로 알려 주세요. 회비는 삼만 원이며 버스는 교회 앞에서 떠납니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
             using (TypedLms f = new TypedLms())
             {
@@ -692,14 +716,15 @@ namespace DimodeChurch.Tests
             public Control Find(string name) { return Controls.Find(name, true)[0]; }
         }
 
-        /// <summary>The agent's monthly log tables, as it leaves them after sending in March 2020: kim 2 short 1 long, lee 1 long.</summary>
+        /// <summary>The agent's monthly log tables, as it leaves them after sending in March 2020: kim 2 short 1 long, lee 1 long
+        /// (the hosted church's messages carry its code SC0001; another church's row is not counted).</summary>
         static void LogTablesOfMarch2020()
         {
             DataAccess.Execute("IF OBJECT_ID('SC_LOG_202003') IS NULL CREATE TABLE SC_LOG_202003 (TR_NUM INT, TR_RSLTSTAT NVARCHAR(2), TR_ETC1 NVARCHAR(160), TR_ETC3 NVARCHAR(160)); " +
                 "IF OBJECT_ID('MMS_LOG_202003') IS NULL CREATE TABLE MMS_LOG_202003 (MSGKEY INT, RSLT NVARCHAR(10), ETC1 NVARCHAR(64), ETC3 NVARCHAR(64)); " +
                 "DELETE FROM SC_LOG_202003; DELETE FROM MMS_LOG_202003; " +
-                "INSERT INTO SC_LOG_202003 VALUES (1, '06', 'kim', NULL); INSERT INTO SC_LOG_202003 VALUES (2, '07', 'kim', NULL); " +
-                "INSERT INTO MMS_LOG_202003 VALUES (1, '1000', 'kim', NULL); INSERT INTO MMS_LOG_202003 VALUES (2, '1000', 'lee', NULL)",
+                "INSERT INTO SC_LOG_202003 VALUES (1, '06', 'kim', 'SC0001'); INSERT INTO SC_LOG_202003 VALUES (2, '07', 'kim', 'SC0001'); INSERT INTO SC_LOG_202003 VALUES (3, '06', 'kim', 'SC0002'); " +
+                "INSERT INTO MMS_LOG_202003 VALUES (1, '1000', 'kim', 'SC0001'); INSERT INTO MMS_LOG_202003 VALUES (2, '1000', 'lee', 'SC0001')",
                 CommandType.Text, "DataBaseLgSMS");
         }
 
@@ -724,6 +749,8 @@ namespace DimodeChurch.Tests
         [Fact]
         public void LongHistoryListsTheWaitingLongMessagesOfTheNumberAsked()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
+            DateTime day;
             string text = "장문 이력 안내: 이번 주일 오후 예배 뒤에 구역장 모임이 있습니다. 모두 참석해 주세요. 모임은 교육관 이층에서 하며, 다음 달 구역 예배 순서를 정합니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
             using (TypedLms f = new TypedLms())
             {
@@ -734,12 +761,14 @@ namespace DimodeChurch.Tests
                 f.Type("memoMsg", text);
                 f.Type("txtPhone", "010-4343-1111");
                 f.Type("txtPhone1", "010-4343-2222");
+                day = ReserveForTomorrow(f);
                 f.Send();
             }
             using (LmsHistory h = new LmsHistory())
             {
                 h.Show();
-                ((ComboBox)h.Find("comboLmsMonth")).SelectedIndex = DateTime.Now.Month - 1;
+                ((ComboBox)h.Find("cboLmsYear")).SelectedItem = day.Year;
+                ((ComboBox)h.Find("comboLmsMonth")).SelectedIndex = day.Month - 1;
                 ((ComboBox)h.Find("comboLmsIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows
                 h.Find("txtLmsTran_Phone").Text = "010434";
                 h.Find("memoLmsMsg").Text = text;
@@ -759,7 +788,7 @@ namespace DimodeChurch.Tests
             public void Send() { Run(this, typeof(DimodeChurch.Forms.문자전송.번호넣어서문자보내기), "btnSend_Click", this, EventArgs.Empty); }
         }
 
-        static void SendInfobankTyped(string text, string phone, List<string> messages)
+        static void SendInfobankTyped(string text, string phone, List<string> messages, bool reserve = false)
         {
             using (InfobankTyped f = new InfobankTyped())
             {
@@ -768,6 +797,7 @@ namespace DimodeChurch.Tests
                 f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
                 f.Type("memoMsg", text);
                 f.Type("txtPhone", phone);
+                if (reserve) ReserveForTomorrow(f);
                 f.Messages.Clear();
                 f.Send();
                 messages.AddRange(f.Messages);
@@ -803,8 +833,8 @@ namespace DimodeChurch.Tests
             LogIn();
             List<string> seen = new List<string>();
             string mid = new Random().Next(1000, 10000).ToString();
-            SendInfobankTyped("인포 이력 하나", "010-" + mid + "-1111", seen);
-            SendInfobankTyped("인포 이력 둘", "010-" + mid + "-2222", seen);
+            SendInfobankTyped("인포 이력 하나", "010-" + mid + "-1111", seen, true);
+            SendInfobankTyped("인포 이력 둘", "010-" + mid + "-2222", seen, true);
             using (InfobankHistory h = new InfobankHistory())
             {
                 h.Show();
@@ -827,7 +857,7 @@ namespace DimodeChurch.Tests
             public void Send() { Run(this, typeof(DimodeChurch.Forms.장문전송.번호넣어서문자보내기), "btnSend_Click", this, EventArgs.Empty); }
         }
 
-        static void SendInfobankLong(string text, params string[] phones)
+        static void SendInfobankLong(bool reserve, string text, params string[] phones)
         {
             using (InfobankTypedLong f = new InfobankTypedLong())
             {
@@ -837,6 +867,7 @@ namespace DimodeChurch.Tests
                 f.Type("memoMsg", text);
                 string[] boxes = { "txtPhone", "txtPhone1", "txtPhone2" };
                 for (int i = 0; i < phones.Length; i++) f.Type(boxes[i], phones[i]);
+                if (reserve) ReserveForTomorrow(f);
                 f.Messages.Clear();
                 f.Send();
                 Assert.True(f.Messages.SequenceEqual(new[] { " 메세지가 발송되었습니다." }), string.Join("\n", f.Messages));
@@ -850,10 +881,10 @@ namespace DimodeChurch.Tests
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
             // over 90 characters, so over 90 bytes in any encoding the program counts with
             string text = "가을 바자회 안내: 다음 주 토요일 오전 열 시부터 오후 네 시까지 교회 마당에서 바자회가 열립니다. 수익금은 모두 선교비로 씁니다. 물건은 주일까지 교육관으로 가져와 주세요. " + tag;
-            SendInfobankLong(text, "010-5555-1111", "010-5555-2222");
+            SendInfobankLong(false, text, "010-5555-1111", "010-5555-2222");
             Assert.Equal(2, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M AND subject = N'가을 바자회' AND callback = '02-555-1234' AND recipient_num IN ('01055551111', '01055552222')",
                 "DataBaseSMS", new SqlParameter("@M", text)));
-            SendInfobankLong("짧은 안내 " + tag, "010-5555-3333"); // 90 bytes or less: a short message
+            SendInfobankLong(false, "짧은 안내 " + tag, "010-5555-3333"); // 90 bytes or less: a short message
             Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M AND recipient_num = '01055553333'", "DataBaseSMS", new SqlParameter("@M", "짧은 안내 " + tag)));
         }
 
@@ -873,7 +904,7 @@ namespace DimodeChurch.Tests
             LogIn();
             string text = "장문 이력 안내: 이번 달 셋째 주 토요일에 전교인 체육대회가 열립니다. 운동복과 물을 준비해 주시고, 점심은 교회에서 함께 먹습니다. 비가 오면 체육관에서 합니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
             string mid = new Random().Next(1000, 10000).ToString();
-            SendInfobankLong(text, "010-" + mid + "-1111", "010-" + mid + "-2222");
+            SendInfobankLong(true, text, "010-" + mid + "-1111", "010-" + mid + "-2222");
             using (InfobankLongHistory h = new InfobankLongHistory())
             {
                 h.Show(); // 장문메세지, 미발송: em_mmt_tran
@@ -894,13 +925,13 @@ namespace DimodeChurch.Tests
         public void ReplyNumbersAreListedAndOneIsRemovedToItsDeleteTable()
         {
             string key = IxveNix.Win.Constants.RETNUMKEY;
-            DataAccess.Execute("DELETE FROM BOARD_DOCU WHERE SCODE = '-998877'; DELETE FROM BOARD_HINO WHERE SCODE = '-998877'; DELETE FROM BOARD_HINO_DELETE WHERE SCODE = '-998877'; " +
-                "INSERT INTO BOARD_DOCU (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('D', dbo.ftnGetEncryptNData(@K, '02-555-1234'), '-998877', N'대표번호', '1'); " +
-                "INSERT INTO BOARD_HINO (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('H', dbo.ftnGetEncryptNData(@K, '010-9999-0000'), '-998877', N'목사님', '0')",
+            DataAccess.Execute("DELETE FROM BOARD_DOCU WHERE SCODE = 'SC0001'; DELETE FROM BOARD_HINO WHERE SCODE = 'SC0001'; DELETE FROM BOARD_HINO_DELETE WHERE SCODE = 'SC0001'; " +
+                "INSERT INTO BOARD_DOCU (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('D', dbo.ftnGetEncryptNData(@K, '02-555-1234'), 'SC0001', N'대표번호', '1'); " +
+                "INSERT INTO BOARD_HINO (GUBUN, CELLP, SCODE, NAME, AUTH_FLAG) VALUES ('H', dbo.ftnGetEncryptNData(@K, '010-9999-0000'), 'SC0001', N'목사님', '0')",
                 new SqlParameter[] { new SqlParameter("@K", key) }, CommandType.Text, "DataBaseSalvation");
             using (ReplyNumbers f = new ReplyNumbers())
             {
-                f.Show(); // Load lists the church's numbers (not hosted: code -998877)
+                f.Show(); // Load lists the church's numbers (hosted: its code SC0001)
                 DataGridView grid = (DataGridView)f.Controls.Find("DvHistorySms", true)[0];
                 Assert.Equal(2, grid.Rows.Count);
                 List<string> boxes = AnswerBoxes(f);
@@ -914,14 +945,15 @@ namespace DimodeChurch.Tests
                 f.Delete();
                 Assert.Equal(1, grid.Rows.Count);
             }
-            Assert.Equal(0, Count("SELECT COUNT(*) FROM BOARD_HINO WHERE SCODE = '-998877'", "DataBaseSalvation"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM BOARD_HINO_DELETE WHERE SCODE = '-998877' AND NAME = N'목사님'", "DataBaseSalvation"));
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM BOARD_DOCU WHERE SCODE = '-998877'", "DataBaseSalvation"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM BOARD_HINO WHERE SCODE = 'SC0001'", "DataBaseSalvation"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM BOARD_HINO_DELETE WHERE SCODE = 'SC0001' AND NAME = N'목사님'", "DataBaseSalvation"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM BOARD_DOCU WHERE SCODE = 'SC0001'", "DataBaseSalvation"));
         }
 
         [Fact]
         public void MemberCardShortMessageThroughInfobankLandsInItsTable()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             DataAccess.Execute("DELETE FROM P WHERE ID = 98101; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98101, N'문자가', N'교인', dbo.ftnGetEncryptNData(@K, '010-8888-1111'))",
                 new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -961,6 +993,7 @@ namespace DimodeChurch.Tests
         [Fact]
         public void MemberCardLongMessageLandsInMmsMsgAndAFakeReplyNumberIsRefused()
         {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
             DataAccess.Execute("DELETE FROM P WHERE ID = 98102; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98102, N'장문카드', N'교인', dbo.ftnGetEncryptNData(@K, '010-8989-1111'))",
                 new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
             string text = "[NAME]님, 다음 주 화요일 오전에 목사님께서 심방을 가십니다. 시간이 맞지 않으시면 교회 사무실로 연락 주세요. 늘 평안하시길 빕니다. 주님의 은혜가 함께하시길 바랍니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);

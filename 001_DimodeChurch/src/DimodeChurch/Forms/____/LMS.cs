@@ -1543,10 +1543,6 @@ namespace DimodeChurch.Forms.장문전송
                             {
                                 result = true;
                             }
-                            else
-                            {
-                                result = false;
-                            }
                         }
                     }
                 }

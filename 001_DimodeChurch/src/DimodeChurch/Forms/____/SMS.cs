@@ -1434,10 +1434,6 @@ namespace DimodeChurch.Forms.문자전송
                             {
                                 isSmsDuplicate = true; ;
                             }
-                            else
-                            {
-                                isSmsDuplicate = false; ;
-                            }
                         }
                     }
                 }

@@ -1271,9 +1271,8 @@ namespace DimodeChurch.Forms.장문전송
                     logQuery.AppendLine(" AND content = '" + SqlQuote(targetMessage) + "'");
 
                     DataSet dsLog = IxveNix.Win.DataAccess.GetDataSet(logQuery.ToString(), "DataBaseSMS");
-                    // When the monthly log table exists, its result replaces the result from the
-                    // current table instead of being combined with it.
-                    isSent = dsLog.Tables[0].Rows.Count > 0;
+                    // A message the agent has already filed in the log counts as well as one still waiting.
+                    isSent = isSent || dsLog.Tables[0].Rows.Count > 0;
                 }
             }
             finally

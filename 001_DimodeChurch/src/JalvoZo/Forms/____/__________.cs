@@ -1393,10 +1393,6 @@ namespace DimodeChurch.Forms.문자전송
                             {
                                 resultIsSuccess = true;
                             }
-                            else
-                            {
-                                resultIsSuccess = false;
-                            }
                         }
                     }
                 }
