@@ -214,7 +214,7 @@ namespace DimodeChurch.Tests
                 ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = -1;
                 h.Search();
                 Assert.True(h.Messages.SequenceEqual(new[] { "발송 미발송을 선택해주세요." }), string.Join("\n", h.Messages));
-                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows
+                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows (reserved for tomorrow, so the agent leaves them)
                 h.Find("txtTran_Phone").Text = "010424";
                 h.Find("memoMsg").Text = text;
                 h.Search();
@@ -769,7 +769,7 @@ namespace DimodeChurch.Tests
                 h.Show();
                 ((ComboBox)h.Find("cboLmsYear")).SelectedItem = day.Year;
                 ((ComboBox)h.Find("comboLmsMonth")).SelectedIndex = day.Month - 1;
-                ((ComboBox)h.Find("comboLmsIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows
+                ((ComboBox)h.Find("comboLmsIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows (reserved for tomorrow, so the agent leaves them)
                 h.Find("txtLmsTran_Phone").Text = "010434";
                 h.Find("memoLmsMsg").Text = text;
                 Run(h, typeof(LMS발송내역조회), "btnLmsSearch_Click", h, EventArgs.Empty);
@@ -838,7 +838,7 @@ namespace DimodeChurch.Tests
             using (InfobankHistory h = new InfobankHistory())
             {
                 h.Show();
-                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows
+                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = 1; // 미발송: the agent's waiting rows (reserved for tomorrow, so the agent leaves them)
                 h.Find("txtTran_Etc1").Text = DimodeChurch.Constants.Login.USERPID;
                 h.Find("txtTran_Phone").Text = "010" + mid;
                 Run(h, typeof(DimodeChurch.Forms.문자전송.SMS발송내역조회), "btnSearch_Click", h, EventArgs.Empty);
@@ -1120,7 +1120,7 @@ namespace DimodeChurch.Tests
         {
             using (ExcelSms f = new ExcelSms())
             {
-                f.Show(); // Load tells a church not on the hosted service that it has not applied
+                f.Show(); // Load would tell a church not on the hosted service that it has not applied
                 f.Messages.Clear();
                 string shown = null;
                 Timer t = new Timer { Interval = 100 };
