@@ -28,7 +28,10 @@ namespace DimodeChurch.Tests
 
         public PaidMonths()
         {
-            int gap = IxveNix.Win.Constants.StDf.SMSCHECKGAP;
+            // the church's SMSCHECKGAP, as the main window loads it at the program's start (blank: 4)
+            DataSet def = DataAccess.GetDataSet("SELECT SMSCHECKGAP FROM DEFNAME");
+            string setting = def.Tables[0].Rows[0][0].ToString().Trim();
+            int gap = setting == "" ? 4 : Convert.ToInt32(setting);
             foreach (DateTime month in new[] { DateTime.Now.AddMonths(-gap), DateTime.Now.AddMonths(-gap + 1) })
             {
                 string year = month.Year.ToString();
@@ -298,6 +301,39 @@ namespace DimodeChurch.Tests
             }
             int[] after = MonthCounts();
             Assert.Equal(new[] { before[0] + 2, before[1] + 2 }, after);
+        }
+        class InfobankTyped : DimodeChurch.Forms.문자전송.번호넣어서문자보내기
+        {
+            public readonly List<string> Messages = new List<string>();
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
+        }
+
+        [Fact]
+        public void TheSameTextReservedTwiceForOneDayIsRefusedWhileTheFirstStillWaitsBesideTheMonthsLog()
+        {
+            string text = "예약 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string phone = "010-" + new Random().Next(1000, 10000) + "-7777";
+            DateTime day = DateTime.Now.AddDays(1);
+            List<string> seen = new List<string>();
+            for (int i = 0; i < 2; i++)
+                using (InfobankTyped f = new InfobankTyped())
+                {
+                    f.Show();
+                    Find(f, "txtCallbackNum").Text = "02-555-1234";
+                    Find(f, "memoMsg").Text = text;
+                    Find(f, "txtPhone").Text = phone;
+                    // 예약발송 for tomorrow: the agent leaves the first message waiting in em_smt_tran
+                    ((CheckBox)Find(f, "chkReservation")).Checked = true;
+                    ((MonthCalendar)Find(f, "monthReservation")).SetDate(day);
+                    Find(f, "txtReservationDate").Text = day.ToString("yyyy-MM-dd");
+                    f.Messages.Clear();
+                    Run(f, typeof(DimodeChurch.Forms.문자전송.번호넣어서문자보내기), "btnSend_Click", f, EventArgs.Empty);
+                    seen.Add(string.Join("|", f.Messages));
+                }
+            Assert.Equal(" 메세지가 발송되었습니다.", seen[0]);
+            Assert.Contains(phone + " 번호에 " + day.ToString("yyyy-MM-dd") + " 날짜에 이미 같은 메세지를 보냈습니다.", seen[1]);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M", "DataBaseSMS", new SqlParameter("@M", text)));
         }
     }
 }
