@@ -91,9 +91,15 @@ PY
     exit $rc
     ;;
   start)
+    # Hangul on the screens needs a Korean font (Debian's fonts-nanum)
+    dpkg -s fonts-nanum >/dev/null 2>&1 || { apt-get update -qq && apt-get install -y -qq fonts-nanum >/dev/null; }
     build
     start_services
     trap stop_services EXIT
+    # the RFID reader stand-in as COM1 in the program's working folder, as the tests start it (RFID카드출결);
+    # its input stays open while this script runs
+    exec 3> >(exec mono stubs/RfidReader/bin/RfidReader.exe --dir "$ROOT" --port 1 >"$RUN/reader.log" 2>&1)
+    for _ in $(seq 20); do [ -e COM1 ] && break; sleep 0.5; done
     LD_PRELOAD="$ROOT/stubs/RfidReader/bin/libserialshim.so" mono 001_DimodeChurch/bin/DimodeChurch.exe
     ;;
   dbpath)
