@@ -2,7 +2,7 @@
 // The main program starts it from its own folder (CallManagerService.Run, for click-to-call B and LGDCS) and hands
 // it texts as WM_COPYDATA messages to its main window: the person to call (PID) or "[DIMODEHIPASS]<user id>".
 // It dials nothing: it says that it was started, and each text it is handed, in its window, on its standard
-// output and in 디모데콜매니져.log in its working folder. Under mono no window message crosses processes, so
+// output and in 디모데콜매니져.log beside itself. Under mono no window message crosses processes, so
 // there only the start arrives.
 using System;
 using System.IO;
@@ -33,7 +33,7 @@ namespace CallManagerStandIn
             line = "디모데콜매니져 (stand-in, pid " + System.Diagnostics.Process.GetCurrentProcess().Id + "): " + line;
             said.Items.Add(line);
             Console.WriteLine(line);
-            File.AppendAllText("디모데콜매니져.log", line + Environment.NewLine);
+            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "디모데콜매니져.log"), line + Environment.NewLine);
         }
 
         protected override void WndProc(ref Message m)

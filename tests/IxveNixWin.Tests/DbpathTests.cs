@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DimodeDbpath;
@@ -67,6 +68,33 @@ namespace IxveNixWin.Tests
                     DimodeRegistry.SetNewRegistryProfile("mem", "DATABASE", kv.Key, kv.Value);
                 }
                 DimodeRegistry.SetRegistryProfile("DBPATH", "TABSELECT", tab);
+            }
+        }
+        [Fact]
+        public void CloseStartsTheUpdaterFromTheProgramFolderWithoutAnError()
+        {
+            // the updater's stand-in is built beside DimodeDbpath.exe; the code starts it from the folder of the
+            // program that runs (Application.StartupPath), here the test runner's: it is put there for this test
+            string built = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(DbpathTests).Assembly.Location), "..", "..", "..", "002_DimodeDbpath", "bin", "디모데교적자동업데이트.exe"));
+            string exe = Path.Combine(Application.StartupPath, "디모데교적자동업데이트.exe");
+            string log = Path.Combine(Application.StartupPath, "디모데교적자동업데이트.log");
+            File.Copy(built, exe, true);
+            File.Delete(log);
+            try
+            {
+                using (var form = new Dbpath())
+                {
+                    form.Show();
+                    form.Press("btnClose"); // 닫기: FormClosed starts the updater, then the button's own finally again
+                    for (int i = 0; i < 60 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++) System.Threading.Thread.Sleep(500);
+                    Assert.Empty(form.Messages);
+                }
+                Assert.Equal(2, File.ReadAllLines(log).Count(l => l.Contains("(stand-in): started in " + Environment.CurrentDirectory)));
+            }
+            finally
+            {
+                File.Delete(exe);
+                File.Delete(log);
             }
         }
     }
