@@ -112,7 +112,7 @@ namespace DimodeChurch.Tests
         {
             string shim = Shim();
             Assert.True(shim != null, "run with stubs/RfidReader/bin/libserialshim.so preloaded (./run.sh test)");
-            string year = DateTime.Now.Year.ToString();
+            string year = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek).Year.ToString(); // the year of the week's Sunday, as the screen takes it
             Exec("DELETE FROM AC_USERLISTMEMBER WHERE UCODE IN ('97301', '97302'); DELETE FROM STCA WHERE ID IN (97301, 97302)");
             Exec("INSERT INTO AC_USERLISTMEMBER (UCODE, UNAME, UCARDIDPASS, UCARDIDPASS1) VALUES ('97301', N'리더가', 'RF97301', 'C97301'), ('97302', N'리더나', 'RF97302', 'C97302')");
             Exec("INSERT INTO STCA (ID, NAME, [YEAR]) VALUES (97301, N'리더가', @Y), (97302, N'리더나', @Y)", new SqlParameter("@Y", year));
@@ -138,8 +138,7 @@ namespace DimodeChurch.Tests
 
                         foreach (string id in new[] { "97301", "97302" })
                         {
-                            card.SelectAll();
-                            Type(card, "C" + id);
+                            Type(card, "C" + id); // the box stands selected (after a miss) or emptied (after a check-in)
                             Assert.Equal("O", Scalar("SELECT " + week + " FROM STCA WHERE ID = @ID AND [YEAR] = @Y", new SqlParameter("@ID", id), new SqlParameter("@Y", year)));
                             Assert.StartsWith(id + " 리더", info.Text);
                             Assert.Equal("", card.Text);
