@@ -96,7 +96,7 @@ PY
     ;;
   start)
     # Hangul on the screens needs a Korean font (Debian's fonts-nanum)
-    dpkg -s fonts-nanum >/dev/null 2>&1 || { apt-get update -qq && apt-get install -y -qq fonts-nanum >/dev/null; }
+    dpkg -s fonts-nanum >/dev/null 2>&1 || { apt-get update -qq && apt-get install -y -qq fonts-nanum >/dev/null; } || echo "fonts-nanum is not installed: Hangul shows as boxes"
     build
     start_services
     trap stop_services EXIT

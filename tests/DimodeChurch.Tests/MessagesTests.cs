@@ -1102,7 +1102,7 @@ namespace DimodeChurch.Tests
                         card.Controls.Find("txtPID", true)[0].Text = "98121";
                         card.Controls.Find("txtHandPhone", true)[0].Text = "010-7171-1111";
                         Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty);
-                        // the call manager is not installed here: starting it fails and the card shows why
+                        // the call manager is not in the test runner's folder (the program's own folder has its stand-in): starting it fails and the card shows why
                         Assert.IsType<System.ComponentModel.Win32Exception>(Assert.Single(card.Errors));
                         Assert.Empty(Application.OpenForms.OfType<LGDcs>());
                     }
