@@ -1265,6 +1265,13 @@ namespace IxveNix.Win
                     {
                         QRCHURCHCODEUSEYN = "Y";
                     }
+
+                    //복수기준팝업: the age span of the 교인정리팝업설정 row in force today, the newest; none leaves both empty
+                    DataSet dsPopUp = new DataSet();
+                    DataAccess.GetDataSet(ref dsPopUp, "SELECT TOP 1 [age1],[age2] FROM DISPLAY_PERSON_POPUP WHERE [FROMDAY] <= @TODAY AND [TODAY] >= @TODAY ORDER BY inserttime DESC",
+                        new System.Data.SqlClient.SqlParameter[] { new System.Data.SqlClient.SqlParameter("@TODAY", DimodeUtils.DimodeDate.GetServerYearMonthDay10()) }, CommandType.Text, "");
+                    popUpAge1 = dsPopUp.Tables[0].Rows.Count == 0 ? "" : dsPopUp.Tables[0].Rows[0]["age1"].ToString();
+                    popUpAge2 = dsPopUp.Tables[0].Rows.Count == 0 ? "" : dsPopUp.Tables[0].Rows[0]["age2"].ToString();
                 }
                 finally
                 {
