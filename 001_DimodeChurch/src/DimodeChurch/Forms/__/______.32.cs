@@ -109,6 +109,9 @@ namespace DimodeChurch.Forms.설정
             System.Data.DataSet dataSet = null;
             try
             {
+                // The result window is shown before it is looked up (a search may not have opened
+                // it yet), as in btnToResultForm_Click.
+                _mdiForm.ShowResForm("검색결과");
 
                 // With no view layout chosen in the result window, the grid keeps its default
                 // columns.
