@@ -265,12 +265,12 @@ namespace DimodeChurch.Tests
         public void TheShortAndLongHistoriesSearchTheServersMonthOnOpening()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
-            // both rows wait in the queue (the message agent files a row only once its time has come): one later
-            // today, one next month
+            // the hosted church's rows (its SMS code SC0001) wait in the queue, as the message agent files a row only
+            // once its time has come: one later today, one next month
             DateTime today = ServerToday().AddDays(1).AddSeconds(-1);
-            DataAccess.Execute("INSERT INTO SC_TRAN (TR_SENDDATE, TR_SENDSTAT, TR_PHONE, TR_CALLBACK, TR_MSG, TR_ETC1) VALUES (@D1, '0', '01050501111', '0212345678', @M, 'admin'), (@D2, '0', '01050502222', '0212345678', @M, 'admin')",
+            DataAccess.Execute("INSERT INTO SC_TRAN (TR_SENDDATE, TR_SENDSTAT, TR_PHONE, TR_CALLBACK, TR_MSG, TR_ETC1, TR_ETC3) VALUES (@D1, '0', '01050501111', '0212345678', @M, 'admin', 'SC0001'), (@D2, '0', '01050502222', '0212345678', @M, 'admin', 'SC0001')",
                 new[] { new SqlParameter("@D1", today), new SqlParameter("@D2", today.AddMonths(1)), new SqlParameter("@M", "이번달 " + tag) }, CommandType.Text, "DataBaseLgSMS");
-            DataAccess.Execute("INSERT INTO MMS_MSG (SUBJECT, PHONE, CALLBACK, STATUS, REQDATE, MSG, ETC1) VALUES (N'안내', '01050503333', '0212345678', '0', @D1, @M, 'admin'), (N'안내', '01050504444', '0212345678', '0', @D2, @M, 'admin')",
+            DataAccess.Execute("INSERT INTO MMS_MSG (SUBJECT, PHONE, CALLBACK, STATUS, REQDATE, MSG, ETC1, ETC3) VALUES (N'안내', '01050503333', '0212345678', '0', @D1, @M, 'admin', 'SC0001'), (N'안내', '01050504444', '0212345678', '0', @D2, @M, 'admin', 'SC0001')",
                 new[] { new SqlParameter("@D1", today), new SqlParameter("@D2", today.AddMonths(1)), new SqlParameter("@M", "이번달 장문 " + tag) }, CommandType.Text, "DataBaseLgSMS");
 
             using (SmsHistory sms = new SmsHistory())
