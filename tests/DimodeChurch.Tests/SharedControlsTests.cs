@@ -138,7 +138,7 @@ namespace DimodeChurch.Tests
             {
                 Call(main, typeof(MDIForm), "검색1_Click", main, EventArgs.Empty);
                 Form search = Opened("교인검색");
-                foreach (string name in new[] { "btnSearch", "btnClose" })
+                foreach (string name in new[] { "btnSearch", "btnClose", "btnToday", "btnSearchAge" })
                 {
                     DimodeFlatButton b = (DimodeFlatButton)search.Controls.Find(name, true)[0];
                     // the designer's setting stays as it was set

@@ -202,6 +202,11 @@ namespace IxveNix.Win.Controls
             set { _msgType = value; }
         }
 
+        public DimodeButton()
+        {
+            DimodeFlatButton.DrawCaption(this);
+        }
+
         bool _painting = false;
 
         /// <summary>A transparent ForeColor is drawn opaque while painting, as in DimodeFlatButton.</summary>

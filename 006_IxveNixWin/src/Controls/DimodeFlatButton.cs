@@ -357,6 +357,19 @@ namespace IxveNix.Win.Controls
         {
             this.FlatStyle = FlatStyle.Flat;
             this.UseVisualStyleBackColor = false;
+            DrawCaption(this);
+        }
+
+        /// <summary>
+        /// Mono draws a button's caption with a TextBoxControl (LineLimit) format, and its Korean font for
+        /// 돋움/굴림 has a 15 px line, so on a button 22 px high or less (14 px left for the caption) no
+        /// caption is drawn. Without it the caption is drawn centred and clipped, as on Windows.
+        /// Windows has no such field: there this does nothing.
+        /// </summary>
+        internal static void DrawCaption(ButtonBase button)
+        {
+            System.Reflection.FieldInfo field = typeof(ButtonBase).GetField("text_format_flags", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (field != null) field.SetValue(button, (TextFormatFlags)field.GetValue(button) & ~TextFormatFlags.TextBoxControl);
         }
 
         bool _painting = false;
