@@ -1225,5 +1225,58 @@ namespace DimodeChurch.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void TheAdminGroupListsEveryRightTickedAndAToggledRightWritesOnlyItsOwnCharacter()
+        {
+            string all = new string('1', 193);
+            Assert.True(LogIn("admin", "Church#2468"));
+            Type t = typeof(그룹별메뉴관리);
+            // 검색결과 as the main window opens it: its 인쇄 (엑셀로 출력합니다.) follows the group's PERMCODE
+            Func<bool> excelOffered = () =>
+            {
+                using (Main main = new Main())
+                {
+                    Run(main, typeof(DimodeChurch.Forms.MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                    main.Show();
+                    main.ShowResForm("검색결과");
+                    object res = main._htDockingFormsNew["검색결과"];
+                    return Field<ToolStripItem>(res, res.GetType(), "인쇄").Enabled;
+                }
+            };
+            try
+            {
+                using (GroupMenus form = new GroupMenus())
+                {
+                    form.Show();
+                    DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboGROUPNAME");
+                    group.SelectedIndex = group.FindStringExact("관리자");
+                    DataGridView rights = Field<DataGridView>(form, t, "dimodeDataGridViewPermCode");
+                    Assert.Equal(193, rights.Rows.Count);
+                    foreach (DataGridViewRow r in rights.Rows) Assert.Equal("*", r.Cells["USE"].Value.ToString());
+
+                    Run(form, t, "btnApplyPermcode_Click", form, EventArgs.Empty);
+                    Assert.Equal(all, Scalar("SELECT PERMCODE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1"));
+                    Assert.True(excelOffered());
+
+                    // the Excel export right, named as 검색결과 checks it (character 139), is ticked off
+                    Select(rights, "GUBUN4", "엑셀로 출력");
+                    Assert.Equal(139, rights.CurrentRow.Index);
+                    rights.ClearSelection();
+                    rights.CurrentRow.Selected = true;
+                    Run(form, t, "btnUsePermcode_Click", form, EventArgs.Empty);
+                    Assert.Equal(all.Substring(0, 139) + "0" + all.Substring(140), Scalar("SELECT PERMCODE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1"));
+                    Assert.False(excelOffered());
+
+                    Run(form, t, "btnUsePermcode_Click", form, EventArgs.Empty);
+                    Assert.Equal(all, Scalar("SELECT PERMCODE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1"));
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+            finally
+            {
+                Exec("UPDATE MENUGROUPINFO SET PERMCODE = @P WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1", new SqlParameter("@P", all));
+            }
+        }
     }
 }
