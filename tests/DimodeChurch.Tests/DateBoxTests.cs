@@ -17,6 +17,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -82,26 +83,6 @@ namespace DimodeChurch.Tests
             Window main = new Window();
             Call(main, "MDIForm_Load", main, EventArgs.Empty);
             return main;
-        }
-
-        static object Field(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(form);
-            }
-            throw new MissingFieldException(name);
-        }
-
-        static void Call(object form, string method, params object[] args)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (m != null) { m.Invoke(form, args); return; }
-            }
-            throw new MissingMethodException(method);
         }
 
         static void Pick(object form, string combo, string item)

@@ -11,6 +11,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -85,17 +86,6 @@ namespace DimodeChurch.Tests
         static void Err(Exception ex) { Messages.Add("error: " + ex); }
 
         static void NoErrors() { Assert.False(Messages.Exists(m => m.StartsWith("error")), string.Join("\n", Messages)); }
-
-        static T Ctl<T>(Form form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
-
-        static void Exec(string sql, params SqlParameter[] prms) { DataAccess.Execute(sql, prms, CommandType.Text, ""); }
-
-        static DataTable Query(string sql, params SqlParameter[] prms)
-        {
-            DataSet ds = new DataSet();
-            DataAccess.GetDataSet(ref ds, sql, prms, CommandType.Text, "");
-            return ds.Tables[0];
-        }
 
         static object Get(object form, string field)
         {

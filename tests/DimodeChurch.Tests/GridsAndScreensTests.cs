@@ -14,6 +14,7 @@ using DimodeChurch.Forms.보기;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -25,82 +26,14 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class GridsAndScreensTests
     {
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
-        class Main : MDIForm
-        {
-            public readonly List<string> Messages = new List<string>();
-            public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + ex); }
-        }
-
-        static object Call(object target, Type type, string method, params object[] args)
-        {
-            return type.GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
-        static T Find<T>(Control form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
-
-        /// <summary>A control of the screen by its field (the screens written in code give their controls no names).</summary>
-        static T Field<T>(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new Exception(name + " not found");
-        }
-
-        static void Exec(string sql, params SqlParameter[] ps) { DataAccess.Execute(sql, ps, CommandType.Text, ""); }
-
         /// <summary>The admin logs in and the main window is loaded and shown, as at the program's start. The
         /// message boxes screens open are answered and their text kept; the screens' own modal windows are left
         /// to the test.</summary>
         static Main Started(out List<string> boxes)
         {
-            using (Login login = new Login())
-            {
-                login.Controls.Find("txtID", true)[0].Text = "admin";
-                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
-                Call(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
-            }
-            Main main = new Main();
-            Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
-            List<string> seen = boxes = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open.Modal && open.DialogResult == DialogResult.None && (open is IxveNix.Win.DCMessageBox.MessageFormBase || open.GetType().FullName.StartsWith("System.Windows.Forms.")))
-                    { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
-            };
-            t.Start();
-            main.Disposed += (s, e) => t.Dispose();
+            Main main = Harness.Started();
+            boxes = Answering(main, open => open is IxveNix.Win.DCMessageBox.MessageFormBase || open.GetType().FullName.StartsWith("System.Windows.Forms."));
             return main;
-        }
-
-        static string AllText(Control c)
-        {
-            string text = c.Text;
-            foreach (Control child in c.Controls) text += " " + AllText(child);
-            return text;
-        }
-
-        static void NoErrors(Main main, List<string> boxes)
-        {
-            Assert.True(main.Messages.Count + boxes.Count == 0, string.Join("\n", main.Messages.Concat(boxes)));
-        }
-
-        static Form Opened(string name)
-        {
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Last(f => f.Name == name);
         }
 
         /// <summary>Clicks the main menu's item of that screen, as the user picks it from the menu bar.</summary>
@@ -194,15 +127,15 @@ namespace DimodeChurch.Tests
             {
                 Menu(main, "통계");
                 Form stats = Opened("통계");
-                DataGridView grid = Find<DimodeDataGridView>(stats, "DvStatistic");
-                Find<RadioButton>(stats, "radioSex").PerformClick();
+                DataGridView grid = Ctl<DimodeDataGridView>(stats, "DvStatistic");
+                Ctl<RadioButton>(stats, "radioSex").PerformClick();
                 Application.DoEvents();
                 Assert.True(grid.Columns.Count > 4);
                 // the user goes to the last column: the grid scrolls to the right
                 grid.CurrentCell = grid.Rows[0].Cells[grid.Columns.Count - 1];
                 Assert.True(grid.HorizontalScrollingOffset > 0);
 
-                Find<RadioButton>(stats, "radioSchool").PerformClick();
+                Ctl<RadioButton>(stats, "radioSchool").PerformClick();
                 Application.DoEvents();
                 using (Bitmap shown = new Bitmap(grid.Width, grid.Height))
                     grid.DrawToBitmap(shown, new Rectangle(Point.Empty, grid.Size)); // the grid paints its new columns
@@ -223,10 +156,10 @@ namespace DimodeChurch.Tests
                 // as 순복음강남출석현황통계's button opens it
                 DimodeChurch.Forms.출결.cyromex.개인별출석현황 report = new DimodeChurch.Forms.출결.cyromex.개인별출석현황();
                 report.Show();
-                Click(Find<Button>(report, "btnSearch"));
+                Click(Ctl<Button>(report, "btnSearch"));
                 NoErrors(main, boxes);
-                DataGridView grid = Find<DimodeDataGridView>(report, "DvHistoryGroup");
-                int weeks = Convert.ToInt32(Find<Control>(report, "txtWeek").Text);
+                DataGridView grid = Ctl<DimodeDataGridView>(report, "DvHistoryGroup");
+                int weeks = Convert.ToInt32(Ctl<Control>(report, "txtWeek").Text);
                 List<string> shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.HeaderText).ToList();
                 Assert.Equal("성도번호", shown[0]);
                 Assert.Equal(Enumerable.Range(1, weeks).Select(w => w + "주").ToArray(), shown.Where(h => h.EndsWith("주")).ToArray());
@@ -281,10 +214,10 @@ namespace DimodeChurch.Tests
                 Call(main, typeof(MDIForm), "이름검색1_Click", main, EventArgs.Empty);
                 Application.DoEvents();
                 개인신상2 card = (개인신상2)main._htDockingFormsNew["개인신상2"];
-                Find<RadioButton>(card, "radioMemo").PerformClick();
+                Ctl<RadioButton>(card, "radioMemo").PerformClick();
                 Application.DoEvents();
                 NoErrors(main, boxes);
-                DataGridView grid = Find<DimodeDataGridView>(card, "DvHistory");
+                DataGridView grid = Ctl<DimodeDataGridView>(card, "DvHistory");
                 Assert.Equal(2, grid.Rows.Count);
                 // the second row (not the selected one: dark text on white) has its text drawn in its cells
                 using (Bitmap shown = new Bitmap(grid.Width, grid.Height))
@@ -313,8 +246,8 @@ namespace DimodeChurch.Tests
                 Menu(main, "공동체관리명칭설정");
                 Form form = Opened("공동체관리명칭설정");
                 NoErrors(main, boxes);
-                Assert.Equal("특성", Find<DimodeDataGridView>(form, "DvDefCategory").CurrentRow.Cells["DESCRIPTION"].Value);
-                Assert.Equal(new[] { "찬양", "말씀" }, Find<DimodeDataGridView>(form, "DvDefLv1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CategoryItem"].Value.ToString()).ToArray());
+                Assert.Equal("특성", Ctl<DimodeDataGridView>(form, "DvDefCategory").CurrentRow.Cells["DESCRIPTION"].Value);
+                Assert.Equal(new[] { "찬양", "말씀" }, Ctl<DimodeDataGridView>(form, "DvDefLv1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CategoryItem"].Value.ToString()).ToArray());
                 form.Close();
             }
         }

@@ -10,6 +10,7 @@ using DimodeChurch.Forms.공통;
 using DimodeChurch.Forms.보기;
 using IxveNix.Win;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -20,67 +21,16 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class MenuOpenedTests
     {
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
-        class Main : MDIForm
-        {
-            public readonly List<string> Messages = new List<string>();
-            public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + ex); }
-        }
-
-        static object Call(object target, Type type, string method, params object[] args)
-        {
-            return type.GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
-        static object Field(object target, Type type, string name)
-        {
-            return type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
         /// <summary>The admin logs in and the main window is shown; the boxes the screens open are answered OK and their text kept.</summary>
         static Main Started(out List<string> boxes)
         {
-            using (Login login = new Login())
-            {
-                login.Controls.Find("txtID", true)[0].Text = "admin";
-                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
-                Call(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
-            }
-            Main main = new Main();
-            Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
-            List<string> seen = boxes = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
-                    if (open.Modal && open.DialogResult == DialogResult.None && open.Name != KeepOpen) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
-            };
-            t.Start();
-            main.Disposed += (s, e) => t.Dispose();
+            Main main = Harness.Started();
+            boxes = Answering(main, open => open.Name != KeepOpen);
             return main;
         }
 
         /// <summary>A modal screen under test that the box answerer leaves open.</summary>
         static string KeepOpen;
-
-        static string AllText(Control c)
-        {
-            string text = c.Text;
-            foreach (Control child in c.Controls) text += " " + AllText(child);
-            return text;
-        }
-
-        static void Sql(string sql)
-        {
-            DataAccess.Execute(sql, new SqlParameter[0], CommandType.Text, "");
-        }
 
         static string Value(string sql, int id)
         {
@@ -130,12 +80,6 @@ namespace DimodeChurch.Tests
             Assert.True(form.IsDisposed);
         }
 
-        static void NoErrors(Main main, List<string> boxes)
-        {
-            List<string> all = main.Messages.Concat(boxes).ToList();
-            Assert.True(all.Count == 0, string.Join("\n", all));
-        }
-
         static string Text(Form form, string box) { return form.Controls.Find(box, true)[0].Text; }
 
         /// <summary>헌금이동 is a dialog (its buttons set the dialog result), opened from the menu as 모달.</summary>
@@ -144,7 +88,7 @@ namespace DimodeChurch.Tests
         {
             AddMember(97101, "헌금이동가");
             AddMember(97102, "헌금받는나");
-            Sql("DELETE FROM COLLECT_BACKUP WHERE IOPERSID IN (97101, 97102); DELETE FROM IODETAIL1D WHERE IOPERSID IN (97101, 97102); INSERT INTO IODETAIL1D (IO, IOPERSID, IOPERSHID, IOPERS, MONEY, YEAR) VALUES (1, 97101, 97101, '헌금이동가', 5000, 2024), (1, 97101, 97101, '헌금이동가', 7000, 2024)");
+            Exec("DELETE FROM COLLECT_BACKUP WHERE IOPERSID IN (97101, 97102); DELETE FROM IODETAIL1D WHERE IOPERSID IN (97101, 97102); INSERT INTO IODETAIL1D (IO, IOPERSID, IOPERSHID, IOPERS, MONEY, YEAR) VALUES (1, 97101, 97101, '헌금이동가', 5000, 2024), (1, 97101, 97101, '헌금이동가', 7000, 2024)");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {
@@ -225,7 +169,7 @@ namespace DimodeChurch.Tests
         {
             AddMember(97901, "관계메뉴가");
             AddMember(97902, "관계메뉴나");
-            Sql("DELETE FROM RELATION WHERE ID IN (97901, 97902) OR RID IN (97901, 97902)");
+            Exec("DELETE FROM RELATION WHERE ID IN (97901, 97902) OR RID IN (97901, 97902)");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {
@@ -275,7 +219,7 @@ namespace DimodeChurch.Tests
         {
             AddMember(97301, "심방받는가");
             AddMember(97302, "심방목사");
-            Sql("DELETE FROM V WHERE ID = 97301");
+            Exec("DELETE FROM V WHERE ID = 97301");
             string user = Constants.Login.USERPID;
             List<string> boxes;
             try
@@ -301,7 +245,7 @@ namespace DimodeChurch.Tests
         public void MemoFromTheMenuIsSavedForTheSelectedMember()
         {
             AddMember(97401, "메모받는가");
-            Sql("DELETE FROM CELLSPECIAL WHERE ID = 97401");
+            Exec("DELETE FROM CELLSPECIAL WHERE ID = 97401");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {
@@ -321,7 +265,7 @@ namespace DimodeChurch.Tests
         public void EtcFromTheMenuSavesTheSelectedMembersHomepage()
         {
             AddMember(97501, "기타받는가");
-            Sql("DELETE FROM P_ADD WHERE ID = 97501");
+            Exec("DELETE FROM P_ADD WHERE ID = 97501");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {
@@ -340,7 +284,7 @@ namespace DimodeChurch.Tests
         public void EducationInputFromTheMenuListsTheSelectedMembersCourses()
         {
             AddMember(97601, "교육받는가");
-            Sql("DELETE FROM E WHERE ID = 97601; INSERT INTO E (ID, NAME, EDNAME, DELETE_FLAG) VALUES (97601, '교육받는가', '메뉴성경공부', 'S')");
+            Exec("DELETE FROM E WHERE ID = 97601; INSERT INTO E (ID, NAME, EDNAME, DELETE_FLAG) VALUES (97601, '교육받는가', '메뉴성경공부', 'S')");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {
@@ -358,7 +302,7 @@ namespace DimodeChurch.Tests
         {
             AddMember(97701, "활동받는가");
             int year = DateTime.Now.Year;
-            Sql("DELETE FROM G WHERE ID = 97701; INSERT INTO G (ID, NAME, YEAR, CGNAME1, SRVNAME, AUTH_FLAG) VALUES (97701, '활동받는가', " + year + ", '메뉴찬양대', '대원', '1')");
+            Exec("DELETE FROM G WHERE ID = 97701; INSERT INTO G (ID, NAME, YEAR, CGNAME1, SRVNAME, AUTH_FLAG) VALUES (97701, '활동받는가', " + year + ", '메뉴찬양대', '대원', '1')");
             List<string> boxes;
             using (Main main = Started(out boxes))
             {

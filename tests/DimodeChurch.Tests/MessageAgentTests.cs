@@ -12,6 +12,7 @@ using DimodeChurch.Forms.디모데문자전송;
 using DimodeChurch.Forms.디모데장문전송;
 using IxveNix.Win;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -73,32 +74,11 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class MessageAgentTests
     {
-        static void Run(object target, Type type, string method, params object[] args)
-        {
-            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
         class Main : MDIForm
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
-        }
-
-        static void LogIn()
-        {
-            using (Login login = new Login())
-            {
-                login.Controls.Find("txtID", true)[0].Text = "admin";
-                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
-                Run(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
-            }
         }
 
         static int Count(string sql, string db, params SqlParameter[] prms)
@@ -125,7 +105,7 @@ namespace DimodeChurch.Tests
             using (Main main = new Main())
             using (TypedLms f = new TypedLms())
             {
-                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty); // the program's start reads the church's switches
+                Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty); // the program's start reads the church's switches
                 f.Show();
                 f.Type("txtCallbackNum", "02-555-1234");
                 f.Type("txtSubject", "미납");
@@ -133,7 +113,7 @@ namespace DimodeChurch.Tests
                 f.Type("txtPhone", "010-8181-1111");
                 f.Type("txtPhone1", "010-8181-2222");
                 f.Messages.Clear();
-                Run(f, typeof(번호넣어서문자보내기), "btnSend_Click", f, EventArgs.Empty);
+                Call(f, typeof(번호넣어서문자보내기), "btnSend_Click", f, EventArgs.Empty);
                 DateTime month = DateTime.Now.AddMonths(-IxveNix.Win.Constants.StDf.SMSCHECKGAP);
                 Assert.Equal(new[] { month.Year + "년 " + month.Month + "월 비용을 납부하지 않으셔서 서비스가 중지됩니다. 문의 : (주)예시소프트 02-000-0000" + Environment.NewLine }, f.Messages);
             }
@@ -148,7 +128,7 @@ namespace DimodeChurch.Tests
             IxveNix.DataAccess.SQLDataHelper.SetEnv("");
             using (Main main = new Main())
             {
-                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty); // reads the church's message server (V5CHURCHINFO)
+                Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty); // reads the church's message server (V5CHURCHINFO)
                 main.Show();
                 Assert.True(main.Messages.Count == 0, string.Join("\n", main.Messages));
                 // its account, kept encrypted as hex text and decrypted with the vendor's key, makes the server's connection string
@@ -211,7 +191,7 @@ namespace DimodeChurch.Tests
                 f.Show();
                 ((ComboBox)Find(f, "cboSmsYear")).SelectedItem = DateTime.Now.Year;
                 ((ComboBox)Find(f, "comboSmsMonth")).SelectedIndex = DateTime.Now.Month - 1;
-                Run(f, typeof(발송통계), "btnSearch_Click", f, EventArgs.Empty);
+                Call(f, typeof(발송통계), "btnSearch_Click", f, EventArgs.Empty);
                 Assert.True(f.Messages.Count == 0, string.Join("\n", f.Messages));
                 DataGridView grid = (DataGridView)Find(f, "DvSmsStatistic");
                 return new[] { grid.Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToInt32(r.Cells["cnt1"].Value)), grid.Rows.Cast<DataGridViewRow>().Sum(r => Convert.ToInt32(r.Cells["cnt2"].Value)) };
@@ -231,7 +211,7 @@ namespace DimodeChurch.Tests
             int[] before;
             using (Main main = new Main())
             {
-                Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+                Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
                 main.Show();
                 before = MonthCounts();
                 main.ShowResForm("검색결과");
@@ -247,7 +227,7 @@ namespace DimodeChurch.Tests
                     Find(f, "txtCallbackNum").Text = "02-555-1234";
                     Find(f, "memoMsg").Text = shortText;
                     f.Messages.Clear();
-                    Run(f, typeof(SMS), "btnSend_Click", f, EventArgs.Empty);
+                    Call(f, typeof(SMS), "btnSend_Click", f, EventArgs.Empty);
                     Assert.True(f.Messages.SequenceEqual(new[] { " 메세지가 발송되었습니다." }), string.Join("\n", f.Messages));
                 }
                 finally { f.Close(); }
@@ -261,7 +241,7 @@ namespace DimodeChurch.Tests
                     Find(f, "txtSubject").Text = "음악회";
                     Find(f, "memoMsg").Text = longText;
                     f.Messages.Clear();
-                    Run(f, typeof(LMS), "btnSend_Click", f, EventArgs.Empty);
+                    Call(f, typeof(LMS), "btnSend_Click", f, EventArgs.Empty);
                     Assert.True(f.Messages.SequenceEqual(new[] { " 메세지가 발송되었습니다." }), string.Join("\n", f.Messages));
                 }
                 finally { f.Close(); }
@@ -280,7 +260,7 @@ namespace DimodeChurch.Tests
                 ((ComboBox)Find(h, "comboIsCommit")).SelectedIndex = 0; // 발송: the agent's log of the month
                 Find(h, "txtTran_Phone").Text = "0109191";
                 Find(h, "memoMsg").Text = tag;
-                Run(h, typeof(SMS발송내역조회), "btnSearch_Click", h, EventArgs.Empty);
+                Call(h, typeof(SMS발송내역조회), "btnSearch_Click", h, EventArgs.Empty);
                 Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
                 DataGridView grid = (DataGridView)Find(h, "DvSMS");
                 Assert.Equal(new[] { "01091911111 발송가님 발송 " + tag + " 06", "01091912222 발송나님 발송 " + tag + " 06" },
@@ -294,7 +274,7 @@ namespace DimodeChurch.Tests
                 ((ComboBox)Find(h, "comboLmsIsCommit")).SelectedIndex = 0; // 발송
                 Find(h, "txtLmsTran_Phone").Text = "0109191";
                 Find(h, "memoLmsMsg").Text = tag;
-                Run(h, typeof(LMS발송내역조회), "btnLmsSearch_Click", h, EventArgs.Empty);
+                Call(h, typeof(LMS발송내역조회), "btnLmsSearch_Click", h, EventArgs.Empty);
                 Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
                 Assert.Equal(2, ((DataGridView)Find(h, "DvLms")).Rows.Count);
                 Assert.Equal("2", Find(h, "txtLmsTotal").Text);
@@ -328,7 +308,7 @@ namespace DimodeChurch.Tests
                     ((MonthCalendar)Find(f, "monthReservation")).SetDate(day);
                     Find(f, "txtReservationDate").Text = day.ToString("yyyy-MM-dd");
                     f.Messages.Clear();
-                    Run(f, typeof(DimodeChurch.Forms.문자전송.번호넣어서문자보내기), "btnSend_Click", f, EventArgs.Empty);
+                    Call(f, typeof(DimodeChurch.Forms.문자전송.번호넣어서문자보내기), "btnSend_Click", f, EventArgs.Empty);
                     seen.Add(string.Join("|", f.Messages));
                 }
             Assert.Equal(" 메세지가 발송되었습니다.", seen[0]);

@@ -10,6 +10,7 @@ using DimodeChurch.Forms.공통;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -19,54 +20,13 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class PopupSettingTests
     {
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
-        class Main : MDIForm
-        {
-            public readonly List<string> Messages = new List<string>();
-            public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + ex); }
-        }
-
-        static object Call(object target, Type type, string method, params object[] args)
-        {
-            return type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
         /// <summary>The program's start: the admin logs in and the main window loads (its settings with it); the boxes
         /// the screens open are answered OK and their text kept.</summary>
         static Main Started(out List<string> boxes)
         {
-            using (Login login = new Login())
-            {
-                login.Controls.Find("txtID", true)[0].Text = "admin";
-                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
-                Call(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
-            }
-            Main main = new Main();
-            Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
-            List<string> seen = boxes = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form open in new List<Form>(Application.OpenForms.Cast<Form>()))
-                    if (open.Modal && open.DialogResult == DialogResult.None) { seen.Add(AllText(open)); open.DialogResult = DialogResult.OK; }
-            };
-            t.Start();
-            main.Disposed += (s, e) => t.Dispose();
+            Main main = Harness.Started();
+            boxes = Answering(main);
             return main;
-        }
-
-        static string AllText(Control c)
-        {
-            string text = c.Text;
-            foreach (Control child in c.Controls) text += " " + AllText(child);
-            return text;
         }
 
         /// <summary>Clicks the menu item under 설정 and returns the screen it opened.</summary>
@@ -77,8 +37,6 @@ namespace DimodeChurch.Tests
             Application.DoEvents();
             return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == program);
         }
-
-        static T Ctl<T>(Form form, string name) where T : Control { return (T)form.Controls.Find(name, true)[0]; }
 
         /// <summary>The user selects what the box holds and types the text over it.</summary>
         static void Typed(Control box, string text)
@@ -110,29 +68,20 @@ namespace DimodeChurch.Tests
             Call(settings, settings.GetType(), "btnNew_Click", Ctl<Control>(settings, "btnNew"), EventArgs.Empty);
         }
 
-        static void Sql(string sql, params SqlParameter[] prms) { DataAccess.Execute(sql, prms, CommandType.Text, ""); }
-
-        static DataTable Query(string sql, params SqlParameter[] prms)
-        {
-            DataSet ds = new DataSet();
-            DataAccess.GetDataSet(ref ds, sql, prms, CommandType.Text, "");
-            return ds.Tables[0];
-        }
-
         /// <summary>Members 96101-96104, aged 70 to 73 (72 and 73 twice: a member of the span stays listed beside one of the same age).</summary>
         static void AddMembers()
         {
             RemoveMembers();
             foreach (var m in new[] { new { Id = 96101, Name = "팝업일", Age = 70 }, new { Id = 96102, Name = "팝업이", Age = 72 },
                                       new { Id = 96103, Name = "팝업삼", Age = 73 }, new { Id = 96104, Name = "팝업사", Age = 74 } })
-                Sql("INSERT INTO P (ID, NAME, AGE, STATE, HID, RELAORD) VALUES (@ID, @NAME, @AGE, N'교인', @ID, 0)",
+                Exec("INSERT INTO P (ID, NAME, AGE, STATE, HID, RELAORD) VALUES (@ID, @NAME, @AGE, N'교인', @ID, 0)",
                     new SqlParameter("@ID", m.Id), new SqlParameter("@NAME", m.Name), new SqlParameter("@AGE", m.Age));
         }
 
-        static void RemoveMembers() { Sql("DELETE FROM P WHERE ID BETWEEN 96101 AND 96104"); }
+        static void RemoveMembers() { Exec("DELETE FROM P WHERE ID BETWEEN 96101 AND 96104"); }
 
         /// <summary>The rows this test saved (those after the newest row it found).</summary>
-        static void RemoveSettings(int after) { Sql("DELETE FROM DISPLAY_PERSON_POPUP WHERE U > @U", new SqlParameter("@U", after)); }
+        static void RemoveSettings(int after) { Exec("DELETE FROM DISPLAY_PERSON_POPUP WHERE U > @U", new SqlParameter("@U", after)); }
 
         static int LastSetting() { return Convert.ToInt32(Query("SELECT ISNULL(MAX(U), 0) FROM DISPLAY_PERSON_POPUP").Rows[0][0]); }
 
@@ -225,7 +174,7 @@ namespace DimodeChurch.Tests
             // the rows in force today (another test's) are set aside and put back as they were
             string today = DimodeDate.GetServerYearMonthDay10();
             DataTable inForce = Query("SELECT [ID],[NAME],[age1],[age2],[FROMDAY],[TODAY],[inserttime] FROM DISPLAY_PERSON_POPUP WHERE [FROMDAY] <= @T AND [TODAY] >= @T", new SqlParameter("@T", today));
-            Sql("DELETE FROM DISPLAY_PERSON_POPUP WHERE [FROMDAY] <= @T AND [TODAY] >= @T", new SqlParameter("@T", today));
+            Exec("DELETE FROM DISPLAY_PERSON_POPUP WHERE [FROMDAY] <= @T AND [TODAY] >= @T", new SqlParameter("@T", today));
             try
             {
                 List<string> boxes;
@@ -242,7 +191,7 @@ namespace DimodeChurch.Tests
             finally
             {
                 foreach (DataRow r in inForce.Rows)
-                    Sql("INSERT INTO DISPLAY_PERSON_POPUP ([ID],[NAME],[age1],[age2],[FROMDAY],[TODAY],[inserttime]) VALUES (@ID, @NAME, @A1, @A2, @F, @T, @I)",
+                    Exec("INSERT INTO DISPLAY_PERSON_POPUP ([ID],[NAME],[age1],[age2],[FROMDAY],[TODAY],[inserttime]) VALUES (@ID, @NAME, @A1, @A2, @F, @T, @I)",
                         new SqlParameter("@ID", r["ID"]), new SqlParameter("@NAME", r["NAME"]), new SqlParameter("@A1", r["age1"]), new SqlParameter("@A2", r["age2"]),
                         new SqlParameter("@F", r["FROMDAY"]), new SqlParameter("@T", r["TODAY"]), new SqlParameter("@I", r["inserttime"]));
             }

@@ -19,6 +19,7 @@ using IxveNix.Win;
 using IxveNix.Win.Controls;
 using IxveNix.Win.DimodeUtils;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -29,12 +30,6 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class SeedTests
     {
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
         class Main : MDIForm
         {
             public readonly List<string> Messages = new List<string>();
@@ -100,31 +95,6 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
 
-        static object Field(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(form);
-            }
-            throw new MissingFieldException(name);
-        }
-
-        static object Call(object form, string method, params object[] args)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null) return m.Invoke(form, args);
-            }
-            throw new MissingMethodException(method);
-        }
-
-        static void Exec(string sql, params SqlParameter[] prms)
-        {
-            DataAccess.Execute(sql, prms, CommandType.Text, "");
-        }
-
         static object Scalar(string sql, params SqlParameter[] prms)
         {
             return DataAccess.ExecuteScalar(sql, prms, CommandType.Text, "");
@@ -134,15 +104,7 @@ namespace DimodeChurch.Tests
         /// that other windows open are answered and their text kept.</summary>
         static Main Started(out List<string> boxes)
         {
-            using (Login login = new Login())
-            {
-                login.Controls.Find("txtID", true)[0].Text = "admin";
-                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
-                Call(login, "Login_Click", login, EventArgs.Empty);
-            }
-            Main main = new Main();
-            Call(main, "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
+            Main main = Harness.Started<Main>();
             List<string> seen = boxes = new List<string>();
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>

@@ -16,6 +16,7 @@ using DimodeChurch.Forms.사용자;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -26,29 +27,6 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class SharedControlsTests
     {
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
-        class Main : MDIForm
-        {
-            public readonly List<string> Messages = new List<string>();
-            public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + ex); }
-        }
-
-        static object Call(object target, Type type, string method, params object[] args)
-        {
-            return type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-        }
-
-        static T Field<T>(object target, Type type, string name)
-        {
-            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
-        }
-
         /// <summary>Hands a window message to the control, as the windowing system does.</summary>
         static void Send(Control c, int msg, int wParam, int lParam)
         {
@@ -82,23 +60,9 @@ namespace DimodeChurch.Tests
 
         static Main Started()
         {
-            using (Login login = new Login())
-            {
-                login.Controls.Find("txtID", true)[0].Text = "admin";
-                login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
-                Call(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
-            }
-            Main main = new Main();
-            Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
-            main.Show();
+            Main main = Harness.Started();
             Application.DoEvents();
             return main;
-        }
-
-        static Form Opened(string name)
-        {
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Last(f => f.Name == name);
         }
 
         static void AddMember(int id, string name, string sex, string state)

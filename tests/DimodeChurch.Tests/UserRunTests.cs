@@ -15,6 +15,7 @@ using DimodeChurch.Forms.RFID카드;
 using IxveNix.Win;
 using IxveNix.Win.Controls;
 using Xunit;
+using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
@@ -42,18 +43,11 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("error: " + ex); }
         }
 
-        static void Exec(string sql, params SqlParameter[] prms) { DataAccess.Execute(sql, prms, CommandType.Text, ""); }
-
         static object Scalar(string sql, params SqlParameter[] prms)
         {
             DataSet ds = new DataSet();
             DataAccess.GetDataSet(ref ds, sql, prms, CommandType.Text, "");
             return ds.Tables[0].Rows.Count == 0 ? null : ds.Tables[0].Rows[0][0];
-        }
-
-        static void Run(object target, Type type, string method, params object[] args)
-        {
-            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
         static Main LogIn()
@@ -62,10 +56,10 @@ namespace DimodeChurch.Tests
             {
                 login.Controls.Find("txtID", true)[0].Text = "admin";
                 login.Controls.Find("txtPW", true)[0].Text = "Church#2468";
-                Run(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
+                Call(login, typeof(로그인), "Login_Click", login, EventArgs.Empty);
             }
             Main main = new Main();
-            Run(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
+            Call(main, typeof(MDIForm), "MDIForm_Load", main, EventArgs.Empty);
             main.Show();
             return main;
         }
@@ -203,7 +197,7 @@ namespace DimodeChurch.Tests
                 {
                     card.Controls.Find("txtPID", true)[0].Text = "97311";
                     card.Controls.Find("txtHandPhone", true)[0].Text = "010-7311-0001";
-                    Run(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty);
+                    Call(card, typeof(개인신상2), "btnHandphone_Click", card, EventArgs.Empty);
                     for (int i = 0; i < 60 && said == null; i++)
                     {
                         Thread.Sleep(500);
