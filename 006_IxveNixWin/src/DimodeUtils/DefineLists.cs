@@ -249,31 +249,31 @@ namespace IxveNix.Win.DimodeUtils
             Combo.Items.Add(new DictionaryEntryPair("Y", "가족포함"));
         }
 
-        /// <summary>검색 결과 정렬 (키는 ORDER BY 에 들어갈 열).</summary>
+        /// <summary>검색 결과 정렬: 화면은 인덱스를 읽는다 (1 기본: 교구, 가족 순; 2 이름순; 3 핵가족; 그 밖은 이름순과 같은 기본값).</summary>
         public static void FillSearchMainOrderType1(ref ToolStripComboBox Combo)
         {
             Combo.Items.Clear();
-            Combo.Items.Add(new DictionaryEntryPair("ID", "ID"));
-            Combo.Items.Add(new DictionaryEntryPair("NAME, NAMEDISTINCT", "이름"));
-            Combo.Items.Add(new DictionaryEntryPair("AreaOrderNum", Constants.StDf.TRANGENAME));
-            Combo.Items.Add(new DictionaryEntryPair("HID, RELAORD", "가족"));
-            Combo.Items.Add(new DictionaryEntryPair("CVORD", "직분"));
-            Combo.Items.Add(new DictionaryEntryPair("BIRTH", "생년월일"));
-            Combo.Items.Add(new DictionaryEntryPair("REGDAY", "등록일"));
+            Combo.Items.Add(new DictionaryEntryPair("0", ""));
+            Combo.Items.Add(new DictionaryEntryPair("1", "기본"));
+            Combo.Items.Add(new DictionaryEntryPair("2", "이름순"));
+            Combo.Items.Add(new DictionaryEntryPair("3", "핵가족"));
         }
 
-        /// <summary>교육이력(E) 정렬.</summary>
+        /// <summary>교육이력(E) 정렬: SQLStringBuilder.GetOrder reads the bound row (CODE, CODENAME, ORDERING).</summary>
         public static void FillEOrderListType1(ref DimodeComboBox Combo)
         {
             Combo.Items.Clear();
-            Combo.Items.Add(new DictionaryEntryPair("EDNAME", "교육명"));
-            Combo.Items.Add(new DictionaryEntryPair("EDNAME1", "교육명1"));
-            Combo.Items.Add(new DictionaryEntryPair("EDNAME2", "교육명2"));
-            Combo.Items.Add(new DictionaryEntryPair("STARTDAY", "시작일"));
-            Combo.Items.Add(new DictionaryEntryPair("ENDDAY", "종료일"));
-            Combo.Items.Add(new DictionaryEntryPair("OKNOK", "수료여부"));
-            Combo.Items.Add(new DictionaryEntryPair("NAME", "이름"));
-            Combo.Items.Add(new DictionaryEntryPair("ID", "ID"));
+            DataTable dt = ExtUtil.GetTable(new[] { "CODE", "CODENAME", "ORDERING" }, new[] { "System.String", "System.String", "System.String" });
+            dt.Rows.Add(new object[] { "교육명", "EDNAME", "ASC" });
+            dt.Rows.Add(new object[] { "교육명1", "EDNAME1", "ASC" });
+            dt.Rows.Add(new object[] { "교육명2", "EDNAME2", "ASC" });
+            dt.Rows.Add(new object[] { "시작일", "EDSDAY", "ASC" });
+            dt.Rows.Add(new object[] { "종료일", "EDEDAY", "ASC" });
+            dt.Rows.Add(new object[] { "수료여부", "OKNOK", "ASC" });
+            dt.Rows.Add(new object[] { "이름", "NAME", "ASC" });
+            dt.Rows.Add(new object[] { "ID", "ID", "ASC" });
+            Combo.DataSource = dt;
+            Combo.DisplayMember = "CODE";
         }
 
         /// <summary>목장이력(G) 정렬 (인덱스 5 가 입력순서(최근)); SQLStringBuilder.GetOrder reads the bound row (CODE, CODENAME, ORDERING).</summary>

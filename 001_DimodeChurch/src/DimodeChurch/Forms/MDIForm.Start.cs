@@ -56,6 +56,7 @@ namespace DimodeChurch.Forms
                 {
                     StarTimer();
                 }
+                OpenStartUpPrograms();
                 _formLoadSuccess = true;
             }
             catch (Exception ex)
@@ -220,6 +221,31 @@ namespace DimodeChurch.Forms
             else
             {
                 ActivateModalLessForm(nameSpace, formName);
+            }
+        }
+
+        /// <summary>
+        /// Opens the login group's windows (모달, 모달리스) that 메뉴관리 marks 시작시 보임 (MENUPROGRAM.STARTUPSHOW '*'),
+        /// category by category, the way their menu items would.
+        /// </summary>
+        private void OpenStartUpPrograms()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine(" SELECT GP.PROGRAMID FROM " + TblNm.GROUPMENUPROGRAM + " GP ");
+            sb.AppendLine(" INNER JOIN " + TblNm.MENUPROGRAM + " MP ON MP.SUBSYSTEMNO = GP.SUBSYSTEMNO AND MP.PROGRAMNO = GP.PROGRAMNO ");
+            sb.AppendLine(" WHERE GP.SUBSYSTEMNO = @SUBSYSTEMNO AND GP.GROUPNO = @GROUPNO AND GP.[USE] = '*' AND MP.STARTUPSHOW = '*' AND GP.OPENTYPE IN (N'모달', N'모달리스') ");
+            if (StDf.CSMNUUSE.Equals("Y")) sb.AppendLine(" AND GP.CS = '*' ");
+            sb.AppendLine(" ORDER BY GP.CATEGORYNO, GP.ORDERNUM ");
+            SqlParameter[] ps =
+            {
+                new SqlParameter("@SUBSYSTEMNO", SUBSYSTEMNO),
+                new SqlParameter("@GROUPNO", Code.GetFd(Constants.Login.GROUPNO))
+            };
+            DataSet ds = new DataSet();
+            IxveNix.Win.DataAccess.GetDataSet(ref ds, sb.ToString(), ps, CommandType.Text, "");
+            foreach (DataRow row in ds.Tables[0].Rows)
+            {
+                ToolButton_Open(row["PROGRAMID"].ToString());
             }
         }
 
