@@ -142,10 +142,25 @@ GO
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'G' AND COLUMN_NAME = 'P1_GOAL')
 ALTER TABLE [G] ADD [P1_GOAL] INT NULL
 GO
+-- The prints of 교세월보검색저장, 교세월보지구역장검색저장 and 교세월보제직현황 copy their grid into a clone of this table
+-- (a line each, numbered ORD) and hand it to the report (새레포트출력, data source SAMPLE_CHMONTH_REPORT): the columns they fill.
+-- 교세월보검색저장: the area (교구) and its leader (이름), households (세대) and members (성도): goals, last month's end, the
+-- month's new, moved in / increase / moved out / decrease of grades A B (ab, abc with C), grade moves (R-A = R to A ...),
+-- this month's end, growth and the sum with R; 지구역장: leaders (JI, GU, JIGU) by sex; 제직현황: office holders (ab, abr).
 IF OBJECT_ID('SAMPLE_CHMONTH_REPORT') IS NULL
 CREATE TABLE [SAMPLE_CHMONTH_REPORT] (
     [U] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-    [RANGE] NVARCHAR(100) NULL, [NAME] NVARCHAR(100) NULL, [ORD] INT NULL
+    [RANGE] NVARCHAR(100) NULL, [NAME] NVARCHAR(100) NULL, [ORD] INT NULL,
+    [교구] NVARCHAR(100) NULL, [이름] NVARCHAR(100) NULL, [free11] NVARCHAR(100) NULL, [free12] NVARCHAR(100) NULL,
+    [세대_최종목표] BIGINT NULL, [세대_순증목표] BIGINT NULL, [세대전월말누계] BIGINT NULL, [세대새신자가등록] BIGINT NULL, [세대새신자등록] BIGINT NULL, [세대새신자실적누계] BIGINT NULL, [세대금월말] BIGINT NULL, [세대실성장] BIGINT NULL, [세대합계] BIGINT NULL,
+    [세대전입ab] BIGINT NULL, [세대증가ab] BIGINT NULL, [세대전출ab] BIGINT NULL, [세대감소ab] BIGINT NULL, [세대전입abc] BIGINT NULL, [세대증가abc] BIGINT NULL, [세대전출abc] BIGINT NULL, [세대감소abc] BIGINT NULL,
+    [세대R-A] BIGINT NULL, [세대B-A] BIGINT NULL, [세대C-A] BIGINT NULL, [세대R-B] BIGINT NULL, [세대A-B] BIGINT NULL, [세대C-B] BIGINT NULL, [세대A-R] BIGINT NULL, [세대B-R] BIGINT NULL, [세대C-R] BIGINT NULL, [세대A-C] BIGINT NULL, [세대B-C] BIGINT NULL, [세대R-C] BIGINT NULL,
+    [성도_최종목표] BIGINT NULL, [성도_순증목표] BIGINT NULL, [성도전월말누계] BIGINT NULL, [성도새신자가등록] BIGINT NULL, [성도새신자등록] BIGINT NULL, [성도새신자실적누계] BIGINT NULL, [성도금월말] BIGINT NULL, [성도실성장] BIGINT NULL, [성도합계] BIGINT NULL,
+    [성도전입ab] BIGINT NULL, [성도증가ab] BIGINT NULL, [성도전출ab] BIGINT NULL, [성도감소ab] BIGINT NULL, [성도전입abc] BIGINT NULL, [성도증가abc] BIGINT NULL, [성도전출abc] BIGINT NULL, [성도감소abc] BIGINT NULL,
+    [성도R-A] BIGINT NULL, [성도B-A] BIGINT NULL, [성도C-A] BIGINT NULL, [성도R-B] BIGINT NULL, [성도A-B] BIGINT NULL, [성도C-B] BIGINT NULL, [성도A-R] BIGINT NULL, [성도B-R] BIGINT NULL, [성도C-R] BIGINT NULL, [성도A-C] BIGINT NULL, [성도B-C] BIGINT NULL, [성도R-C] BIGINT NULL,
+    [jigunam_zunmonth] BIGINT NULL, [jigunam_thismonth] BIGINT NULL, [jiguyeo_zunmonth] BIGINT NULL, [jiguyeo_thismonth] BIGINT NULL, [jinam_zunmonth] BIGINT NULL, [jinam_del] BIGINT NULL, [jinam_add] BIGINT NULL, [jinam_thismonth] BIGINT NULL,
+    [jiyeo_zunmonth] BIGINT NULL, [jiyeo_del] BIGINT NULL, [jiyeo_add] BIGINT NULL, [jiyeo_thismonth] BIGINT NULL, [gunam_zunmonth] BIGINT NULL, [gunam_del] BIGINT NULL, [gunam_add] BIGINT NULL, [gunam_thismonth] BIGINT NULL, [guyeo_zunmonth] BIGINT NULL, [guyeo_del] BIGINT NULL, [guyeo_add] BIGINT NULL, [guyeo_thismonth] BIGINT NULL,
+    [chimnew_abr] INT NULL, [chim_ab] INT NULL, [chim_abr] INT NULL, [holy_chim_ab] INT NULL, [holy_chim_abr] INT NULL, [jang_ab] INT NULL, [jang_abr] INT NULL, [Kwon_ab] INT NULL, [Kwon_abr] INT NULL, [an_ab] INT NULL, [an_abr] INT NULL, [Seonam_ab] INT NULL, [Seonam_abr] INT NULL, [Seoyeo_ab] INT NULL, [Seoyeo_abr] INT NULL, [total_ab] INT NULL, [total_abr] INT NULL
 )
 GO
 IF OBJECT_ID('CHRANGE_REPORT') IS NULL

@@ -36,8 +36,9 @@ namespace SqlServerStandIn
                 var dc = (MySqlDbColumn)schema[i];
                 var c = new Column { Name = dc.ColumnName ?? "", Nullable = dc.AllowDBNull != false, Identity = dc.IsAutoIncrement == true };
                 c.Computed = string.IsNullOrEmpty(dc.BaseTableName);
-                // SQL Server leaves an expression without alias unnamed (DataTable calls it Column1 ...)
-                if (c.Computed && !IsIdentifier(c.Name)) c.Name = "";
+                // SQL Server leaves an expression without alias unnamed (DataTable calls it Column1 ...); a derived table's
+                // column ([세대R-A] of a subquery) is no expression: MariaDB gives its original name
+                if (c.Computed && string.IsNullOrEmpty(dc.BaseColumnName) && !IsIdentifier(c.Name)) c.Name = "";
                 switch (dc.ProviderType)
                 {
                     case MySqlDbType.Bool: c.Kind = Wire.Bit; c.Size = 1; break;

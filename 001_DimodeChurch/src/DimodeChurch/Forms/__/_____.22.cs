@@ -80,6 +80,8 @@ namespace DimodeChurch.Forms.교적
         {
           var_record.Add(new DictionaryEntry("세대변동구분", 세대변동구분));
           var_record.Add(new DictionaryEntry("성도변동구분", 성도변동구분));
+          var_record.Add(new DictionaryEntry("HUSAINT", HUSAINT));
+          var_record.Add(new DictionaryEntry("HUFAM", HUFAM));
         }
 
         var_record.Add(new DictionaryEntry("변동일련번호", 변동일련번호));
