@@ -21,8 +21,13 @@ namespace IxveNix.Win
         /// </summary>
         public static string EVNPN = ConfigurationManager.AppSettings["EVNPN"] ?? Guid.NewGuid().ToString("N");
 
-        /// <summary>사진 파일을 저장하는 폴더 (끝에 구분자가 붙어 있어야 한다).</summary>
-        public static string PICTURESTORAGE = AppDomain.CurrentDomain.BaseDirectory + "Picture" + System.IO.Path.DirectorySeparatorChar;
+        /// <summary>사진 파일을 저장하는 폴더 (끝에 구분자가 붙어 있어야 한다). 없으면 쓰기 전에 만든다.</summary>
+        public static string PICTURESTORAGE
+        {
+            get { System.IO.Directory.CreateDirectory(_pictureStorage); return _pictureStorage; }
+            set { _pictureStorage = value; }
+        }
+        static string _pictureStorage = AppDomain.CurrentDomain.BaseDirectory + "Picture" + System.IO.Path.DirectorySeparatorChar;
 
         /// <summary>사진을 불러올 때 처음 여는 폴더.</summary>
         public static string PICTURELOADPATH = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);

@@ -65,6 +65,11 @@ namespace IxveNix.Win.Controls
             InitializeComponent();
 
             this.Paint += new PaintEventHandler(DimodeLabel_Paint);
+            // Mono lays a label's text out with a LineLimit format, so a line higher than the label (a
+            // 15-pt font in 19 px) is not drawn at all; without it the line is drawn clipped, as on
+            // Windows. Windows has no such field: there this does nothing.
+            System.Reflection.FieldInfo field = typeof(Label).GetField("string_format", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (field != null) ((StringFormat)field.GetValue(this)).FormatFlags &= ~StringFormatFlags.LineLimit;
         }
         #endregion
 

@@ -28,8 +28,34 @@ namespace IxveNix.Win.Controls
         }
     }
 
-    /// <summary>Tree view of the project's screens.</summary>
-    public class DimodeTreeView : TreeView { }
+    /// <summary>
+    /// Tree view of the project's screens. A press on a node of a tree without the focus gives it the focus
+    /// first, and with no node selected Mono then selects the top node (BeforeSelect/AfterSelect for it)
+    /// before the pressed one; a screen that searches on AfterSelect searches the top node's, and when that
+    /// search pumps messages the press is lost and the pressed node is never selected. Windows' tree view
+    /// ignores the selections made while a press gives it the focus; so does this.
+    /// </summary>
+    public class DimodeTreeView : TreeView
+    {
+        bool _focusing;
+
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x0201 && !Focused && CanSelect) // WM_LBUTTONDOWN
+            {
+                _focusing = true;
+                try { Focus(); }
+                finally { _focusing = false; }
+            }
+            base.WndProc(ref m);
+        }
+
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
+        {
+            if (_focusing) e.Cancel = true;
+            else base.OnBeforeSelect(e);
+        }
+    }
 
     /// <summary>Masked text box of the project's screens.</summary>
     public class DimodeMaskedTextBox : MaskedTextBox { }

@@ -8,7 +8,7 @@ namespace IxveNix.Win.Controls
     /// Tree view that builds a whole tree at once from a flat list of items with id and
     /// parent id (LoadItems), finding parents through a dictionary.
     /// </summary>
-    public class DimodeTreeViewFast : TreeView
+    public class DimodeTreeViewFast : DimodeTreeView
     {
         /// <summary>
         /// Adds one node per item (Name = id, Text = display name, Tag = item) under the node of
