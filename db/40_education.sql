@@ -572,7 +572,7 @@ CREATE TABLE [TBLDATE] (
 )
 GO
 INSERT INTO [TBLDATE] ([no], [year], [date1], [WETC])
-SELECT CAST(N.ETC AS INT), N.[YEAR], N.DATE1, N.WETC FROM TBLDATENEW N
+SELECT N.[no], N.[YEAR], N.DATE1, N.WETC FROM TBLDATENEW N
 WHERE NOT EXISTS (SELECT 1 FROM [TBLDATE] D WHERE D.date1 = N.DATE1)
 GO
 -- 구역예배현황상세리스트: the cell-worship register (ATT_S) with the member's cell, office and state.

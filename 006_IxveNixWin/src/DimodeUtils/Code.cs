@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Text;
 
 namespace IxveNix.Win.DimodeUtils
@@ -171,10 +170,12 @@ namespace IxveNix.Win.DimodeUtils
         #endregion
 
         #region 주차
-        /// <summary>그 해의 몇째 주인지 (1월 1일이 든 주가 1주, 주는 주일에 시작).</summary>
+        /// <summary>그 해의 몇째 주인지: 주일(일요일)에 시작하는 주, 1월 1일 이후 첫 주일이 1주 (디비컨트롤이 TBLDATENEW 를 만드는 대로).</summary>
         public static int GetWeekOfYear(DateTime date)
         {
-            return CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(date, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+            DateTime jan1 = new DateTime(date.Year, 1, 1);
+            DateTime firstSunday = jan1.AddDays((7 - (int)jan1.DayOfWeek) % 7);
+            return (date.Date - firstSunday).Days / 7 + 1;
         }
 
         /// <summary>그 해의 주일 수 (출석 주차 W01 ~ 의 마지막 번호).</summary>
