@@ -44,15 +44,6 @@ namespace DimodeChurch.Tests
             return main;
         }
 
-        /// <summary>Picks the menu item, as the user does, and returns the screen it opened.</summary>
-        static Form Open(Main main, string category, string program)
-        {
-            main.dimodeMainMenu.Items.OfType<ToolStripMenuItem>().Where(m => m.Name == category)
-                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == program).PerformClick();
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == program);
-        }
-
         static void Click(Form form, string handler, string button)
         {
             Call(form, handler, Ctl<Control>(form, button), EventArgs.Empty);

@@ -129,6 +129,15 @@ namespace DimodeChurch.Tests
             Assert.True(all.Count == 0, string.Join("\n", all));
         }
 
+        /// <summary>Clicks the main menu's item of the program under its category, as the user picks it, and returns the screen it opened.</summary>
+        public static Form Open(Main main, string category, string program)
+        {
+            main.dimodeMainMenu.Items.OfType<ToolStripMenuItem>().Where(m => m.Name == category)
+                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == program).PerformClick();
+            Application.DoEvents();
+            return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == program);
+        }
+
         public static Form Opened(string name)
         {
             Application.DoEvents();

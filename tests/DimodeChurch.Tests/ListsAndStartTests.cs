@@ -17,19 +17,6 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class ListsAndStartTests
     {
-        static ToolStripItem MenuItem(Main main, string category, string program)
-        {
-            return main.dimodeMainMenu.Items.OfType<ToolStripMenuItem>().Where(m => m.Name == category)
-                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == program);
-        }
-
-        /// <summary>Clicks the menu item and returns the screen it opened.</summary>
-        static Form Open(Main main, string category, string program)
-        {
-            MenuItem(main, category, program).PerformClick();
-            return Opened(program);
-        }
-
         static string[] Names(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["NAME"].Value.ToString()).ToArray();

@@ -29,15 +29,6 @@ namespace DimodeChurch.Tests
             return main;
         }
 
-        /// <summary>Clicks the menu item under 설정 and returns the screen it opened.</summary>
-        static Form Open(Main main, string program)
-        {
-            main.dimodeMainMenu.Items.OfType<ToolStripMenuItem>().Where(m => m.Name == "설정")
-                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).First(i => i.Name == program).PerformClick();
-            Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == program);
-        }
-
         /// <summary>The user selects what the box holds and types the text over it.</summary>
         static void Typed(Control box, string text)
         {
@@ -110,7 +101,7 @@ namespace DimodeChurch.Tests
                 List<string> boxes;
                 using (Main main = Started(out boxes))
                 {
-                    Form settings = Open(main, "교인정리팝업설정");
+                    Form settings = Open(main, "설정", "교인정리팝업설정");
                     Save(settings, "72", "73");
                     Assert.Equal(1, ((DataTable)Ctl<DataGridView>(settings, "grdData").DataSource).Select("age1 = '72' AND age2 = '73'").Length);
                     Close(settings);
@@ -118,7 +109,7 @@ namespace DimodeChurch.Tests
                 }
                 using (Main main = Started(out boxes))
                 {
-                    Form popup = Open(main, "교인정리팝업");
+                    Form popup = Open(main, "설정", "교인정리팝업");
                     DataTable rows = Listed(popup);
                     Assert.True(boxes.Count == 0 && main.Messages.Count == 0, string.Join("\n", boxes.Concat(main.Messages)));
                     Assert.Equal(new[] { "96102", "96103" }, OurIds(rows));
@@ -144,7 +135,7 @@ namespace DimodeChurch.Tests
                 List<string> boxes;
                 using (Main main = Started(out boxes))
                 {
-                    Form settings = Open(main, "교인정리팝업설정");
+                    Form settings = Open(main, "설정", "교인정리팝업설정");
                     Save(settings, "72", "73", today.AddDays(-7).ToString("yyyyMMdd"), today.AddDays(7).ToString("yyyyMMdd"));
                     System.Threading.Thread.Sleep(1100); // the next row is saved a second later (inserttime)
                     Save(settings, "70", "70", today.AddDays(-7).ToString("yyyyMMdd"), today.AddDays(7).ToString("yyyyMMdd"));
@@ -155,7 +146,7 @@ namespace DimodeChurch.Tests
                 }
                 using (Main main = Started(out boxes))
                 {
-                    Form popup = Open(main, "교인정리팝업");
+                    Form popup = Open(main, "설정", "교인정리팝업");
                     Assert.Equal(new[] { "96101" }, OurIds(Listed(popup)));
                     Close(popup);
                     Assert.True(boxes.Count == 0 && main.Messages.Count == 0, string.Join("\n", boxes.Concat(main.Messages)));
@@ -180,7 +171,7 @@ namespace DimodeChurch.Tests
                 List<string> boxes;
                 using (Main main = Started(out boxes))
                 {
-                    Form popup = Open(main, "교인정리팝업");
+                    Form popup = Open(main, "설정", "교인정리팝업");
                     Application.DoEvents();
                     Assert.Contains(boxes.Concat(main.Messages), b => b.Contains("Input string was not in a correct format") || b.Contains("입력 문자열의 형식이 잘못되었습니다"));
                     Assert.Null(Ctl<DataGridView>(popup, "grdData").DataSource);
