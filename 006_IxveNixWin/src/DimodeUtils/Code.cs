@@ -181,9 +181,7 @@ namespace IxveNix.Win.DimodeUtils
         /// <summary>그 해의 주일 수 (출석 주차 W01 ~ 의 마지막 번호).</summary>
         public static int GetLastWeekofYear(int year)
         {
-            DateTime jan1 = new DateTime(year, 1, 1);
-            DateTime firstSunday = jan1.AddDays((7 - (int)jan1.DayOfWeek) % 7);
-            return (new DateTime(year, 12, 31) - firstSunday).Days / 7 + 1;
+            return GetWeekOfYear(new DateTime(year, 12, 31));
         }
         #endregion
 
