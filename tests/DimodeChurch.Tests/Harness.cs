@@ -138,6 +138,22 @@ namespace DimodeChurch.Tests
             return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == program);
         }
 
+        /// <summary>While the returned timer lives, the file dialog (Mono's own window) is answered with the file, as a user
+        /// types it and clicks Open, each time it is found shown: a click that comes before the window is ready is made again.</summary>
+        public static Timer AnsweringFileDialog(FileDialog dialog, string file)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form shown = (Form)Field(dialog, typeof(FileDialog), "form");
+                if (shown == null || !shown.Visible) return;
+                ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = file;
+                ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
+            };
+            timer.Start();
+            return timer;
+        }
+
         public static Form Opened(string name)
         {
             Application.DoEvents();

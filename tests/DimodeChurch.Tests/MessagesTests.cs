@@ -257,19 +257,10 @@ namespace DimodeChurch.Tests
         }
 
         /// <summary>Answers the form's file-open window (Mono's own dialog) with the given file, as a user types it.</summary>
-        static void PickFile(Form owner, string path)
+        static Timer PickFile(Form owner, string path)
         {
             BindingFlags np = BindingFlags.Instance | BindingFlags.NonPublic;
-            FileDialog dlg = (FileDialog)owner.GetType().BaseType.GetField("openFileDialog1", np).GetValue(owner);
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                if (!((Form)typeof(FileDialog).GetField("form", np).GetValue(dlg)).Visible) return;
-                t.Dispose();
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", np).GetValue(dlg)).Text = path;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", np).GetValue(dlg)).PerformClick();
-            };
-            t.Start();
+            return Harness.AnsweringFileDialog((FileDialog)owner.GetType().BaseType.GetField("openFileDialog1", np).GetValue(owner), path);
         }
 
         [Fact]
@@ -286,8 +277,8 @@ namespace DimodeChurch.Tests
             using (ExcelSms f = new ExcelSms())
             {
                 f.Show();
-                PickFile(f, file);
-                f.Click("btnLoadExcel_Click");
+                using (PickFile(f, file))
+                    f.Click("btnLoadExcel_Click");
                 Assert.Equal(3, ((DataGridView)f.Find("DvExcel")).Rows.Count);
                 f.Find("txtReservationDate").Text = DateTime.Now.ToString("yyyy-MM-dd");
                 f.Click("btnSend_Click");
@@ -625,8 +616,8 @@ namespace DimodeChurch.Tests
             using (ExcelLms f = new ExcelLms())
             {
                 f.Show();
-                PickFile(f, file);
-                f.Click("btnLoadExcel_Click");
+                using (PickFile(f, file))
+                    f.Click("btnLoadExcel_Click");
                 Assert.Equal(3, ((DataGridView)f.Find("DvExcel")).Rows.Count);
                 f.Find("txtReservationDate").Text = DateTime.Now.ToString("yyyy-MM-dd");
                 f.Click("btnSend_Click");

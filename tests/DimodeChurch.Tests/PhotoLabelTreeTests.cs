@@ -42,20 +42,8 @@ namespace DimodeChurch.Tests
         /// <summary>Clicks the screen's 사진 button and, in the file dialog it opens, types the file's path and clicks Open.</summary>
         static void ChoosePhoto(Form form, string file)
         {
-            OpenFileDialog dialog = (OpenFileDialog)Field(form, "openFileDialog");
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form shown = (Form)Field(dialog, typeof(FileDialog), "form");
-                    if (shown == null || !shown.Visible) return;
-                    timer.Stop();
-                    ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = file;
-                    ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
-                };
-                timer.Start();
+            using (AnsweringFileDialog((OpenFileDialog)Field(form, "openFileDialog"), file))
                 Call(form, "btnPictureSave_Click", Field(form, "btnPictureSave"), EventArgs.Empty);
-            }
             Application.DoEvents();
         }
 

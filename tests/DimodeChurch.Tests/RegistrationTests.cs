@@ -1312,20 +1312,8 @@ namespace DimodeChurch.Tests
         /// <summary>Clicks 사진불러오기&amp;저장 and, in the file dialog it opens, types the file's path and clicks Open, as a user does.</summary>
         static void ChooseFile(Form form, string file)
         {
-            OpenFileDialog dialog = (OpenFileDialog)Field(form, "openFileDialog");
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    Form shown = (Form)Field(dialog, "form");
-                    if (shown == null || !shown.Visible) return;
-                    timer.Stop();
-                    ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
-                    ((Button)Field(dialog, "openSaveButton")).PerformClick();
-                };
-                timer.Start();
+            using (Harness.AnsweringFileDialog((OpenFileDialog)Field(form, "openFileDialog"), file))
                 Call(form, "btnPictureSave_Click", Field(form, "btnPictureSave"), EventArgs.Empty);
-            }
         }
         [Fact]
         public void FamilyGroupPhotoChosenInTheFileDialogIsStoredAndReplacedOnlyWhenConfirmed()
