@@ -23,19 +23,6 @@ namespace DimodeChurch.Tests
     /// </summary>
     public class SearchTests
     {
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
-        class Main : MDIForm
-        {
-            public readonly List<string> Messages = new List<string>();
-            public override void InformationMessage(string msg) { Messages.Add(msg); }
-            public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + ex); }
-        }
-
         class Offices : 직분수정
         {
             public readonly List<string> Messages = new List<string>();
