@@ -139,16 +139,35 @@ namespace DimodeChurch.Tests
         }
 
         /// <summary>While the returned timer lives, the file dialog (Mono's own window) is answered with the file, as a user
-        /// types it and clicks Open, each time it is found shown: a click that comes before the window is ready is made again.</summary>
+        /// types it and clicks Open, each time it is found shown: a click that comes before the window is ready is made again.
+        /// Mono's dialog draws the listed folder's pictures small on a thread of its own, which holds a lock while the window
+        /// redraws each one; Open waits for that lock (a click made then never returns), and a redraw that comes after the
+        /// window has closed ends the program. So that drawing is stopped once the folder is listed, and Open is clicked on a
+        /// later tick, holding the lock.</summary>
         public static Timer AnsweringFileDialog(FileDialog dialog, string file)
         {
             Timer timer = new Timer { Interval = 200 };
+            object stopped = null;
             timer.Tick += (s, e) =>
             {
                 Form shown = (Form)Field(dialog, typeof(FileDialog), "form");
                 if (shown == null || !shown.Visible) return;
-                ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = file;
-                ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
+                object thumbnails = Field(Field(dialog, typeof(FileDialog), "mwfFileView"), "thumbCreator");
+                if (thumbnails == null) return;
+                if (thumbnails != stopped)
+                {
+                    thumbnails.GetType().GetField("stopped", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(thumbnails, true);
+                    stopped = thumbnails;
+                    return;
+                }
+                object drawing = Field(thumbnails, "lockobject");
+                if (!System.Threading.Monitor.TryEnter(drawing)) return;
+                try
+                {
+                    ((ComboBox)Field(dialog, typeof(FileDialog), "fileNameComboBox")).Text = file;
+                    ((Button)Field(dialog, typeof(FileDialog), "openSaveButton")).PerformClick();
+                }
+                finally { System.Threading.Monitor.Exit(drawing); }
             };
             timer.Start();
             return timer;
