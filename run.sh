@@ -78,14 +78,14 @@ case "${1:-}" in
     SHIM="$ROOT/stubs/RfidReader/bin/libserialshim.so"
     rc=0
     for asm in tests/*/bin/*.Tests.dll; do
-      for run in 1 2; do
+      for run in 1 2 3; do
         r=0
         HOME="$RUN/home" LD_PRELOAD="$SHIM" timeout 1800 mono "$RUNNER" "$asm" -noshadow -parallel none -verbose -xml "$RUN/$(basename "$asm" .dll).xml" || r=$?
         # mono aborts (a signal, rc > 128) on a native fault: libgdiplus is not thread-safe, and mono's finalizer
-        # thread deleting a Font can corrupt its heap while a screen draws. Such a run, and only such, is run once
-        # more, on a fresh database and registry; a failed test is never run again.
-        if [ "$r" -gt 128 ] && [ "$run" = 1 ]; then
-          echo "== mono aborted (rc $r) in $(basename "$asm"): its run is made once more"
+        # thread deleting a Font can corrupt its heap while a screen draws. Such a run, and only such, is run again
+        # (at most twice), on a fresh database and registry; a failed test is never run again.
+        if [ "$r" -gt 128 ] && [ "$run" != 3 ]; then
+          echo "== mono aborted (rc $r) in $(basename "$asm"): its run is made again"
           start_services; rm -rf "$RUN/home"; mkdir -p "$RUN/home"; continue
         fi
         [ "$r" = 0 ] || rc=1
