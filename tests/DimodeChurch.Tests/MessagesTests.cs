@@ -57,12 +57,6 @@ namespace DimodeChurch.Tests
             public void Delete() { typeof(회신번호관리).GetMethod("btnDelete_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, new object[] { this, EventArgs.Empty }); }
         }
 
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
         class Main : MDIForm
         {
             public readonly List<string> Messages = new List<string>();

@@ -263,12 +263,6 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
-        class Login : 로그인
-        {
-            public override void InformationMessage(string msg) { }
-            public override void InformationMessageNew(string msg) { }
-        }
-
         class Window : MDIForm
         {
             public override void InformationMessage(string msg) { }
