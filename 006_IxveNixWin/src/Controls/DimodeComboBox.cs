@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using IxveNix.Win.Structs;
@@ -10,11 +12,30 @@ namespace IxveNix.Win.Controls
     /// </summary>
     public class DimodeComboBox : ComboBox
     {
-        /// <summary>As on Windows: a value that is not one of the items leaves the selection as it is (Mono clears it).</summary>
+        /// <summary>
+        /// Selects the item equal to the value, else the first item of the value's text (a year list of
+        /// numbers given a year as text). As on Windows, a value that matches no item leaves the selection
+        /// as it is (Mono clears it).
+        /// </summary>
         public new object SelectedItem
         {
             get { return base.SelectedItem; }
-            set { if (value == null || Items.IndexOf(value) >= 0) base.SelectedItem = value; }
+            set
+            {
+                int index = IndexOfItem(this, Items, value);
+                if (value == null) base.SelectedItem = null;
+                else if (index >= 0) SelectedIndex = index;
+            }
+        }
+
+        /// <summary>The index of the item equal to the value, else of the first item of its text; -1 if none. Shared with DimodeListBox.</summary>
+        internal static int IndexOfItem(ListControl owner, IList items, object value)
+        {
+            if (value == null) return -1;
+            int index = items.IndexOf(value);
+            for (int i = 0; index < 0 && i < items.Count; i++)
+                if (owner.GetItemText(items[i]) == Convert.ToString(value)) index = i;
+            return index;
         }
 
         /// <summary>Code of the chosen item; empty when nothing is chosen.</summary>

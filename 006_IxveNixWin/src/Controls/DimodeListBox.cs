@@ -8,6 +8,18 @@ namespace IxveNix.Win.Controls
     /// </summary>
     public class DimodeListBox : ListBox
     {
+        /// <summary>Selects as DimodeComboBox.SelectedItem does: the equal item, else the first of the value's text.</summary>
+        public new object SelectedItem
+        {
+            get { return base.SelectedItem; }
+            set
+            {
+                int index = DimodeComboBox.IndexOfItem(this, Items, value);
+                if (value == null) base.SelectedItem = null;
+                else if (index >= 0) SelectedIndex = index;
+            }
+        }
+
         public string SelectedItemKey
         {
             get { return DimodeComboBox.ItemKey(this, SelectedItem); }

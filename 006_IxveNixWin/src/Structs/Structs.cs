@@ -21,6 +21,22 @@ namespace IxveNix.Win.Structs
         {
             return Value;
         }
+
+        /// <summary>
+        /// Equal to a pair of the same code and name, and to its shown name as text: lists find,
+        /// select and remove their items by either (SelectedItem = "새가족", Items.Contains(name)).
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            DictionaryEntryPair pair = obj as DictionaryEntryPair;
+            if (pair != null) return Key == pair.Key && Value == pair.Value;
+            return obj is string && (string)obj == Value;
+        }
+
+        public override int GetHashCode()
+        {
+            return Value == null ? 0 : Value.GetHashCode();
+        }
     }
 
     /// <summary>
