@@ -157,5 +157,51 @@ namespace DimodeChurch.Tests
                 report.Close();
             }
         }
+
+        /// <summary>미리보기, then 인쇄 (which, closing its report, closes the screen too): each report gets the grid's rows.</summary>
+        static void Printed(Main main, List<string> boxes, Form form, string grid, string source, string column, params string[] values)
+        {
+            int rows = Ctl<DataGridView>(form, grid).Rows.Count;
+            foreach (string button in new[] { "btn_Preview", "btnPrint" })
+            {
+                Click(form, button + "_Click", button);
+                NoErrors(main, boxes);
+                새레포트출력 shown = Application.OpenForms.OfType<새레포트출력>().Last();
+                DataTable printed = (DataTable)Field<FastReport.Report>(shown, "_report").GetDataSource(source).Data;
+                Assert.Equal(rows, printed.Rows.Count);
+                Assert.Subset(new HashSet<string>(printed.Rows.Cast<DataRow>().Select(r => r[column].ToString())), new HashSet<string>(values));
+                shown.Close();
+            }
+        }
+
+        [Fact]
+        public void AreaLeadersPreviewAndPrintHandTheReportTheYearsAreas()
+        {
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                // the year's start rows of the areas (no screen makes them)
+                Exec("DELETE FROM CHRANGE_REPORT WHERE [RANGE] LIKE N'지구장_교구'");
+                Exec("INSERT INTO CHRANGE_REPORT (YEARMONTH, [RANGE]) VALUES (@Y, N'지구장1교구'), (@Y, N'지구장2교구')", new SqlParameter("@Y", DateTime.Today.Year + "00"));
+                Form form = Open(main, "교세월보", "교세월보지구역장검색저장");
+                Click(form, "btnSearch_Click", "btnSearch");
+                Printed(main, boxes, form, "DvHistoryState", "SAMPLE_CHMONTH_REPORT", "RANGE", "지구장1교구", "지구장2교구");
+            }
+        }
+
+        [Fact]
+        public void LeaderPerformancePreviewAndPrintHandTheReportTheLeaders()
+        {
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Exec("DELETE FROM P WHERE ID BETWEEN 97561 AND 97564");
+                Exec("INSERT INTO P (ID, NAME, STATE, HID, LEADERID, REGDAY) VALUES (97561, N'인도자가', 'A', 97561, NULL, NULL), (97562, N'인도자나', 'A', 97562, NULL, NULL), " +
+                     "(97563, N'인도새1', 'A', 97563, '97561', @D), (97564, N'인도새2', 'A', 97564, '97562', @D)", new SqlParameter("@D", DateTime.Today.Year + "-01-01"));
+                Form form = Open(main, "교세월보", "인도자별실적표");
+                Click(form, "btnSearch_Click", "btnSearch");
+                Printed(main, boxes, form, "DvHistoryState2", "SAMPLE_P_LEADER", "NAME", "인도자가", "인도자나");
+            }
+        }
     }
 }

@@ -1327,7 +1327,7 @@ namespace DimodeChurch.Forms.교세월보
 
                 새레포트출력 frm = new 새레포트출력();
                 frm.FormSendEvent += new 새레포트출력.FormSendDataHandler(CallBackGetCode);
-                frm._reportName = "prilabex_chrange_leader.frx";
+                frm._reportName = "fggn_chrange_leader.frx";
                 frm._dataTable = _printTable;
                 frm._printMode = printMode;
                 frm._title = txtTitle.Text;

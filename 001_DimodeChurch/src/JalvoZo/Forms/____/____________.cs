@@ -1624,7 +1624,7 @@ namespace DimodeChurch.Forms.교세월보
 
                 // The report form can call back to close this screen as well.
                 _ChildForm.FormSendEvent += new 새레포트출력.FormSendDataHandler(CallBackGetCode);
-                _ChildForm._reportName = "prilabex_chrange3.frx";
+                _ChildForm._reportName = "fggn_chrange3.frx";
 
                 _ChildForm._dataTable = _printTable;
                 _ChildForm._printMode = printMode;
