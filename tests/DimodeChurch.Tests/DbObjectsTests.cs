@@ -342,6 +342,9 @@ namespace DimodeChurch.Tests
             using (ClassReports form = new ClassReports())
             {
                 form.Show();
+                // the screen opens at the year its load selects (2016): the user picks this year and searches
+                Ctl<DimodeComboBox>(form, "cboReportYear").SelectedItem = year;
+                Call(form, "btnSerach_Click", null, EventArgs.Empty);
                 NoErrors();
                 DataTable rows = Rows(Ctl<DataGridView>(form, "grdList"));
                 Assert.Equal(new[] { year + "-01-11 1", year + "-01-04 2" },

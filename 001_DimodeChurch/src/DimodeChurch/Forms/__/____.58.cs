@@ -213,7 +213,7 @@ namespace DimodeChurch.Forms.교적
 
                 DefineLists.FillYears(ref cboYear);
                 // The year list starts on the year that the main window is working in.
-                cboYear.SelectedItem = Convert.ToInt32(_year);
+                cboYear.SelectedItem = _year;
             }
             finally
             { }

@@ -204,7 +204,7 @@ namespace DimodeChurch.Forms.교적
                 DefineLists.FillYears(ref cboYear);
                 // The year must already be in the list filled by FillYears, or SelectedItem does
                 // not change.
-                cboYear.SelectedItem = Convert.ToInt32(this._year);
+                cboYear.SelectedItem = this._year;
 
                 // 졸업연도
                 DefineLists.FillYears(ref cboSchoolYear);

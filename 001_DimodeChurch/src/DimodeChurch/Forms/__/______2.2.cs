@@ -216,7 +216,7 @@ namespace DimodeChurch.Forms.교적
                 }
                 DefineLists.FillGroup1Type2(ref comboG, _year, Constants.StDf.TGCODEFROM, Constants.StDf.TGCODETO, "", "", "", "", 1);
                 DefineLists.FillYears(ref cboYear);
-                cboYear.SelectedItem = Convert.ToInt32(_year);
+                cboYear.SelectedItem = _year;
                 DefineLists.FillYears(ref cboSchoolYear);
                 cboSchoolYear.SelectedItem = _year;
                 DefineLists.FillCarList(ref cboCarKind);
