@@ -3,12 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using IxveNix.Win.Controls;
+using IxveNix.Win.DimodeUtils;
 using Xunit;
 using static DimodeChurch.Tests.Harness;
 
 namespace DimodeChurch.Tests
 {
-    /// <summary>The screens' lines that choose a list item by its shown text or by an equal pair (SelectedItem = "S", = new DictionaryEntryPair(..)).</summary>
+    /// <summary>The screens' lines that choose a list item by its shown text or by an equal pair (SelectedItem = "S", = new DictionaryEntryPair(..)),
+    /// or a year list's item (numbers) by a year given as text.</summary>
     public class ListTextSelectionTests
     {
         [Fact]
@@ -50,6 +52,22 @@ namespace DimodeChurch.Tests
                 // The three sort boxes start on 직분순서 (CV): cboOrder1..3.SelectedItem = new DictionaryEntryPair("CV", "직분순서").
                 Assert.Equal(new[] { "순서나", "순서가" }, Ctl<DataGridView>(form, "grdData").Rows.Cast<DataGridViewRow>()
                     .Select(r => r.Cells["NAME"].Value.ToString()).Where(n => n.StartsWith("순서")).ToArray());
+            }
+        }
+
+        /// <summary>새가족등록's school year list (years as numbers) is given the main window's year as text
+        /// (cboSchoolYear.SelectedItem = _year): the year the user picked there, not the server's, is selected.</summary>
+        [Fact]
+        public void NewFamilySchoolYearIsTheYearPickedInTheMainWindow()
+        {
+            using (Main main = Started())
+            {
+                var boxes = Answering(main);
+                int lastYear = Convert.ToInt32(DimodeDate.GetServerYear()) - 1;
+                main.cboYear.SelectedItem = lastYear;
+                Form form = Open(main, "교적", "새가족등록");
+                Assert.Equal(lastYear, Field<DimodeComboBox>(form, "cboSchoolYear").SelectedItem);
+                NoErrors(main, boxes);
             }
         }
     }
