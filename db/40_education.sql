@@ -24,13 +24,10 @@ GO
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'G' AND COLUMN_NAME = 'SRVORD')
 ALTER TABLE [G] ADD [SRVORD] INT NULL
 GO
--- 교육이력 (E, made by 30_search.sql): course code, the course row (E_ID = ERECEIPT.E_ID), the 52 weekly
--- attendance marks E1..E53 and the completion columns 교육이수자입력 writes.
+-- 교육이력 (E, made by 30_search.sql; its key E_ID is what the education screens order, edit and delete by):
+-- course code, the 52 weekly attendance marks E1..E53 and the completion columns 교육이수자입력 writes.
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'E' AND COLUMN_NAME = 'ECODE')
 ALTER TABLE [E] ADD [ECODE] NVARCHAR(50) NULL
-GO
-IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'E' AND COLUMN_NAME = 'E_ID')
-ALTER TABLE [E] ADD [E_ID] INT NULL
 GO
 IF NOT EXISTS (SELECT 1 FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_NAME = 'E' AND COLUMN_NAME = 'DELETE_FLAG')
 ALTER TABLE [E] ADD [DELETE_FLAG] NVARCHAR(5) NULL

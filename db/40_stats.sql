@@ -844,11 +844,11 @@ AS
 BEGIN
     DECLARE @r NVARCHAR(4000), @u INT
     SET @r = ''
-    SET @u = (SELECT MIN(U) FROM E WHERE ID = @ID)
+    SET @u = (SELECT MIN(E_ID) FROM E WHERE ID = @ID)
     WHILE @u IS NOT NULL
     BEGIN
-        SET @r = CONCAT(@r, (SELECT CONCAT(ISNULL(EDSDAY, ''), ' ', ISNULL(EDNAME, ''), ' ', ISNULL(OKNOK, '')) FROM E WHERE U = @u), CHAR(13), CHAR(10))
-        SET @u = (SELECT MIN(U) FROM E WHERE ID = @ID AND U > @u)
+        SET @r = CONCAT(@r, (SELECT CONCAT(ISNULL(EDSDAY, ''), ' ', ISNULL(EDNAME, ''), ' ', ISNULL(OKNOK, '')) FROM E WHERE E_ID = @u), CHAR(13), CHAR(10))
+        SET @u = (SELECT MIN(E_ID) FROM E WHERE ID = @ID AND E_ID > @u)
     END
     RETURN @r
 END
