@@ -46,7 +46,7 @@ namespace DimodeChurch.Tests
         }
 
         /// <summary>The toolbar name search selects the member in 검색결과 and on the card.</summary>
-        static void Select(Main main, string name)
+        internal static void Select(Main main, string name)
         {
             ((ToolStripTextBox)Field(main, typeof(MDIForm), "txtNameNew")).Text = name;
             Call(main, typeof(MDIForm), "이름검색1_Click", main, EventArgs.Empty);
