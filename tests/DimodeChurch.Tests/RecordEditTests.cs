@@ -18,21 +18,21 @@ namespace DimodeChurch.Tests
         /// <summary>The user clicks a row of the screen's grid.</summary>
         static void Click(Form form, string grid, int row)
         {
-            DataGridView g = (DataGridView)form.Controls.Find(grid, true)[0];
+            DataGridView g = Ctl<DataGridView>(form, grid);
             int column = g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
             g.CurrentCell = g.Rows[row].Cells[column];
             Call(g, typeof(DataGridView), "OnCellClick", new DataGridViewCellEventArgs(column, row));
         }
 
-        static string[] Texts(Form form, params string[] names) { return names.Select(n => form.Controls.Find(n, true)[0].Text).ToArray(); }
+        static string[] Texts(Form form, params string[] names) { return names.Select(n => Ctl<Control>(form, n).Text).ToArray(); }
 
         static string[] Rows(string sql) { return Query(sql).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)).ToArray(); }
 
         /// <summary>Edits the screen's record: the text typed into the box, then its 수정 button, answered OK.</summary>
         static void Modify(Main main, List<string> boxes, Form form, string box, string text, string button)
         {
-            form.Controls.Find(box, true)[0].Text = text;
-            Call(form, button + "_Click", form.Controls.Find(button, true)[0], EventArgs.Empty);
+            Ctl<Control>(form, box).Text = text;
+            Call(form, button + "_Click", Ctl<Control>(form, button), EventArgs.Empty);
             Assert.Contains("정말 수정하시겠습니까?", boxes[0]);
             Assert.True(boxes.Count(b => !b.Contains("수정")) + main.Messages.Count == 0, string.Join("\n", boxes.Concat(main.Messages)));
         }
@@ -68,9 +68,9 @@ namespace DimodeChurch.Tests
             {
                 List<string> boxes = Answering(main);
                 Form gift = Open(main, "은사", "은사입력");
-                gift.Controls.Find("txtID", true)[0].Text = "97952";
-                gift.Controls.Find("txtName", true)[0].Text = "기록은사가";
-                Call(gift, "btnSearch_Click", gift.Controls.Find("btnSearch", true)[0], EventArgs.Empty); // newest first
+                Ctl<Control>(gift, "txtID").Text = "97952";
+                Ctl<Control>(gift, "txtName").Text = "기록은사가";
+                Call(gift, "btnSearch_Click", Ctl<Control>(gift, "btnSearch"), EventArgs.Empty); // newest first
                 Click(gift, "DvHistoryEunsa", 0);
                 Click(gift, "DvHistoryEunsa", 1);
                 Assert.Equal(new[] { "기록은사", "가르침", "91" }, Texts(gift, "listEUName", "listEUName1", "txtCode"));

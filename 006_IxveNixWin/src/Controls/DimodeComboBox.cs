@@ -33,8 +33,9 @@ namespace IxveNix.Win.Controls
         {
             if (value == null) return -1;
             int index = items.IndexOf(value);
+            string text = Convert.ToString(value);
             for (int i = 0; index < 0 && i < items.Count; i++)
-                if (owner.GetItemText(items[i]) == Convert.ToString(value)) index = i;
+                if (owner.GetItemText(items[i]) == text) index = i;
             return index;
         }
 
