@@ -139,8 +139,8 @@ namespace DimodeChurch.Forms
             try
             {
                 // Buttons are hidden before the query, so they stay hidden when no row exists or
-                // the query throws. Only DimodeButton is handled in this step. DimodeFlatButton
-                // keeps its designed visibility unless a row is found.
+                // the query throws. Both DimodeButton and DimodeFlatButton are handled in this
+                // step.
                 SetDoNotPermission(this.Controls);
 
                 StringBuilder stb = new StringBuilder();
@@ -332,8 +332,8 @@ namespace DimodeChurch.Forms
         }
 
         /// <summary>
-        /// Walks the control tree and hides every listed DimodeButton type. Any other control,
-        /// including DimodeFlatButton, is only searched for children.
+        /// Walks the control tree and hides every listed DimodeButton and DimodeFlatButton type.
+        /// Any other control is only searched for children.
         /// </summary>
         private void SetDoNotPermission(Control.ControlCollection ctrs)
         {
@@ -373,6 +373,23 @@ namespace DimodeChurch.Forms
                                 break;
                             case IxveNix.Win.Controls.DimodeButton.BtnType.APPLY:
                                 ((IxveNix.Win.Controls.DimodeButton)ctr).Visible = false;
+                                break;
+                        }
+                    }
+                    else if (ctr.GetType().Equals(typeof(IxveNix.Win.Controls.DimodeFlatButton)))
+                    {
+                        switch (((IxveNix.Win.Controls.DimodeFlatButton)ctr).ButtonType)
+                        {
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.SEARCH:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.NEW:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.MODIFY:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.DELETE:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.PRINTCLICK:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.PRINT:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.EXCEL:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.SMS:
+                            case IxveNix.Win.Controls.DimodeFlatButton.BtnType.APPLY:
+                                ((IxveNix.Win.Controls.DimodeFlatButton)ctr).Visible = false;
                                 break;
                         }
                     }
