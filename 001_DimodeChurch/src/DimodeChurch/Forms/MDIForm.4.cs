@@ -213,14 +213,14 @@ namespace DimodeChurch.Forms
                         //2016-07-14 , NAME 에 복수개의 STATE 를 쉼표 연결자로 사용한 경우 발생 이슈 개선항목
                         lvid = row["NAME"].ToString();
                         sgnSec = new ArrayList(lvid.Split(','));
-                        // The row's cnt is added once per comma-separated part of NAME. A row
-                        // "A,B" with cnt 5 shows (10) and adds 10 to cCount.
+                        // The row's cnt is added once, however many comma-separated parts NAME
+                        // has. A row "A,B" with cnt 5 shows (5) and adds 5 to cCount.
                         for (int io = 0; io < sgnSec.Count; io++)
                         {
-                            cCount2 = cCount2 + Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
+                            cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                             cCount4 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                            cCount += cCount4;
                         }
+                        cCount += cCount4;
 
                         tstbtn2.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
                         if (lvidStr.Length > 0)
@@ -247,10 +247,10 @@ namespace DimodeChurch.Forms
                         sgnSec = new ArrayList(lvid.Split(','));
                         for (int io = 0; io < sgnSec.Count; io++)
                         {
-                            cCount2 = cCount2 + Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
+                            cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                             cCount4 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                            cCount += cCount4;
                         }
+                        cCount += cCount4;
 
                         tstbtn3.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
                         if (lvidStr.Length > 0)
@@ -273,10 +273,10 @@ namespace DimodeChurch.Forms
                         sgnSec = new ArrayList(lvid.Split(','));
                         for (int io = 0; io < sgnSec.Count; io++)
                         {
-                            cCount2 = cCount2 + Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
+                            cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                             cCount4 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                            cCount += cCount4;
                         }
+                        cCount += cCount4;
                         tstbtn4.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
 
                         if (lvidStr.Length > 0)
@@ -332,9 +332,9 @@ namespace DimodeChurch.Forms
             if (comboBox == null) return;
 
             ArrayList ArrFilter = new ArrayList();
-            // The range filter is built from cboState's text, each part stored under the key
+            // The range filter is built from the range combo's text, each part stored under the key
             // "RANGE".
-            string[] stringValues = cboState.Text.Split(',');
+            string[] stringValues = comboBox.Text.Split(',');
 
             foreach (string item in stringValues)
             {
@@ -574,6 +574,7 @@ namespace DimodeChurch.Forms
                     Second = IxveNix.Win.Constants.SECOND_TIMEOUT;
                     // Interval 1000 makes one Tick one second of the MINUTE_TIMEOUT:SECOND_TIMEOUT
                     // countdown.
+                    this.mainTimer.Tick -= new System.EventHandler(this.TimerEventProcessor);
                     this.mainTimer.Tick += new System.EventHandler(this.TimerEventProcessor);
                     this.mainTimer.Interval = 1000;
                     this.mainTimer.Start();
