@@ -250,7 +250,7 @@ namespace DimodeChurch.Forms.RFID카드
                     InvokeInputMsg(txtRFID, msg);
                     bool isSuccess = FindCardUser(msg,true);
                     if(isSuccess)
-                        MakeAtt();
+                        Invoke(new MethodInvoker(MakeAtt));
                     else
                     {
                         InvokeInputMsg(txtInfo, DateTime.Now.ToString() + " 카드사용자가 존재하지않습니다.");
