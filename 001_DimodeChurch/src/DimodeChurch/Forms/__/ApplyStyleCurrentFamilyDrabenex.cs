@@ -12,7 +12,7 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private void ApplyStyleCurrentFamilyDrabenex()
         {
-            // Any failure, such as a missing column name or an empty cell, stops the layout where
+            // Any failure, such as a missing column name, stops the layout where
             // it is. The error goes to DisplayError, so the grids may be left half styled.
             try
             {
@@ -116,9 +116,9 @@ namespace DimodeChurch.Forms.보기
                 // Rows added later get no colour until this method runs again.
                 foreach (DataGridViewRow r in DvFamily.Rows)
                 {
-                    // Value.ToString() throws on a null cell, such as a new-row placeholder or a
-                    // DBNull-free null. The catch below then ends the styling for both grids.
-                    if (r.Cells["RELATIVE"].Value.ToString().Equals("본인"))
+                    // Convert.ToString gives an empty string for a null cell, such as a new-row
+                    // placeholder, so such a row is simply not marked as the person's own.
+                    if (Convert.ToString(r.Cells["RELATIVE"].Value).Equals("본인"))
                     {
                         // Only the NAME cell is coloured for the person's own row. The row colour
                         // set below for deceased members still shows in the other cells.
@@ -127,7 +127,7 @@ namespace DimodeChurch.Forms.보기
 
                     // The deceased check takes both ID and NAME as strings for every row. Its cost
                     // scales with the family size.
-                    if (IxveNix.Win.DimodeUtils.PTable.IsIdPassAway(r.Cells["ID"].Value.ToString(), r.Cells["NAME"].Value.ToString()))
+                    if (IxveNix.Win.DimodeUtils.PTable.IsIdPassAway(Convert.ToString(r.Cells["ID"].Value), Convert.ToString(r.Cells["NAME"].Value)))
                     {
                         // This sets the whole row's default style. A cell style set directly, like
                         // the NAME cell above, overrides it in that cell.
@@ -233,12 +233,12 @@ namespace DimodeChurch.Forms.보기
                 // This is the same marking as for DvFamily and has the same null-cell rule.
                 foreach (DataGridViewRow r in DvFamily11.Rows)
                 {
-                    if (r.Cells["RELATIVE"].Value.ToString().Equals("본인"))
+                    if (Convert.ToString(r.Cells["RELATIVE"].Value).Equals("본인"))
                     {
                         r.Cells["NAME"].Style.BackColor = System.Drawing.Color.PaleGreen;
                     }
 
-                    if (IxveNix.Win.DimodeUtils.PTable.IsIdPassAway(r.Cells["ID"].Value.ToString(), r.Cells["NAME"].Value.ToString()))
+                    if (IxveNix.Win.DimodeUtils.PTable.IsIdPassAway(Convert.ToString(r.Cells["ID"].Value), Convert.ToString(r.Cells["NAME"].Value)))
                     {
                         r.DefaultCellStyle.BackColor = System.Drawing.Color.IndianRed;
                     }
