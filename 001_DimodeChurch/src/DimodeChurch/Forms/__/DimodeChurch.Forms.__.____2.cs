@@ -192,8 +192,8 @@ namespace DimodeChurch.Forms.보기
                         {
                             SQLStateString.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
                             SQLStateString.AppendLine(" FROM [" + TblNm.PTABLE + "]");
-                            SQLStateString.AppendLine(" WHERE RELATIVE = '본인' AND HID IN ( ");
-                            SQLStateString.AppendLine("                                        SELECT HID ");
+                            SQLStateString.AppendLine(" WHERE RELATIVE = '본인' AND ID IN ( ");
+                            SQLStateString.AppendLine("                                        SELECT ID ");
                             SQLStateString.AppendLine("                                        FROM [" + TblNm.PTABLE + "]");
                             SQLStateString.AppendLine("                                        " + SQLStringBuilder.GetWhere(ConditionList, SQLStringBuilder.AndOr.And));
                             SQLStateString.AppendLine("                                    ) ");
@@ -203,8 +203,8 @@ namespace DimodeChurch.Forms.보기
 
                             SQLDataString.AppendLine(" SELECT " + Items.Replace("PWPWPWPW", Constants.EVNKEY));
                             SQLDataString.AppendLine(" FROM [" + TblNm.PTABLE + "]");
-                            // In this branch the data query filters on ID IN (...), while the
-                            // count query above filters on HID IN (...).
+                            // In this branch the data query filters on ID IN (...), as the
+                            // count query above does.
                             SQLDataString.AppendLine(" WHERE RELATIVE = '본인' AND ID IN ( ");
                             SQLDataString.AppendLine("                                        SELECT ID ");
                             SQLDataString.AppendLine("                                        FROM [" + TblNm.PTABLE + "]");
@@ -233,9 +233,9 @@ namespace DimodeChurch.Forms.보기
                             SQLDataString.AppendLine("                                        SELECT HID ");
                             SQLDataString.AppendLine("                                        FROM [" + TblNm.PTABLE + "]");
                             SQLDataString.AppendLine("                                        " + SQLStringBuilder.GetWhere(ConditionList, SQLStringBuilder.AndOr.And));
+                            SQLDataString.AppendLine("                                    ) ");
                             SQLDataString.AppendLine("                                        " + _strState1);
                             SQLDataString.AppendLine("                                        " + _strState3);
-                            SQLDataString.AppendLine("                                    ) ");
                             SQLDataString.AppendLine(strOrderString);
                         }
                     }
