@@ -372,7 +372,7 @@ namespace DimodeChurch.Forms.양육
         /// Adds one condition for FieldName to _whereCond. A null or empty Value adds nothing, so a
         /// filter left blank does not narrow the search. A comma-separated Value becomes an IN or
         /// NOT IN fragment stored under an empty key, with the WHERE keyword removed so that it can
-        /// be combined with the other entries. Split does not trim, so "A, B" yields "A" and " B".
+        /// be combined with the other entries. Each split value is trimmed, so "A, B" yields "A" and "B".
         /// </summary>
         private void FillNormalCondNew(string FieldName, string Value, bool isNot)
         {
@@ -387,7 +387,7 @@ namespace DimodeChurch.Forms.양육
                     var arrRange = new ArrayList();
                     for (int i = 0; i < values.Count; i++)
                     {
-                        arrRange.Add(new DictionaryEntry(FieldName, values[i]));
+                        arrRange.Add(new DictionaryEntry(FieldName, ((string)values[i]).Trim()));
                     }
                     if (isNot)
                     {
