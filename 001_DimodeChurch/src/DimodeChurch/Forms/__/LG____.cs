@@ -1006,7 +1006,7 @@ namespace DimodeChurch.Forms.공통
 
                 DataSet ds = DataAccess.GetDataSet(query);
                 // FillPerson and FillPicture read txtPID, so it must be set first. With no match
-                // only the ID is cleared, and the other fields and photo keep the previous member.
+                // the ID, the other fields and the photo are all cleared.
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     txtPID.Text = ds.Tables[0].Rows[0]["ID"].ToString();
@@ -1016,6 +1016,15 @@ namespace DimodeChurch.Forms.공통
                 else
                 {
                     txtPID.Text = string.Empty;
+                    txtCVNAME.Text = string.Empty;
+                    txtName.Text = string.Empty;
+                    txtRANGE.Text = string.Empty;
+                    txtRANGE1.Text = string.Empty;
+                    txtRANGE2.Text = string.Empty;
+                    txtTel.Text = string.Empty;
+                    txtHandPhone.Text = string.Empty;
+                    txtOfftel.Text = string.Empty;
+                    picFace.Image = null;
                 }
             }
             catch (Exception ex)
