@@ -262,16 +262,16 @@ namespace DimodeChurch.Forms.설정
                 // When the list loses its selection, for example after its items are cleared, only
                 // the reset above applies.
                 if (listCGName.SelectedIndex == -1) return;
-                selectedDepth = "1";
-                txtDepth.Text = "1";
-                txtCode.Text = listCGName.SelectedItemKey;
-                txtName.Text = listCGName.SelectedItemValue;
-                selectedCODE = txtCode.Text;
                 // Lower lists are cleared before the next level is filled, so names from a
                 // previously selected branch do not remain.
                 listCGName1.Items.Clear();
                 listCGName2.Items.Clear();
                 listCGName3.Items.Clear();
+                selectedDepth = "1";
+                txtDepth.Text = "1";
+                txtCode.Text = listCGName.SelectedItemKey;
+                txtName.Text = listCGName.SelectedItemValue;
+                selectedCODE = txtCode.Text;
                 // Children are looked up by the ancestor names shown in the lists, not by their
                 // IDs.
                 DefineLists.FillGroup1Type2(ref listCGName1, listBoxYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, listCGName.Text.ToString(), "", "", "", 2);
@@ -305,13 +305,13 @@ namespace DimodeChurch.Forms.설정
                 txtCode4.Text = "";
                 txtName4.Text = "";
                 if (listCGName1.SelectedIndex == -1) return;
+                listCGName2.Items.Clear();
+                listCGName3.Items.Clear();
                 txtDepth.Text = "2";
                 selectedDepth = "2";
                 txtCode1.Text = listCGName1.SelectedItemKey;
                 txtName1.Text = listCGName1.SelectedItemValue;
                 selectedCODE = txtCode1.Text;
-                listCGName2.Items.Clear();
-                listCGName3.Items.Clear();
                 DefineLists.FillGroup1Type2(ref listCGName2, listBoxYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, listCGName.Text.ToString(), listCGName1.Text.ToString(), "", "", 3);
 
             }
@@ -341,12 +341,12 @@ namespace DimodeChurch.Forms.설정
                 txtCode4.Text = "";
                 txtName4.Text = "";
                 if (listCGName2.SelectedIndex == -1) return;
+                listCGName3.Items.Clear();
                 txtDepth.Text = "3";
                 selectedDepth = "3";
                 txtCode2.Text = listCGName2.SelectedItemKey;
                 txtName2.Text = listCGName2.SelectedItemValue;
                 selectedCODE = txtCode2.Text;
-                listCGName3.Items.Clear();
                 DefineLists.FillGroup1Type2(ref listCGName3, listBoxYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, listCGName.Text.ToString(), listCGName1.Text.ToString(), listCGName2.Text.ToString(), "", 4);
 
             }
@@ -516,7 +516,9 @@ namespace DimodeChurch.Forms.설정
                     return;
                 }
                 // hschild 가 0이 아니면
-                if ((Convert.ToDecimal(Code.GetZero(selectedHASChild)) != 0))
+                if ((selectedDepth == "1" && listCGName1.Items.Count > 0)
+                    || (selectedDepth == "2" && listCGName2.Items.Count > 0)
+                    || (selectedDepth == "3" && listCGName3.Items.Count > 0))
                 {
                     InformationMessage("마지막 단계의 명칭만 수정할 수 있습니다.");
                     return;
@@ -643,6 +645,15 @@ namespace DimodeChurch.Forms.설정
             }
         }
 
+        private decimal GetNextChildID(string parentColumn, decimal parentID, int childDepth, int interval)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine("SELECT ISNULL(MAX(ID), " + parentID + ") FROM " + TblNm.GROUP1);
+            sb.AppendLine("WHERE YEAR = '" + listBoxYear.Text.Trim() + "'");
+            sb.AppendLine("AND " + parentColumn + " = " + parentID + " AND DEPTH = " + childDepth);
+            return Convert.ToDecimal(DataAccess.GetDataSet(sb.ToString()).Tables[0].Rows[0][0]) + interval;
+        }
+
         private void AddRow(string depth, string name, string name1, string name2, string name3)
         {
             try
@@ -727,10 +738,10 @@ namespace DimodeChurch.Forms.설정
                         count1 = 1;
                     }
                     increment2 = count1 * interval2;
-                    // The new second-level ID is the parent ID plus (existing children + 1) *
-                    // 100,000. For a parent with three children, the new row gets parent +
-                    // 400,000.
-                    max = Convert.ToDecimal(Code.GetZero(txtCode.Text)) + increment2;
+                    // The new second-level ID is the largest existing child ID (or the parent ID
+                    // when there is none) plus 100,000. For a parent whose last child is parent +
+                    // 300,000, the new row gets parent + 400,000.
+                    max = GetNextChildID("SEC1", Convert.ToDecimal(Code.GetZero(txtCode.Text)), 2, interval2);
 
                     // The parent is flagged HASCHILD 1 only when its first child is added. This is
                     // a separate statement that runs before the insert, so a failed insert still
@@ -771,8 +782,7 @@ namespace DimodeChurch.Forms.설정
                     // throws here, before anything is written.
                     increment1 = Convert.ToInt32(Code.GetZero(txtCode.Text));
                     // The second-level offset is rebuilt from the selected position (index 0 gives
-                    // 100,000, index 2 gives 300,000). This relies on the selected second-level ID
-                    // being first-level ID + (position + 1) * 100,000.
+                    // 100,000, index 2 gives 300,000). The new ID below does not depend on it.
                     if (listCGName1.SelectedIndex > 0)
                     {
                         count1 = count1 + listCGName1.SelectedIndex;
@@ -783,9 +793,9 @@ namespace DimodeChurch.Forms.설정
                         count2 = listCGName2.Items.Count + 1;
                     }
                     increment3 = count2 * interval3;
-                    // For example, selecting the second item under first-level M and adding a name
-                    // where that item already has two children gives M + 200,000 + 3,000.
-                    max = increment1 + increment2 + increment3;
+                    // The new ID is the largest existing third-level ID under the selected
+                    // second-level item (or that item's ID when it has none) plus 1,000.
+                    max = GetNextChildID("SEC2", Convert.ToDecimal(Code.GetZero(txtCode1.Text)), 3, interval3);
 
                     if (listCGName2.Items.Count == 0)
                     {
@@ -969,6 +979,21 @@ namespace DimodeChurch.Forms.설정
 
                 sqlQuery = SQLStringBuilder.GetDeleteClause(TblNm.GROUP1, alwhere, AndOr.And);
                 result1 = DataAccess.Execute(sqlQuery, this.Name, "명칭삭제", "-1", "없음");
+
+                // A parent whose last child was removed is flagged HASCHILD 0 again.
+                string parentCode = string.Empty;
+                if (txtDepth.Text.Equals("2") && listCGName1.Items.Count == 1) parentCode = txtCode.Text;
+                else if (txtDepth.Text.Equals("3") && listCGName2.Items.Count == 1) parentCode = txtCode1.Text;
+                if (!parentCode.Equals(""))
+                {
+                    alColumns = new ArrayList();
+                    alColumns.Add(new DictionaryEntry("HASCHILD", 0));
+                    alwhere = new ArrayList();
+                    alwhere.Add(new DictionaryEntry("YEAR", listBoxYear.Text.Trim()));
+                    alwhere.Add(new DictionaryEntry("ID", Convert.ToDecimal(parentCode)));
+                    sqlQuery = SQLStringBuilder.GetUpdateClause(TblNm.GROUP1, alColumns, alwhere);
+                    result1 = DataAccess.Execute(sqlQuery, this.Name, "명칭삭제", "-1", "없음");
+                }
 
                 if (txtDepth.Text.Equals("0"))
                 {
@@ -1181,6 +1206,7 @@ namespace DimodeChurch.Forms.설정
 
                 where = new ArrayList();
                 where.Add(new DictionaryEntry(_SectionNameColumnName, _PrevName));
+                where.Add(new DictionaryEntry("SECTION", _PrevName));
 
                 // Despite the variable names, `where` holds the column to set and `placeholder`
                 // holds the row filter (U and YEAR). This matches the GetUpdateClause(table,
@@ -1193,6 +1219,7 @@ namespace DimodeChurch.Forms.설정
 
                 where = new ArrayList();
                 where.Add(new DictionaryEntry(_SectionNameColumnName, _SelectedName));
+                where.Add(new DictionaryEntry("SECTION", _SelectedName));
 
                 placeholder = new ArrayList();
                 placeholder.Add(new DictionaryEntry("U", _PrevU));
@@ -1299,6 +1326,7 @@ namespace DimodeChurch.Forms.설정
 
                 where = new ArrayList();
                 where.Add(new DictionaryEntry(_SectionNameColumnName, _SelectedName));
+                where.Add(new DictionaryEntry("SECTION", _SelectedName));
 
                 // As in btnUp_Click, `where` is the column to set and `placeholder` the U/YEAR
                 // filter. The selected name goes to the next row and the next name goes to the
@@ -1311,6 +1339,7 @@ namespace DimodeChurch.Forms.설정
 
                 where = new ArrayList();
                 where.Add(new DictionaryEntry(_SectionNameColumnName, _NextName));
+                where.Add(new DictionaryEntry("SECTION", _NextName));
 
                 placeholder = new ArrayList();
                 placeholder.Add(new DictionaryEntry("U", _UNumber));
