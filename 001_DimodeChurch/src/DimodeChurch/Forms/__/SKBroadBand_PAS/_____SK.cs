@@ -907,11 +907,11 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
                     sb.AppendLine(" AND IODATE1 BETWEEN '" + this.timeDayFrom.timeDateValue.Replace("'", "''") + "' AND '" + this.timeDayTo.timeDateValue.Replace("'", "''") + "'");
                 }
 
-                // Both radio choices add the same USERNAME filter, so every choice lists only the
-                // current user's calls.
+                // The all-list choice adds no USERNAME filter and lists every user's calls; the
+                // per-user choice lists only the current user's calls.
                 if (this.radioAll.Checked)
                 {
-                    sb.AppendLine(" AND USERNAME = '" + Constants.Login.USERNAME + "' ");
+                    sb.AppendLine(" AND 1 = 1 ");
                 }
 
                 if (this.radioP.Checked)
