@@ -520,12 +520,11 @@ namespace DimodeChurch.Forms.출결
                     SQLSELECT += "                FROM " + TblNm.P;
                     SQLSELECT += "                WHERE " + strSection + _strState + _strState1 + _strState3;
                     SQLSELECT += "             )";
-                    // Last week's count uses this year's session year even when week 1 rolls back
-                    // to the previous year's final week, so for week 1 the W column named here is
-                    // matched against the current session's row rather than last year's;
-                    // strLastWeekDateCondition and strLastYearSession are computed above but never
-                    // reach this query.
-                    SQLSELECT += " AND W" + string.Format("{0:D2}", intLastSequence) + " = 'O' AND YEAR = " + strSessionYear;
+                    // Last week's count uses last year's session year when week 1 rolls back to
+                    // the previous year's final week, so for week 1 the W column named here is
+                    // matched against last year's session row; strLastWeekDateCondition is
+                    // computed above but never reaches this query.
+                    SQLSELECT += " AND W" + string.Format("{0:D2}", intLastSequence) + " = 'O' AND YEAR = " + (intWeek == 1 ? strLastYearSession : strSessionYear);
                     newRow["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(SQLSELECT);
 
                     SQLSELECT = " SELECT COUNT(*) ";
