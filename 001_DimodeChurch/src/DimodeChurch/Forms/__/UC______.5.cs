@@ -256,7 +256,7 @@ namespace DimodeChurch.Forms.출결
                 // names W01..W53. Non-numeric text throws FormatException, which the catch reports
                 // before anything is written.
                 string week = "W" + string.Format("{0:D2}", int.Parse(txtWeek.Text));
-                string kweek = "W" + string.Format("{0:D2}", int.Parse(txtWeek.Text));
+                string kweek = "X" + string.Format("{0:D2}", int.Parse(txtWeek.Text));
                 string syy = _dimodeAtt.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
                 // Removing the dashes turns a yyyy-MM-dd value into yyyyMMdd digits, which is
                 // compared as an integer against IODATE1. Any other character left in the string
