@@ -21,6 +21,7 @@ namespace DimodeChurch.Forms.출결
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.Panel panelChulFilter = new System.Windows.Forms.Panel();
             this.DvAttend = new IxveNix.Win.Controls.DimodeDataGridView();
             this.dimodeGroupBoxVisit = new IxveNix.Win.Controls.DimodeGroupBox();
             this.btnDelete = new IxveNix.Win.Controls.DimodeFlatButton();
@@ -750,7 +751,7 @@ namespace DimodeChurch.Forms.출결
             // 
             this.radioNoChul.AutoSize = true;
             this.radioNoChul.BackColor = System.Drawing.Color.Transparent;
-            this.radioNoChul.Location = new System.Drawing.Point(671, 44);
+            this.radioNoChul.Location = new System.Drawing.Point(94, 0);
             this.radioNoChul.Name = "radioNoChul";
             this.radioNoChul.Size = new System.Drawing.Size(47, 16);
             this.radioNoChul.TabIndex = 2;
@@ -761,7 +762,7 @@ namespace DimodeChurch.Forms.출결
             // 
             this.radioChul.AutoSize = true;
             this.radioChul.BackColor = System.Drawing.Color.Transparent;
-            this.radioChul.Location = new System.Drawing.Point(624, 44);
+            this.radioChul.Location = new System.Drawing.Point(47, 0);
             this.radioChul.Name = "radioChul";
             this.radioChul.Size = new System.Drawing.Size(47, 16);
             this.radioChul.TabIndex = 1;
@@ -773,7 +774,7 @@ namespace DimodeChurch.Forms.출결
             this.radioAll.AutoSize = true;
             this.radioAll.BackColor = System.Drawing.Color.Transparent;
             this.radioAll.Checked = true;
-            this.radioAll.Location = new System.Drawing.Point(577, 44);
+            this.radioAll.Location = new System.Drawing.Point(0, 0);
             this.radioAll.Name = "radioAll";
             this.radioAll.Size = new System.Drawing.Size(47, 16);
             this.radioAll.TabIndex = 0;
@@ -962,9 +963,14 @@ namespace DimodeChurch.Forms.출결
             this.Controls.Add(this.chkDepth1);
             this.Controls.Add(this.btnAllAbsence);
             this.Controls.Add(this.chkMinus5DayATTEdit);
-            this.Controls.Add(this.radioAll);
-            this.Controls.Add(this.radioChul);
-            this.Controls.Add(this.radioNoChul);
+            panelChulFilter.Location = new System.Drawing.Point(577, 44);
+            panelChulFilter.Name = "panelChulFilter";
+            panelChulFilter.Size = new System.Drawing.Size(141, 18);
+            panelChulFilter.TabIndex = 0;
+            panelChulFilter.Controls.Add(this.radioAll);
+            panelChulFilter.Controls.Add(this.radioChul);
+            panelChulFilter.Controls.Add(this.radioNoChul);
+            this.Controls.Add(panelChulFilter);
             this.Controls.Add(this.btnPrint);
             this.Controls.Add(this.btnExcel);
             this.Controls.Add(this.btnAllAttendance);
