@@ -203,12 +203,11 @@ namespace DimodeChurch.Forms.출결
                     t = t + "                FROM " + TblNm.P;
                     t = t + "                WHERE " + whereCondition1 + _strState + _strState1 + _strState3;
                     t = t + "             )";
-                    // The previous-week column is W(intWeek), but the YEAR filter is always strYA,
-                    // the selected session year; for week 1 intWeek is the last week of the prior
-                    // calendar year while the year filter is unchanged. Example: week 1 reads the
-                    // W column for the week containing Dec 31 of last year, still filtered by this
-                    // session's YEAR.
-                    t = t + " AND W" + string.Format("{0:D2}", intWeek) + " = 'O' AND YEAR = " + strYA;
+                    // The previous-week column is W(intWeek); the YEAR filter is strYA, the selected
+                    // session year, except for week 1, where intWeek is the last week of the prior
+                    // calendar year and the filter uses strYear. Example: week 1 reads the W column
+                    // for the week containing Dec 31 of last year, filtered by last year.
+                    t = t + " AND W" + string.Format("{0:D2}", intWeek) + " = 'O' AND YEAR = " + (week == 1 ? strYear : strYA);
                     printTableRow["LASTWEEK_ATTN"] = IxveNix.Win.DimodeUtils.Code.GetNumberFromDataBase(t);
 
                     // 남성 출석
