@@ -155,7 +155,7 @@ namespace DimodeChurch.Forms.출결
                     strSql += " ) ";               
                     // The week number is padded to two digits so that it matches the attendance
                     // column names W01 to W53. Example: 7 becomes W07.
-                    strSql = strSql +" AND W" + String.Format("{0:D2}", intGetLastestWeek) + " = 'O' AND YEAR = " + strAttYear + " ";
+                    strSql = strSql +" AND W" + String.Format("{0:D2}", intGetLastestWeek) + " = 'O' AND YEAR = " + (intCurrentWeek == 1 ? strLastestAttYear : strAttYear) + " ";
 
 
 
