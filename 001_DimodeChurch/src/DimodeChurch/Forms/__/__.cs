@@ -82,6 +82,10 @@ namespace DimodeChurch.Forms.통계
                 if (_dataSetStatistic.Tables[0].Rows.Count < 0)
                     return;
 
+                // The sex table has no CNT column, so its own chart is kept as drawn.
+                if (!_dataSetStatistic.Tables[0].Columns.Contains("CNT"))
+                    return;
+
                 // FillChartSex clears every series and names its own after the age-band columns,
                 // so Series1 is gone after the sex view. It is rebuilt here, and the Clear calls
                 // also drop those band series and the "성별 현황" title.
