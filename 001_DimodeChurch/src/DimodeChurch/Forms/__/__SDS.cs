@@ -606,9 +606,11 @@ namespace DimodeChurch.Forms.공통
                 }
                 else
                 {
-                    // Only the ID is cleared here. The name, range and photo from the previous
-                    // lookup remain.
+                    // The ID is cleared, and the name, range and photo are reloaded for the empty
+                    // ID, as at load time.
                     txtPID.Text = string.Empty;
+                    FillPerson();
+                    FillPicture();
                 }
             }
             catch (Exception ex)
