@@ -274,6 +274,10 @@ namespace DimodeChurch.Forms.공통
                             {
                                 Constants.Login.IS_ADMIN = true;
                             }
+                            if (ds.Tables[0].Rows[0]["IS_ATTADMIN"].ToString().Equals("1"))
+                            {
+                                Constants.Login.IS_ATTADMIN = true;
+                            }
                             if (ds.Tables[0].Rows[0]["IS_RANGE"].ToString().Equals("1"))
                             {
                                 Constants.Login.IS_RANGE = true;
@@ -297,6 +301,10 @@ namespace DimodeChurch.Forms.공통
                             if (ds.Tables[0].Rows[0]["IS_DANGHOI"].ToString().Equals("1"))
                             {
                                 Constants.Login.IS_DANGHOI = true;
+                            }
+                            if (ds.Tables[0].Rows[0]["IS_ACADEMY"].ToString().Equals("1"))
+                            {
+                                Constants.Login.IS_ACADEMY = true;
                             }
                             Constants.Login.IS_CAR = IxveNix.Win.DimodeUtils.Code.GetBoolByNumber(ds.Tables[0].Rows[0]["CAR"].ToString());
 
