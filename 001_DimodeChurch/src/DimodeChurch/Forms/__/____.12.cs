@@ -223,9 +223,9 @@ namespace DimodeChurch.Forms.활동
                         // configured range (both ends included) and whose PRGGBN is '1' are
                         // applied. Members with no such row keep their current RVNAME.
                         sb.AppendLine(" WHERE " + _tblG + ".[YEAR] = '" + this.cboYear.Text.Replace("'", "''") + "' AND " + _tblG + ".GID between '" + EscapeQuote(Constants.StDf.TRANGECODEFROM) + "' AND '" + EscapeQuote(Constants.StDf.TRANGECODETO) + "'");
-                        // The comparisons with '>' use the database's string collation, not a rank
-                        // order. A row passes when its SRVNAME sorts after the given title.
-                        sb.AppendLine(" AND isnull(" + _tblG + ".PRGGBN, '') = '1' AND ISNULL(" + _tblG + ".SRVNAME, '') > '부구역장'");
+                        // Each pass matches one exact title. A row passes only when its SRVNAME
+                        // equals the given title.
+                        sb.AppendLine(" AND isnull(" + _tblG + ".PRGGBN, '') = '1' AND ISNULL(" + _tblG + ".SRVNAME, '') = '부구역장'");
 
                         tempInt = DataAccess.Execute(sb.ToString(), this.Name, "개인신상적용");
 
@@ -237,7 +237,7 @@ namespace DimodeChurch.Forms.활동
                         // Each pass sets RVNAME to the row's own SRVNAME, so a row matched by more
                         // than one pass ends with the same value. The net effect is the union of
                         // the three conditions.
-                        sb.AppendLine(" AND isnull(" + _tblG + ".PRGGBN, '') = '1' AND ISNULL(" + _tblG + ".SRVNAME, '') > '구역장'");
+                        sb.AppendLine(" AND isnull(" + _tblG + ".PRGGBN, '') = '1' AND ISNULL(" + _tblG + ".SRVNAME, '') = '구역장'");
 
                         tempInt = DataAccess.Execute(sb.ToString(), this.Name, "개인신상적용");
 
@@ -246,7 +246,7 @@ namespace DimodeChurch.Forms.활동
                         sb.AppendLine("UPDATE " + _tblPTABLE + " SET RVNAME = " + _tblG + ".SRVNAME FROM " + _tblPTABLE);
                         sb.AppendLine(" INNER JOIN " + _tblG + " ON " + _tblPTABLE + ".ID = " + _tblG + ".ID ");
                         sb.AppendLine(" WHERE " + _tblG + ".[YEAR] = '" + this.cboYear.Text.Replace("'", "''") + "' AND " + _tblG + ".GID between '" + EscapeQuote(Constants.StDf.TRANGECODEFROM) + "' AND '" + EscapeQuote(Constants.StDf.TRANGECODETO) + "'");
-                        sb.AppendLine(" AND isnull(" + _tblG + ".PRGGBN, '') = '1' AND ISNULL(" + _tblG + ".SRVNAME, '') > '지도위원'");
+                        sb.AppendLine(" AND isnull(" + _tblG + ".PRGGBN, '') = '1' AND ISNULL(" + _tblG + ".SRVNAME, '') = '지도위원'");
 
                         tempInt = DataAccess.Execute(sb.ToString(), this.Name, "개인신상적용");
                     }
