@@ -226,8 +226,14 @@ namespace DimodeChurch.Forms.출결
                 }
 
             }
+            catch (System.Exception ex)
+            {
+                DisplayError(this.Name, ex.Message, ex);
+            }
             finally
             {
+                monthWeekPicker.DateChanged -= new System.Windows.Forms.DateRangeEventHandler(this.monthWeekPicker_DateChanged);
+                monthWeekPicker.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.monthWeekPicker_DateChanged);
             }    
         }
 
