@@ -33,8 +33,8 @@ namespace DimodeChurch.Forms.통계
 				{
 					strSQL.AppendLine("select ");
 					// In this environment there is no weekly history. Last year's total is today's
-					// member count minus the members registered last year.
-					strSQL.AppendLine("((select count(*) from p where [state] = '교인' and [state1] IN ('본교장년','장년')) - (SELECT COUNT(*) FROM P WHERE left(regday,4) IN ("+ strPrevYearYear + ") and [state] = '교인' and [state1] IN ('본교장년','장년'))) as 'PrevYearCount'");
+					// member count minus the members registered this year.
+					strSQL.AppendLine("((select count(*) from p where [state] = '교인' and [state1] IN ('본교장년','장년')) - (SELECT COUNT(*) FROM P WHERE left(regday,4) IN ("+ strYear + ") and [state] = '교인' and [state1] IN ('본교장년','장년'))) as 'PrevYearCount'");
 					strSQL.AppendLine(",");
 					strSQL.AppendLine("((select count(*) from p where [state] = '교인' and [state1] IN ('본교장년','장년')) ) as 'ThisYearCount'");
 					strSQL.AppendLine(",");
