@@ -318,6 +318,7 @@ namespace DimodeChurch.Forms.통계
                 // The child selection is dropped before refilling, so a value from the previous
                 // parent does not stay selected.
                 cboRange1.SelectedIndex = -1;
+                cboRange2.SelectedIndex = -1;
                 DefineLists.FillGroup1Type2(ref cboRange1, _year, StDf.TRANGECODEFROM, StDf.TRANGECODETO, cboRange.Text, "", "", "", 2);
 
             }
@@ -362,6 +363,7 @@ namespace DimodeChurch.Forms.통계
                 // A fresh list for each search, so conditions from an earlier search do not pile
                 // up.
                 _whereCond = new System.Collections.ArrayList();               // 조건추가를 위한 ArrayList 생성
+                _strState1 = String.Empty;
 
                 /*************************************
                  * 조건 추가
