@@ -349,6 +349,9 @@ namespace DimodeChurch.Forms.출결
             try
             {
                 ChangeDate();
+
+                SearchData();
+                GetAttCount();
             }
             catch (Exception E)
             {
