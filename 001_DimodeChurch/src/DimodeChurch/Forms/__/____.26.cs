@@ -397,7 +397,7 @@ namespace DimodeChurch.Forms.출결
 								+ Constants.Login.m_RangeStrLevel2
 								+ @")   ) AND ( RANGE2 IN ( "
 								+ Constants.Login.m_RangeStrLevel3
-								+ @")  OR SRANGE3 IN ( "
+								+ @")  OR SRANGE2 IN ( "
 								+ Constants.Login.m_RangeStrLevel3
 								+ @")   )");
 								filterQuery.Append(@"               )  ");
