@@ -686,7 +686,7 @@ namespace DimodeChurch.Forms.출결
                     sql += "                FROM " + TblNm.P;
                     sql += "                WHERE " + where;
                     sql += "             )";
-                    sql += " AND W" + String.Format("{0:D2}", LastWeek) + " = 'O' AND YEAR = " + prevYearStartDate;
+                    sql += " AND W" + String.Format("{0:D2}", LastWeek) + " = 'O' AND YEAR = " + (CurWeek == 1 ? prevYearStartDate : thisYearStartDate);
                     newdr["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(sql);
 
                     //남성출석
