@@ -206,6 +206,10 @@ namespace DimodeChurch.Forms.출결
                 string isformview = DimodeRegistry.GetRigistryProfile("ATT", "FORMGBN");
                 if (isformview.ToString().Equals("0"))
                 {
+                    chkOrg.Checked = true;
+                }
+                else
+                {
                     chkOrg.Checked = false;
                 }
             }
