@@ -391,9 +391,9 @@ namespace DimodeChurch.Forms.출결
                 // number when the selected week is 1.
                 string today = monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString() + "-12-31";
                 string yearLastSortDate = DimodeAtt.Instance.GetYearBySessionLastSortDatetime(monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString());    //몇년도에 끝난 기수인지, 없으면 등록안된 경우
-                // Session year for last week's attendance, taken from the last session date of the
-                // prior year; this year's counts use session2, derived from the selected date
-                // itself.
+                // Session year for last week's attendance when the selected week is 1, taken from
+                // the last session date of the prior year; this year's counts use session2, derived
+                // from the selected date itself.
                 string session = DimodeAtt.Instance.GetDateBySesstionYear(yearLastSortDate);
                 string session2 = DimodeAtt.Instance.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
 
@@ -461,8 +461,8 @@ namespace DimodeChurch.Forms.출결
                     qry2 += "                WHERE " + rangeClause + _strState + _strState1 + _strState3;
                     qry2 += "             )";
                     // Week columns are named W plus a two-digit week number, e.g. week 7 reads
-                    // column W07; last week is counted against the prior session year.
-                    qry2 += " AND W" + string.Format(@"{0:D2}", lastweek) + " = 'O' AND YEAR = " + session;
+                    // column W07; in week 1 last week is counted against the prior session year.
+                    qry2 += " AND W" + string.Format(@"{0:D2}", lastweek) + " = 'O' AND YEAR = " + (week == 1 ? session : session2);
                     new_dr["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(qry2);
 
                     qry2 = " SELECT COUNT(*) ";
@@ -613,7 +613,7 @@ namespace DimodeChurch.Forms.출결
                     qry2 += "                FROM " + TblNm.P;
                     qry2 += "                WHERE " + rangeClause + _strState + _strState1 + _strState3;
                     qry2 += "             )";
-                    qry2 += " AND W" + string.Format(@"{0:D2}", lastweek) + " = 'O' AND YEAR = " + session;
+                    qry2 += " AND W" + string.Format(@"{0:D2}", lastweek) + " = 'O' AND YEAR = " + (week == 1 ? session : session2);
                     new_dr["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(qry2);
 
                     qry2 = " SELECT COUNT(*) ";
