@@ -149,9 +149,9 @@ namespace DimodeChurch.Forms.출결
                     query += "                WHERE " + rangeFilter + _strState + _strState1 + _strState3;
 
                     query += "             )";
-                    // Last week is read from nYearDt in both cases, including when week was taken
-                    // from the previous calendar year for week 1.
-                    query += " AND W" + string.Format("{0:D2}", week) + " = 'O' AND YEAR = " + nYearDt;
+                    // Last week is read from nYearDt when week was taken from the previous
+                    // calendar year for week 1, and from nYearDt1 otherwise.
+                    query += " AND W" + string.Format("{0:D2}", week) + " = 'O' AND YEAR = " + (thisWeek == 1 ? nYearDt : nYearDt1);
 
                     rangePrintRow["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(query);
 
