@@ -347,10 +347,10 @@ namespace DimodeChurch.Forms.출결
                             likeances.Add(new DictionaryEntry(PreWeekFieldName[i], ("M" + (i + 1).ToString())));
                     }
                     strSelect.AppendLine(" ( " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(likeances) + " FROM " + TableName);
-                    // This join is keyed by curYear, the year of the week's Sunday, while ATT_Temp
-                    // is keyed by curWeekYear. The two keys must stay distinct for the wrapped
-                    // weeks to come from the right row.
-                    strSelect.AppendLine(" WHERE YEAR = " + curYear + ") AS ATT_Temp1 ");
+                    // This join is keyed by the year before curWeekYear, while ATT_Temp is keyed
+                    // by curWeekYear. The two keys must stay distinct for the wrapped weeks to
+                    // come from the previous year's row.
+                    strSelect.AppendLine(" WHERE YEAR = " + (int.Parse(curWeekYear) - 1).ToString() + ") AS ATT_Temp1 ");
                     strSelect.AppendLine(" ON P_Temp.ID = ATT_Temp1.ID  ");
                     if (radioName.Checked)
                     {
