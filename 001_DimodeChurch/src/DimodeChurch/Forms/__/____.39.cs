@@ -661,7 +661,7 @@ namespace DimodeChurch.Forms.출결
                 else
                 {
                     lastweek = selectedWeek - 1;
-                    lastWeekDate = DimodeAtt.Instance.GetDateBySesstionYear(sessionYear);
+                    lastWeekDate = curYear;
 
                 }
 
