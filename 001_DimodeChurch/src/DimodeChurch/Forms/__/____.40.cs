@@ -241,9 +241,9 @@ using Excel = Microsoft.Office.Interop.Excel;
             {
                 try
                 {
-                    // The header dates use the calendar year of the picked date, while the filter
-                    // uses the session year in str4; near a year boundary the two can differ.
-                    string str = this.monthWeekPicker.SelectionStart.Year.ToString();
+                    // The header dates and the filter both use the session year of the picked date,
+                    // so they stay in step near a year boundary.
+                    string str = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
                     string str2 = DimodeAtt.Instance.GetYearBySessionLastSortDatetime(this.monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString());
                     string str3 = DimodeAtt.Instance.GetDateBySesstionYear(str2);
                     string str4 = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
