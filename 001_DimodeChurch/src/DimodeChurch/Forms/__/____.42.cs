@@ -195,7 +195,8 @@ using IxveNix.Win;
                                                          "STATE1",
                                                          "CVORD",
                                                          "CORE", 
-                                                         "RELAORD"});
+                                                         "RELAORD",
+                                                         "NAMEDISTINCT"});
                 
                 DvAttend.ResumeLayout();
             }
@@ -467,7 +468,6 @@ using IxveNix.Win;
                 // subqueries below.
                 _fields4.Add(new DictionaryEntry("P_Temp.ID", "ID"));
                 _fields4.Add(new DictionaryEntry("P_Temp.NAME", "NAME"));
-                _fields4.Add(new DictionaryEntry("P_Temp.NAME", "NAMEDISTINCT"));
                 _fields4.Add("CVNAME");
                 _fields4.Add("RELATIVE");
                 _fields4.Add("M5");
@@ -497,6 +497,7 @@ using IxveNix.Win;
                 _fields4.Add("CVORD");
                 _fields4.Add("CORE");
                 _fields4.Add("RELAORD");
+                _fields4.Add(new DictionaryEntry("P_Temp.NAME", "NAMEDISTINCT"));
 
                 _sbSQL.AppendLine(SQLStringBuilder.GetSelect(_fields4) + " FROM ");
                 // The member query is wrapped as a derived table so the attendance subqueries can
