@@ -158,8 +158,8 @@ namespace DimodeChurch.Forms.출결
 
                 foreach (DataGridViewRow row in DvAttend.Rows)
                 {
-                    if (row.Cells[8].Value.ToString().Equals("*")) count++;
-                    if (row.Cells[9].Value.ToString().Equals("*")) count4Current++;
+                    if (row.Cells[8].Value.ToString().Equals("O")) count++;
+                    if (row.Cells[9].Value.ToString().Equals("O")) count4Current++;
                 }
 
                 lbPrevStatistic.Text = string.Format("재적 : {0,4:D}/ 출석 : {1,4:D} 명 ({2,3:F})%", DvAttend.Rows.Count, count, count / (double)DvAttend.Rows.Count * 100);
@@ -252,6 +252,7 @@ namespace DimodeChurch.Forms.출결
                 alItem.Add("RANGE");
                 alItem.Add("RANGE1");
                 alItem.Add("RANGE2");
+                alItem.Add("RANGE3");
                 alItem.Add("RANGE2CODE");
                 alItem.Add("RANGE3CODE");
                 alItem.Add("SEX");
@@ -310,7 +311,7 @@ namespace DimodeChurch.Forms.출결
 
                 iCurWeek = int.Parse(txtWeek.Text);
                 iLastWeek = 0;
-                strTmpCurTime = strCurTime;
+                strTmpCurTime = monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString() + "-" + "12-31";
                 iLastWeek = IxveNix.Win.DimodeUtils.Code.GetWeekOfYear(System.DateTime.Parse(strTmpCurTime));
 
                 for (int i = 0; i < 5; i++)
@@ -347,6 +348,7 @@ namespace DimodeChurch.Forms.출결
                 alItem.Add("RANGE");
                 alItem.Add("RANGE1");
                 alItem.Add("RANGE2");
+                alItem.Add("RANGE3");
                 alItem.Add("RANGE2CODE");
                 alItem.Add("RANGE3CODE");
 
@@ -413,7 +415,8 @@ namespace DimodeChurch.Forms.출결
                     }
 
                     sbAttendQry.AppendLine(" ( " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(alItem) + " FROM " + this.TableName);
-                    sbAttendQry.AppendLine(" WHERE YEAR = " + strCurYear + ") AS ATT_Temp1 ");
+                    string strLastSession = IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetDateBySesstionYear(IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetYearBySessionLastSortDatetime(monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString()));
+                    sbAttendQry.AppendLine(" WHERE YEAR = " + strLastSession + ") AS ATT_Temp1 ");
                     sbAttendQry.AppendLine(" ON P_Temp.ID = ATT_Temp1.ID  ");
                     sbAttendQry.AppendLine(" ORDER BY NAME, BIRTH ");
                 }
@@ -910,7 +913,7 @@ namespace DimodeChurch.Forms.출결
                         {
                             sbQry.Append("  [ID] IN  ");
                             sbQry.Append("               (");
-                            sbQry.Append("                   SELECT [ID] from " + IxveNix.Win.Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
+                            sbQry.Append("                   SELECT [ID] from " + IxveNix.Win.Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
                             sbQry.Append("               )  ");
                         }
 
@@ -1455,7 +1458,7 @@ namespace DimodeChurch.Forms.출결
                 {
                     FillMainData();
                 }
-                else
+                else if (e.RowIndex > -1)
                 {
                     CallAttend(e.ColumnIndex, sender);
 
@@ -2393,7 +2396,7 @@ namespace DimodeChurch.Forms.출결
                     strQuery = strQuery + "                WHERE " + strAddRangeQuery + _strState1;
                     strQuery += "             )";
 
-                    strQuery = strQuery + " AND W" + string.Format("{0:D2}", iLastWeek) + " = 'O' AND YEAR = " + strLastSession;
+                    strQuery = strQuery + " AND W" + string.Format("{0:D2}", iLastWeek) + " = 'O' AND YEAR = " + (iCurWeek == 1 ? strLastSession : strCurSession);
                     dr1["LASTWEEK_ATTN"] = IxveNix.Win.DimodeUtils.Code.GetNumberFromDataBase(strQuery);
 
 
