@@ -82,8 +82,12 @@ namespace DimodeChurch.Forms.출결
                 PrintDataType1(true);
             else if (radioType1_bdja.Checked)
                 PrintDataType1_bdja(true);
+            else if (radioType11.Checked)
+                PrintDataType11(true);
             else if (radioType2.Checked)
                 PrintDataType2(true);
+            else if (radioType22.Checked)
+                PrintDataType22(true);
             else if (radioType3.Checked)
                 PrintDataType3(true);
             else if (radioType4.Checked)
