@@ -269,6 +269,12 @@ namespace DimodeChurch.Forms.설정
                     if ((strSido == string.Empty || strSido.Trim() == string.Empty) && (strZipcode.Trim() != string.Empty || strZipcode != string.Empty))
                     {
                         System.Data.DataRow[] dr = dtStdInfo.Select(string.Format(strServer, strAddr.Replace("'","")));
+
+                        if (dr.Length == 0)
+                        {
+                            continue;
+                        }
+
                         strSido = dr[0]["SIDO"].ToString();
                         strGugun = dr[0]["GUGUN"].ToString();
                         strDong = dr[0]["DONG"].ToString();
