@@ -423,6 +423,7 @@ namespace DimodeChurch.Forms.설정
                         // greater, so its age is left at the plain year difference. The age > 0
                         // condition keeps a zero age from going negative.
                         sbSql.AppendLine(" where (age > 0) and substring(replace(convert(nvarchar(10),getdate(),120),'-',''),5,4) < Replace(substring(Birth, 6, 5), '-', '') ");
+                        sbSql.AppendLine(" and (Len(birth) = 10 or len(birth) = 4)  and (isnumeric(REPLACE(birth, '-', '')) = 1) ");
                         result = DataAccess.Execute(sbSql.ToString(), this.Name, "금년나이변경");
 
                         sbSql = new System.Text.StringBuilder();
@@ -448,6 +449,7 @@ namespace DimodeChurch.Forms.설정
                         sbSql.AppendLine(" UPDATE " + Constants.TblNm.PTABLE);
                         sbSql.AppendLine(" set age = age -1  ");
                         sbSql.AppendLine(" where (age > 0) and substring(replace(convert(nvarchar(10),getdate(),120),'-',''),5,4) < Replace(substring(Birth, 6, 5), '-', '') ");
+                        sbSql.AppendLine(" and (Len(birth) = 10 or len(birth) = 4)  and (isnumeric(REPLACE(birth, '-', '')) = 1) ");
                         // The same state filter is repeated on each statement. The birthday
                         // correction and the zero reset then touch exactly the rows the first pass
                         // updated.
