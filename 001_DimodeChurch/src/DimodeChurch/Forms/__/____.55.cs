@@ -261,7 +261,6 @@ namespace DimodeChurch.Forms.보기
 					this.DvP.Columns[dr["FieldName"].ToString()].ReadOnly = true;
 					// Display order follows the ORD order of the query.
 					this.DvP.Columns[dr["FieldName"].ToString()].DisplayIndex = cnt++;
-                    this.DvP.Columns[dr["FieldName"].ToString()].Visible = true;
 					#endregion
 				}
 				this.DvP.Columns["Selected"].Visible = true;
@@ -2413,7 +2412,7 @@ namespace DimodeChurch.Forms.보기
 					if(_permcode.Substring(151,1).Equals("1"))//출결01
 						this.comboAction.Items.Add("*출결수정");
 					
-					if(_permcode.Substring(192, 1).Equals("1"))
+					if(_permcode.Length > 192 && _permcode.Substring(192, 1).Equals("1"))
 						this.comboAction.Items.Add("*백신접종추가");
 
                     if (IxveNix.Win.Constants.StDf.C_ENV.Equals("dratatra"))
