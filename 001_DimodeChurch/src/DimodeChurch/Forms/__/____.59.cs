@@ -374,7 +374,7 @@ namespace DimodeChurch.Forms.교적
 
                 if (CheckFirstStep())
                 {
-                    if (CheckSecondStep())
+                    if (!CheckidDuplicate() && CheckSecondStep())
                     {
                         InsertPersonInfo(sender);
 
