@@ -39,11 +39,10 @@ namespace DimodeChurch.Forms.교적
                 cboSex.Text = "";
                 if (StDf.FULLGOSPELYN.Equals("Y"))
                 {
-                    // With FULLGOSPELYN on, an empty HID returns here. Every field from this point
-                    // on then keeps its old value, and the PID and today's dates are not set.
+                    // With FULLGOSPELYN on, an empty HID skips the household lookup and the
+                    // remaining fields are still cleared.
                     string _hid = _mdiForm.CurrentCellsNew["HID"].Value.ToString();
-                    if (_hid.Length == 0) return;
-                    FillCoreInfo(_hid);
+                    if (_hid.Length > 0) FillCoreInfo(_hid);
                 }
                 cboState3.SelectedIndex = -1;
                 cboState3.Text = "";
