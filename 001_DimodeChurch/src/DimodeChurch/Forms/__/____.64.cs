@@ -334,12 +334,16 @@ namespace DimodeChurch.Forms.검색
                         LunisolarDate endLunisolarDate = LunisolarDate.ConvertFromSolarDate(aEndDateTIme);
 
                         string strSql = string.Empty;
+                        // A solar range whose start month-day is after its end month-day wraps past
+                        // the year end and matches either side.
+                        string solarSql = string.Compare(Start.Substring(5), End.Substring(5), StringComparison.Ordinal) <= 0
+                            ? "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "')"
+                            : "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' OR substring([BIRTH],6,5) <= '" + End.Substring(5) + "')";
                         // The lunar range is one plain interval only when the lunar end month is
                         // not before the start month.
                         if (endLunisolarDate.LunaDate.Month >= startLunisolarDate.LunaDate.Month)
                         {
-                            strSql = " ( ((SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' " +
-                                "AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "') " +
+                            strSql = " ( ((SOLAR = '양' AND " + solarSql + ") " +
                                 "OR (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + startLunisolarDate.LunaDate.ToString("MM'-'dd") + "' " +
                                 "AND substring([BIRTH],6,5) <= '" + endLunisolarDate.LunaDate.ToString("MM'-'dd") + "' ))) ";
                             whereCond.Add(new DictionaryEntry("", strSql));
@@ -348,9 +352,8 @@ namespace DimodeChurch.Forms.검색
                         {
                             // The lunar range wraps past the year end, so it is split into
                             // start..12-31 OR 01-01..end. For example, lunar 12-20..01-05 matches
-                            // both 12-25 and 01-02. The solar part stays a single interval.
-                            strSql = " (( SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' " +
-                                "AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "')  " +
+                            // both 12-25 and 01-02. The solar part is built separately in solarSql.
+                            strSql = " (( SOLAR = '양' AND " + solarSql + ")  " +
                                 "OR ( (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + startLunisolarDate.LunaDate.ToString("MM'-'dd") + "' " +
                                 "AND substring([BIRTH],6,5) <= '12-31' ) OR (SOLAR = '음' AND substring([BIRTH],6,5) <= '" + endLunisolarDate.LunaDate.ToString("MM'-'dd") + "' " +
                                 "AND substring([BIRTH],6,5) >= '01-01' ) ) )";
@@ -470,9 +473,9 @@ namespace DimodeChurch.Forms.검색
 
                 if (depth == 2)
                 {
-                    // Only Value is checked for a comma. With a single Value, Value1 to Value3 are
-                    // inserted whole.
-                    if (Value.ToString().Contains(","))
+                    // When any used level holds a comma the cross product below is built; otherwise
+                    // the values are inserted whole.
+                    if (Value.ToString().Contains(",") || Value1.Contains(","))
                     {
                         // Builds the cross product of the level lists. For example, Value "A,B"
                         // with Value1 "1,2" gives 4 combinations, hence 8 parenthesized terms
@@ -509,7 +512,7 @@ namespace DimodeChurch.Forms.검색
                 }
                 if (depth == 3)
                 {
-                    if (Value.ToString().Contains(","))
+                    if (Value.ToString().Contains(",") || Value1.Contains(",") || Value2.Contains(","))
                     {
                         for (int i = 0; i < al.Count; i++)
                         {
@@ -542,7 +545,7 @@ namespace DimodeChurch.Forms.검색
                 }
                 if (depth == 4)
                 {
-                    if (Value.ToString().Contains(","))
+                    if (Value.ToString().Contains(",") || Value1.Contains(",") || Value2.Contains(",") || Value3.Contains(","))
                     {
                         for (int i = 0; i < al.Count; i++)
                         {
