@@ -179,7 +179,7 @@ namespace DimodeChurch.Forms.검색
                                     for (int l = 0; l < arrSendParam3.Count; l++)
                                     {
                                         sendCnd = "(RANGE = '" + EscapeSql(arrSendParam[i]) + "'" + " AND RANGE1 = '" + EscapeSql(arrSendParam1[j]) + "'" + " AND RANGE2 = '" + EscapeSql(arrSendParam2[k]) + "' AND RANGE3 = '" + EscapeSql(arrSendParam3[l]) + "')";
-                                        sendCnd1 = "(SRANGE = '" + EscapeSql(arrSendParam[i]) + "'" + " AND SRANGE1 = '" + EscapeSql(arrSendParam1[j]) + "'" + " AND SRANGE2 = '" + EscapeSql(arrSendParam2[k]) + "' AND RANGE3 = '" + EscapeSql(arrSendParam3[l]) + "')";
+                                        sendCnd1 = "(SRANGE = '" + EscapeSql(arrSendParam[i]) + "'" + " AND SRANGE1 = '" + EscapeSql(arrSendParam1[j]) + "'" + " AND SRANGE2 = '" + EscapeSql(arrSendParam2[k]) + "' AND SRANGE3 = '" + EscapeSql(arrSendParam3[l]) + "')";
 
                                         if (!sbSendCnd.ToString().Equals(""))
                                         {
@@ -208,7 +208,7 @@ namespace DimodeChurch.Forms.검색
                     else
                     {
                         sendCnd = "(RANGE = '" + EscapeSql(Value) + "'" + " AND RANGE1 = '" + EscapeSql(Value1) + "' AND RANGE2 = '" + EscapeSql(Value2) + "' AND RANGE3 = '" + EscapeSql(Value3) + "')";
-                        sendCnd1 = "(SRANGE = '" + EscapeSql(Value) + "'" + " AND SRANGE1 = '" + EscapeSql(Value1) + "' AND SRANGE2 = '" + EscapeSql(Value2) + "' AND RANGE3 = '" + EscapeSql(Value3) + "')";
+                        sendCnd1 = "(SRANGE = '" + EscapeSql(Value) + "'" + " AND SRANGE1 = '" + EscapeSql(Value1) + "' AND SRANGE2 = '" + EscapeSql(Value2) + "' AND SRANGE3 = '" + EscapeSql(Value3) + "')";
 
                         rangeOnlyCond.Add(new DictionaryEntry("", sendCnd));
                         srangeOnlyCond.Add(new DictionaryEntry("", sendCnd1));
