@@ -155,12 +155,11 @@ namespace DimodeChurch.Forms.검색
 					FillNormalCondNew("RANGE2", cboRange2.Text, false);
 					FillNormalCondNew("RANGE3", cboRange3.Text, false);
 
-					if (cboRange.Text.Contains("%"))
+					if (cboSrange.Text.Contains("%"))
 						FillLikeCond("SRANGE", cboSrange.Text);
 					else
 						FillNormalCondNew("SRANGE", cboSrange.Text, false);
 
-					FillNormalCondNew("SRANGE", cboSrange.Text, false);
 					FillNormalCondNew("SRANGE1", cboSrange1.Text, false);
 					FillNormalCondNew("SRANGE2", cboSrange2.Text, false);
 					FillNormalCondNew("SRANGE3", cboSrange3.Text, false);
@@ -200,7 +199,6 @@ namespace DimodeChurch.Forms.검색
                         }
                         if (!cboSrvname.Text.Equals(""))
                         {
-                            addCond = new StringBuilder();
                             addCond.AppendLine(" AND [id] in ");
                             addCond.AppendLine(" (");
                             addCond.AppendLine(" select id from " + IxveNix.Win.Constants.TblNm.PTABLE);
@@ -948,6 +946,13 @@ namespace DimodeChurch.Forms.검색
 						attFlag = "";
 						tempAddCond.Add(new DictionaryEntry("", "isnull([" + WColName + "], '')  = ''"));
 
+						strSql.AppendLine("    " + ST.SQLStringBuilder.GetWhere(tempAddCond));
+						strSql.AppendLine(" )");
+
+						strSqlState.AppendLine("    " + ST.SQLStringBuilder.GetWhere(tempAddCond));
+						strSqlState.AppendLine(" )");
+					}
+					else {
 						strSql.AppendLine("    " + ST.SQLStringBuilder.GetWhere(tempAddCond));
 						strSql.AppendLine(" )");
 
