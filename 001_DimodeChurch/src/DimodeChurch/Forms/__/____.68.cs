@@ -357,8 +357,8 @@ namespace DimodeChurch.Forms.검색
                 try
                 {
 
-                    // With 1 or 2 characters, for example "김", neither branch runs, so the
-                    // previous leader ID stays as it was.
+                    // With 1 or 2 characters, for example "김", no lookup runs and the leader ID
+                    // is cleared.
                     if (txtLeader1.Text.Trim().ToString().Equals(""))
                         txtLEADER1ID.Text = string.Empty;
                     else if (txtLeader1.Text.Trim().ToString().Length >= 3)
@@ -376,6 +376,8 @@ namespace DimodeChurch.Forms.검색
                         txtLEADER1ID.Text = dth.Key.ToString();
                         txtLeader1.Text = dth.Value.ToString();
                     }
+                    else
+                        txtLEADER1ID.Text = string.Empty;
 
                 }
                 catch (Exception ex)
