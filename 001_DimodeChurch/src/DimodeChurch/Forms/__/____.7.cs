@@ -200,7 +200,7 @@ namespace DimodeChurch.Forms.심방
                                         + "   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")"
                                         + "  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")"
                                         + "   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")"
-                                        + "  OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")"
+                                        + "  OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")"
                                         + "   )");
                             sb.Append("               )" + " " + " OR "); 
                             sb.Append(" (");
@@ -244,7 +244,7 @@ namespace DimodeChurch.Forms.심방
                                         + "   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")"
                                         + "  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")"
                                         + "   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")"
-                                        + "  OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")"
+                                        + "  OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")"
                                         + "   )");
                             sb.Append("               )" + " " + " ");
                         }
