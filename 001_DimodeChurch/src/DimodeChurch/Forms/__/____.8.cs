@@ -233,11 +233,14 @@ namespace DimodeChurch.Forms.시상
                if (executeCnt == 0)
                    throw new Exception("DB처리시 문제가 발생하였습니다.");
                // Read the row key before the refill rebinds the grid. The edited row is then
-               // reselected by that key, so the cursor stays on it even when the sort moves it.
+               // reselected by that key, so the cursor stays on it even when the sort moves it. A
+               // row moved to another date is no longer in the list and is not reselected.
                string u = DvHistoryPray.CurrentRow.Cells["U"].Value.ToString();
                FillHistoryPrayInfoReFill();
 
-               DvHistoryPray.CurrentCell = DvHistoryPray.Rows[DvHistoryPray.ColumnContainsIndex("U", u)].Cells[0];
+               int uIndex = DvHistoryPray.ColumnContainsIndex("U", u);
+               if (uIndex >= 0 && uIndex < DvHistoryPray.Rows.Count)
+                   DvHistoryPray.CurrentCell = DvHistoryPray.Rows[uIndex].Cells[0];
             }
             catch (Exception ex)
             {
