@@ -282,7 +282,7 @@ namespace DimodeChurch.Forms.보기.바로수정
                             _UniqueKeyList2.Add(new DictionaryEntry("CODE", string.Format("[dbo].[ftnGetGcodeByGnames]('{0}','','','','{1}')", _SqlValue, Year)));
                             string gquery = SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.STCA, _UniqueKeyList2);
 
-                            _Value += sbDelGNAMEDatas.ToString();
+                            _Value += sbDelGNAMEDatas.ToString() + Environment.NewLine + gquery;
                         }
                         else
                         {
@@ -688,6 +688,9 @@ namespace DimodeChurch.Forms.보기.바로수정
                             if (_StyleEntry.objFixedValues != null && _StyleEntry.objFixedValues.GetType().Equals(typeof(DimodeComboBox)))
                             {
                                 DimodeComboBox ms = _StyleEntry.objFixedValues as DimodeComboBox;
+                                ms.SelectedIndexChanged -= new EventHandler(Ctrl_combobox_SelectedIndexChanged);
+                                ms.SelectedIndex = -1;
+                                ms.SelectedIndexChanged += new EventHandler(Ctrl_combobox_SelectedIndexChanged);
 
                                 ms.Location = DvP.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Location;
                                 // The drop-down matches the column width. The height of 45 is
