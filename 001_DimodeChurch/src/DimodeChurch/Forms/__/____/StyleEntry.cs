@@ -29,9 +29,9 @@ namespace DimodeChurch.Forms.보기.바로수정
 
         /// <summary>
         /// Constructors that take no type keep this default, so such columns are treated as
-        /// nvarchar_datetime.
+        /// nvarchar_default.
         /// </summary>
-        public FiledType FiledDataType = FiledType.nvarchar_datetime;
+        public FiledType FiledDataType = FiledType.nvarchar_default;
 
         public object objFixedValues;
         /// <summary>
