@@ -72,7 +72,7 @@ namespace DimodeChurch.Forms.보기
                     // Week value "O" gives cap1v "O" and cap2v "". The strings differ, so the W
                     // column is shown and gets the width. A null week with a null or blank reason
                     // leaves both strings "", so the REASON column is shown instead. A null week
-                    // with a non-blank reason also makes them differ, and the W column is shown.
+                    // with a non-blank reason leaves cap1v "", so the REASON column is shown too.
                     string caps = (cap1v == "") ? cap2 : cap1;
                     // The date for the week is taken from the W column name. If the returned text
                     // cannot be parsed, DateTime.Parse throws and the error is shown through
@@ -91,7 +91,7 @@ namespace DimodeChurch.Forms.보기
                     // keeps whatever width it had before.
                     this.DvHistory.Columns[caps].Width = adddt;
 
-                    if (cap1v == cap2v)
+                    if (cap1v == "")
                     {
                         this.DvHistory.Columns[ncap1].Visible = false;
                         this.DvHistory.Columns[ncap2].Visible = true;
@@ -168,7 +168,7 @@ namespace DimodeChurch.Forms.보기
                     this.DvHistoryBottom.Columns[ncap2].HeaderText = addtitle;
                     this.DvHistoryBottom.Columns[caps].Width = adddt;
 
-                    if (cap1v == cap2v)
+                    if (cap1v == "")
                     {
                         this.DvHistoryBottom.Columns[ncap1].Visible = false;
                         this.DvHistoryBottom.Columns[ncap2].Visible = true;
