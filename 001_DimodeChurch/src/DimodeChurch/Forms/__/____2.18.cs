@@ -639,6 +639,8 @@ namespace DimodeChurch.Forms.보기
 		{
 			try
 			{
+				if (((DataGridView)this.DvFamily).CurrentRow == null)
+					return;
 				_strLastSelectedPid =  ((DataGridView)this.DvFamily).CurrentRow.Cells["ID"].Value.ToString();
 			}
 			catch (Exception ee)
