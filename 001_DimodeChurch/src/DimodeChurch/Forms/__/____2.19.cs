@@ -312,6 +312,13 @@ namespace DimodeChurch.Forms.보기
 
         #region 복합 컨트롤 영역
 
+        private string _strMasterOnEnter;
+
+        private void txtMASTER_Enter(object sender, System.EventArgs e)
+        {
+            _strMasterOnEnter = this.txtMASTER.Text;
+        }
+
         private void txtMASTER_Leave(object sender, System.EventArgs e)
         {
             try
@@ -324,12 +331,17 @@ namespace DimodeChurch.Forms.보기
                     // Resolves the typed name to a person. The key is the PID and the value is the
                     // display name.
                     DictionaryEntry dr = peopleSel.FindPidByNameLike(Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtMASTER.Text, "");
-                    // With no match, both boxes keep what was typed, so txtMASTERID may still hold
-                    // an earlier ID.
+                    // With no match, the name box keeps what was typed. txtMASTERID is cleared
+                    // only when the name was changed in the box; passing through keeps the ID.
                     if (dr.Key == null || dr.Value == null)
+                    {
+                        if (!this.txtMASTER.Text.Equals(_strMasterOnEnter))
+                            this.txtMASTERID.Text = string.Empty;
                         return;
+                    }
                     this.txtMASTERID.Text = dr.Key.ToString();
                     this.txtMASTER.Text = dr.Value.ToString();
+                    _strMasterOnEnter = this.txtMASTER.Text;
                 }
             }
             catch (Exception err)

@@ -487,6 +487,7 @@ namespace DimodeChurch.Forms.보기
 			this.txtMASTER.TabIndex = 9;
 			this.txtMASTER.TextBoxType = IxveNix.Win.Controls.DimodeTextBox.TxtBoxType.Default;
 			this.txtMASTER.TextChanged += new System.EventHandler(this.txtMASTER_TextChanged);
+			this.txtMASTER.Enter += new System.EventHandler(this.txtMASTER_Enter);
 			this.txtMASTER.Leave += new System.EventHandler(this.txtMASTER_Leave);
 			this.txtMAJOR.BackColor = System.Drawing.SystemColors.Window;
 			this.txtMAJOR.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
