@@ -40,8 +40,10 @@ namespace DimodeChurch.Forms.보기
             {
                 #region Init
 
-                // Only the district fields are reset here. lblSrange2Boss and txtSRANGE2BOSS keep
-                // whatever the previous member set unless an SRANGE branch below overwrites them.
+                // The district and sub-district fields are reset here, so no value from the
+                // previous member remains when a branch below finds nothing.
+                lblSrange2Boss.Text = string.Empty;
+                txtSRANGE2BOSS.Text = string.Empty;
                 lblRange2Boss.Text = string.Empty;
                 txtRANGE2BOSS.Text = string.Empty;
                 // A width of 0 hides the leader text box until a lookup measures real text. The
@@ -408,6 +410,8 @@ namespace DimodeChurch.Forms.보기
                 lblRange2Boss.Text = string.Empty;
                 txtRANGE2BOSS.Text = string.Empty;
                 txtRANGE2BOSS.Size = new System.Drawing.Size(0, 21);
+                lblSrange2Boss.Text = string.Empty;
+                txtSRANGE2BOSS.Text = string.Empty;
 
                 #endregion
 
