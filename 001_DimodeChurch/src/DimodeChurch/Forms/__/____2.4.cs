@@ -441,9 +441,7 @@ namespace DimodeChurch.Forms.보기
                     }
                     else
                     {
-                        // The limit applies to everything disabled at the start of the method
-                        // except radioAttendSTCA and radioAttendSTCABottom, which are not cleared
-                        // here.
+                        // The limit applies to everything disabled at the start of the method.
                         radioArea.Enabled = false;
                         radioAreaBottom.Enabled = false;
                         radioVictim.Enabled = false;
@@ -467,6 +465,8 @@ namespace DimodeChurch.Forms.보기
                         radioAllAttend.Enabled = false;
                         radioAttendBottom.Enabled = false;
                         radioAllAttendBottom.Enabled = false;
+                        radioAttendSTCA.Enabled = false;
+                        radioAttendSTCABottom.Enabled = false;
                         radioSchool.Enabled = false;
                         radioSchoolBottom.Enabled = false;
                         radioMemo.Enabled = false;
