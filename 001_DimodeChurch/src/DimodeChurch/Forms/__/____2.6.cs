@@ -319,7 +319,7 @@ namespace DimodeChurch.Forms.보기
 						// Only the denied branch disables the vaccine name, number and date
 						// inputs. The allowed branch shows the button and leaves those inputs as
 						// they were.
-						if (_permcode.Substring(189, 1).Equals("1"))
+						if (_permcode.Length > 189 && _permcode.Substring(189, 1).Equals("1"))
 						{
 							btnVaccine.Visible = true;
 						}
