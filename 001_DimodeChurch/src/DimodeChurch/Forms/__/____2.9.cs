@@ -319,6 +319,7 @@ namespace DimodeChurch.Forms.보기
 					if (chkAllFamily.Checked || chkAllFamily1.Checked)
 					{
 						tempalArray.Add(new DictionaryEntry("", "HID IN (SELECT HID FROM P WHERE ID IN (SELECT ID FROM P WHERE RID = " + l_db_rid + "))"));
+						tempalArray.Add(new DictionaryEntry("", "isnull(HID, 0) <> 0"));
 					}
 					else
 					{
@@ -344,6 +345,7 @@ namespace DimodeChurch.Forms.보기
 					if (chkAllFamily.Checked || chkAllFamily1.Checked)
 					{
 						tempalArray.Add(new DictionaryEntry("", "HID IN (SELECT HID FROM P WHERE ID IN (SELECT ID FROM P WHERE RID1 = " + l_db_rid1 + "))"));
+						tempalArray.Add(new DictionaryEntry("", "isnull(HID, 0) <> 0"));
 					}
 					else
 					{
