@@ -32,6 +32,7 @@ namespace DimodeChurch.Forms.보기
                 // 80–89.
                 if (_strNEWCHECK.Length >= 15)
                 {
+                    _strNEWCHECK = _strNEWCHECK.PadRight(90, '0');
                     if (_strNEWCHECK.Substring(0, 1).Equals("1")) chkNew1.Checked = true;
                     else chkNew1.Checked = false;
 
