@@ -189,8 +189,8 @@ namespace DimodeChurch.Forms.보기
         }
         /// <summary>
         /// Shows the yearly attendance summary with a 요일 column (headed 출결) and week columns sized
-        /// to the selected year. Unlike FillAttend, this method does not fall back to the server
-        /// year, so an empty or non-numeric cboYear makes Convert.ToInt32 throw.
+        /// to the selected year. Like FillAttend, this method falls back to the server year when
+        /// cboYear is empty, but a non-numeric cboYear still makes Convert.ToInt32 throw.
         /// </summary>
         private void FillAttendAll()
         {
@@ -229,7 +229,12 @@ namespace DimodeChurch.Forms.보기
                 // directly after it.
                 DvAtt.Columns["ORD"].DisplayIndex = 4;
 
-                for (int i = 1; i < Code.GetLastWeekofYear(Convert.ToInt32(_mdiForm.cboYear.Text)) + 1; i++)
+                string sYear = _mdiForm.cboYear.Text;
+                if (sYear.Equals(""))
+                {
+                    sYear = DimodeDate.GetServerYear();
+                }
+                for (int i = 1; i < Code.GetLastWeekofYear(Convert.ToInt32(sYear)) + 1; i++)
                 {
                     DvAtt.Columns[string.Format("W{0:00}", i)].Visible = true;
                     DvAtt.Columns[string.Format("W{0:00}", i)].HeaderText = i.ToString();
