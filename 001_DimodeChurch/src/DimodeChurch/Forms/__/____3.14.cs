@@ -355,7 +355,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         aUpdate.Add(new DictionaryEntry("TELENC", "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtTel.Text.Replace("'", "") + "')"));
 
-                        sHistory = "[" + _CurrentCells["TEL"].Value.ToString() + "] -> [" + txtTel.Text.ToString() + "]";
+                        sHistory = "[******] -> [******]";
                         IxveNix.Win.DataAccess.WriteHistory(sHistory, "개인신상", "전화번호", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, aParam, sRecentDate, sRecentDateTime);
                     }
                     else if (StDf.USEENCYPTOPT.Equals("PART"))
@@ -374,7 +374,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         aUpdate.Add(new DictionaryEntry("HANDPHONEENC", "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtHandPhone.Text.Replace("'", "") + "')"));
 
-                        sHistory = "[" + _CurrentCells["HANDPHONE"].Value.ToString() + "] -> [" + txtHandPhone.Text.ToString() + "]";
+                        sHistory = "[******] -> [******]";
                         IxveNix.Win.DataAccess.WriteHistory(sHistory, "개인신상", "핸드폰", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, aParam, sRecentDate, sRecentDateTime);
                     }
                     else if (StDf.USEENCYPTOPT.Equals("PART"))
@@ -604,7 +604,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         aUpdate.Add(new DictionaryEntry("OFFTELENC", "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtOFFTEL.Text.Replace("'", "") + "')"));
 
-                        sHistory = "[" + _CurrentCells["OFFTEL"].Value.ToString() + "] -> [" + txtOFFTEL.Text.ToString() + "]";
+                        sHistory = "[******] -> [******]";
                         IxveNix.Win.DataAccess.WriteHistory(sHistory, "개인신상", "직장전화", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, aParam, sRecentDate, sRecentDateTime);
                     }
                     else if (StDf.USEENCYPTOPT.Equals("PART"))
@@ -799,7 +799,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         aUpdate.Add(new DictionaryEntry("EMAILENC", "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtEMAIL.Text.Replace("'", "") + "')"));
 
-                        sHistory = "[" + _CurrentCells["EMAIL"].Value.ToString() + "] -> [" + txtEMAIL.Text.ToString() + "]";
+                        sHistory = "[******] -> [******]";
                         IxveNix.Win.DataAccess.WriteHistory(sHistory, "개인신상", "이메일", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, aParam, sRecentDate, sRecentDateTime);
                     }
                     else if (StDf.USEENCYPTOPT.Equals("PART"))
