@@ -487,8 +487,9 @@ namespace DimodeChurch.Forms.보기
         {
             try
             {
-                // Keeps the id of the family row last selected. When no row is current, this
-                // access throws and the error is displayed.
+                // Keeps the id of the family row last selected. When no row is current, the
+                // previous id is kept.
+                if (DvFamily.CurrentRow == null) return;
                 _strLastSelectedPid = DvFamily.CurrentRow.Cells["ID"].Value.ToString();
             }
             catch (Exception f)
