@@ -314,7 +314,7 @@ namespace DimodeChurch.Forms.보기
                             sb.AppendLine(" ,'" + SqlText(Cells["SRANGE"].Value) + "'");
                             sb.AppendLine(" ,'" + SqlText(Cells["SRANGE1"].Value) + "'");
                             sb.AppendLine(" ,'" + SqlText(Cells["SRANGE2"].Value) + "'");
-                            sb.AppendLine(" ,'" + Constants.StDf.TRANGE1BOSS + "'");
+                            sb.AppendLine(" ,'" + Constants.StDf.TRANGE1BOSS1 + "'");
                             sb.AppendLine(" ,'" + SqlText(_mdiForm.cboYear.Text) + "'");
                             sb.AppendLine(" )");
 
@@ -464,6 +464,7 @@ namespace DimodeChurch.Forms.보기
                             DataSet ds1 = DataAccess.GetDataSet(sb.ToString());
 
                             string sqlResult = string.Empty;
+                            sqlResult = ds1.Tables[0].Rows[0][0].ToString();
 
 
                             using (Graphics g = txtSRANGE2BOSS.CreateGraphics())
@@ -487,6 +488,7 @@ namespace DimodeChurch.Forms.보기
                             DataSet ds1 = DataAccess.GetDataSet(sb.ToString());
 
                             string sqlResult = string.Empty;
+                            sqlResult = ds1.Tables[0].Rows[0][0].ToString();
 
                             using (Graphics g = txtSRANGE2BOSS.CreateGraphics())
                             {
@@ -627,12 +629,11 @@ namespace DimodeChurch.Forms.보기
                     }
 
                     // The second district in PART mode passes four range values and a role name to
-                    // ftngetrange2boss, the same function that takes three values in
-                    // FillRangeChief.
+                    // ftngetrange3boss, as the first district does.
                     if (!Cells["SRANGE"].Value.ToString().Equals(""))
                     {
                         sb = new StringBuilder();
-                        sb.AppendLine(" SELECT dbo.ftngetrange2boss");
+                        sb.AppendLine(" SELECT dbo.ftngetrange3boss");
                         sb.AppendLine(" (");
                         sb.AppendLine(" '" + SqlText(Cells["SRANGE"].Value) + "'");
                         sb.AppendLine(" ,'" + SqlText(Cells["SRANGE1"].Value) + "'");
