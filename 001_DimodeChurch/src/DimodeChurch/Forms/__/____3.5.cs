@@ -73,6 +73,8 @@ namespace DimodeChurch.Forms.보기
                     this.btnHistoryBapt.Visible = true;
                     this.btnCVName.Visible = true;
                     this.btnCVName1.Visible = true;
+                    this.txtCV.Enabled = true;
+                    this.timeCVDAY.Enabled = true;
                     this.btnLeader.Visible = true;
                     Console.WriteLine(this.txtMEMO.Enabled);
                     this.txtMEMO.Enabled = true;
@@ -235,12 +237,13 @@ namespace DimodeChurch.Forms.보기
                         {
                             this.btnCVName.Visible = true;
                             this.btnCVName1.Visible = true;
+                            this.txtCV.Enabled = true;
+                            this.timeCVDAY.Enabled = true;
                         }
                         else
                         {
-                            // The CV text and date are disabled only when the flag is off. Nothing
-                            // in this method enables them again, so a later call with the flag on
-                            // leaves them disabled.
+                            // The CV text and date are disabled when the flag is off and enabled
+                            // again when a later call finds the flag on.
                             this.btnCVName.Visible = false;
                             this.btnCVName1.Visible = false;
                             this.txtCV.Enabled = false;
@@ -303,6 +306,7 @@ namespace DimodeChurch.Forms.보기
                                 {
                                     this.txtMEMO.Enabled = true;
                                     this.btnEtc.Visible = true;
+                                    this.txtMEMO.Visible = true;
                                 }
                                 
                             }
@@ -386,7 +390,7 @@ namespace DimodeChurch.Forms.보기
                             this.btnAddVip.Visible = false;
                         }
 
-                        if (this._permcode.Substring(189, 1).Equals("1"))
+                        if (this._permcode.Length > 189 && this._permcode.Substring(189, 1).Equals("1"))
                         {
                             this.btnVaccine.Visible = true;
                         }
