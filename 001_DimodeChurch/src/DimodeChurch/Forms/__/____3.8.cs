@@ -307,6 +307,9 @@ namespace DimodeChurch.Forms.보기
                         FillPray();
                     else if (ctrl.Name == radioEdu.Name)
                     {
+                        if (StDf.C_ENV.Equals("alritia"))
+                            FillEduAlriTia();
+                        else
                             FillEdu();
 
                     }
