@@ -47,6 +47,7 @@ namespace DimodeChurch.Forms.인쇄 {
                 string pidstr = "";
 
                 if(radioEmpty.Checked) {
+                    pidstr = "NULL";
                 } else if(radioCURRENT.Checked) {
                     String currentPid = String.Empty;
                     String currentHid = String.Empty;
@@ -248,6 +249,9 @@ namespace DimodeChurch.Forms.인쇄 {
                 DataSet ds = DataAccess.GetDataSet(stbQuery.ToString());
 
                 _printTable = ds.Tables[0];
+                if(radioEmpty.Checked) {
+                    _printTable.Rows.Add(_printTable.NewRow());
+                }
 
 
                 StringBuilder stbQuery2 = new StringBuilder();
