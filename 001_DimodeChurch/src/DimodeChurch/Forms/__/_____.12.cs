@@ -147,12 +147,11 @@ namespace DimodeChurch.Forms.인쇄
                     InitDataVisit();
                     if (StDf.C_ENV.Equals("amazinggrace"))
                     {
-                        // In this environment the RID list is passed as the HID argument, so
-                        // search results are matched to visits by the same values under the
-                        // household key.
-                        foreach (string rid in searchedRidList)
+                        // In this environment the household ID list is passed as the HID argument,
+                        // so search results are matched to visits under the household key.
+                        foreach (string hid in searchedHIDList)
                         {
-                            SetDataVisitFast("HID", Code.GetZero(rid).ToString());
+                            SetDataVisitFast("HID", Code.GetZero(hid).ToString());
                         }
                     }
                     else
@@ -179,8 +178,7 @@ namespace DimodeChurch.Forms.인쇄
 
                     _mdiForm.ShowResForm("검색결과");
                     ArrayList searchedPIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    // The household list here comes from the searched rows, not the selected ones.
-                    ArrayList searchedHIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedHIDList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                     ArrayList searchedRidList = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedRids();
 
                     //환경변수 세팅
@@ -200,9 +198,9 @@ namespace DimodeChurch.Forms.인쇄
 
                     if (StDf.C_ENV.Equals("amazinggrace"))
                     {
-                        foreach (string rid in searchedRidList)
+                        foreach (string hid in searchedHIDList)
                         {
-                            SetDataVisitFast("HID", Code.GetZero(rid).ToString());
+                            SetDataVisitFast("HID", Code.GetZero(hid).ToString());
                         }
                     }
                     else
