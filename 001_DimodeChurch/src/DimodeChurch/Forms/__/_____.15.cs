@@ -930,11 +930,11 @@ namespace DimodeChurch.Forms.인쇄
         {
             try
             {
-                // The year choice sets the range to January 1 through December 1 of that year:
-                // 2024 gives 2024-01-01 to 2024-12-01. It also reloads the offering codes for that
+                // The year choice sets the range to January 1 through December 31 of that year:
+                // 2024 gives 2024-01-01 to 2024-12-31. It also reloads the offering codes for that
                 // year.
                 timeIodate1From.Value = cboYear.Text + "-" + "01" + "-01";
-                timeIodate1To.Value = cboYear.Text + "-" + "12" + "-01";
+                timeIodate1To.Value = cboYear.Text + "-" + "12" + "-31";
                 int _popDate = IxveNix.Win.Constants.StDf.COMGUGU00;
                 CashCode.FillCashCode(ref comboInputCode, "INOUT1", "1", cboYear.Text, _popDate);
             }
