@@ -110,8 +110,8 @@ namespace DimodeChurch.Forms.설정
 		            vA.Clear();
                     sb = new StringBuilder();
                     // FREE2 is split on '.', and each part is parsed as an integer and zero-padded
-                    // to two digits. For example, "1990.3.7" becomes "1990-03-07-". A trailing '-'
-                    // is always appended after the last part.
+                    // to two digits. For example, "1990.3.7" becomes "1990-03-07". The parts are
+                    // joined with '-'.
                     ArrayList al = new ArrayList(dr["FREE2"].ToString().Split('.'));
                     for (int i  = 0; i < al.Count; i++)
                     {
@@ -131,7 +131,7 @@ namespace DimodeChurch.Forms.설정
                             zero = dd.ToString();
                         }
                         
-                        sb.Append(zero + "-");
+                        sb.Append(i < al.Count - 1 ? zero + "-" : zero);
                     }
                     
                     
