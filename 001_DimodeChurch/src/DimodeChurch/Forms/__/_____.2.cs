@@ -62,7 +62,7 @@ namespace DimodeChurch.Forms.통계
 				// also gets credit for the visit. The outer GROUP BY 교역자 then adds the two
 				// branches together. A pastor who appears as P1 on some visits and as P2 on others
 				// ends up as one row.
-				sbSql.AppendLine("        UNION ");
+				sbSql.AppendLine("        UNION ALL ");
 				sbSql.AppendLine("        SELECT P2 AS [교역자]");
 				sbSql.AppendLine("        ,count(distinct hid) as [방문가정수]");
 				sbSql.AppendLine("        ,isnull(sum(case when substring([day],1,4) = '" + SqlText(cboYear.Text.ToString()) + "' then 1 end),0) as [년간방문]");
