@@ -1808,6 +1808,8 @@ namespace DimodeChurch.Forms.교적
             {
                 int columnIndex = e.ColumnIndex;
 
+                if (e.RowIndex < 0 || columnIndex < 0 || dataGridView1.CurrentRow == null) return;
+
                 int index = dataGridView1.CurrentRow.Index;
 
 
