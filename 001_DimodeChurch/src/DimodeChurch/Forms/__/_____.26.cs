@@ -668,13 +668,16 @@ namespace DimodeChurch.Forms.교적
 					동명이인선택 FrmSearch = new 동명이인선택();
 
 					// The name is matched with a LIKE search that may pick among people with the
-					// same name. When no key or value comes back, the typed text and any earlier
-					// id are left as they are.
+					// same name. When no key or value comes back, the typed text is left as it is
+					// and any earlier id is cleared.
 					DictionaryEntry found = FrmSearch.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT,
 						Constants.EVNKEY, txtLeader2.Text, "");
 
 					if(found.Key == null || found.Value == null)
+					{
+						txtLEADER2ID.Text = string.Empty;
 						return;
+					}
 
 					// On a match, both the id and the name are replaced, so the box shows the full
 					// stored name.
