@@ -150,7 +150,10 @@ namespace DimodeChurch.Forms.검색
                 if (cboYear.SelectedIndex == -1)
                     return;
 
-                // A year change refills only the top level. Lower levels keep their current items.
+                // A year change refills only the top level. Lower levels lose their selection.
+                cboGname1.SelectedIndex = -1;
+                cboGname2.SelectedIndex = -1;
+                cboGname3.SelectedIndex = -1;
                 DefineLists.FillGroup1Type2(ref cboGname, cboYear.Text, StDf.TYOUTHCODEFROM, StDf.TYOUTHCODETO, "", "", "", "", 1);
                 txtCode.Text = "";
             }
