@@ -505,10 +505,9 @@ namespace DimodeChurch.Forms.통계
 
                     string rptNm = lstReport.CurrentRow.Cells["NAME"].Value.ToString();
 
-                    // No row title is exactly this text; the three address rows all carry a suffix
-                    // in parentheses. So this branch never runs from the list as filled, and those
-                    // rows also fall outside the switch indexes.
-                    if (rptNm.Equals("주소 별 교인현황")) 
+                    // The three address rows all carry a suffix in parentheses, so they are
+                    // matched by this prefix. Those rows fall outside the switch indexes.
+                    if (rptNm.StartsWith("주소 별 교인현황")) 
                     {
                         SearchAddressReport();
                     }
