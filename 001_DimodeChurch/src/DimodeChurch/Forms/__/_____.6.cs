@@ -797,7 +797,7 @@ namespace DimodeChurch.Forms.인쇄
 					string TT = SQLStringBuilder.GetWhere(whereCond, SQLStringBuilder.AndOr.and).Replace("WHERE ", " AND ");
 
 					q.AppendLine(TT + ") <> 0");
-					q2.AppendLine(TT);
+					q2.AppendLine(range.Count != 0 ? TT : " " + SQLStringBuilder.GetWhere(whereCond, SQLStringBuilder.AndOr.and));
 				}
                 else
                 {
@@ -966,7 +966,7 @@ namespace DimodeChurch.Forms.인쇄
 					string C3 = item.Cells["SECTION3"].Value.ToString().Replace("'", "''");
 					string C4 = item.Cells["SECTION4"].Value.ToString().Replace("'", "''");
 
-					string T1 = string.Format("(RANGE = '{0}' AND RANGE1 = '{1}' AND RANGE2 = '{2}' AND RANGE3 = '{3}') ", C1, C2, C3, C4);
+					string T1 = string.Format("(ISNULL(RANGE, '') = '{0}' AND ISNULL(RANGE1, '') = '{1}' AND ISNULL(RANGE2, '') = '{2}' AND ISNULL(RANGE3, '') = '{3}') ", C1, C2, C3, C4);
 					range.Add(T1);
 				}
 				if (range.Count != 0)
@@ -1015,7 +1015,7 @@ namespace DimodeChurch.Forms.인쇄
 			try
 			{
 				StringBuilder q2 = new StringBuilder();
-				q2.AppendLine("SELECT P.ID,NAME, STATE, STATE1, STATE3, CVNAME, CVNAME1, RANGE, RANGE1, RANGE, RANGE3");
+				q2.AppendLine("SELECT P.ID,NAME, STATE, STATE1, STATE3, CVNAME, CVNAME1, RANGE, RANGE1, RANGE2, RANGE3");
 				q2.AppendLine(",dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "',HANDPHONEENC) handphone");
 				q2.AppendLine(",[1] AS [FREE1]");
 				q2.AppendLine(",[2] AS [FREE2]");
@@ -1261,7 +1261,7 @@ namespace DimodeChurch.Forms.인쇄
 			{
 				StringBuilder q = new StringBuilder();
 				q.AppendLine("select ");
-				q.AppendLine("P.ID,NAME, STATE, STATE1, STATE3, CVNAME, CVNAME1, RANGE, RANGE1, RANGE, RANGE3");
+				q.AppendLine("P.ID,NAME, STATE, STATE1, STATE3, CVNAME, CVNAME1, RANGE, RANGE1, RANGE2, RANGE3");
 				q.AppendLine(",dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "',HANDPHONEENC) handphone");
 				q.AppendLine(",ltrim(isnull(sido, '') + ' '  + isnull(gugun, '') + ' ' + isnull(dong, '') + ' ' + dbo.ftnGetDecryptNData('DECRYPT_KEY_PLACEHOLDER',bunjienc)) ADDR");
 				q.AppendLine(",CASE WHEN CAST(CONVERT(VARCHAR, CAST([1] AS DATETIME) - CAST([2] AS DATETIME), 12)  AS INT ) > 6000 THEN 1 ELSE 0 END FREE1");
