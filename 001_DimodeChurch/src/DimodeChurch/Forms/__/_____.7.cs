@@ -224,8 +224,8 @@ namespace DimodeChurch.Forms.인쇄
             // comma-separated list such as "A, B". The filter has to be added before the print
             // routine runs, because the routine reads whereCond.
             FillNormalCondNew("STATE1", (string)cboState1.Text, false);
-            // In the print handler the FG case calls PrintDataPFamFast and does not add the state
-            // filter, so printing does not apply the same condition as the preview.
+            // The print handler adds the same state filter and calls the same FG routine, so
+            // printing applies the same condition as the preview.
             if (IxveNix.Win.Constants.USEFASTREPORT)
                 PrintDataPFamFastFG(false);
             else
@@ -339,8 +339,9 @@ namespace DimodeChurch.Forms.인쇄
         }
         else if (this.radioListFG.Checked == true)
         {
+          FillNormalCondNew("STATE1", (string)cboState1.Text, false);
           if (IxveNix.Win.Constants.USEFASTREPORT)
-              PrintDataPFamFast(true);
+              PrintDataPFamFastFG(true);
           else
               PrintDataType1(true);
         }
