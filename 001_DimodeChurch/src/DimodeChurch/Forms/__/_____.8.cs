@@ -149,9 +149,9 @@ namespace DimodeChurch.Forms.인쇄
                         return;
                     }
                 }
-                if (this.radioCURRENT.Checked)
+                if (this.radioEmpty.Checked)
                 {
-                    // In this method the current-person choice adds one row with ID and AGE set to
+                    // In this method the blank-form choice adds one row with ID and AGE set to
                     // DBNull rather than reading the person form. All other columns keep their
                     // defaults.
                     this.InitDataType2();
@@ -159,6 +159,27 @@ namespace DimodeChurch.Forms.인쇄
                     row1["ID"] = DBNull.Value;
                     row1["AGE"] = DBNull.Value;
                     this._printTable.Rows.Add(row1);
+                }
+                else if (this.radioCURRENT.Checked)
+                {
+                    string text3 = string.Empty;
+                    string text4 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (text4.Equals(""))
+                    {
+                        text4 = "개인신상2";
+                    }
+                    if (text4.Equals("개인신상2"))
+                    {
+                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        text3 = form1.Getid();
+                    }
+                    else if (text4.Equals("개인신상3"))
+                    {
+                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        text3 = form2.Getid();
+                    }
+                    this.InitDataType2();
+                    this.SetDataType2(text3);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
