@@ -45,10 +45,10 @@ namespace DimodeChurch.Forms.인쇄
 
                     // A missing HID or an HID of "0" becomes "-1". The family query then runs with
                     // a key that is never "0" or null.
-                    if (ds.Tables[0].Rows[0]["HID"] == System.DBNull.Value || ds.Tables[0].Rows[0]["HID"].ToString() == "0")
+                    if (drow["HID"] == System.DBNull.Value || drow["HID"].ToString() == "0")
                         targetHID = "-1";
                     else
-                        targetHID = ds.Tables[0].Rows[0]["HID"].ToString();
+                        targetHID = drow["HID"].ToString();
 
                     DataSet dsFam = null;
 
@@ -70,25 +70,25 @@ namespace DimodeChurch.Forms.인쇄
                         // Every slot from 01 to 10 is blanked before filling, so a household with
                         // fewer members leaves no stale values in the unused slots of the row that
                         // is imported.
-                        ds.Tables[0].Rows[0]["NAME_" + strI] = "";
-                        ds.Tables[0].Rows[0]["NAMEDISTINCT_" + strI] = "";
-                        ds.Tables[0].Rows[0]["BIRTH_" + strI] = "";
-                        ds.Tables[0].Rows[0]["HANDPHONE_" + strI] = "";
-                        ds.Tables[0].Rows[0]["STATE_" + strI] = "";
-                        ds.Tables[0].Rows[0]["STATE1_" + strI] = "";
-                        ds.Tables[0].Rows[0]["CVNAME_" + strI] = "";
-                        ds.Tables[0].Rows[0]["CVNAME1_" + strI] = "";
-                        ds.Tables[0].Rows[0]["RELATIVE_" + strI] = "";
-                        ds.Tables[0].Rows[0]["GRADE_" + strI] = "";
+                        drow["NAME_" + strI] = "";
+                        drow["NAMEDISTINCT_" + strI] = "";
+                        drow["BIRTH_" + strI] = "";
+                        drow["HANDPHONE_" + strI] = "";
+                        drow["STATE_" + strI] = "";
+                        drow["STATE1_" + strI] = "";
+                        drow["CVNAME_" + strI] = "";
+                        drow["CVNAME1_" + strI] = "";
+                        drow["RELATIVE_" + strI] = "";
+                        drow["GRADE_" + strI] = "";
                         // Image slots are reset to DBNull rather than an empty string, because the
                         // image column holds binary photo data.
-                        ds.Tables[0].Rows[0]["IMAGE_" + strI] = System.DBNull.Value;
+                        drow["IMAGE_" + strI] = System.DBNull.Value;
                     }
 
                     int j = 1;
                     foreach (DataRow drow2 in dsFam.Tables[0].Rows)
                     {
-                        if (j > 11) break;
+                        if (j > 10) break;
 
                         string strJ = string.Empty;
                         strJ = string.Format("{0:00}", j);
@@ -110,17 +110,17 @@ namespace DimodeChurch.Forms.인쇄
 
                         // Slot numbers are two-digit and zero-padded to match the column names, so
                         // j = 3 writes NAME_03, BIRTH_03 and so on.
-                        ds.Tables[0].Rows[0]["NAME_" + strJ] = drow2["NAME"];
-                        ds.Tables[0].Rows[0]["NAMEDISTINCT_" + strJ] = drow2["NAMEDISTINCT"];
-                        ds.Tables[0].Rows[0]["BIRTH_" + strJ] = drow2["BIRTH"];
-                        ds.Tables[0].Rows[0]["HANDPHONE_" + strJ] = drow2["HANDPHONE"];
-                        ds.Tables[0].Rows[0]["STATE_" + strJ] = drow2["STATE"];
-                        ds.Tables[0].Rows[0]["STATE1_" + strJ] = drow2["STATE1"];
-                        ds.Tables[0].Rows[0]["CVNAME_" + strJ] = drow2["CVNAME"];
-                        ds.Tables[0].Rows[0]["CVNAME1_" + strJ] = drow2["CVNAME1"];
-                        ds.Tables[0].Rows[0]["RELATIVE_" + strJ] = drow2["RELATIVE"];
-                        ds.Tables[0].Rows[0]["GRADE_" + strJ] = drow2["GRADE"];
-                        ds.Tables[0].Rows[0]["IMAGE_" + strJ] = drow2["PIMAGE"];
+                        drow["NAME_" + strJ] = drow2["NAME"];
+                        drow["NAMEDISTINCT_" + strJ] = drow2["NAMEDISTINCT"];
+                        drow["BIRTH_" + strJ] = drow2["BIRTH"];
+                        drow["HANDPHONE_" + strJ] = drow2["HANDPHONE"];
+                        drow["STATE_" + strJ] = drow2["STATE"];
+                        drow["STATE1_" + strJ] = drow2["STATE1"];
+                        drow["CVNAME_" + strJ] = drow2["CVNAME"];
+                        drow["CVNAME1_" + strJ] = drow2["CVNAME1"];
+                        drow["RELATIVE_" + strJ] = drow2["RELATIVE"];
+                        drow["GRADE_" + strJ] = drow2["GRADE"];
+                        drow["IMAGE_" + strJ] = drow2["PIMAGE"];
                         // j counts only the members actually written. Skipped members never use up
                         // a slot number.
                         j++;
@@ -128,10 +128,10 @@ namespace DimodeChurch.Forms.인쇄
 
                     // SEQNO records print order across every call that shares _printTable. Each
                     // imported row takes the current _seqNo, and the counter then moves on.
-                    ds.Tables[0].Rows[0]["SEQNO"] = _seqNo;
+                    drow["SEQNO"] = _seqNo;
                     // ImportRow copies the row into _printTable, so the query's own DataSet can be
                     // dropped after this.
-                    _printTable.ImportRow(ds.Tables[0].Rows[0]);
+                    _printTable.ImportRow(drow);
                     _seqNo++;
                 }
             }
