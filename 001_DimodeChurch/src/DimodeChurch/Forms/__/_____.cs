@@ -147,8 +147,8 @@ namespace DimodeChurch.Forms.통계
             // The levels to include are taken from the report text: containing 구군 adds GUGUN, and
             // containing 동 adds Dong. Each added level also excludes rows that are empty at that
             // level.
-            bool chk구군 = this.lstReport.Text.Contains("구군");
-            bool chk동 = this.lstReport.Text.Contains("동");
+            bool chk구군 = this.lstReport.CurrentRow.Cells["NAME"].Value.ToString().Contains("구군");
+            bool chk동 = this.lstReport.CurrentRow.Cells["NAME"].Value.ToString().Contains("동");
             ArrayList selectColumn = new ArrayList();
             selectColumn.Add("SIDO AS '시도'");
             ArrayList where = new ArrayList();
@@ -167,10 +167,9 @@ namespace DimodeChurch.Forms.통계
             selectColumn.Add("COUNT(*) 명수");
 
             string Query = SQLStringBuilder.GetSelectClause(selectColumn, TblNm.P, where);
-            // GROUP BY always lists SIDO, GUGUN and DONG even when only SIDO is selected, so rows
-            // are split at dong level. Unselected levels still produce separate rows with repeated
-            // SIDO values.
-            Query += Environment.NewLine + "GROUP BY SIDO,GUGUN,DONG";
+            // GROUP BY lists only the selected levels, so each row holds one total for its
+            // selected combination of SIDO, GUGUN and DONG.
+            Query += Environment.NewLine + "GROUP BY SIDO" + (chk구군 ? ",GUGUN" : "") + (chk동 ? ",DONG" : "");
             Query += Environment.NewLine + "ORDER BY COUNT(*) DESC";
             // Brackets added by GetSelectClause are stripped so the quoted aliases and the
             // COUNT(*) expression pass through as written; this also removes any bracket inside
