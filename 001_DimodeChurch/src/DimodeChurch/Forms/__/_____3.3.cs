@@ -314,7 +314,6 @@ namespace DimodeChurch.Forms.교적
 							// 세대주인 경우 세대주 상태도 변경해야 한다.
 							// 세대원이 B처리가 되면 세대주 정보도 B로 넣어줘야
 							// 세대주로 그전 내역으로 올라가게 된다.
-							if(comboRELTIVE.Text.Equals("세대주"))
 							{
 								if(comboRELTIVE.Text.Equals("세대주"))
 								{
