@@ -287,7 +287,7 @@ namespace DimodeChurch.Forms.교적
                 if (CheckFirstStep())
                 {
                     // This handler runs an explicit duplicate check after CheckFirstStep; the
-                    // save-and-continue handler does not call CheckidDuplicate.
+                    // save-and-continue handler does the same.
                     if (!CheckidDuplicate())
                     {
                         if (CheckSecondStep())
@@ -484,9 +484,9 @@ namespace DimodeChurch.Forms.교적
                 //Save
                 if (CheckFirstStep())
                 {
-                    // No CheckidDuplicate call here; in mode "Z" a PID that already exists reaches
-                    // InsertPersonInfo unchecked.
-                    if (CheckSecondStep())
+                    // CheckidDuplicate runs before the second step, so a PID that already exists
+                    // does not reach InsertPersonInfo.
+                    if (!CheckidDuplicate() && CheckSecondStep())
                     {
                         InsertPersonInfo(sender);
 
