@@ -25,9 +25,9 @@ namespace DimodeChurch.Forms.출결
                 string strWhereCondition = string.Empty;
                 string strNewWhereCondition = string.Empty;
 
-                // Steps the selected date back by the weekday number of the same date one year
-                // earlier. The result is used only to read its year for the previous-year join.
-                DateTime preMonthDayFirst = monthWeekPicker.SelectionStart.AddDays(-(int)monthWeekPicker.SelectionStart.AddYears(-1).DayOfWeek);
+                // Takes the same date one year earlier. The result is used only to read its year
+                // for the previous-year join.
+                DateTime preMonthDayFirst = monthWeekPicker.SelectionStart.AddYears(-1);
                 string strFirstDateofYear = preMonthDayFirst.ToShortDateString();
                 
                 // Takes the first four characters of the formatted date as the year. This depends
