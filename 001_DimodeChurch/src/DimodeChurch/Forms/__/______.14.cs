@@ -554,10 +554,9 @@ namespace DimodeChurch.Forms.출결
                     execute = execute + "                FROM " + TblNm.P;
                     execute = execute + "                WHERE " + _strConditionSection + _strState + _strState1 + _strState3;
                     execute = execute + "             )";
-                    // The previous week's column is still read with the current session year
-                    // (_strDLYear2), even when week 1 moves "former" back a year, so last week's
-                    // count for week 1 reads a column of the current year's row.
-                    execute = execute + " AND W" + String.Format("{0:D2}", formerWeek) + " = 'O' AND YEAR = " + _strDLYear2;
+                    // The previous week's column is read with the current session year
+                    // (_strDLYear2), or with the prior session year (_strDLYear1) for week 1.
+                    execute = execute + " AND W" + String.Format("{0:D2}", formerWeek) + " = 'O' AND YEAR = " + (intWeek == 1 ? _strDLYear1 : _strDLYear2);
                     DataRow["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(execute);
 
 
