@@ -186,9 +186,8 @@ using Excel = Microsoft.Office.Interop.Excel;
                 }
 
                 
-                // Here the year is the picker's calendar year. The attendance handler uses the
-                // session year instead, so the two can target different rows near a year boundary.
-                int intSelectedYear = Convert.ToInt32(this.monthWeekPicker.SelectionStart.Year.ToString());
+                // As in the attendance handler, the year is the session year for the picked date.
+                int intSelectedYear = Convert.ToInt32(DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString()));
                 // As above, 7 becomes W07, and non-numeric input throws before any write.
                 string strTargetWeek = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
 
