@@ -48,9 +48,9 @@ namespace DimodeChurch.Forms.출결
                 string sessionYearEx;
 
                 string rangeCond;
-                // The selected date minus the weekday number of the same date one year earlier.
+                // The last day of the previous year.
                 // Year1 and the previous-session lookup are based on it.
-                string baseDate = monthWeekPicker.SelectionStart.AddDays(+0 - (int)monthWeekPicker.SelectionStart.AddYears(-1).DayOfWeek).ToShortDateString();
+                string baseDate = monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString() + "-12-31";
                 Year1 = baseDate.Substring(0, 4); //현재 세션년도 조회
                 sessionYearEx = DimodeAtt.Instance.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
                 rangeCond = string.Empty;
