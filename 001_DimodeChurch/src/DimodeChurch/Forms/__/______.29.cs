@@ -95,15 +95,18 @@ namespace DimodeChurch.Forms.인쇄
 
 
                     //교적 테이블 초기화, 설정
+                    _seqNo = 1;
                     InitDataPFast();
                     SetDataPByHid(hidValue);
 
 
                     //가족 테이블 초기화, 설정
+                    _seqNo = 1;
                     InitDataFamFast();
                     SetDataFamFast("HID", hidValue);
 
                     //사진 테이블 초기화
+                    _seqNo = 1;
                     InitDataPic();
                     SetDataPic(hidValue);
                 }
@@ -127,6 +130,7 @@ namespace DimodeChurch.Forms.인쇄
 
 
                     //가족 테이블 초기화, 설정
+                    _seqNo = 1;
                     InitDataFamFast();
                     foreach (string strHID in arrHIDValues)
                     {
@@ -134,6 +138,7 @@ namespace DimodeChurch.Forms.인쇄
                     }
 
                     //사진 테이블 초기화
+                    _seqNo = 1;
                     InitDataPic();
                     foreach (string strHID2 in arrHIDValues)
                     {
@@ -168,6 +173,7 @@ namespace DimodeChurch.Forms.인쇄
 
 
                     //가족 테이블 초기화, 설정
+                    _seqNo = 1;
                     InitDataFamFast();
                     foreach (string strHID in arrHIDValues)
                     {
@@ -175,6 +181,7 @@ namespace DimodeChurch.Forms.인쇄
                     }
 
                     //사진 테이블 초기화
+                    _seqNo = 1;
                     InitDataPic();
                     foreach (string strHID2 in arrHIDValues)
                     {
