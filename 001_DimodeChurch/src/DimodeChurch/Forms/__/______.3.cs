@@ -195,7 +195,6 @@ namespace DimodeChurch.Forms.활동
                 { 
                     integrityValues = new ArrayList();
 
-                    integrityValues.Add(new DictionaryEntry("NAME", txtLv1Name.Text));
                     integrityValues.Add(new DictionaryEntry("attyear", cboAttYear.Text.Replace("'", "")));
                     integrityValues.Add(new DictionaryEntry("attstartday", timeAttStartDay.Text));
                     integrityValues.Add(new DictionaryEntry("attendday", timeAttEndDay.Text));
@@ -1476,12 +1475,6 @@ namespace DimodeChurch.Forms.활동
                 }
 
 
-                StringBuilder sql = new StringBuilder();
-
-                sql.AppendLine("  update SERVICE_NAME set suryogbn = 0 ");
-                sql.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defid);
-                int result = DataAccess.Execute(sql.ToString(), this.Name, "수료처리", "-1", "없음");
-
                 int standardValue;
                 if (!int.TryParse(standard.Trim(), out standardValue))
                 {
@@ -1493,6 +1486,12 @@ namespace DimodeChurch.Forms.활동
                 {
                     throw new Exception("총회차 정보가 부정확합니다.");
                 }
+
+                StringBuilder sql = new StringBuilder();
+
+                sql.AppendLine("  update SERVICE_NAME set suryogbn = 0 ");
+                sql.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defid);
+                int result = DataAccess.Execute(sql.ToString(), this.Name, "수료처리", "-1", "없음");
 
                 sql = new StringBuilder();
 
