@@ -636,7 +636,11 @@ namespace DimodeChurch.Forms.인쇄
         {
             try
             {
-                if (IxveNix.Win.Constants.USEFASTREPORT)
+                if (radioPicList.Checked)
+                {
+                    this.PrintCVPicList();
+                }
+                else if (IxveNix.Win.Constants.USEFASTREPORT)
                 {
                     PrintDataFastReport(true);
                     this.Close();
