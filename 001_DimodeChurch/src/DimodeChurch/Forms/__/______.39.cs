@@ -70,13 +70,13 @@ namespace DimodeChurch.Forms.설정
         private void ApplyStyleGrid()
         {            
             // The designer makes the whole grid read-only. Opening it here and locking columns one
-            // by one leaves only TITLE editable.
+            // by one leaves only TITLE and ORD editable.
             this.grdData.ReadOnly = false;
             this.grdData.SortDisable();
 
             this.grdData.Columns["ONAME"].ReadOnly = true;
             this.grdData.Columns["TITLE"].ReadOnly = false;
-            this.grdData.Columns["ORD"].ReadOnly = true;
+            this.grdData.Columns["ORD"].ReadOnly = false;
             this.grdData.Columns["RANGE"].ReadOnly = true;
             this.grdData.Columns["YOUTH"].ReadOnly = true;
             this.grdData.Columns["SCHOOL"].ReadOnly = true;             
