@@ -70,7 +70,7 @@ namespace DimodeChurch.Forms.통계
             try
             {
                 // DisplayIndex is assigned in call order, so the order of the blocks below is the
-                // on-screen column order. U and RTNOK stay hidden but remain in the bound table,
+                // on-screen column order. U stays hidden but remains in the bound table,
                 // where CellClick, edit and delete read them.
                 int columnIdx = 0;
                 //화면에 Display되지 않도록 모두 Invisible로 변경
@@ -431,7 +431,7 @@ namespace DimodeChurch.Forms.통계
                 DataSet ds = DataAccess.GetDataSet(sbChk.ToString());
                 DataTable dt = ds.Tables[0];
 
-                // With no rvscore rows the array keeps its null entries and the rate captions stay
+                // With no rvscore rows every array entry is set to "0" and the rate captions stay
                 // blank.
                 if (dt.Rows.Count > 0)
                 {
@@ -480,6 +480,12 @@ namespace DimodeChurch.Forms.통계
                                             + arrayRvScore[(int)score.E_NEW5R, (int)score.E_SUNGMI] + " 점 ";
                     dimodeTextBoxScore90.Text = arrayRvScore[(int)score.E_EUNSA, (int)score.E_ATT] + " 명당 "
                                             + arrayRvScore[(int)score.E_EUNSA, (int)score.E_SUNGMI] + " 점 ";
+                }
+                else
+                {
+                    for (int i = 0; i < arrayRvScore.GetLength(0); i++)
+                        for (int j = 0; j < arrayRvScore.GetLength(1); j++)
+                            arrayRvScore[i, j] = "0";
                 }
             }
             catch (Exception ex)
@@ -809,7 +815,7 @@ namespace DimodeChurch.Forms.통계
             txtLEADER.Text = grdData.CurrentRow.Cells["LEADER"].Value.ToString();
             txtMONEY.Text = Convert.ToDouble(grdData.CurrentRow.Cells["MONEY"].Value).ToString();
             txtREPORT.Text = grdData.CurrentRow.Cells["REPORT"].Value.ToString();
-            txtRTNOK.Text = grdData.CurrentRow.Cells["RTNOK"].Value.ToString();
+            txtRTNOK.Text = grdData.CurrentRow.Cells["TSU"].Value.ToString();
             txtNEWCHRISTIAN.Text = grdData.CurrentRow.Cells["NEWCHRISTIAN"].Value.ToString();
             txtEUNSA.Text = grdData.CurrentRow.Cells["EUNSA"].Value.ToString();
             cboRange.Text = grdData.CurrentRow.Cells["RANGE"].Value.ToString();
@@ -843,7 +849,7 @@ namespace DimodeChurch.Forms.통계
             strsql = strsql + " ,REPORT='" + SqlText(txtREPORT.Text) + "'";
             strsql = strsql + " ,[YEAR]='" + SqlText(timeStart.Text.Substring(0, 4)) + "'";
             strsql = strsql + " ,RBNOK='" + SqlText(txtRBNOK.Text) + "'";
-            strsql = strsql + " ,RTNOK='" + SqlText(txtRTNOK.Text) + "'";
+            strsql = strsql + " ,TSU='" + SqlText(txtRTNOK.Text) + "'";
             strsql = strsql + " ,TOTAL=" + int.Parse(Code.GetZero(txtTotal.Text).ToString()) + "";
             strsql = strsql + " ,NEWCHRISTIAN=" + int.Parse(Code.GetZero(txtNEWCHRISTIAN.Text).ToString()) + "";
             strsql = strsql + " ,LEADER=" + int.Parse(Code.GetZero(txtLEADER.Text).ToString()) + "";
@@ -941,6 +947,7 @@ namespace DimodeChurch.Forms.통계
             // first organisation level for the next one.
             if (e.KeyValue == 13)
             {
+                this.refresh_score();
                 this.btnAdd_Click(sender, e);
                 cboRange.Focus();
             }
@@ -1020,7 +1027,7 @@ namespace DimodeChurch.Forms.통계
                     Row["M04"] = _dr["EUNSA"]; //교육/봉사
                     Row["M02"] = _dr["RICE"]; //성미
                     Row["M03"] = _dr["LEADER"]; //리더
-                    Row["M08DATE"] = _dr["RTNOK"]; //특수
+                    Row["M08DATE"] = _dr["TSU"]; //특수
                     Row["M05DATE"] = _dr["RBNOK"]; //수요
                     Row["MONEY01"] = _dr["MONEY"]; //금액
                     Row["M10"] = _dr["NEWCHRISTIAN"]; //구사각
