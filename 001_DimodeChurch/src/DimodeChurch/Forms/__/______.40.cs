@@ -36,6 +36,10 @@ namespace DimodeChurch.Forms.설정
         private IxveNix.Win.Controls.DimodeFlatButton btnClose;
         private IxveNix.Win.Controls.DimodeFlatButton btnApply;
         private System.ComponentModel.IContainer components = null;
+        /// <summary>
+        /// StDf.TFAMILYOPT as last loaded or saved; put back when the form closes.
+        /// </summary>
+        private string _savedFamilyOpt = null;
 
         /// <summary>
         /// Creates an instance of the 가족전체적용 class.
@@ -44,11 +48,20 @@ namespace DimodeChurch.Forms.설정
             : base()
         {
             InitializeComponent();
+            this.FormClosed += new FormClosedEventHandler(this.가족전체적용_FormClosed);
         }
 
         private void btnClose_Click(object sender, System.EventArgs e)
         {
             this.Close();
+        }
+
+        private void 가족전체적용_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (_savedFamilyOpt != null)
+            {
+                StDf.TFAMILYOPT = _savedFamilyOpt;
+            }
         }
 
         /// <summary>
@@ -105,6 +118,7 @@ namespace DimodeChurch.Forms.설정
                 int result = DataAccess.Execute(sql, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
 
                 StDf.FillStephenDefine(DimodeDate.GetServerYear());
+                _savedFamilyOpt = StDf.TFAMILYOPT;
 
                 this.SetRan1Type1();
 
@@ -133,6 +147,7 @@ namespace DimodeChurch.Forms.설정
                     return;
                 }
 
+                _savedFamilyOpt = StDf.TFAMILYOPT;
                 SetFamilyType();
             }
             catch (Exception x)
