@@ -249,8 +249,8 @@ namespace DimodeChurch.Forms.설정
                     sbQRY.AppendLine(" , " + IxveNix.Win.Constants.TblNm.P + ".LEADERCVNAME1 = ''  ");
                     sbQRY.AppendLine(" , " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE = ''  ");
 
-                    // In this mode only LEADERHANDPHONE is cleared and written for phones. The ENC
-                    // phone columns are not touched.
+                    // In this mode only LEADERHANDPHONE is cleared, and the plain phone columns are
+                    // written. The ENC phone columns are not touched.
                     iResultValue = DataAccess.Execute(sbQRY.ToString(), "일괄코드적용", "인도자정보일괄반영");
 
                     sbQRY = new StringBuilder();
@@ -276,7 +276,7 @@ namespace DimodeChurch.Forms.설정
 
                     sbQRY = new StringBuilder();
                     sbQRY.AppendLine(" UPDATE " + IxveNix.Win.Constants.TblNm.P);
-                    sbQRY.AppendLine(" SET " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE = VTMP.HANDPHONE");
+                    sbQRY.AppendLine(" SET " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE1 = VTMP.HANDPHONE");
 
                     sbQRY.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.P + " INNER JOIN  ");
 
@@ -292,7 +292,7 @@ namespace DimodeChurch.Forms.설정
 
                     sbQRY = new StringBuilder();
                     sbQRY.AppendLine(" UPDATE " + IxveNix.Win.Constants.TblNm.P);
-                    sbQRY.AppendLine(" SET " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE = VTMP.HANDPHONE");
+                    sbQRY.AppendLine(" SET " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE2 = VTMP.HANDPHONE");
 
                     sbQRY.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.P + " INNER JOIN  ");
 
