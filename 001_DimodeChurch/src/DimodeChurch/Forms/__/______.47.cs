@@ -229,8 +229,8 @@ namespace DimodeChurch.Forms.보기
                         sbQryCnt.AppendLine(" FROM [" + TblNm.PTABLE + "]");
                         // In the cs_manna environment the household head is the row with RELATIVE
                         // '본인'; elsewhere it is the row whose ID equals its HID.
-                        sbQryCnt.AppendLine(" WHERE RELATIVE = '본인' AND HID IN ( ");
-                        sbQryCnt.AppendLine("                                        SELECT HID ");
+                        sbQryCnt.AppendLine(" WHERE RELATIVE = '본인' AND ID IN ( ");
+                        sbQryCnt.AppendLine("                                        SELECT ID ");
                         sbQryCnt.AppendLine("                                        FROM [" + TblNm.PTABLE + "]");
                         sbQryCnt.AppendLine("                                        " +
                             SQLStringBuilder.GetWhere(array1));
@@ -246,8 +246,8 @@ namespace DimodeChurch.Forms.보기
 
                         sbQry1.AppendLine(" SELECT " + TPITEMS.Replace("PWPWPWPW", Constants.EVNKEY));
                         sbQry1.AppendLine(" FROM [" + TblNm.PTABLE + "]");
-                        // This data query narrows by ID while the count query above narrows by
-                        // HID, so the two subqueries select on different columns.
+                        // This data query narrows by ID, as the count query above does, so the
+                        // two subqueries select on the same column.
                         sbQry1.AppendLine(" WHERE RELATIVE = '본인' AND ID IN ( ");
                         sbQry1.AppendLine("                                        SELECT ID ");
                         sbQry1.AppendLine("                                        FROM [" + TblNm.PTABLE + "]");
