@@ -128,8 +128,8 @@ namespace DimodeChurch.Forms.교적
 
                     sql.AppendLine(" UPDATE " + IxveNix.Win.Constants.TblNm.FIMAGE);
                     sql.AppendLine(" SET HID = @HID, NAME = @NAME, FIMAGE = @FIMAGE, EXTENTION = @EXTENTION, SDATE = @SDATE, STIME = @STIME ");
-                    // This matches on the HID of the row currently selected in the owner form.
-                    sql.AppendLine(" WHERE HID = " + int.Parse(_mdiForm.CurrentCellsNew["HID"].Value.ToString()));
+                    // This matches on the HID kept when the form was loaded.
+                    sql.AppendLine(" WHERE HID = " + int.Parse(_hid));
 
                     int ret = DataAccess.Execute(sql.ToString(),
                                                  paras,
@@ -140,7 +140,7 @@ namespace DimodeChurch.Forms.교적
                 }
 
                 // The photo is reloaded from storage, so the screen shows what was saved.
-                picFamily.Image = ExtUtil.FillFamilyPicture(_mdiForm.CurrentCellsNew["HID"].Value.ToString(), "");
+                picFamily.Image = ExtUtil.FillFamilyPicture(_hid, "");
             }
             catch (Exception ex)
             {
