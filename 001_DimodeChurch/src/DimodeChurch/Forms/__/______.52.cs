@@ -657,6 +657,9 @@ namespace DimodeChurch.Forms.교육
                 }
 
                 RestoreEduInfo();
+
+                // 정렬 금지 되도록
+                this.DvEduDef.SortDisable();
             }
             catch (Exception ex)
             {
