@@ -367,6 +367,8 @@ namespace DimodeChurch.Forms.검색
                 // The child selection is reset before the refill so that a pick made under a
                 // different parent cannot survive.
                 this.cboRange1.SelectedIndex = -1;
+                this.cboRange2.SelectedIndex = -1;
+                this.cboRange3.SelectedIndex = -1;
                 // The final argument is the level being filled. Each level is filtered by the
                 // texts of the levels above it.
                 DefineLists.FillGroup1Type2(ref cboRange1, _mdiformYear, StDf.TRANGECODEFROM, StDf.TRANGECODETO, this.cboRange.Text, "", "", "", 2);
@@ -423,6 +425,8 @@ namespace DimodeChurch.Forms.검색
             {
                 if (this.cboRangeTo.SelectedIndex == -1) return;
                 this.cboRange1To.SelectedIndex = -1;
+                this.cboRange2To.SelectedIndex = -1;
+                this.cboRange3To.SelectedIndex = -1;
                 // This is the end-side twin of the start cascade. It uses only the end-side
                 // combos.
                 DefineLists.FillGroup1Type2(ref cboRange1To, _mdiformYear, StDf.TRANGECODEFROM, StDf.TRANGECODETO, this.cboRangeTo.Text, "", "", "", 2);
