@@ -400,7 +400,7 @@ namespace DimodeChurch.Forms.검색
 
                     if (intRtn == 0) throw new Exception("DB처리시 문제가 발생하였습니다.");
 
-                    this.FillLevel2(DvLevel1.CurrentRow.Cells["U"].Value.ToString(), txtLv2Name.Text);
+                    this.FillLevel2(parentU.ToString(), txtLv2Name.Text);
 
                     // After the reload, an empty grid means the last visible child is gone, so the
                     // parent's HASCHILD goes back to 0. The count follows the same PID and
