@@ -326,9 +326,9 @@ namespace DimodeChurch.Forms.출결
 
 
             }
-            catch (Exception err)
+            catch (Exception)
             {
-                this.DisplayError(this.Name, err.Message, err);
+                throw;
             }
             finally
             {
@@ -1268,15 +1268,14 @@ namespace DimodeChurch.Forms.출결
                     defid = "-998877";
                 }
                 defid = Convert.ToDecimal(defid.Trim()).ToString();
+                totalCnt = Convert.ToDecimal(totalCnt.Trim()).ToString();
+                standard = Convert.ToDecimal(standard.Trim()).ToString();
 
                 StringBuilder sbSql = new StringBuilder();
 
                 sbSql.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 0 ");
                 sbSql.AppendLine("  where DefID = " + defid);
                 int a = DataAccess.Execute(sbSql.ToString(), this.Name, "수료처리", "-1", "없음");
-
-                totalCnt = Convert.ToDecimal(totalCnt.Trim()).ToString();
-                standard = Convert.ToDecimal(standard.Trim()).ToString();
 
                 sbSql = new StringBuilder();
 
