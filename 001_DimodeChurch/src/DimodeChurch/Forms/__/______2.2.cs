@@ -234,10 +234,10 @@ namespace DimodeChurch.Forms.교적
             {
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 // Inserting a placeholder row makes the NEXTPID identity column advance, and
-                // IDENT_CURRENT then returns the value it just produced. Because the row stays in
+                // SCOPE_IDENTITY then returns the value this insert produced. Because the row stays in
                 // the table, every call uses up one number even if the member is never saved.
                 sb.AppendLine(@" INSERT INTO NEXTPID (NAME) VALUES ('0000') ");
-                sb.AppendLine(@" SELECT IDENT_CURRENT('NEXTPID')");
+                sb.AppendLine(@" SELECT SCOPE_IDENTITY()");
 
                 txtPID.Text = Convert.ToString(IxveNix.Win.DataAccess.ExecuteScalar(sb.ToString(), System.Data.CommandType.Text, ""));
             }
