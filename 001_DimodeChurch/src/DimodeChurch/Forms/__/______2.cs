@@ -341,7 +341,7 @@ namespace DimodeChurch.Forms.출결
                 {
                     FillMainData();
                 }
-                else
+                else if (e.RowIndex >= 0)
                 {
                     CallAttend(e.ColumnIndex, sender);
                     FillStatistic();
