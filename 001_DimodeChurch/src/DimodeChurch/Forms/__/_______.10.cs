@@ -138,6 +138,15 @@ namespace DimodeChurch.Forms.인쇄
                         폼._reportName = "vrpt3.frx";
                 }
                 
+                stringmemo1 = memo1.Text;
+                stringmemo2 = memo2.Text;
+                stringmemo3 = memo3.Text;
+                stringmemo4 = memo4.Text;
+
+                폼._memo1 = stringmemo1;
+                폼._memo2 = stringmemo2;
+                폼._memo3 = stringmemo3;
+                폼._memo4 = stringmemo4;
                 폼._dataTable = dataTable;
                 폼._printDate = timePrintDate.timeDateValue;
                 폼._tReporter = reporter;
