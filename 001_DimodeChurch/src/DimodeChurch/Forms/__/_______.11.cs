@@ -1016,6 +1016,7 @@ namespace DimodeChurch.Forms.인쇄
             Name = "이명증명서인쇄";
             Text = "이명증명서인쇄";
             Load += 이명증명서인쇄_Load;
+            FormClosed += 이명증명서인쇄_FormClosed;
             Controls.SetChildIndex(dimodeGroupBoxFill1, 0);
             Controls.SetChildIndex(txtNUMBER, 0);
             Controls.SetChildIndex(cboYear, 0);
