@@ -193,9 +193,10 @@ namespace DimodeChurch.Forms.교육
                 // code, does not refill the level-2 list or reset the status.
                 if (comboEDNAME10.SelectedIndex == -1) return;
 
-                // The level-2 selection is cleared before its list is refilled for the new level-1
-                // course. The status then defaults to "미수료".
+                // The level-2 and level-3 selections are cleared before the level-2 list is refilled
+                // for the new level-1 course. The status then defaults to "미수료".
                 comboEDNAME11.SelectedIndex = -1;
+                comboEDNAME12.SelectedIndex = -1;
                 comboOKNOK10.Text = "미수료";
 
                 IxveNix.Win.DimodeUtils.DefineLists.FillEducation(ref comboEDNAME11, comboEDNAME10.Text, comboEDNAME11.Text, comboEDNAME12.Text, 2);
@@ -230,6 +231,7 @@ namespace DimodeChurch.Forms.교육
                 if (comboEDNAME20.SelectedIndex == -1) return;
 
                 comboEDNAME21.SelectedIndex = -1;
+                comboEDNAME22.SelectedIndex = -1;
                 comboOKNOK20.Text = "미수료";
 
                 IxveNix.Win.DimodeUtils.DefineLists.FillEducation(ref comboEDNAME21, comboEDNAME20.Text, comboEDNAME21.Text, comboEDNAME22.Text, 2);
@@ -261,6 +263,7 @@ namespace DimodeChurch.Forms.교육
                 if (comboEDNAME30.SelectedIndex == -1) return;
 
                 comboEDNAME31.SelectedIndex = -1;
+                comboEDNAME32.SelectedIndex = -1;
                 comboOKNOK30.Text = "미수료";
 
                 IxveNix.Win.DimodeUtils.DefineLists.FillEducation(ref comboEDNAME31, comboEDNAME30.Text, comboEDNAME31.Text, comboEDNAME32.Text, 2);
@@ -292,6 +295,7 @@ namespace DimodeChurch.Forms.교육
                 if (comboEDNAME40.SelectedIndex == -1) return;
 
                 comboEDNAME41.SelectedIndex = -1;
+                comboEDNAME42.SelectedIndex = -1;
                 comboOKNOK40.Text = "미수료";
 
                 IxveNix.Win.DimodeUtils.DefineLists.FillEducation(ref comboEDNAME41, comboEDNAME40.Text, comboEDNAME41.Text, comboEDNAME42.Text, 2);
