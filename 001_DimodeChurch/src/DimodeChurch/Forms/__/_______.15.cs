@@ -248,7 +248,7 @@ namespace DimodeChurch.Forms.교육
                 txtE47.Text = string.Empty;
                 txtE48.Text = string.Empty;
                 txtE49.Text = string.Empty;
-                txtE40.Text = string.Empty;
+                txtE50.Text = string.Empty;
                 txtE51.Text = string.Empty;
                 txtE52.Text = string.Empty;
                 txtE53.Text = string.Empty;
