@@ -174,7 +174,7 @@ namespace DimodeChurch.Forms.검색
                 string strWhere = string.Empty;
                 string strOrder = string.Empty;
 
-                qry2.AppendLine(" where [defid] in(select u from MULTI_SEEK_DEF WHERE parentU = " + this.comboMultiSeekDef.SelectedItemKey + ")");
+                qry2.AppendLine(" where [defid] in(select u from MULTI_SEEK_DEF WHERE parentU = " + this.comboMultiSeekDef.SelectedItemKey + " OR u = " + this.comboMultiSeekDef.SelectedItemKey + ")");
 
                 strWhere = SQLStringBuilder.GetWhere(alConditions, SQLStringBuilder.AndOr.And);
 
