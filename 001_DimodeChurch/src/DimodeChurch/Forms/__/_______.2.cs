@@ -42,7 +42,7 @@ namespace DimodeChurch.Forms.출결
 
         /// <summary>
         /// Prints directly with printMode true, skips the confirmation, and leaves both buttons
-        /// enabled afterwards.
+        /// disabled afterwards.
         /// </summary>
         private void dimodeFlatButton1_Click(object sender, EventArgs e)
         {
@@ -56,8 +56,8 @@ namespace DimodeChurch.Forms.출결
                     this.PrintDataFastReport(true);
                 }
 
-                btnPreview.Enabled = true;
-                btnPrint.Enabled = true;
+                btnPreview.Enabled = false;
+                btnPrint.Enabled = false;
             }
             catch (Exception ex)
             {
@@ -65,8 +65,8 @@ namespace DimodeChurch.Forms.출결
             }
             finally
             {
-                btnPreview.Enabled = true;
-                btnPrint.Enabled = true;
+                btnPreview.Enabled = false;
+                btnPrint.Enabled = false;
             }
         }
 
