@@ -325,19 +325,21 @@ namespace DimodeChurch.Forms.인쇄
 
                     //프라인 인쇄 이력 저장
                     var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
-                    // A history row is written for each certificate whether printMode is true or
-                    // false, so a preview is logged too. The list text joins year, separator and
+                    // A history row is written for each certificate only when printMode is true,
+                    // so a preview is not logged. The list text joins year, separator and
                     // number. For example, year text Y, separator " - " and number 15 give "Y -
                     // 15".
                     var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
-                    int dbResult = DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
+                    if (printMode)
+                        DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
 
 
                     // The box keeps the next unused number. Three targets starting at 15 get 15,
-                    // 16 and 17, and the box then shows 18.
+                    // 16 and 17, and after printing the box then shows 18.
                     tmpSeqNo = tmpSeqNo + 1;
 
-                    txtNUMBER.Text = tmpSeqNo.ToString();
+                    if (printMode)
+                        txtNUMBER.Text = tmpSeqNo.ToString();
 
                 }
                 else if (radioSEARCH.Checked)
@@ -360,12 +362,14 @@ namespace DimodeChurch.Forms.인쇄
                         var _targetName = PTable.GetNameById(_targetPID);
                         var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
                         var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
-                        int dbResult = DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
+                        if (printMode)
+                            DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
 
                         tmpSeqNo = tmpSeqNo + 1;
                     }
 
-                    txtNUMBER.Text = tmpSeqNo.ToString();
+                    if (printMode)
+                        txtNUMBER.Text = tmpSeqNo.ToString();
                 }
                 else if (radioSELECT.Checked)
                 {
@@ -396,12 +400,14 @@ namespace DimodeChurch.Forms.인쇄
                         var _targetName = PTable.GetNameById(_targetPID);
                         var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
                         var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
-                        int dbResult = DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
+                        if (printMode)
+                            DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
 
                         tmpSeqNo = tmpSeqNo + 1;
                     }
 
-                    txtNUMBER.Text = tmpSeqNo.ToString();
+                    if (printMode)
+                        txtNUMBER.Text = tmpSeqNo.ToString();
                 }
 
                 // 새 미리보기
