@@ -21,6 +21,7 @@ namespace DimodeChurch.Forms.인쇄
         private DataTable _printTableP = null;
         private DataTable _printTableE = null;
         private string _reportGubun = "교육증명서";
+        private bool _printMode = true;
 
         public 교육증명서인쇄()
         {
@@ -125,6 +126,7 @@ namespace DimodeChurch.Forms.인쇄
             try
             {
                 _seqNo = 1;
+                _printMode = printMode;
 
                 InitData();
                 SetData_P();
@@ -239,11 +241,15 @@ namespace DimodeChurch.Forms.인쇄
                 _printTableE.ImportRow(_selectedRow);
                 _printTableE.Rows[0]["CERTIFICATENUMBER"] = certNumber;
                 _printTableE.Rows[0]["ORD"] = 0;
-                string query = History.InsertProissList(_reportGubun, certNumber, Convert.ToDecimal(cboYear.Text), (decimal)sNo, Login.USERNAME, queryId, queryName);
-                int re = DataAccess.Execute(query, Name, "저장", queryId, queryName);
+                if (_printMode)
+                {
+                    string query = History.InsertProissList(_reportGubun, certNumber, Convert.ToDecimal(cboYear.Text), (decimal)sNo, Login.USERNAME, queryId, queryName);
+                    int re = DataAccess.Execute(query, Name, "저장", queryId, queryName);
+                }
 
                 sNo++;
-                txtNUMBER.Text = sNo.ToString();
+                if (_printMode)
+                    txtNUMBER.Text = sNo.ToString();
 
             }
             catch (Exception ex)
@@ -273,12 +279,16 @@ namespace DimodeChurch.Forms.인쇄
                     string queryName = r["NAME"].ToString();
 
                     r["CERTIFICATENUMBER"] = certNumber;
-                    string query = History.InsertProissList(_reportGubun, certNumber, Convert.ToDecimal(cboYear.Text), (decimal)sNo, Login.USERNAME, r["ID"].ToString(), r["NAME"].ToString());
-                    int re = DataAccess.Execute(query, Name, "저장", queryId, queryName);
+                    if (_printMode)
+                    {
+                        string query = History.InsertProissList(_reportGubun, certNumber, Convert.ToDecimal(cboYear.Text), (decimal)sNo, Login.USERNAME, r["ID"].ToString(), r["NAME"].ToString());
+                        int re = DataAccess.Execute(query, Name, "저장", queryId, queryName);
+                    }
 
                     sNo++;
                 }
-                txtNUMBER.Text = sNo.ToString();
+                if (_printMode)
+                    txtNUMBER.Text = sNo.ToString();
                 _printTableE = dtEducationItems;
             }
             catch (Exception ex)
