@@ -151,9 +151,17 @@ namespace DimodeChurch.Forms.인쇄
                         id = sub.Getid();
                     }
 
-					// For the family report, the current person's id goes into the household list
-					// that the family, picture and visit steps read.
-					if (radioList5.Checked) _searchedHIDs.Add(id);
+					// For the family report, the current person's id goes into the person list and
+					// that person's household id into the household list that the family, picture
+					// and visit steps read.
+					if (radioList5.Checked)
+					{
+						_searchedPIDs.Add(id);
+						ArrayList hidWhere = new ArrayList();
+						hidWhere.Add(new DictionaryEntry("ID", id));
+						DataSet hidSet = DataAccess.GetDataSet("SELECT HID FROM " + Constants.TblNm.PTABLE + " " + SQLStringBuilder.GetWhere(hidWhere, SQLStringBuilder.AndOr.And));
+						foreach (DataRow hidRow in hidSet.Tables[0].Rows) _searchedHIDs.Add(hidRow["HID"].ToString());
+					}
 
                     InitDataPFast();
                     SetDataPFast(id);
