@@ -1364,6 +1364,18 @@ namespace DimodeChurch.Forms.설정
 
                 queryResult = DataAccess.Execute(sSql, Name, "명칭삭제", "-1", "없음");
 
+                // Descendants carry this row's code in the SECn column for its depth.
+                if (Convert.ToDecimal(Code.GetZero(this.DvGroupDef.CurrentRow.Cells["HASCHILD"].Value.ToString())) != 0)
+                {
+                    alFilter = new ArrayList();
+                    alFilter.Add(new DictionaryEntry("SEC" + this.DvGroupDef.CurrentRow.Cells["DEPTH"].Value.ToString().Trim(), code));
+                    alFilter.Add(new DictionaryEntry("YEAR", this.listBoxYear.Text.Trim()));
+
+                    sSql = SQLStringBuilder.GetDeleteClause(TblNm.GROUP1, alFilter, SQLStringBuilder.AndOr.AND);
+
+                    queryResult = DataAccess.Execute(sSql, Name, "명칭삭제", "-1", "없음");
+                }
+
                 if (this.txtDepth.Text.Equals("0"))
                 {
                     this.listBoxYear_SelectedIndexChanged(sender, e);
