@@ -279,6 +279,7 @@ namespace DimodeChurch.Forms.교육
                     if (ds1.Tables[0].Rows[0]["RIMAGE_ONLINE"] != System.DBNull.Value && (!ds1.Tables[0].Rows[0]["RIMAGE_ONLINE"].ToString().Equals("")))
                     {
                         byte[] rimage_online = (byte[])ds1.Tables[0].Rows[0]["RIMAGE_ONLINE"];
+                        System.IO.File.WriteAllBytes(System.IO.Path.Combine(Path, "RIMAGE_ONLINE_" + DvHistoryPray.CurrentRow.Cells["E_ID"].Value.ToString() + ".jpg"), rimage_online);
                         InformationMessage("바탕화면으로 다운로드 완료하였습니다.");
                     }
                 }
