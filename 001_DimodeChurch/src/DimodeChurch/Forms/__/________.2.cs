@@ -343,7 +343,7 @@ namespace DimodeChurch.Forms.활동
 
                 listorder.Add(new DictionaryEntry("MeetingDay", "DESC"));
 
-                if (comboMultiSeekDef.SelectedIndex == -1 && comboMultiSeekDefSub.SelectedIndex == -1)
+                if (comboMultiSeekDef.SelectedIndex == -1)
                 {
                     // When no group is chosen, the query filters on DEFID -1 rather than dropping
                     // the condition, which would list the rights of every group.
