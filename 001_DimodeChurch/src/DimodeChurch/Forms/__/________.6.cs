@@ -103,6 +103,7 @@ namespace DimodeChurch.Forms.출결
                 if (info.Key == null || info.Value == null)
                 {
                     txtPDetail.Text = "검색 내용이 없습니다.";
+                    DvSearch.CurrentCell.Tag = null;
                     DvSearch.CurrentCell.Value = "";
                     return;
                 }
@@ -335,10 +336,10 @@ namespace DimodeChurch.Forms.출결
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            int colIndex = DvSearch.CurrentCell.ColumnIndex;
-            int rowIndex = DvSearch.CurrentCell.RowIndex;
-            if (keyData == Keys.Return)
+            if (keyData == Keys.Return && DvSearch.CurrentCell != null)
             {
+                int colIndex = DvSearch.CurrentCell.ColumnIndex;
+                int rowIndex = DvSearch.CurrentCell.RowIndex;
                 if (colIndex == DvSearch.Columns.Count - 1)
                 {
                     DvSearch.Rows.Add();
