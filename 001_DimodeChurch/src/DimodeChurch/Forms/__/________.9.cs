@@ -80,8 +80,8 @@ namespace DimodeChurch.Forms.설정
                 switch (IxveNix.Win.Constants.StDf.C_ENV)
                 {
                     case "alritia":
-                        bool isTrueSearch = dataTable.Rows[0]["SEARCH"].ToString().Equals("*") ;
-                        bool isTrueModify = dataTable.Rows[0]["MODIFY"].ToString().Equals("*") ;
+                        bool isTrueSearch = dataTable.Rows.Count > 0 && dataTable.Rows[0]["SEARCH"].ToString().Equals("*") ;
+                        bool isTrueModify = dataTable.Rows.Count > 0 && dataTable.Rows[0]["MODIFY"].ToString().Equals("*") ;
                         isTrue = (isTrueSearch && isTrueModify);
                         break;
 
@@ -268,14 +268,14 @@ namespace DimodeChurch.Forms.설정
         /// </summary>
         private void txtName_Leave(object sender, System.EventArgs e)
         {
-            // An empty ID clears the name. Otherwise the same-name picker resolves the entry, and
+            // A blank name is cleared and not looked up. Otherwise the same-name picker resolves the entry, and
             // a cancelled or empty pick (null key or value) leaves both boxes as they were.
-            if (txtId.Text.Length == 0) { txtName.Text = string.Empty; }
+            if (txtName.Text.Trim().Length == 0) { txtName.Text = string.Empty; }
             else
             {
                 //동명이인발생시 이벤트 : 교인코드로 구분
                 DimodeChurch.Forms.공통.동명이인선택 frmFindByName = new DimodeChurch.Forms.공통.동명이인선택();
-                DictionaryEntry de = frmFindByName.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtId.Text, "");
+                DictionaryEntry de = frmFindByName.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtName.Text, "");
                 if (de.Key == null || de.Value == null) return;
                 txtId.Text = de.Key.ToString();
                 txtName.Text = de.Value.ToString();
