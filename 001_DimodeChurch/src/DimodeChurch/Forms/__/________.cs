@@ -98,6 +98,7 @@ namespace DimodeChurch.Forms.활동
                 if (de.Key == null || de.Value == null)
                 {
                     this.txtPDetail.Text = "검색 내용이 없습니다.";
+                    DvSearch.CurrentCell.Tag = null;
                     DvSearch.CurrentCell.Value = "";
                     return;
                 }
