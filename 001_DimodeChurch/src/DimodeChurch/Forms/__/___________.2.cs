@@ -642,7 +642,7 @@ namespace DimodeChurch.Forms.출결
                 string defid;
                 string selid;
                 string selName;
-                int selectedRowCount = this.DvMultiSeekName.SelectedRows.Count;
+                int selectedRowCount = tDatacnt;
                 int SavedListRow = 0;
 
                 U = "";
@@ -808,10 +808,9 @@ namespace DimodeChurch.Forms.출결
                     this._mdiForm.ReSetTime();
                 }
 
-                String defid = this.comboMultiSeekDef.SelectedItemKey.ToString();
+                String defid = (this.comboMultiSeekDef.SelectedIndex > -1 && !this.comboMultiSeekDef.Text.Equals("") && this.comboMultiSeekDefSub.SelectedIndex > -1 && !this.comboMultiSeekDefSub.Text.Equals("")) ? this.comboMultiSeekDefSub.SelectedItemKey.ToString() : this.comboMultiSeekDef.SelectedItemKey.ToString();
 
-                // Members are selected by the top-level combo key only; the sub-group combo is not
-                // read here.
+                // Members are selected by the same DEFID rule used when adding members.
                 ArrayList column = new ArrayList() { new DictionaryEntry("DefID", defid) };
                 ArrayList columnStates = new ArrayList();
                 // Each of these terms is always true, so they add no filtering to the WHERE clause
