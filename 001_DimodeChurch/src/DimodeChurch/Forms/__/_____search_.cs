@@ -40,7 +40,7 @@ namespace DimodeChurch.Forms.보기
                     arrCondition.Add(new DictionaryEntry("STATE", treeState.SelectedNode.Parent.Text));
                     arrCondition.Add(new DictionaryEntry("STATE1", treeState.SelectedNode.Text));
                 }
-
+                arrCondition.Add(new DictionaryEntry("", "3=3"));
                 // This must run before the SELECT is assembled at 50-55. It clears and refills
                 // _strState, _strState1 and _strState3, which are appended as " AND ..." fragments
                 // after the generated WHERE.
@@ -561,6 +561,9 @@ namespace DimodeChurch.Forms.보기
                     strQuery.AppendLine("                FROM " + IxveNix.Win.Constants.TblNm.MULTI_SEEK_NAME);
                     strQuery.AppendLine("                " + SQLStringBuilder.GetWhere(arrCondition, SQLStringBuilder.AndOr.And));
                     strQuery.AppendLine("             ) ");
+                    SetState1ConditionNew();
+                    strQuery.AppendLine(_strState1);
+                    strQuery.AppendLine(_strState3);
                     strQuery.AppendLine(SQLStringBuilder.GetWhere(arrCondition1, SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
                     strQuery.AppendLine(" ORDER BY NAME, NAMEDISTINCT ");
 
@@ -572,8 +575,8 @@ namespace DimodeChurch.Forms.보기
                     strWhere.AppendLine("                FROM " + IxveNix.Win.Constants.TblNm.MULTI_SEEK_NAME);
                     strWhere.AppendLine("                " + SQLStringBuilder.GetWhere(arrCondition, SQLStringBuilder.AndOr.And));
                     strWhere.AppendLine("             ) ");
-                    // These fragments are appended to the count query only, and they hold whatever
-                    // the last SetState1Condition call left in them.
+                    // These fragments are refreshed above and appended to both queries, so the
+                    // totals match the listed members.
                     strWhere.AppendLine(_strState1);
                     strWhere.AppendLine(_strState3);
                     strWhere.AppendLine(SQLStringBuilder.GetWhere(arrCondition1, SQLStringBuilder.AndOr.And).Replace("WHERE", "AND"));
