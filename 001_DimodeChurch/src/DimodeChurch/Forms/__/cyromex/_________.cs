@@ -189,7 +189,7 @@ namespace DimodeChurch.Forms.출결.cyromex
                 {
                     // _cvnamecond limits only the two range totals. The per-office counts below
                     // carry their own CVNAME condition.
-                    _cvnamecond = " CVNAME IN (" + strt1 + ")";
+                    _cvnamecond = " isnull(CVNAME, '') IN (" + strt1 + ")";
                 }
 
                 System.Console.WriteLine(_cvnamecond);
