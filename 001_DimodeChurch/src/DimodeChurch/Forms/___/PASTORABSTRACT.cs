@@ -46,7 +46,7 @@ namespace DimodeChurch.Forms.보고서
 				{
 					sqlBuilder = new StringBuilder();
 					// The range level says how many range columns must match: 1 uses RANGE/SRANGE,
-					// 2 adds RANGE1/SRANGE1, 3 adds RANGE2/SRANGE3. The user's own records (by
+					// 2 adds RANGE1/SRANGE1, 3 adds RANGE2/SRANGE2. The user's own records (by
 					// USERPID in any pastor column) are always added with OR.
 					if(Constants.Login.m_RangeLevel.Equals(1)){
 						sqlBuilder.Append("  [ID] IN  ");
@@ -72,7 +72,7 @@ namespace DimodeChurch.Forms.보고서
 					if(Constants.Login.m_RangeLevel.Equals(3)){
 						sqlBuilder.Append("  [ID] IN  ");
 						sqlBuilder.Append("               (");
-						sqlBuilder.Append("                   SELECT [ID] from " + IxveNix.Win.Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
+						sqlBuilder.Append("                   SELECT [ID] from " + IxveNix.Win.Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
 						sqlBuilder.Append("               )  OR ");
 
 						sqlBuilder.Append(" (");
@@ -101,7 +101,7 @@ namespace DimodeChurch.Forms.보고서
 					if(Constants.Login.m_RangeLevel.Equals(3)){
 						sqlBuilder.Append("  [ID] IN  ");
 						sqlBuilder.Append("               (");
-						sqlBuilder.Append("                   SELECT [ID] from " + IxveNix.Win.Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
+						sqlBuilder.Append("                   SELECT [ID] from " + IxveNix.Win.Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
 						sqlBuilder.Append("               )  ");
 					}
 
@@ -191,7 +191,7 @@ namespace DimodeChurch.Forms.보고서
 					foreach(DataRow dr3 in ds3.Tables[0].Rows)
 					{
 						DataRow _newRow = _printDataWeekPlan.NewRow();
-						_newRow["PASTORID"] = Convert.ToDecimal(txtP1ID.Text);
+						_newRow["PASTORID"] = txtP1ID.Text.Equals("") ? 0m : Convert.ToDecimal(txtP1ID.Text);
 						_newRow["DAY"] = dr3["IODATE"];
 						_newRow["DAYPLAN"] = dr3["DAYPLAN"];
 						_newRow["BOSSSAY"] = dr3["BOSSSAY"];
