@@ -211,7 +211,7 @@ namespace DimodeChurch.Forms.보고서
                     alSelColumns.Add("YOUTH3");
                     alSelColumns.Add("NAME");
                     alSelColumns.Add("CVNAME");
-                    alSelColumns.Add("CBIRTH");
+                    alSelColumns.Add("MARDAY");
                     alSelColumns.Add("dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
                     alSelColumns.Add("ID");
                 }
@@ -223,7 +223,7 @@ namespace DimodeChurch.Forms.보고서
                     alSelColumns.Add("YOUTH3");
                     alSelColumns.Add("NAME");
                     alSelColumns.Add("CVNAME");
-                    alSelColumns.Add("CBIRTH");
+                    alSelColumns.Add("MARDAY");
                     alSelColumns.Add("HANDPHONE");
                     alSelColumns.Add("ID");
                 }
@@ -560,7 +560,7 @@ namespace DimodeChurch.Forms.보고서
                     alSelColumns.Add("GNAME3");
                     alSelColumns.Add("NAME");
                     alSelColumns.Add("CVNAME");
-                    alSelColumns.Add("CBIRTH");
+                    alSelColumns.Add("MARDAY");
                     alSelColumns.Add("dbo.ftnGetDecryptNData('" + Constants.EVNKEY + "', HANDPHONEENC) HANDPHONE");
                     alSelColumns.Add("ID");
                 }
@@ -572,7 +572,7 @@ namespace DimodeChurch.Forms.보고서
                     alSelColumns.Add("GNAME3");
                     alSelColumns.Add("NAME");
                     alSelColumns.Add("CVNAME");
-                    alSelColumns.Add("CBIRTH");
+                    alSelColumns.Add("MARDAY");
                     alSelColumns.Add("HANDPHONE");
                     alSelColumns.Add("ID");
                 }
