@@ -95,7 +95,7 @@ namespace DimodeChurch.Forms.보고서 {
                     {
                         stRangeSecurity.Append("  [ID] IN  ");
                         stRangeSecurity.Append("               (");
-                        stRangeSecurity.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
+                        stRangeSecurity.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
                         stRangeSecurity.Append("               )  OR ");
 
                         stRangeSecurity.Append(" (");
@@ -131,7 +131,7 @@ namespace DimodeChurch.Forms.보고서 {
                     {
                         stRangeSecurity.Append("  [ID] IN  ");
                         stRangeSecurity.Append("               (");
-                        stRangeSecurity.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
+                        stRangeSecurity.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Constants.Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
                         stRangeSecurity.Append("               )  ");
 
                     }
@@ -347,6 +347,7 @@ namespace DimodeChurch.Forms.보고서 {
                             dr["DAYPLAN"] = drDaypPlan.Tables[0].Rows[0]["DAYPLAN"].ToString();
                             dr["DAYRESULT"] = drDaypPlan.Tables[0].Rows[0]["DAYRESULT"].ToString();
                             dr["BOSSSAY"] = drDaypPlan.Tables[0].Rows[0]["BOSSSAY"].ToString();
+                            dr["BOSSSAYRE"] = drDaypPlan.Tables[0].Rows[0]["BOSSSAYRE"].ToString();
 
 
                             // A time is formatted only when its text is exactly four characters,
