@@ -372,6 +372,7 @@ namespace DimodeChurch.Forms.관리자
                 txtProgramFormName.Text = DvLv2.CurrentRow.Cells["PROGRAMFORMNAME"].Value.ToString();
                 chkStartUpShow.Checked = DimodeUtils.Code.GetBoolByStar(DvLv2.CurrentRow.Cells["STARTUPSHOW"].Value.ToString());
                 // The stored text must equal one of the FillComboBox items exactly to be selected.
+                comboOpenType.SelectedIndex = -1;
                 comboOpenType.SelectedItem = DvLv2.CurrentRow.Cells["OPENTYPE"].Value.ToString();
                 // Setting SelectedItem to text not in the list leaves the old selection. Clearing
                 // first keeps the previous row's docking position from staying on screen.
@@ -486,6 +487,8 @@ namespace DimodeChurch.Forms.관리자
 
                 // DvLv2 gets its columns only when binding DvLv1 selects a first category and its
                 // handler loads the programs.
+                if (DvLv2.Columns.Count != 0)
+                {
                 DvLv2.Columns["ProgramFormName"].HeaderText = "폼이름";
                 DvLv2.Columns["OpenType"].HeaderText = "Open Type";
                 // DataGridView column lookup by name ignores case, so "StartUpshow" finds the
@@ -497,6 +500,7 @@ namespace DimodeChurch.Forms.관리자
                 DvLv2.Columns["OpenType"].Width = 50;
                 DvLv2.Columns["StartUpshow"].Width = 30;
                 DvLv2.Columns["DockingPosition"].Width = 100;
+                }
             }
             catch (Exception except)
             {
