@@ -352,10 +352,10 @@ namespace DimodeChurch.Forms.활동
         //enter키로 다음 셀 이동
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            int colIndex = this.DvSearch.CurrentCell.ColumnIndex;
-            int rowIndex = this.DvSearch.CurrentCell.RowIndex;
-            if (keyData == Keys.Enter)
+            if (keyData == Keys.Enter && this.DvSearch.CurrentCell != null)
             {
+                int colIndex = this.DvSearch.CurrentCell.ColumnIndex;
+                int rowIndex = this.DvSearch.CurrentCell.RowIndex;
                 if (colIndex == this.DvSearch.Columns.Count - 1)
                 {
                     this.DvSearch.Rows.Add();
