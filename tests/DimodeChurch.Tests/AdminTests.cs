@@ -58,6 +58,11 @@ namespace DimodeChurch.Tests
             public override void InformationMessage(string msg) { Messages.Add(msg); }
             public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
+        class IdChanger : DimodeChurch.Forms.설정.교번변경분당중앙
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
         class Settings : DimodeChurch.Forms.설정.환경설정
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
@@ -891,6 +896,28 @@ namespace DimodeChurch.Tests
                 Assert.Equal("나교구,1,200000,0", row(2));
             }
             finally { Exec(clean, new SqlParameter("@Y", year)); }
+        }
+
+        [Fact]
+        public void TheBulkIdChangeScreenClosesForAGroupWithoutItsPermissionRow()
+        {
+            string env = IxveNix.Win.Constants.StDf.C_ENV, group = IxveNix.Win.Constants.Login.GROUPNO;
+            IxveNix.Win.Constants.StDf.C_ENV = "alritia";
+            IxveNix.Win.Constants.Login.GROUPNO = "987654";
+            try
+            {
+                IdChanger form = new IdChanger();
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal(new[] { "사용권한이 없어 이용하실 수 없습니다. 스데반정보에 문의하십시오." }, Messages.ToArray());
+                Assert.True(form.IsDisposed || !form.Visible);
+                if (!form.IsDisposed) form.Close();
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.C_ENV = env;
+                IxveNix.Win.Constants.Login.GROUPNO = group;
+            }
         }
 
         [Fact]
