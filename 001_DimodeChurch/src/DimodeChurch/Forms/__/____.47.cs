@@ -530,7 +530,7 @@ namespace DimodeChurch.Forms.출결
 
                 iCurWeek = int.Parse(txtWeek.Text);
                 iLastWeek = 0;
-                strTmpCurTime = strCurTime;
+                strTmpCurTime = monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString() + "-" + "12-31";
                 iLastWeek = IxveNix.Win.DimodeUtils.Code.GetWeekOfYear(System.DateTime.Parse(strTmpCurTime));
 
                 for (int i = 0; i < 5; i++)
@@ -621,7 +621,8 @@ namespace DimodeChurch.Forms.출결
                             alItem.Add(new DictionaryEntry(PreWeekFieldName[i], string.Format("M{0}", i + 1)));
                     }
 
-                    sbAttendQry.AppendLine(" ( " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(alItem) + " FROM " + this.TableName + " WHERE YEAR = " + strCurYear + ") AS ATT_Temp1 ON P_Temp.ID = ATT_Temp1.ID ORDER BY RANGE2CODE, P_Temp.ID ");
+                    string strLastSession = IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetDateBySesstionYear(IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetYearBySessionLastSortDatetime(monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString()));
+                    sbAttendQry.AppendLine(" ( " + IxveNix.Win.DimodeUtils.SQLStringBuilder.GetSelect(alItem) + " FROM " + this.TableName + " WHERE YEAR = " + strLastSession + ") AS ATT_Temp1 ON P_Temp.ID = ATT_Temp1.ID ORDER BY RANGE2CODE, P_Temp.ID ");
 
                 }
 
@@ -1773,7 +1774,7 @@ namespace DimodeChurch.Forms.출결
                     for (int i = 1; i < 53; i++)
                     {
                         string strWeek = "W" + string.Format("{0:D2}", i);
-                        string strDate = IxveNix.Win.DimodeUtils.ExtUtil.GetDate1FromTBLDATENEW(strCurTime, strWeek);
+                        string strDate = IxveNix.Win.DimodeUtils.ExtUtil.GetDate1FromTBLDATENEW(strCurSession, strWeek);
                         System.DateTime dtDate = System.DateTime.Parse(strDate);
 
                         sbQry.AppendLine(" , " + strWeek + " AS [" + string.Format("{0:D2}", dtDate.Month) + "-" + string.Format("{0:D2}", dtDate.Day) + "]");
