@@ -21,10 +21,9 @@ namespace DimodeChurch.Forms.출결
                 ArrayList htbCond = new ArrayList();
                 
                 
-                // Steps back from the selected date by the day-of-week value of the same date one
-                // year earlier. ToDay therefore lands in the year whose attendance row holds the
+                // The last day of the previous year: the year whose attendance row holds the
                 // wrapped weeks.
-                DateTime ToDay = monthWeekPicker.SelectionStart.AddDays((0 - (int)monthWeekPicker.SelectionStart.AddYears(-1).DayOfWeek));
+                DateTime ToDay = new DateTime(monthWeekPicker.SelectionStart.Year - 1, 12, 31);
                 // Takes the first four characters of the short date as the year. This depends on a
                 // culture whose short date starts with the year, such as yyyy-MM-dd.
                 string lastYear = ToDay.ToShortDateString().Substring(0, 4);
