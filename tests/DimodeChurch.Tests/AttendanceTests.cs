@@ -1256,6 +1256,36 @@ namespace DimodeChurch.Tests
             }
         }
 
+        /// <summary>임의출결: a click on the header of this week's column marks no one; a click on a member's cell
+        /// of this week marks him present, and the count of this week under the register says so.</summary>
+        [Fact]
+        public void AClickOnTheHeaderOfAGroupsWeekMarksNoOneAndOneOnAMembersCellCountsHimPresent()
+        {
+            AddMember(98283, "임의다");
+            AddMember(98284, "임의라");
+            int u = NewGroup("임의출결집계", 98283, 98284);
+            Exec("DELETE FROM ATT_TMP WHERE ID IN (98283, 98284)");
+            using (Main main = LogIn())
+            using (FreeGroup form = new FreeGroup())
+            {
+                Exec("UPDATE MULTI_SEEK_DEF SET PID = @P WHERE U = @U", new SqlParameter("@P", IxveNix.Win.Constants.Login.USERPID), new SqlParameter("@U", u));
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(임의출결);
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboMultiSeekDef");
+                group.SelectedIndex = group.FindStringExact("임의출결집계");
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "DvAttend");
+                grid.CurrentCell = RowOf(grid, 98283).Cells["C1"];
+                string week = "W" + int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text).ToString("00");
+                Run(form, t, "DvAttend_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["C1"].Index, -1));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_TMP WHERE ID IN (98283, 98284) AND " + week + " = 'O'")));
+                Run(form, t, "DvAttend_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["C1"].Index, grid.CurrentCell.RowIndex));
+                Assert.Equal("O", RowOf(grid, 98283).Cells["C1"].Value.ToString());
+                Assert.Contains("출석 :    1 명", Field<DimodeLabel>(form, t, "lbCurStatistic").Text);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
         /// <summary>출석현황입력: a count typed for a group on this month's first Sunday is saved, then read back.</summary>
         [Fact]
         public void AGroupsSundayCountIsTypedSavedAndShownAgain()
