@@ -169,7 +169,6 @@ namespace DimodeChurch.Forms.출결
                 if (this.DvLevel2.Rows.Count != 0)
                 {
                     alValue = new ArrayList();
-                    alValue.Add(new DictionaryEntry("NAME", this.txtLv1Name.Text));
                     alValue.Add(new DictionaryEntry("attyear", cboAttYear.Text.Replace("'","")));
                     alValue.Add(new DictionaryEntry("attstartday", timeAttStartDay.Text));
                     alValue.Add(new DictionaryEntry("attendday", timeAttEndDay.Text));
