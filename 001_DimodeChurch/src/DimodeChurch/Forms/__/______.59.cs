@@ -126,23 +126,6 @@ namespace DimodeChurch.Forms.검색
                 string query = SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.MULTI_SEEK_DEF, alParameter, alTargetPara);
                 int intRtn = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
 
-                // intRtn is reassigned in this block, so when level-2 rows are shown the zero
-                // check below tests only this child update and not the level-1 update above. The
-                // update writes the level-1 name into NAME of every row whose PARENTU is this U,
-                // and leaves NAME1 alone. It runs only if the grid shows children. For non-admins
-                // that grid holds only their own rows, but the update has no PID condition.
-                if (DvLevel2.Rows.Count != 0)
-                {
-                    alParameter = new ArrayList();
-                    alParameter.Add(new DictionaryEntry("NAME", txtLv1Name.Text));
-
-                    alTargetPara = new ArrayList();
-                    alTargetPara.Add(new DictionaryEntry("PARENTU", DvLevel1.CurrentRow.Cells["U"].Value.ToString()));
-
-                    query = SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.MULTI_SEEK_DEF, alParameter, alTargetPara);
-                    intRtn = DataAccess.Execute(query, this.Name, ((DimodeFlatButton)sender).Text);
-                }
-
                 if (intRtn == 0) throw new Exception("수정하기가 실패하였습니다.");
 
                 this.FillLevel1();
