@@ -379,9 +379,9 @@ namespace DimodeChurch.Forms.활동
                 int result = 0;
                 result = DataAccess.Execute(sql.ToString(), this.Name, "삭제", "", "");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                DisplayError(Name, ex.Message, ex);
+                throw;
             }
             finally
             {
