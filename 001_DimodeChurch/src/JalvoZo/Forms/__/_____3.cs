@@ -787,7 +787,7 @@ namespace DimodeChurch.Forms.교적
 
                     if (CheckFirstStep()) // 입력 오류 체크
                     {
-                        if (CheckSecondStep()) // 신앙세대주, 인도자, 후원자 아이디와 이름 확인
+                        if (!CheckidDuplicate() && CheckSecondStep()) // 신앙세대주, 인도자, 후원자 아이디와 이름 확인
                         {
                             InsertPersonInfo(sender);
                             if (Win.Constants.StDf.PERSONPARTNEROPT.Equals("Y"))
