@@ -297,7 +297,7 @@ namespace DimodeChurch.Forms.교적
                 // Both validation steps must pass before anything is written.
                 if (this.CheckFirstStep())
                 {
-                    if (this.CheckSecondStep())
+                    if (!this.CheckidDuplicate() && this.CheckSecondStep())
                     {
                         // The person must be inserted first, because the partner and family
                         // updates refer to the saved record.
