@@ -221,10 +221,10 @@ namespace DimodeChurch.Forms.설정
                             {
                                 StringBuilder sql1 = new StringBuilder();
                                 // A new person ID is taken by inserting into NEXTPID and reading
-                                // IDENT_CURRENT. The same value is used as both ID and HID, which
+                                // SCOPE_IDENTITY. The same value is used as both ID and HID, which
                                 // makes the person the head of their own household.
                                 sql1.AppendLine(" INSERT INTO NEXTPID (NAME) VALUES ('0000') ");
-                                sql1.AppendLine(" SELECT IDENT_CURRENT('NEXTPID')");
+                                sql1.AppendLine(" SELECT SCOPE_IDENTITY()");
 
                                 string strPID = Convert.ToString(DataAccess.ExecuteScalar(sql1.ToString(), CommandType.Text, ""));
                                 alhd = new ArrayList();
