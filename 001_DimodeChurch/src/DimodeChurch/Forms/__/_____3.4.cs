@@ -239,7 +239,7 @@ namespace DimodeChurch.Forms.교적
                 // The number therefore moves forward every time the form opens, whether or not the
                 // member is later saved.
                 _sql.AppendLine(" INSERT INTO NEXTPID (NAME) VALUES ('0000') ");
-                _sql.AppendLine(" SELECT IDENT_CURRENT('NEXTPID')");
+                _sql.AppendLine(" SELECT SCOPE_IDENTITY()");
 
                 _strMaxNo = Convert.ToString(DataAccess.ExecuteScalar(_sql.ToString(), CommandType.Text, ""));
 
