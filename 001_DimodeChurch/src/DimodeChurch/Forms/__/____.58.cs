@@ -226,11 +226,10 @@ namespace DimodeChurch.Forms.교적
             {
                 StringBuilder st = new StringBuilder();
                 // Insert a row into NEXTPID so that its identity value is used as this member's
-                // number. IDENT_CURRENT then returns the last identity generated for that table in
-                // any session. Every call uses up one number, even if the form is closed without
-                // saving.
+                // number. SCOPE_IDENTITY then returns the identity this insert generated. Every
+                // call uses up one number, even if the form is closed without saving.
                 st.AppendLine(" INSERT INTO NEXTPID (NAME) VALUES ('0000') ");
-                st.AppendLine(" SELECT IDENT_CURRENT('NEXTPID')");
+                st.AppendLine(" SELECT SCOPE_IDENTITY()");
 
                 txtPID.Text = Convert.ToString(DataAccess.ExecuteScalar(st.ToString(), System.Data.CommandType.Text, ""));
             }
