@@ -116,7 +116,7 @@ namespace DimodeChurch.Forms.검색결과
                 StringBuilder sbQuery = null;
                 sbQuery = new StringBuilder();
                 sbQuery.AppendLine(" INSERT INTO NEXTPID (NAME) VALUES ('0000') ");
-                sbQuery.AppendLine(" SELECT IDENT_CURRENT('NEXTPID')");
+                sbQuery.AppendLine(" SELECT SCOPE_IDENTITY()");
 
                 result = System.Convert.ToString(IxveNix.Win.DataAccess.ExecuteScalar(sbQuery.ToString(), System.Data.CommandType.Text, ""));
 
