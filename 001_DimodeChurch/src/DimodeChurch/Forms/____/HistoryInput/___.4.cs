@@ -751,7 +751,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
             {
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(" INSERT INTO NEXTPID (NAME) VALUES ('0000') ");
-                sb.AppendLine(" SELECT IDENT_CURRENT('NEXTPID')");
+                sb.AppendLine(" SELECT SCOPE_IDENTITY()");
 
                 this.txtPID.Text = System.Convert.ToString(IxveNix.Win.DataAccess.ExecuteScalar(sb.ToString(), System.Data.CommandType.Text, ""));
             }
