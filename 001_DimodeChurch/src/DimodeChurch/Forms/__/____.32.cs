@@ -573,6 +573,7 @@ namespace DimodeChurch.Forms.출결
                         FillMainData();
                         break;
                     default:
+                        if (e.RowIndex < 0) break;
                         CallAttend(e.ColumnIndex, sender);
                         FillStatistic();
                         break;
