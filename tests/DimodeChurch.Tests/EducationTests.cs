@@ -309,6 +309,29 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void RenamingAServiceGroupKeepsTheNamesOfItsSubgroups()
+        {
+            Exec("DELETE FROM SERVICE_DEF WHERE NAME IN (N'찬양봉사', N'찬양봉사부', N'찬양1팀')");
+            Exec("INSERT INTO SERVICE_DEF (NAME, PID, ISSECRET, DEPTH, HASCHILD, useattspecial, attyear, attclose) VALUES (N'찬양봉사', 0, 1, 1, 1, 1, @Y, 0)",
+                new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            Exec("INSERT INTO SERVICE_DEF (NAME, NAME1, PID, ISSECRET, DEPTH, HASCHILD, PARENTU, useattspecial, attyear, attclose) SELECT N'찬양1팀', N'찬양1팀', 0, 1, 2, 0, U, 1, @Y, 0 FROM SERVICE_DEF WHERE NAME = N'찬양봉사'",
+                new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            using (ServiceGroups form = new ServiceGroups())
+            {
+                form.Show();
+                DataGridView groups = Ctl<DataGridView>(form, "DvLevel1");
+                foreach (DataGridViewRow row in groups.Rows)
+                    if (row.Cells["NAME"].Value.ToString() == "찬양봉사") groups.CurrentCell = row.Cells["NAME"];
+                Assert.Equal(1, Ctl<DataGridView>(form, "DvLevel2").Rows.Count);
+                Ctl<DimodeTextBox>(form, "txtLv1Name").Text = "찬양봉사부";
+                Run(form, typeof(섬김그룹관리), "btnLv1Modify_Click", "btnLv1Modify");
+                NoErrors();
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SERVICE_DEF WHERE NAME = N'찬양봉사부' AND DEPTH = 1"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SERVICE_DEF WHERE NAME = N'찬양1팀' AND NAME1 = N'찬양1팀' AND DEPTH = 2"));
+        }
+
+        [Fact]
         public void TwoMembersAreAddedToAServiceGroupAndAWrongNameIsRefused()
         {
             Exec("DELETE FROM SERVICE_NAME WHERE DEFID IN (SELECT U FROM SERVICE_DEF WHERE NAME = N'새신자섬김'); DELETE FROM SERVICE_DEF WHERE NAME = N'새신자섬김'");
