@@ -101,7 +101,7 @@ namespace DimodeChurch.Forms.교적
                 // stored members. Insertion happens only when both pass.
                 if (CheckFirstStep())
                 {
-                    if (CheckSecondStep())
+                    if (!CheckidDuplicate() && CheckSecondStep())
                     {
                         InsertPersonInfo(sender);
 
