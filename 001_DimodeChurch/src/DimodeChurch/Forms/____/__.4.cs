@@ -522,7 +522,7 @@ namespace DimodeChurch.Forms.개인신상
                             {
                                 rsWhere.Append("  [ID] IN  ");
                                 rsWhere.Append("               (");
-                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Login.m_RangeStrLevel3 + ")   )");
+                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Login.m_RangeStrLevel3 + ")   )");
                                 rsWhere.Append("               )  OR ");
                                 rsWhere.Append(" (");
                                 rsWhere.Append(" P1id = " + Login.USERPID + " OR P2id = " + Login.USERPID + " OR P5id = " + Login.USERPID);
@@ -558,7 +558,7 @@ namespace DimodeChurch.Forms.개인신상
                             {
                                 rsWhere.Append("  [ID] IN  ");
                                 rsWhere.Append("               (");
-                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Login.m_RangeStrLevel3 + ")   )");
+                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Login.m_RangeStrLevel3 + ")   )");
                                 rsWhere.Append("               )  ");
                             }
 
@@ -765,7 +765,7 @@ namespace DimodeChurch.Forms.개인신상
                             {
                                 rsWhere.Append("  [ID] IN  ");
                                 rsWhere.Append("               (");
-                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Login.m_RangeStrLevel3 + ")   )");
+                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Login.m_RangeStrLevel3 + ")   )");
                                 rsWhere.Append("               )  OR ");
                                 rsWhere.Append(" (");
                                 rsWhere.Append(" P1id = " + Login.USERPID + " OR P2id = " + Login.USERPID + " OR P5id = " + Login.USERPID);
@@ -801,7 +801,7 @@ namespace DimodeChurch.Forms.개인신상
                             {
                                 rsWhere.Append("  [ID] IN  ");
                                 rsWhere.Append("               (");
-                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE3 IN ( " + Login.m_RangeStrLevel3 + ")   )");
+                                rsWhere.Append("                   SELECT [ID] from " + TblNm.PTABLE + " WHERE ( RANGE IN ( " + Login.m_RangeStrLevel1 + ")  OR SRANGE IN ( " + Login.m_RangeStrLevel1 + ")   ) AND ( RANGE1 IN ( " + Login.m_RangeStrLevel2 + ")  OR SRANGE1 IN ( " + Login.m_RangeStrLevel2 + ")   ) AND ( RANGE2 IN ( " + Login.m_RangeStrLevel3 + ")  OR SRANGE2 IN ( " + Login.m_RangeStrLevel3 + ")   )");
                                 rsWhere.Append("               )  ");
                             }
 
