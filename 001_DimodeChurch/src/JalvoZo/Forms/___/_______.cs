@@ -263,7 +263,7 @@ using IxveNix.Win;
                                       " OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) " +
                                       " AND " +
                                       "( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  " +
-                                      " OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
+                                      " OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
 
                         sbXTRA.Append("               )  ");
                         sbXTRA.Append("OR ");
@@ -316,7 +316,7 @@ using IxveNix.Win;
                                       " OR SRANGE1 IN ( " + Constants.Login.m_RangeStrLevel2 + ")   ) " +
                                       " AND " +
                                       "( RANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")  " +
-                                      " OR SRANGE3 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
+                                      " OR SRANGE2 IN ( " + Constants.Login.m_RangeStrLevel3 + ")   )");
 
                         sbXTRA.Append("               )  ");
                     }
