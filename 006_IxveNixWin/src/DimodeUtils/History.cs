@@ -500,7 +500,7 @@ namespace IxveNix.Win.DimodeUtils
 							sbWhere.Append("               (");
 							sbWhere.Append("                   SELECT [ID] from " + Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + limitRange1 + ") " + " OR SRANGE IN ( " + limitRange1 + ") ");
 							sbWhere.Append("  ) AND ( RANGE1 IN ( " + limitRange2 + ") " + " OR SRANGE1 IN ( " + limitRange2 + ") ");
-							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE3 IN ( " + limitRange3 + ") "+ "  )");
+							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE2 IN ( " + limitRange3 + ") "+ "  )");
 							sbWhere.Append("               ) " + " OR ");
 							sbWhere.Append(" (");
 							sbWhere.Append(" P1id = " + Convert.ToDecimal(userPid) + " OR P2id = " + Convert.ToDecimal(userPid) + " OR P5id = " + Convert.ToDecimal(userPid));
@@ -534,7 +534,7 @@ namespace IxveNix.Win.DimodeUtils
 							sbWhere.Append("               (");
 							sbWhere.Append("                   SELECT [ID] from " + Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + limitRange1 + ") " + " OR SRANGE IN ( " + limitRange1 + ") ");
 							sbWhere.Append("  ) AND ( RANGE1 IN ( " + limitRange2 + ") " + " OR SRANGE1 IN ( " + limitRange2 + ") ");
-							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE3 IN ( " + limitRange3 + ") "+ "  )");
+							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE2 IN ( " + limitRange3 + ") "+ "  )");
 							sbWhere.Append("               )  ");
 						}
 						
@@ -701,7 +701,7 @@ namespace IxveNix.Win.DimodeUtils
 							sbWhere.Append("               (");
 							sbWhere.Append("                   SELECT [ID] from " + Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + limitRange1 + ") " + " OR SRANGE IN ( " + limitRange1 + ") ");
 							sbWhere.Append("  ) AND ( RANGE1 IN ( " + limitRange2 + ") " + " OR SRANGE1 IN ( " + limitRange2 + ") ");
-							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE3 IN ( " + limitRange3 + ") "+ "  )");
+							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE2 IN ( " + limitRange3 + ") "+ "  )");
 							sbWhere.Append("               ) " + " OR ");
 							sbWhere.Append(" (");
 							sbWhere.Append(" P1id = " + Convert.ToDecimal(userPid) + " OR P2id = " + Convert.ToDecimal(userPid) + " OR P5id = " + Convert.ToDecimal(userPid));
@@ -735,7 +735,7 @@ namespace IxveNix.Win.DimodeUtils
 							sbWhere.Append("               (");
 							sbWhere.Append("                   SELECT [ID] from " + Constants.TblNm.PTABLE + " WHERE ( RANGE IN ( " + limitRange1 + ") " + " OR SRANGE IN ( " + limitRange1 + ") ");
 							sbWhere.Append("  ) AND ( RANGE1 IN ( " + limitRange2 + ") " + " OR SRANGE1 IN ( " + limitRange2 + ") ");
-							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE3 IN ( " + limitRange3 + ") "+ "  )");
+							sbWhere.Append("  ) AND ( RANGE2 IN ( " + limitRange3 + ") " + " OR SRANGE2 IN ( " + limitRange3 + ") "+ "  )");
 							sbWhere.Append("               )  ");
 						}
 						
