@@ -1152,10 +1152,90 @@ namespace DimodeChurch.Tests
         public void DepartmentNamesAreAddedUnderTheirParentsDownToTheThirdLevelOnly()
         {
             int year = DateTime.Today.Year + 8; // a year no other test keeps codes in
+            Type t = typeof(DimodeChurch.Forms.설정.RANGE부서정의);
+            // the first level, as 구역코드정의 writes it
+            OnRangeDepartments(year, "(10000000, @Y, N'가교구', N'가교구', '', '', 1, 0, 10000000, 0, 0)", form =>
+            {
+                ListBox level1 = Field<ListBox>(form, t, "listCGName"), level2 = Field<ListBox>(form, t, "listCGName1"), level3 = Field<ListBox>(form, t, "listCGName2");
+                Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow");
+                level1.SelectedIndex = 0;
+                foreach (string n in new[] { "가구역", "나구역" })
+                {
+                    name.Text = n;
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                }
+                Assert.Equal(2, level2.Items.Count);
+                level2.SelectedIndex = 1;
+                name.Text = "나속";
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                Assert.Equal(1, level3.Items.Count);
+                level3.SelectedIndex = 0;
+                name.Text = "넷째";
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                Assert.Contains("죄송합니다. 현재 교구부서는 3단계 까지만 가능합니다.", Messages);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }, () =>
+            {
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, SECTION3, HASCHILD FROM GROUP1 WHERE [YEAR] = @Y ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
+                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
+                Assert.Equal(4, ds.Tables[0].Rows.Count);
+                Assert.Equal("10000000,1,가교구,,,1", row(0));
+                Assert.Equal("10100000,2,가교구,가구역,,0", row(1));
+                Assert.Equal("10200000,2,가교구,나구역,,1", row(2));
+                Assert.Equal("10201000,3,가교구,나구역,나속,0", row(3));
+            });
+        }
+
+        [Fact]
+        public void DepartmentNamesAddedAfterADeleteOrUnderAnotherFirstLevelGetFreeCodesUnderTheirParent()
+        {
+            int year = DateTime.Today.Year + 7; // a year no other test keeps codes in
+            Type t = typeof(DimodeChurch.Forms.설정.RANGE부서정의);
+            OnRangeDepartments(year, "(10000000, @Y, N'가교구', N'가교구', '', '', 1, 0, 10000000, 0, 0), (20000000, @Y, N'나교구', N'나교구', '', '', 1, 0, 20000000, 0, 0)", form =>
+            {
+                ListBox level1 = Field<ListBox>(form, t, "listCGName"), level2 = Field<ListBox>(form, t, "listCGName1");
+                Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow"), delete = Field<Control>(form, t, "btnDeleteRow");
+                level1.SelectedIndex = 0;
+                foreach (string n in new[] { "가구역", "나구역", "다구역" })
+                {
+                    name.Text = n;
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                }
+                level2.SelectedIndex = 1;
+                Run(form, t, "btnDeleteRow_Click", delete, EventArgs.Empty);
+                name.Text = "라구역";
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                // a second-level name still picked when the other first-level name is chosen
+                level2.SelectedIndex = 0;
+                level1.SelectedIndex = 1;
+                name.Text = "마구역";
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                Assert.Equal(new object[] { 20100000L, 1 }, new object[] { Convert.ToInt64(Scalar("SELECT ID FROM GROUP1 WHERE [YEAR] = @Y AND SECTION2 = N'마구역'", new SqlParameter("@Y", year))),
+                    Convert.ToInt32(Scalar("SELECT HASCHILD FROM GROUP1 WHERE [YEAR] = @Y AND ID = 20000000", new SqlParameter("@Y", year))) });
+                // its only child deleted, 나교구 has no child again
+                level2.SelectedIndex = 0;
+                Run(form, t, "btnDeleteRow_Click", delete, EventArgs.Empty);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }, () =>
+            {
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, HASCHILD FROM GROUP1 WHERE [YEAR] = @Y ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
+                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
+                string[] rows = new string[ds.Tables[0].Rows.Count];
+                for (int i = 0; i < rows.Length; i++) rows[i] = row(i);
+                Assert.Equal(new[] { "10000000,1,가교구,,1", "10100000,2,가교구,가구역,0", "10300000,2,가교구,다구역,0", "10400000,2,가교구,라구역,0", "20000000,1,나교구,,0" }, rows);
+            });
+        }
+
+        /// <summary>Opens RANGE부서정의 as admin on <paramref name="year"/> with only the GROUP1 rows <paramref name="values"/>
+        /// (with @Y for the year) in it, hands the screen to <paramref name="onScreen"/>, then once it is closed runs
+        /// <paramref name="afterward"/>; the year's rows are removed before and after.</summary>
+        static void OnRangeDepartments(int year, string values, Action<RangeDepts> onScreen, Action afterward)
+        {
             const string clean = "DELETE FROM GROUP1 WHERE [YEAR] = @Y";
             Exec(clean, new SqlParameter("@Y", year));
-            // the first level, as 구역코드정의 writes it
-            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES (10000000, @Y, N'가교구', N'가교구', '', '', 1, 0, 10000000, 0, 0)", new SqlParameter("@Y", year));
+            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES " + values, new SqlParameter("@Y", year));
             Assert.True(LogIn("admin", "Church#2468"));
             Constants.StDf.FillStephenDefine(DateTime.Today.Year.ToString());
             Type t = typeof(DimodeChurch.Forms.설정.RANGE부서정의);
@@ -1168,33 +1248,9 @@ namespace DimodeChurch.Tests
                 {
                     form.Show(main);
                     Field<ListBox>(form, t, "listBoxYear").SelectedItem = year;
-                    ListBox level1 = Field<ListBox>(form, t, "listCGName"), level2 = Field<ListBox>(form, t, "listCGName1"), level3 = Field<ListBox>(form, t, "listCGName2");
-                    Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow");
-                    level1.SelectedIndex = 0;
-                    foreach (string n in new[] { "가구역", "나구역" })
-                    {
-                        name.Text = n;
-                        Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
-                    }
-                    Assert.Equal(2, level2.Items.Count);
-                    level2.SelectedIndex = 1;
-                    name.Text = "나속";
-                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
-                    Assert.Equal(1, level3.Items.Count);
-                    level3.SelectedIndex = 0;
-                    name.Text = "넷째";
-                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
-                    Assert.Contains("죄송합니다. 현재 교구부서는 3단계 까지만 가능합니다.", Messages);
-                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                    onScreen(form);
                 }
-                DataSet ds = new DataSet();
-                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, SECTION3, HASCHILD FROM GROUP1 WHERE [YEAR] = @Y ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
-                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
-                Assert.Equal(4, ds.Tables[0].Rows.Count);
-                Assert.Equal("10000000,1,가교구,,,1", row(0));
-                Assert.Equal("10100000,2,가교구,가구역,,0", row(1));
-                Assert.Equal("10200000,2,가교구,나구역,,1", row(2));
-                Assert.Equal("10201000,3,가교구,나구역,나속,0", row(3));
+                afterward();
             }
             finally { Exec(clean, new SqlParameter("@Y", year)); main.Dispose(); }
         }
