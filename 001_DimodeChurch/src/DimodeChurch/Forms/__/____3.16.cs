@@ -116,6 +116,9 @@ namespace DimodeChurch.Forms.보기
                     }
 
                     // The education grid is filled whether or not its radio could be checked.
+                    if (StDf.C_ENV.Equals("alritia"))
+                        FillEduAlriTia();
+                    else
                     FillEdu();//입력 되어있을 수 있으므로 여기 값을 뿌려 줄수 있도록
                 }
                 else if (dimodeTabControlHistory.SelectedTab.Name.Equals("tabPageG"))
