@@ -66,7 +66,10 @@ namespace DimodeChurch.Forms.교적
                 DimodeChurch.Forms.공통.동명이인선택 frm = new 공통.동명이인선택();
                 DictionaryEntry de = frm.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtLeader2.Text,"");
                 if (de.Key == null || de.Value == null)
+                {
+                    txtLEADER2ID.Text = string.Empty;
                     return;
+                }
 
                 txtLEADER2ID.Text = de.Key.ToString();
                 txtLeader2.Text = de.Value.ToString();
