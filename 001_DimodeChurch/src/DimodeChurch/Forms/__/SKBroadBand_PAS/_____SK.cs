@@ -859,9 +859,15 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
                 }
                 else
                 {
-                    // With no match only the id box is cleared; the name, phone and photo fields
-                    // keep the previous person's values.
+                    // With no match the id box, the name, phone and photo fields are all cleared.
                     txtPID.Text = string.Empty;
+                    txtCVNAME.Text = string.Empty;
+                    txtName.Text = string.Empty;
+                    txtRANGE.Text = string.Empty;
+                    txtTel.Text = string.Empty;
+                    txtHandPhone.Text = string.Empty;
+                    txtOfftel.Text = string.Empty;
+                    FillPicture();
                 }
 
             }
