@@ -981,9 +981,11 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_IPC
                 }
                 else
                 {
-                    // When nothing matches, only the ID is cleared. The detail fields keep showing
-                    // the previous member.
+                    // When nothing matches, the ID is cleared, and the detail fields and photo are
+                    // reloaded for the empty ID, as at load time.
                     txtPID.Text = string.Empty;
+                    FillPerson();
+                    FillPicture();
                 }
             }
             catch (Exception ex)
