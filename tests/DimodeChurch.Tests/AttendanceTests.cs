@@ -647,6 +647,33 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void TheSundaySchoolRegisterMarksThePupilsWhoGaveAnOfferingThatDay()
+        {
+            AddMember(98203, "헌금가");
+            AddMember(98204, "헌금나");
+            string year = SessionYear().ToString();
+            Exec("DELETE FROM ATT WHERE ID IN (98203, 98204); DELETE FROM STCA WHERE ID IN (98203, 98204); DELETE FROM IODETAIL1D WHERE IOPERSID IN (98203, 98204)");
+            Exec("INSERT INTO STCA (ID, NAME, [YEAR], GNAME, CODE, AUTH_FLAG) VALUES (98203, N'헌금가', @Y, N'유치부', '1', '1'), (98204, N'헌금나', @Y, N'유치부', '2', '1')", new SqlParameter("@Y", year));
+            using (Main main = LogIn())
+            using (교회학교출결 form = new 교회학교출결())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(UC교회학교출결);
+                UC교회학교출결 school = Field<UC교회학교출결>(form, typeof(교회학교출결), "uc교회학교출결1");
+                Run(school, t, "MakeAtt");
+                string day = Field<DimodeDateTimePicker>(school, t, "timeWeek").Value.ToString().Replace("-", "");
+                Exec("INSERT INTO IODETAIL1D ([YEAR], IODATE1, MONEY, IOPERS, IOPERSID) VALUES (@Y, @D, 1000, N'헌금가', 98203)",
+                    new SqlParameter("@Y", year), new SqlParameter("@D", Convert.ToInt32(day)));
+                string week = int.Parse(Field<DimodeTextBox>(school, t, "txtWeek").Text).ToString("00");
+                Run(school, t, "btnAttGetCollection_Click", school, EventArgs.Empty);
+                Assert.Equal("O", Scalar("SELECT W" + week + " FROM ATT WHERE ID = 98203 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                Assert.Equal("1", Scalar("SELECT X" + week + " FROM ATT WHERE ID = 98203 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                Assert.Equal("", Scalar("SELECT ISNULL(W" + week + ", '') FROM ATT WHERE ID = 98204 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+            }
+        }
+
+        [Fact]
         public void TheCombinedRegisterMarksTwoMembersInTheWeekPicked()
         {
             AddMember(98131, "종합가");

@@ -503,7 +503,7 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
-        public void MemberCardCallOpensTheLgCentrixWindowWhichLogsInThroughTheDevice()
+        public void MemberCardCallOpensTheLgCentrixWindowWhichLogsInThroughTheDeviceAndClearsThePanelForACallerWhoIsNoMember()
         {
             DataAccess.Execute("DELETE FROM P WHERE ID = 98122; INSERT INTO P (ID, NAME, STATE, HANDPHONEENC) VALUES (98122, N'엘지가', N'교인', dbo.ftnGetEncryptNData(@K, '010-7272-1111'))",
                 new SqlParameter[] { new SqlParameter("@K", IxveNix.Win.Constants.EVNKEY) }, CommandType.Text, "");
@@ -533,6 +533,13 @@ namespace DimodeChurch.Tests
                         // no LG server here: the device stand-in reports a network error, which the window logs
                         Assert.Equal(1, ((ListBox)lg.Controls.Find("lstLog", true)[0]).Items.Count);
                         Assert.Single(boxes);
+                        Control callNo = lg.Controls.Find("txtCallNo", true)[0];
+                        callNo.Text = "01072721111"; // a call from the member
+                        Assert.Equal("엘지가", lg.Controls.Find("txtName", true)[0].Text);
+                        callNo.Text = "01099998888"; // then a call from a number no member has
+                        Assert.Equal("", lg.Controls.Find("txtPID", true)[0].Text);
+                        Assert.Equal("", lg.Controls.Find("txtName", true)[0].Text);
+                        Assert.Equal("", lg.txtHandPhone.Text);
                     }
                     finally { lg.Close(); }
                 }
