@@ -447,7 +447,9 @@ namespace DimodeChurch.Forms.기도
                 string returnUValue = this.DvHistoryPray.CurrentRow.Cells["U"].Value.ToString();
                 this.FillHistoryPrayInfoReFill();
 
-                DvHistoryPray.CurrentCell = DvHistoryPray.Rows[DvHistoryPray.ColumnContainsIndex("U", returnUValue)].Cells[0];
+                int uIndex = DvHistoryPray.ColumnContainsIndex("U", returnUValue);
+                if (uIndex >= 0)
+                    DvHistoryPray.CurrentCell = DvHistoryPray.Rows[uIndex].Cells[0];
             }
             catch (Exception ex)
             {
