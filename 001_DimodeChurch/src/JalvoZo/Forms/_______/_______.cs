@@ -1102,18 +1102,23 @@ namespace DimodeChurch.Forms.항존직후보검색
                         LunisolarDate startLunar = LunisolarDate.ConvertFromSolarDate(DateTime.Parse(Start));
                         LunisolarDate endLunar = LunisolarDate.ConvertFromSolarDate(DateTime.Parse(End));
                         string andCond = string.Empty;
+                        // A solar range whose start month-day is after its end month-day wraps past
+                        // the year end and matches either side.
+                        string solarSql = string.Compare(Start.Substring(5), End.Substring(5), System.StringComparison.Ordinal) <= 0
+                            ? "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "')"
+                            : "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' OR substring([BIRTH],6,5) <= '" + End.Substring(5) + "')";
 
                         // If the lunar end month comes before the start month, the range crosses
                         // the lunar year end and is split. For example, lunar 12-05 to 01-20
                         // becomes 12-05..12-31 or 01-01..01-20. Only the months are compared here.
                         if (!(endLunar.LunaDate.Month < startLunar.LunaDate.Month))
                         {
-                            andCond = " ( ((SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "') OR (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + startLunar.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '" + endLunar.LunaDate.ToString("MM'-'dd") + "' ))) ";
+                            andCond = " ( ((SOLAR = '양' AND " + solarSql + ") OR (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + startLunar.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '" + endLunar.LunaDate.ToString("MM'-'dd") + "' ))) ";
                             _whereCond.Add(new DictionaryEntry("", andCond));
                         }
                         else
                         {
-                            andCond = " (( SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "')  OR ( (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + startLunar.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '12-31' ) OR (SOLAR = '음' AND substring([BIRTH],6,5) <= '" + endLunar.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) >= '01-01' ) ) )";
+                            andCond = " (( SOLAR = '양' AND " + solarSql + ")  OR ( (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + startLunar.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '12-31' ) OR (SOLAR = '음' AND substring([BIRTH],6,5) <= '" + endLunar.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) >= '01-01' ) ) )";
                             _whereCond.Add(new DictionaryEntry("", andCond));
                         }
                     }
