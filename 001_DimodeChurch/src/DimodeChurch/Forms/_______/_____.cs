@@ -392,6 +392,11 @@ namespace DimodeChurch.Forms.항존직후보검색
                         LunisolarDate lunarEndDt = LunisolarDate.ConvertFromSolarDate(DateTime.Parse(End));
 
                         string _sqlWhereCon = string.Empty;
+                        // A solar range whose start month-day is after its end month-day wraps past
+                        // the year end and matches either side.
+                        string solarSql = string.Compare(Start.Substring(5), End.Substring(5), System.StringComparison.Ordinal) <= 0
+                            ? "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "')"
+                            : "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' OR substring([BIRTH],6,5) <= '" + End.Substring(5) + "')";
 
                         // For lunar birthdays, the solar range ends are converted to lunar
                         // month-day. Only the year-independent part (characters 6-10 of BIRTH,
@@ -401,7 +406,7 @@ namespace DimodeChurch.Forms.항존직후보검색
 
                             _sqlWhereCon = " ( ";
                             // Start.Substring(5) takes "MM-dd" from a "yyyy-MM-dd" picker value.
-                            _sqlWhereCon += "     ((SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "') " +
+                            _sqlWhereCon += "     ((SOLAR = '양' AND " + solarSql + ") " +
                             "OR (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + lunarStartDt.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '" + lunarEndDt.LunaDate.ToString("MM'-'dd") + "' ))";
                             _sqlWhereCon += " )";
 
@@ -411,7 +416,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                         else
                         {
                             _sqlWhereCon = " (( ";
-                            _sqlWhereCon += "  SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "') ";
+                            _sqlWhereCon += "  SOLAR = '양' AND " + solarSql + ") ";
                             _sqlWhereCon += " OR ";
                             _sqlWhereCon += " ( (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + lunarStartDt.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '12-31') OR (SOLAR = '음' AND substring([BIRTH],6,5) <= '" + lunarEndDt.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) >= '01-01') ) ";
                             _sqlWhereCon += " )";
