@@ -845,6 +845,11 @@ namespace DimodeChurch.Forms.항존직후보검색
                         LunisolarDate Lday = LunisolarDate.ConvertFromSolarDate(DateTime.Parse(Start));
                         LunisolarDate Lday2 = LunisolarDate.ConvertFromSolarDate(DateTime.Parse(End));
                         string pQuery = string.Empty;
+                        // A solar range whose start month-day is after its end month-day wraps past
+                        // the year end and matches either side.
+                        string solarSql = string.Compare(Start.Substring(5), End.Substring(5), System.StringComparison.Ordinal) <= 0
+                            ? "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "')"
+                            : "(substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' OR substring([BIRTH],6,5) <= '" + End.Substring(5) + "')";
 
                         // This branch compares month and day only ("MM-dd", taken from
                         // "yyyy-MM-dd" by Substring(5)). Lunar birthdays are checked against the
@@ -853,12 +858,12 @@ namespace DimodeChurch.Forms.항존직후보검색
                         // into start..12-31 OR 01-01..end.
                         if (Lday2.LunaDate.Month >= Lday.LunaDate.Month)
                         {
-                            pQuery = " ( ((SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "') OR (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + Lday.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '" + Lday2.LunaDate.ToString("MM'-'dd") + "' ))) ";
+                            pQuery = " ( ((SOLAR = '양' AND " + solarSql + ") OR (SOLAR = '음' AND substring([BIRTH],6,5) >= '" + Lday.LunaDate.ToString("MM'-'dd") + "' AND substring([BIRTH],6,5) <= '" + Lday2.LunaDate.ToString("MM'-'dd") + "' ))) ";
                             _whereCond.Add(new DictionaryEntry("", pQuery));
                         }
                         else
                         {
-                            pQuery = " (( SOLAR = '양' AND substring([BIRTH],6,5) >= '" + Start.Substring(5) + "' AND substring([BIRTH],6,5) <= '" + End.Substring(5) + "')" +
+                            pQuery = " (( SOLAR = '양' AND " + solarSql + ")" +
                                     " OR" +
                                     " " +
                                     " (" +
