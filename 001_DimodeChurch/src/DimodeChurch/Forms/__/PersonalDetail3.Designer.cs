@@ -4066,6 +4066,7 @@ namespace DimodeChurch.Forms.보기
             this.btnOfftel.Click += new System.EventHandler(this.btnOfftel_Click);
             this.btnAddVip.Click += new System.EventHandler(this.btnAddVip_Click);
             this.txtMASTER.TextChanged += new System.EventHandler(this.txtMASTER_TextChanged);
+            this.txtMASTER.Enter += new System.EventHandler(this.txtMASTER_Enter);
             this.txtMASTER.Leave += new System.EventHandler(this.txtMASTER_Leave);
             this.cboOccu.SelectedIndexChanged += new System.EventHandler(this.cboOccu_SelectedIndexChanged);
             this.btnRegPwd.Click += new System.EventHandler(this.btnRegPwd_Click);

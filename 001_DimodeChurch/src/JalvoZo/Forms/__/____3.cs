@@ -232,6 +232,13 @@ namespace DimodeChurch.Forms.보기
             return result;
         }
 
+        private string _strMasterOnEnter;
+
+        private void txtMASTER_Enter(object sender, EventArgs e)
+        {
+            _strMasterOnEnter = this.txtMASTER.Text;
+        }
+
         private void txtMASTER_Leave(object sender, EventArgs e)
         {
             try
@@ -244,9 +251,14 @@ namespace DimodeChurch.Forms.보기
                 {
                     DimodeChurch.Forms.공통.동명이인선택 dogm = new DimodeChurch.Forms.공통.동명이인선택();
                     DictionaryEntry result = dogm.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, DimodeChurch.Constants.EVNKEY, this.txtMASTER.Text, "");
-                    if (result.Key == null || result.Value == null) return;
+                    if (result.Key == null || result.Value == null)
+                    {
+                        if (!this.txtMASTER.Text.Equals(_strMasterOnEnter)) this.txtMASTERID.Text = string.Empty;
+                        return;
+                    }
                     this.txtMASTERID.Text = result.Key.ToString();
                     this.txtMASTER.Text = result.Value.ToString();
+                    _strMasterOnEnter = this.txtMASTER.Text;
                 }
             }
             catch (Exception ex)
