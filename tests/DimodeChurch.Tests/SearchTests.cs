@@ -745,6 +745,36 @@ namespace DimodeChurch.Tests
             }
         }
             [Fact]
+        public void InlineEditOfTheSchoolClassEndsTheOldClassAndAddsTheNewOne()
+        {
+            AddMember(94551, "바로학교가");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM STCA WHERE ID = 94551; "
+                + "INSERT INTO STCA (ID, NAME, YEAR, GNAME, AUTH_FLAG) VALUES (94551, '바로학교가', '" + year + "', '옛반', '1')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            using (Form host = new Form())
+            {
+                // 검색결과's inline edit (바로 수정) over a list row: the 교회학교1 cell goes from 옛반 to 새반 and is saved
+                IxveNix.Win.Controls.DimodeDataGridView grid = new IxveNix.Win.Controls.DimodeDataGridView();
+                host.Controls.Add(grid);
+                DataTable rows = new DataTable();
+                rows.Columns.Add("ID", typeof(int));
+                rows.Columns.Add("NAME");
+                rows.Columns.Add("GNAME");
+                rows.Rows.Add(94551, "바로학교가", "옛반");
+                grid.DataSource = rows;
+                host.Show();
+                DimodeChurch.Forms.보기.바로수정.Service service = new DimodeChurch.Forms.보기.바로수정.Service(ref grid, year);
+                Call(service, typeof(DimodeChurch.Forms.보기.바로수정.Service), "AddModifyHistory", grid.Rows[0], "GNAME", "옛반");
+                Call(service, typeof(DimodeChurch.Forms.보기.바로수정.Service), "AddModifyHistory", grid.Rows[0], "GNAME", "새반");
+                service.Save();
+                Assert.Equal("새반", Value("SELECT GNAME FROM P WHERE ID = @ID", 94551));
+                Assert.Equal("0", Value("SELECT AUTH_FLAG FROM STCA WHERE GNAME = '옛반' AND ID = @ID", 94551));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM STCA WHERE GNAME = '새반' AND AUTH_FLAG = '1' AND ID = @ID", 94551));
+            }
+        }
+            [Fact]
         public void EducationHistoryAddGivesEachTickedMemberTheCourseButAsksForACourseFirst()
         {
             AddMember(94601, "교육이력가");
