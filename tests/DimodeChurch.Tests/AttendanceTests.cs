@@ -486,6 +486,38 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void WholeChurchShowsTheCountsOfTheWeekPickedInTheCalendar()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98053, 98054); INSERT INTO P (ID, NAME, STATE, RANGE) VALUES (98053, N'주선택가', N'교인', N'주선택교구'), (98054, N'주선택나', N'교인', N'주선택교구')");
+            Exec("DELETE FROM ATT WHERE ID IN (98053, 98054); DELETE FROM ATT_WEN WHERE ID IN (98053, 98054)");
+            using (Main main = LogIn())
+            {
+                main.Show();
+                main.ShowResForm("검색결과");
+                ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                    new ArrayList { new DictionaryEntry("RANGE", "주선택교구") }, new ArrayList { new DictionaryEntry("ID", "ASC") });
+                using (Whole form = new Whole())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
+                    Exec("INSERT INTO ATT (ID, [YEAR], " + week + ") VALUES (98053, @Y, 'O'), (98054, @Y, 'O')", new SqlParameter("@Y", SessionYear().ToString()));
+                    Run(form, typeof(전체출결), "GetAttCount");
+                    Assert.Equal("2", Find<Control>(form, "txtATTNAME").Text);
+
+                    // a day of the week before is picked in the calendar: that week's (empty) attendance is shown
+                    DimodeMonthCalendar calendar = Find<DimodeMonthCalendar>(form, "monthWeekPicker");
+                    DateTime day = calendar.SelectionStart.AddDays(-4);
+                    calendar.SetDate(day);
+                    Run(form, typeof(전체출결), "monthWeekPicker_DateSelected", calendar, new DateRangeEventArgs(day, day));
+                    Assert.NotEqual(week, "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00"));
+                    Assert.Equal("0", Find<Control>(form, "txtATTNAME").Text);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+        }
+
+        [Fact]
         public void AnAttendanceGroupIsDefinedOnceAndGetsTwoMembers()
         {
             AddMember(98061, "그룹가");
