@@ -177,17 +177,17 @@ namespace DimodeChurch.Forms.설정
                 if (this.listCGName.SelectedIndex == -1)
                     return;
 
+                //자식 list 갱신
+                this.listCGName1.Items.Clear();
+                this.listCGName2.Items.Clear();
+                this.listCGName3.Items.Clear();
+
                 //Depth DimodeTextBox 초기화
                 this.txtDepth.Text = "1";
 
                 //이전 값 초기화
                 this.txtCode.Text = this.listCGName.SelectedItemKey;
                 this.txtName.Text = this.listCGName.SelectedItemValue;
-
-                //자식 list 갱신
-                this.listCGName1.Items.Clear();
-                this.listCGName2.Items.Clear();
-                this.listCGName3.Items.Clear();
 
                 // Children are looked up by the displayed names of the selected ancestors, not by
                 // their codes. The last argument is the level to load.
@@ -229,16 +229,16 @@ namespace DimodeChurch.Forms.설정
                 if (this.listCGName1.SelectedIndex == -1)
                     return;
 
+                //자식 list 갱신
+                this.listCGName2.Items.Clear();
+                this.listCGName3.Items.Clear();
+
                 //Depth DimodeTextBox 초기화
                 this.txtDepth.Text = "2";
 
                 //이전 값 초기화
                 this.txtCode1.Text = this.listCGName1.SelectedItemKey;
                 this.txtName1.Text = this.listCGName1.SelectedItemValue;
-
-                //자식 list 갱신
-                this.listCGName2.Items.Clear();
-                this.listCGName3.Items.Clear();
 
                 IxveNix.Win.DimodeUtils.DefineLists.FillGroup1Type2(ref this.listCGName2
                     , this.listBoxYear.Text
@@ -276,15 +276,15 @@ namespace DimodeChurch.Forms.설정
                 if (this.listCGName2.SelectedIndex == -1)
                     return;
 
+                //자식 list 갱신
+                this.listCGName3.Items.Clear();
+
                 //Depth DimodeTextBox 초기화
                 this.txtDepth.Text = "3";
 
                 //이전 값 초기화
                 this.txtCode2.Text = this.listCGName2.SelectedItemKey;
                 this.txtName2.Text = this.listCGName2.SelectedItemValue;
-
-                //자식 list 갱신
-                this.listCGName3.Items.Clear();
 
                 IxveNix.Win.DimodeUtils.DefineLists.FillGroup1Type2(ref this.listCGName3
                     , this.listBoxYear.Text
@@ -879,6 +879,15 @@ namespace DimodeChurch.Forms.설정
             }
         }
 
+        private decimal GetNextChildID(string parentColumn, decimal parentID, int childDepth, int interval)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.AppendLine("SELECT ISNULL(MAX(ID), " + parentID + ") FROM " + TblNm.GROUP1);
+            sb.AppendLine("WHERE YEAR = '" + this.listBoxYear.Text.Trim() + "'");
+            sb.AppendLine("AND " + parentColumn + " = " + parentID + " AND DEPTH = " + childDepth);
+            return Convert.ToDecimal(DataAccess.GetDataSet(sb.ToString()).Tables[0].Rows[0][0]) + interval;
+        }
+
         /// <summary>
         /// Inserts one row one level below txtDepth. "0" adds a level-1 row, "1" a level-2 row, and
         /// so on up to "3", which adds a level-4 row. Any other depth writes nothing. The new name
@@ -963,9 +972,9 @@ namespace DimodeChurch.Forms.설정
 
                 if (depth.Equals("1"))
                 {
-                    // The slot is the selected index, as the level-1 add numbered the first
-                    // list. Example: index 2 with 3 grid rows gives
-                    // base + 20,000,000 + 300,000 = base + 20,300,000.
+                    // The new ID is the largest existing level-2 ID under the selected parent
+                    // (or the parent's ID when it has none) plus 100,000. The slots below are
+                    // no longer used for it.
                     if (this.listCGName.SelectedIndex > 0)
                     {
                         sec1Index = this.listCGName.SelectedIndex;
@@ -993,7 +1002,7 @@ namespace DimodeChurch.Forms.설정
                     sec2 = sec2Index * sec2Val;
 
                     //id값 정규화
-                    newId = sec1 + sec2;
+                    newId = this.GetNextChildID("SEC1", Convert.ToDecimal(this.txtCode.Text), 2, sec2Val);
 
                     /*첫 프로그램*/
                     if (this.listCGName1.Items.Count == 0)
@@ -1048,10 +1057,8 @@ namespace DimodeChurch.Forms.설정
 
                 if (depth.Equals("2"))
                 {
-                    // Unlike depth 1, sec2Index starts at 1 and the second list's index is added
-                    // to it. Example: first list index 1, second list index 2, 4 grid rows. Then
-                    // sec1 = base + 10,000,000, sec2 = 3 × 100,000 and sec3 = 4 × 1,000, so newId = base +
-                    // 10,304,000.
+                    // The new ID is the largest existing level-3 ID under the selected level-2
+                    // item (or that item's ID when it has none) plus 1,000.
                     if (this.listCGName.SelectedIndex > 0)
                     {
                         sec1Index = this.listCGName.SelectedIndex;
@@ -1076,7 +1083,7 @@ namespace DimodeChurch.Forms.설정
                     sec3 = sec3Index * sec3Val;
 
                     //id값 정규화
-                    newId = sec1 + sec2 + sec3;
+                    newId = this.GetNextChildID("SEC2", Convert.ToDecimal(this.txtCode1.Text), 3, sec3Val);
 
                     /*첫 프로그램*/
                     if (this.listCGName2.Items.Count == 0)
@@ -1126,10 +1133,8 @@ namespace DimodeChurch.Forms.설정
                 if (depth.Equals("3"))
                 {
 
-                    // Same scheme one level deeper. The level-3 slot is 1 plus the third list's
-                    // index, and the level-4 slot is the grid row count × 10, or 10 when the grid
-                    // is empty. Example: list indexes 1, 1, 1 and 5 rows give base + 10,000,000 + 200,000 +
-                    // 2,000 + 50 = base + 10,202,050.
+                    // Same scheme one level deeper: the largest existing level-4 ID under the
+                    // selected level-3 item (or that item's ID when it has none) plus 10.
                     if (this.listCGName.SelectedIndex > 0)
                     {
                         sec1Index = this.listCGName.SelectedIndex;
@@ -1162,7 +1167,7 @@ namespace DimodeChurch.Forms.설정
                     sec4 = sec4Index * sec4Val;
 
                     //id값 정규화
-                    newId = sec1 + sec2 + sec3 + sec4;
+                    newId = this.GetNextChildID("SEC3", Convert.ToDecimal(this.txtCode2.Text), 4, sec4Val);
                     
                     /*첫 프로그램*/
                     if (this.listCGName3.Items.Count == 0)
