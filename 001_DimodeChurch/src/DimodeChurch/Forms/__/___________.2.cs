@@ -785,9 +785,9 @@ namespace DimodeChurch.Forms.출결
                 int result = 0;
                 result = DataAccess.Execute(sb.ToString(), this.Name, "삭제", "", "");
             }
-            catch (System.Exception ex)
+            catch (System.Exception)
             {
-                DisplayError(this.Name, ex.Message, ex);
+                throw;
             }
             finally
             { }
