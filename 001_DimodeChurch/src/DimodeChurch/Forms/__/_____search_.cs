@@ -349,14 +349,14 @@ namespace DimodeChurch.Forms.보기
                 if (treeMyGroup.SelectedNode.Level == 1)//교적부로 검색
                 {
                     // At level 1 the node name is a parent id, so every child definition under it
-                    // is searched, not the node itself.
+                    // is searched, and the node itself.
                     long parentU;
                     if (long.TryParse(treeMyGroup.SelectedNode.Name, out parentU))
                     {
                         // Only a value that parsed as a long is pasted into the SQL text, so the
                         // node name never reaches the query as raw text here. A non-numeric name
                         // adds no condition, and the search at 337 is then skipped entirely.
-                        string strTempCondition = " [defid] in(select u from MULTI_SEEK_DEF WHERE parentU = " + parentU.ToString() + ")";
+                        string strTempCondition = " [defid] in(select u from MULTI_SEEK_DEF WHERE parentU = " + parentU.ToString() + " OR u = " + parentU.ToString() + ")";
                         arrCondition.Add(new DictionaryEntry("", strTempCondition));
                     }
 
