@@ -677,7 +677,7 @@ namespace DimodeChurch.Forms.출결
                 {
                     FillMainData();
                 }
-                else
+                else if (e.RowIndex >= 0)
                 {
                     CallAttend(e.ColumnIndex, sender);
 
