@@ -352,6 +352,7 @@ namespace DimodeChurch.Forms.설정
                         // greater than today, so neither is decremented. The age > 0 test keeps
                         // someone born this year at 0 rather than -1.
                         sbQRY.AppendLine(" where (age > 0) and substring(replace(convert(nvarchar(10),getdate(),120),'-',''),5,4) < Replace(substring(Birth, 6, 5), '-', '') ");
+                        sbQRY.AppendLine(" and (Len(birth) = 10 or len(birth) = 4)  and (isnumeric(REPLACE(birth, '-', '')) = 1) ");
 
                         iResultValue = DataAccess.Execute(sbQRY.ToString(), "일괄코드적용", "금년나이변경");
                         sbQRY = new StringBuilder();
@@ -378,6 +379,7 @@ namespace DimodeChurch.Forms.설정
                         sbQRY.AppendLine(" UPDATE " + IxveNix.Win.Constants.TblNm.PTABLE);
                         sbQRY.AppendLine(" set age = age -1  ");
                         sbQRY.AppendLine(" where (age > 0) and substring(replace(convert(nvarchar(10),getdate(),120),'-',''),5,4) < Replace(substring(Birth, 6, 5), '-', '') ");
+                        sbQRY.AppendLine(" and (Len(birth) = 10 or len(birth) = 4)  and (isnumeric(REPLACE(birth, '-', '')) = 1) ");
                         sbQRY.AppendLine(" and isnull(state, '') not in ( '소천', '사망', '별세' )  and isnull(state1, '') not in ( '소천', '사망', '별세' ) ");
 
                         iResultValue = DataAccess.Execute(sbQRY.ToString(), "일괄코드적용", "금년나이변경");
