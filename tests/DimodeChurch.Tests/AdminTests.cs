@@ -1257,14 +1257,85 @@ namespace DimodeChurch.Tests
             [Fact]
         public void SchoolDepartmentsAreAddedEachUnderItsOwnCodeAndABlankNameIsRefused()
         {
+            Type t = typeof(DimodeChurch.Forms.설정.교회학교부서정의);
+            // a first department with a class, as this screen writes them
+            OnSchoolDepartments("(1000000000, @Y, N'유치부', N'유치부', '', '', 1, 1, 1000000000, 0, 0), (1000100000, @Y, N'유치1반', N'유치부', N'유치1반', '', 2, 0, 1000000000, 1000100000, 0)", form =>
+            {
+                ListBox level1 = Field<ListBox>(form, t, "listCGName");
+                Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow");
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                Assert.Contains("등록할 명칭을 입력해주세요.", Messages);
+                name.Text = "유년부";
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                Assert.Equal(2, level1.Items.Count);
+                level1.SelectedIndex = 1;
+                foreach (string n in new[] { "유년1반", "유년2반" })
+                {
+                    name.Text = n;
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                }
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }, year =>
+            {
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, HASCHILD, SEC1 FROM GROUP1 WHERE [YEAR] = @Y AND ID BETWEEN 1000000000 AND 1999999999 ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
+                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
+                Assert.Equal(5, ds.Tables[0].Rows.Count);
+                Assert.Equal("1000100000,2,유치부,유치1반,0,1000000000", row(1));
+                Assert.Equal("1010000000,1,유년부,,1,1010000000", row(2));
+                Assert.Equal("1010100000,2,유년부,유년1반,0,1010000000", row(3));
+                Assert.Equal("1010200000,2,유년부,유년2반,0,1010000000", row(4));
+            });
+        }
+
+        [Fact]
+        public void SchoolClassesAddedAfterADeleteOrAfterAnotherDepartmentIsChosenGetFreeCodesUnderTheirParent()
+        {
+            Type t = typeof(DimodeChurch.Forms.설정.교회학교부서정의);
+            OnSchoolDepartments("(1000000000, @Y, N'유치부', N'유치부', '', '', 1, 0, 1000000000, 0, 0), (1010000000, @Y, N'유년부', N'유년부', '', '', 1, 0, 1010000000, 0, 0)", form =>
+            {
+                ListBox level1 = Field<ListBox>(form, t, "listCGName"), level2 = Field<ListBox>(form, t, "listCGName1");
+                Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow"), delete = Field<Control>(form, t, "btnDeleteRow");
+                level1.SelectedIndex = 0;
+                foreach (string n in new[] { "유치1반", "유치2반", "유치3반" })
+                {
+                    name.Text = n;
+                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                }
+                Select(Field<DataGridView>(form, t, "DvGroupDef"), "SECTION", "유치2반");
+                Run(form, t, "btnDeleteRow_Click", delete, EventArgs.Empty);
+                name.Text = "유치4반";
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                // a class still picked when the other department is chosen
+                level2.SelectedIndex = 0;
+                level1.SelectedIndex = 1;
+                name.Text = "유년1반";
+                Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }, year =>
+            {
+                DataSet ds = new DataSet();
+                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, HASCHILD FROM GROUP1 WHERE [YEAR] = @Y AND ID BETWEEN 1000000000 AND 1999999999 ORDER BY ID, SECTION2", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
+                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
+                string[] rows = new string[ds.Tables[0].Rows.Count];
+                for (int i = 0; i < rows.Length; i++) rows[i] = row(i);
+                Assert.Equal(new[] { "1000000000,1,유치부,,1", "1000100000,2,유치부,유치1반,0", "1000300000,2,유치부,유치3반,0", "1000400000,2,유치부,유치4반,0",
+                    "1010000000,1,유년부,,1", "1010100000,2,유년부,유년1반,0" }, rows);
+            });
+        }
+
+        /// <summary>Opens 교회학교부서정의 on next year, the last year the screen offers, with the school's code range set as
+        /// 구역명칭정의 writes it and only the GROUP1 rows <paramref name="values"/> (with @Y for the year) in that range;
+        /// hands the screen to <paramref name="onScreen"/>, then once it is closed the year to <paramref name="afterward"/>.
+        /// The year's school rows are removed before and after, and the range is put back.</summary>
+        static void OnSchoolDepartments(string values, Action<SchoolDepts> onScreen, Action<int> afterward)
+        {
             int year = DateTime.Today.Year + 1;
             const string clean = "DELETE FROM GROUP1 WHERE [YEAR] = @Y AND ID BETWEEN 1000000000 AND 1999999999";
             Exec(clean, new SqlParameter("@Y", year));
             object from = Scalar("SELECT TSCHOOLCODEFROM FROM RDNAMEDEF"), to = Scalar("SELECT TSCHOOLCODETO FROM RDNAMEDEF");
-            // the school's code range and a first department with a class, as 구역명칭정의 and this screen write them
             Exec("UPDATE RDNAMEDEF SET TSCHOOLCODEFROM = '1000000000', TSCHOOLCODETO = '1999999999'");
-            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES (1000000000, @Y, N'유치부', N'유치부', '', '', 1, 1, 1000000000, 0, 0); " +
-                "INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES (1000100000, @Y, N'유치1반', N'유치부', N'유치1반', '', 2, 0, 1000000000, 1000100000, 0)", new SqlParameter("@Y", year));
+            Exec("INSERT INTO GROUP1 (ID, [YEAR], SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD, SEC1, SEC2, SEC3) VALUES " + values, new SqlParameter("@Y", year));
             Constants.StDf.FillStephenDefine(DateTime.Today.Year.ToString());
             Type t = typeof(DimodeChurch.Forms.설정.교회학교부서정의);
             Main main = new Main();
@@ -1276,29 +1347,9 @@ namespace DimodeChurch.Tests
                 {
                     form.Show(main);
                     Field<ListBox>(form, t, "listBoxYear").SelectedItem = year;
-                    ListBox level1 = Field<ListBox>(form, t, "listCGName");
-                    Control name = Field<Control>(form, t, "txtNewSection"), add = Field<Control>(form, t, "btnAddRow");
-                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
-                    Assert.Contains("등록할 명칭을 입력해주세요.", Messages);
-                    name.Text = "유년부";
-                    Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
-                    Assert.Equal(2, level1.Items.Count);
-                    level1.SelectedIndex = 1;
-                    foreach (string n in new[] { "유년1반", "유년2반" })
-                    {
-                        name.Text = n;
-                        Run(form, t, "btnAddRow_Click", add, EventArgs.Empty);
-                    }
-                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                    onScreen(form);
                 }
-                DataSet ds = new DataSet();
-                DataAccess.GetDataSet(ref ds, "SELECT ID, DEPTH, SECTION1, SECTION2, HASCHILD, SEC1 FROM GROUP1 WHERE [YEAR] = @Y AND ID BETWEEN 1000000000 AND 1999999999 ORDER BY ID", new SqlParameter[] { new SqlParameter("@Y", year) }, CommandType.Text, "");
-                Func<int, string> row = i => string.Join(",", Array.ConvertAll(ds.Tables[0].Rows[i].ItemArray, Convert.ToString));
-                Assert.Equal(5, ds.Tables[0].Rows.Count);
-                Assert.Equal("1000100000,2,유치부,유치1반,0,1000000000", row(1));
-                Assert.Equal("1010000000,1,유년부,,1,1010000000", row(2));
-                Assert.Equal("1010100000,2,유년부,유년1반,0,1010000000", row(3));
-                Assert.Equal("1010200000,2,유년부,유년2반,0,1010000000", row(4));
+                afterward(year);
             }
             finally
             {
