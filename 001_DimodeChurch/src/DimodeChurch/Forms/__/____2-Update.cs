@@ -488,7 +488,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         // 암호화 처리
                         arlTextBox.Add(new DictionaryEntry(Pertio.A.TELENC, "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtTel.Text.Replace("'", "") + "')"));
-                        strHistoryTemp = "[" + _CurrentCells[Pertio.A.TEL].Value.ToString() + "] -> [" + txtTel.Text.ToString() + "]";
+                        strHistoryTemp = "[******] -> [******]";
                         DataAccess.WriteHistory(strHistoryTemp, "개인신상", "전화번호", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arlPrimaryKey, strServerTimeYMD, strServerTimeFull);
 
                     }
@@ -510,7 +510,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         // 암호화 처리
                         arlTextBox.Add(new DictionaryEntry(Pertio.A.HANDPHONEENC, "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtHandPhone.Text.Replace("'", "") + "')"));
-                        strHistoryTemp = "[" + _CurrentCells[Pertio.A.HANDPHONE].Value.ToString() + "] -> [" + txtHandPhone.Text.ToString() + "]";
+                        strHistoryTemp = "[******] -> [******]";
                         DataAccess.WriteHistory(strHistoryTemp, "개인신상", "핸드폰", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arlPrimaryKey, strServerTimeYMD, strServerTimeFull);
                     }
                     else if (StDf.USEENCYPTOPT.Equals("PART"))
@@ -722,7 +722,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         // 암호화 처리
                         arlTextBox.Add(new DictionaryEntry(Pertio.A.OFFTELENC, "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtOFFTEL.Text.Replace("'", "") + "')"));
-                        strHistoryTemp = "[" + _CurrentCells[Pertio.A.OFFTEL].Value.ToString() + "] -> [" + txtOFFTEL.Text.ToString() + "]";
+                        strHistoryTemp = "[******] -> [******]";
                         DataAccess.WriteHistory(strHistoryTemp, "개인신상", "직장전화", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arlPrimaryKey, strServerTimeYMD, strServerTimeFull);
                     }
                     else if (StDf.USEENCYPTOPT.Equals("PART"))
@@ -909,7 +909,7 @@ namespace DimodeChurch.Forms.보기
                     {
                         // 암호화 처리
                         arlTextBox.Add(new DictionaryEntry(Pertio.A.EMAILENC, "[dbo].[ftnGetEncryptNData]('" + Constants.EVNKEY + "', '" + txtEMAIL.Text.Replace("'", "") + "')"));
-                        strHistoryTemp = "[" + _CurrentCells[Pertio.A.EMAIL].Value.ToString() + "] -> [" + txtEMAIL.Text.ToString() + "]";
+                        strHistoryTemp = "[******] -> [******]";
                         DataAccess.WriteHistory(strHistoryTemp, "개인신상", "이메일", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arlPrimaryKey, strServerTimeYMD, strServerTimeFull);
 
                     }
