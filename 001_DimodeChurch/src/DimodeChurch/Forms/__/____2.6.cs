@@ -41,6 +41,8 @@ namespace DimodeChurch.Forms.보기
                     btnRangeSub.Visible = true;
                     btnHistoryBapt.Visible = true;
                     btnCVName.Visible = true;
+                    txtCV.Enabled = true;
+                    timeCVDAY.Enabled = true;
                     btnLeader.Visible = true;
                     Console.WriteLine(txtMEMO.Enabled);
                     txtMEMO.Enabled = true;
