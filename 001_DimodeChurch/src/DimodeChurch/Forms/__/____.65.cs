@@ -64,9 +64,9 @@ namespace DimodeChurch.Forms.검색
 
                 if (depth == 2)
                 {
-                    // Only a comma in the first level chooses the cross-product path. When Value
-                    // has no comma, Value1 is used whole, commas included.
-                    if (Value.ToString().Contains(","))
+                    // A comma in any used level chooses the cross-product path; otherwise the
+                    // values are used whole.
+                    if (Value.ToString().Contains(",") || Value1.Contains(","))
                     {
                         // Every first-level item is paired with every second-level item, and the
                         // pairs are OR'd. For example, Value "A,B" and Value1 "1,2" give 2 x 2 = 4
@@ -118,7 +118,7 @@ namespace DimodeChurch.Forms.검색
 
                 if (depth == 3)
                 {
-                    if (Value.ToString().Contains(","))
+                    if (Value.ToString().Contains(",") || Value1.Contains(",") || Value2.Contains(","))
                     {
                         // The number of groups is the product of the item counts at each level.
                         // Three levels of 2, 3 and 2 items give 12 groups.
@@ -166,7 +166,7 @@ namespace DimodeChurch.Forms.검색
 
                 if (depth == 4)
                 {
-                    if (Value.ToString().Contains(","))
+                    if (Value.ToString().Contains(",") || Value1.Contains(",") || Value2.Contains(",") || Value3.Contains(","))
                     {
                         // At four levels the count multiplies again. Two items at each level
                         // already give 2^4 = 16 groups in one entry.
@@ -252,9 +252,9 @@ namespace DimodeChurch.Forms.검색
 
                 if (depth == 2)
                 {
-                    // As with ranges, only a comma in Value triggers the cross product. Otherwise
+                    // As with ranges, a comma in any used level triggers the cross product. Otherwise
                     // each lower value is taken whole.
-                    if (Value.ToString().Contains(","))
+                    if (Value.ToString().Contains(",") || Value1.Contains(","))
                     {
                         for (int i = 0; i < arrSendParam.Count; i++)
                         {
@@ -284,7 +284,7 @@ namespace DimodeChurch.Forms.검색
 
                 if (depth == 3)
                 {
-                    if (Value.ToString().Contains(","))
+                    if (Value.ToString().Contains(",") || Value1.Contains(",") || Value2.Contains(","))
                     {
                         for (int i = 0; i < arrSendParam.Count; i++)
                         {
@@ -317,7 +317,7 @@ namespace DimodeChurch.Forms.검색
 
                 if (depth == 4)
                 {
-                    if (Value.ToString().Contains(","))
+                    if (Value.ToString().Contains(",") || Value1.Contains(",") || Value2.Contains(",") || Value3.Contains(","))
                     {
                         for (int i = 0; i < arrSendParam.Count; i++)
                         {
