@@ -352,31 +352,33 @@ namespace DimodeChurch.Tests
             finally { IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상2"); }
         }
         [Fact]
-        public void ThirdCardKeepsAnEncryptedPhoneOutOfTheChangeHistory()
+        public void SecondAndThirdCardKeepAnEncryptedPhoneOutOfTheChangeHistory()
         {
-            AddMember(97011, "이력암호가");
-            DataAccess.Execute("UPDATE P SET TELENC = dbo.ftnGetEncryptNData('" + DimodeChurch.Constants.EVNKEY + "', '02-555-0101') WHERE ID = 97011; DELETE FROM WRITEHISTORY WHERE TargetPID = 97011",
+            ChangedPhoneStaysOutOfTheHistory(typeof(개인신상2), 97015, "이력암호나", "02-555-0303", "02-555-0404"); // the default card
+            IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상3");
+            try { ChangedPhoneStaysOutOfTheHistory(typeof(개인신상3), 97011, "이력암호가", "02-555-0101", "02-555-0202"); }
+            finally { IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상2"); }
+        }
+        static void ChangedPhoneStaysOutOfTheHistory(Type cardType, int id, string name, string oldTel, string newTel)
+        {
+            AddMember(id, name);
+            DataAccess.Execute("UPDATE P SET TELENC = dbo.ftnGetEncryptNData('" + DimodeChurch.Constants.EVNKEY + "', '" + oldTel + "') WHERE ID = " + id + "; DELETE FROM WRITEHISTORY WHERE TargetPID = " + id,
                 new SqlParameter[0], CommandType.Text, "");
             List<string> boxes;
-            IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상3");
-            try
+            using (Main main = Started(out boxes))
             {
-                using (Main main = Started(out boxes))
-                {
-                    Search(main, "이력암호가");
-                    개인신상3 card = (개인신상3)main._htDockingFormsNew["개인신상3"];
-                    Control tel = card.Controls.Find("txtTel", true)[0];
-                    Assert.Equal("02-555-0101", tel.Text);
-                    tel.Text = "02-555-0202";
-                    Call(card, typeof(개인신상3), "SetUpdateP");
-                    NoErrors(main, boxes);
-                    Assert.Equal("02-555-0202", Value("SELECT dbo.ftnGetDecryptNData('" + DimodeChurch.Constants.EVNKEY + "', TELENC) FROM P WHERE ID = @ID", 97011));
-                    string change = Value("SELECT CONTENT FROM WRITEHISTORY WHERE TargetPID = @ID AND GUBUN1 = N'전화번호'", 97011);
-                    Assert.DoesNotContain("02-555-0101", change);
-                    Assert.DoesNotContain("02-555-0202", change);
-                }
+                Search(main, name);
+                Control card = (Control)main._htDockingFormsNew[cardType.Name];
+                Control tel = card.Controls.Find("txtTel", true)[0];
+                Assert.Equal(oldTel, tel.Text);
+                tel.Text = newTel;
+                Call(card, cardType, "SetUpdateP");
+                NoErrors(main, boxes);
+                Assert.Equal(newTel, Value("SELECT dbo.ftnGetDecryptNData('" + DimodeChurch.Constants.EVNKEY + "', TELENC) FROM P WHERE ID = @ID", id));
+                string change = Value("SELECT CONTENT FROM WRITEHISTORY WHERE TargetPID = @ID AND GUBUN1 = N'전화번호'", id);
+                Assert.DoesNotContain(oldTel, change);
+                Assert.DoesNotContain(newTel, change);
             }
-            finally { IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상2"); }
         }
         [Fact]
         public void CarSearchListsTheMembersOfThatCarNumber()
