@@ -486,6 +486,38 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void WholeChurchShowsTheCountsOfTheWeekPickedInTheCalendar()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98053, 98054); INSERT INTO P (ID, NAME, STATE, RANGE) VALUES (98053, N'주선택가', N'교인', N'주선택교구'), (98054, N'주선택나', N'교인', N'주선택교구')");
+            Exec("DELETE FROM ATT WHERE ID IN (98053, 98054); DELETE FROM ATT_WEN WHERE ID IN (98053, 98054)");
+            using (Main main = LogIn())
+            {
+                main.Show();
+                main.ShowResForm("검색결과");
+                ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                    new ArrayList { new DictionaryEntry("RANGE", "주선택교구") }, new ArrayList { new DictionaryEntry("ID", "ASC") });
+                using (Whole form = new Whole())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
+                    Exec("INSERT INTO ATT (ID, [YEAR], " + week + ") VALUES (98053, @Y, 'O'), (98054, @Y, 'O')", new SqlParameter("@Y", SessionYear().ToString()));
+                    Run(form, typeof(전체출결), "GetAttCount");
+                    Assert.Equal("2", Find<Control>(form, "txtATTNAME").Text);
+
+                    // a day of the week before is picked in the calendar: that week's (empty) attendance is shown
+                    DimodeMonthCalendar calendar = Find<DimodeMonthCalendar>(form, "monthWeekPicker");
+                    DateTime day = calendar.SelectionStart.AddDays(-4);
+                    calendar.SetDate(day);
+                    Run(form, typeof(전체출결), "monthWeekPicker_DateSelected", calendar, new DateRangeEventArgs(day, day));
+                    Assert.NotEqual(week, "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00"));
+                    Assert.Equal("0", Find<Control>(form, "txtATTNAME").Text);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+        }
+
+        [Fact]
         public void AnAttendanceGroupIsDefinedOnceAndGetsTwoMembers()
         {
             AddMember(98061, "그룹가");
@@ -643,6 +675,33 @@ namespace DimodeChurch.Tests
                 }
                 school.FillAttendInfo();
                 Assert.Equal("O", RowOf(grid, 98202).Cells["C1"].Value.ToString());
+            }
+        }
+
+        [Fact]
+        public void TheSundaySchoolRegisterMarksThePupilsWhoGaveAnOfferingThatDay()
+        {
+            AddMember(98203, "헌금가");
+            AddMember(98204, "헌금나");
+            string year = SessionYear().ToString();
+            Exec("DELETE FROM ATT WHERE ID IN (98203, 98204); DELETE FROM STCA WHERE ID IN (98203, 98204); DELETE FROM IODETAIL1D WHERE IOPERSID IN (98203, 98204)");
+            Exec("INSERT INTO STCA (ID, NAME, [YEAR], GNAME, CODE, AUTH_FLAG) VALUES (98203, N'헌금가', @Y, N'유치부', '1', '1'), (98204, N'헌금나', @Y, N'유치부', '2', '1')", new SqlParameter("@Y", year));
+            using (Main main = LogIn())
+            using (교회학교출결 form = new 교회학교출결())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(UC교회학교출결);
+                UC교회학교출결 school = Field<UC교회학교출결>(form, typeof(교회학교출결), "uc교회학교출결1");
+                Run(school, t, "MakeAtt");
+                string day = Field<DimodeDateTimePicker>(school, t, "timeWeek").Value.ToString().Replace("-", "");
+                Exec("INSERT INTO IODETAIL1D ([YEAR], IODATE1, MONEY, IOPERS, IOPERSID) VALUES (@Y, @D, 1000, N'헌금가', 98203)",
+                    new SqlParameter("@Y", year), new SqlParameter("@D", Convert.ToInt32(day)));
+                string week = int.Parse(Field<DimodeTextBox>(school, t, "txtWeek").Text).ToString("00");
+                Run(school, t, "btnAttGetCollection_Click", school, EventArgs.Empty);
+                Assert.Equal("O", Scalar("SELECT W" + week + " FROM ATT WHERE ID = 98203 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                Assert.Equal("1", Scalar("SELECT X" + week + " FROM ATT WHERE ID = 98203 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                Assert.Equal("", Scalar("SELECT ISNULL(W" + week + ", '') FROM ATT WHERE ID = 98204 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
             }
         }
 
@@ -1252,6 +1311,36 @@ namespace DimodeChurch.Tests
                     Run(form, t, "CallAttend", grid.Columns["C1"].Index, grid);
                 }
                 Assert.Equal(2, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_TMP WHERE ID IN (98281, 98282) AND [YEAR] = @Y AND " + week + " = 'O'", new SqlParameter("@Y", SessionYear()))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        /// <summary>임의출결: a click on the header of this week's column marks no one; a click on a member's cell
+        /// of this week marks him present, and the count of this week under the register says so.</summary>
+        [Fact]
+        public void AClickOnTheHeaderOfAGroupsWeekMarksNoOneAndOneOnAMembersCellCountsHimPresent()
+        {
+            AddMember(98283, "임의다");
+            AddMember(98284, "임의라");
+            int u = NewGroup("임의출결집계", 98283, 98284);
+            Exec("DELETE FROM ATT_TMP WHERE ID IN (98283, 98284)");
+            using (Main main = LogIn())
+            using (FreeGroup form = new FreeGroup())
+            {
+                Exec("UPDATE MULTI_SEEK_DEF SET PID = @P WHERE U = @U", new SqlParameter("@P", IxveNix.Win.Constants.Login.USERPID), new SqlParameter("@U", u));
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(임의출결);
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboMultiSeekDef");
+                group.SelectedIndex = group.FindStringExact("임의출결집계");
+                DataGridView grid = Field<DimodeDataGridView>(form, t, "DvAttend");
+                grid.CurrentCell = RowOf(grid, 98283).Cells["C1"];
+                string week = "W" + int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text).ToString("00");
+                Run(form, t, "DvAttend_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["C1"].Index, -1));
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_TMP WHERE ID IN (98283, 98284) AND " + week + " = 'O'")));
+                Run(form, t, "DvAttend_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["C1"].Index, grid.CurrentCell.RowIndex));
+                Assert.Equal("O", RowOf(grid, 98283).Cells["C1"].Value.ToString());
+                Assert.Contains("출석 :    1 명", Field<DimodeLabel>(form, t, "lbCurStatistic").Text);
                 Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
             }
         }

@@ -352,6 +352,35 @@ namespace DimodeChurch.Tests
             finally { IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상2"); }
         }
         [Fact]
+        public void SecondAndThirdCardKeepAnEncryptedPhoneOutOfTheChangeHistory()
+        {
+            ChangedPhoneStaysOutOfTheHistory(typeof(개인신상2), 97015, "이력암호나", "02-555-0303", "02-555-0404"); // the default card
+            IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상3");
+            try { ChangedPhoneStaysOutOfTheHistory(typeof(개인신상3), 97011, "이력암호가", "02-555-0101", "02-555-0202"); }
+            finally { IxveNix.Win.DimodeUtils.DimodeRegistry.SetRegistryProfile("MDIFORM", "PERSMFRM", "개인신상2"); }
+        }
+        static void ChangedPhoneStaysOutOfTheHistory(Type cardType, int id, string name, string oldTel, string newTel)
+        {
+            AddMember(id, name);
+            DataAccess.Execute("UPDATE P SET TELENC = dbo.ftnGetEncryptNData('" + DimodeChurch.Constants.EVNKEY + "', '" + oldTel + "') WHERE ID = " + id + "; DELETE FROM WRITEHISTORY WHERE TargetPID = " + id,
+                new SqlParameter[0], CommandType.Text, "");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, name);
+                Control card = (Control)main._htDockingFormsNew[cardType.Name];
+                Control tel = card.Controls.Find("txtTel", true)[0];
+                Assert.Equal(oldTel, tel.Text);
+                tel.Text = newTel;
+                Call(card, cardType, "SetUpdateP");
+                NoErrors(main, boxes);
+                Assert.Equal(newTel, Value("SELECT dbo.ftnGetDecryptNData('" + DimodeChurch.Constants.EVNKEY + "', TELENC) FROM P WHERE ID = @ID", id));
+                string change = Value("SELECT CONTENT FROM WRITEHISTORY WHERE TargetPID = @ID AND GUBUN1 = N'전화번호'", id);
+                Assert.DoesNotContain(oldTel, change);
+                Assert.DoesNotContain(newTel, change);
+            }
+        }
+        [Fact]
         public void CarSearchListsTheMembersOfThatCarNumber()
         {
             AddMember(98001, "차량가");
@@ -715,6 +744,36 @@ namespace DimodeChurch.Tests
                 Assert.Equal("", Value("SELECT ISNULL(AUTH_FLAG, '') FROM STCA WHERE GNAME = '옛반' AND ID = @ID", 94501));
                 Assert.Equal("1", Value("SELECT AUTH_FLAG FROM STCA WHERE GNAME = '학교시험부' AND ID = @ID", 94501));
                 Assert.Equal("학교시험부|" + year, Value("SELECT GNAME + '|' + GNAMESTATE FROM P WHERE ID = @ID", 94502));
+            }
+        }
+            [Fact]
+        public void InlineEditOfTheSchoolClassEndsTheOldClassAndAddsTheNewOne()
+        {
+            AddMember(94551, "바로학교가");
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM STCA WHERE ID = 94551; "
+                + "INSERT INTO STCA (ID, NAME, YEAR, GNAME, AUTH_FLAG) VALUES (94551, '바로학교가', '" + year + "', '옛반', '1')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            using (Form host = new Form())
+            {
+                // 검색결과's inline edit (바로 수정) over a list row: the 교회학교1 cell goes from 옛반 to 새반 and is saved
+                IxveNix.Win.Controls.DimodeDataGridView grid = new IxveNix.Win.Controls.DimodeDataGridView();
+                host.Controls.Add(grid);
+                DataTable rows = new DataTable();
+                rows.Columns.Add("ID", typeof(int));
+                rows.Columns.Add("NAME");
+                rows.Columns.Add("GNAME");
+                rows.Rows.Add(94551, "바로학교가", "옛반");
+                grid.DataSource = rows;
+                host.Show();
+                DimodeChurch.Forms.보기.바로수정.Service service = new DimodeChurch.Forms.보기.바로수정.Service(ref grid, year);
+                Call(service, typeof(DimodeChurch.Forms.보기.바로수정.Service), "AddModifyHistory", grid.Rows[0], "GNAME", "옛반");
+                Call(service, typeof(DimodeChurch.Forms.보기.바로수정.Service), "AddModifyHistory", grid.Rows[0], "GNAME", "새반");
+                service.Save();
+                Assert.Equal("새반", Value("SELECT GNAME FROM P WHERE ID = @ID", 94551));
+                Assert.Equal("0", Value("SELECT AUTH_FLAG FROM STCA WHERE GNAME = '옛반' AND ID = @ID", 94551));
+                Assert.Equal("1", Value("SELECT COUNT(*) FROM STCA WHERE GNAME = '새반' AND AUTH_FLAG = '1' AND ID = @ID", 94551));
             }
         }
             [Fact]

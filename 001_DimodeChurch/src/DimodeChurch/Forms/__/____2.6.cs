@@ -41,6 +41,8 @@ namespace DimodeChurch.Forms.보기
                     btnRangeSub.Visible = true;
                     btnHistoryBapt.Visible = true;
                     btnCVName.Visible = true;
+                    txtCV.Enabled = true;
+                    timeCVDAY.Enabled = true;
                     btnLeader.Visible = true;
                     Console.WriteLine(txtMEMO.Enabled);
                     txtMEMO.Enabled = true;
@@ -319,7 +321,7 @@ namespace DimodeChurch.Forms.보기
 						// Only the denied branch disables the vaccine name, number and date
 						// inputs. The allowed branch shows the button and leaves those inputs as
 						// they were.
-						if (_permcode.Substring(189, 1).Equals("1"))
+						if (_permcode.Length > 189 && _permcode.Substring(189, 1).Equals("1"))
 						{
 							btnVaccine.Visible = true;
 						}

@@ -116,6 +116,9 @@ namespace DimodeChurch.Forms.보기
                     }
 
                     // The education grid is filled whether or not its radio could be checked.
+                    if (StDf.C_ENV.Equals("alritia"))
+                        FillEduAlriTia();
+                    else
                     FillEdu();//입력 되어있을 수 있으므로 여기 값을 뿌려 줄수 있도록
                 }
                 else if (dimodeTabControlHistory.SelectedTab.Name.Equals("tabPageG"))
@@ -487,8 +490,9 @@ namespace DimodeChurch.Forms.보기
         {
             try
             {
-                // Keeps the id of the family row last selected. When no row is current, this
-                // access throws and the error is displayed.
+                // Keeps the id of the family row last selected. When no row is current, the
+                // previous id is kept.
+                if (DvFamily.CurrentRow == null) return;
                 _strLastSelectedPid = DvFamily.CurrentRow.Cells["ID"].Value.ToString();
             }
             catch (Exception f)

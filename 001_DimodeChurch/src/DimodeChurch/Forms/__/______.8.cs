@@ -169,7 +169,6 @@ namespace DimodeChurch.Forms.출결
                 if (this.DvLevel2.Rows.Count != 0)
                 {
                     alValue = new ArrayList();
-                    alValue.Add(new DictionaryEntry("NAME", this.txtLv1Name.Text));
                     alValue.Add(new DictionaryEntry("attyear", cboAttYear.Text.Replace("'","")));
                     alValue.Add(new DictionaryEntry("attstartday", timeAttStartDay.Text));
                     alValue.Add(new DictionaryEntry("attendday", timeAttEndDay.Text));
@@ -326,9 +325,9 @@ namespace DimodeChurch.Forms.출결
 
 
             }
-            catch (Exception err)
+            catch (Exception)
             {
-                this.DisplayError(this.Name, err.Message, err);
+                throw;
             }
             finally
             {
@@ -1268,15 +1267,14 @@ namespace DimodeChurch.Forms.출결
                     defid = "-998877";
                 }
                 defid = Convert.ToDecimal(defid.Trim()).ToString();
+                totalCnt = Convert.ToDecimal(totalCnt.Trim()).ToString();
+                standard = Convert.ToDecimal(standard.Trim()).ToString();
 
                 StringBuilder sbSql = new StringBuilder();
 
                 sbSql.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 0 ");
                 sbSql.AppendLine("  where DefID = " + defid);
                 int a = DataAccess.Execute(sbSql.ToString(), this.Name, "수료처리", "-1", "없음");
-
-                totalCnt = Convert.ToDecimal(totalCnt.Trim()).ToString();
-                standard = Convert.ToDecimal(standard.Trim()).ToString();
 
                 sbSql = new StringBuilder();
 

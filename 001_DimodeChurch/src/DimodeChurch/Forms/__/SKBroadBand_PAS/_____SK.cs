@@ -859,9 +859,15 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
                 }
                 else
                 {
-                    // With no match only the id box is cleared; the name, phone and photo fields
-                    // keep the previous person's values.
+                    // With no match the id box, the name, phone and photo fields are all cleared.
                     txtPID.Text = string.Empty;
+                    txtCVNAME.Text = string.Empty;
+                    txtName.Text = string.Empty;
+                    txtRANGE.Text = string.Empty;
+                    txtTel.Text = string.Empty;
+                    txtHandPhone.Text = string.Empty;
+                    txtOfftel.Text = string.Empty;
+                    FillPicture();
                 }
 
             }
@@ -907,11 +913,11 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
                     sb.AppendLine(" AND IODATE1 BETWEEN '" + this.timeDayFrom.timeDateValue.Replace("'", "''") + "' AND '" + this.timeDayTo.timeDateValue.Replace("'", "''") + "'");
                 }
 
-                // Both radio choices add the same USERNAME filter, so every choice lists only the
-                // current user's calls.
+                // The all-list choice adds no USERNAME filter and lists every user's calls; the
+                // per-user choice lists only the current user's calls.
                 if (this.radioAll.Checked)
                 {
-                    sb.AppendLine(" AND USERNAME = '" + Constants.Login.USERNAME + "' ");
+                    sb.AppendLine(" AND 1 = 1 ");
                 }
 
                 if (this.radioP.Checked)
