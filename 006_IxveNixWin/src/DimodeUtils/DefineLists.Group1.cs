@@ -114,6 +114,18 @@ namespace IxveNix.Win.DimodeUtils
             return dt.Rows.Count == 0 ? null : dt;
         }
 
+        /// <summary>
+        /// 새 하위 구역의 ID: 그 해 parentColumn(SEC1 ~ SEC3)이 parentID 인 childDepth 단계 구역 가운데 가장 큰 ID
+        /// (없으면 parentID)에 interval 을 더한 값. 가운데 구역이 지워진 뒤에도 남은 형제의 ID 와 겹치지 않는다.
+        /// </summary>
+        public static decimal NextGroup1ChildID(string year, string parentColumn, decimal parentID, int childDepth, int interval)
+        {
+            DataTable table = GetTable("SELECT ISNULL(MAX(ID), @PARENT) FROM " + Constants.TblNm.GROUP1 +
+                " WHERE [YEAR] = @YEAR AND " + parentColumn + " = @PARENT AND DEPTH = @DEPTH",
+                new SqlParameter[] { new SqlParameter("@PARENT", parentID), new SqlParameter("@YEAR", Convert.ToInt32(year)), new SqlParameter("@DEPTH", childDepth) });
+            return Convert.ToDecimal(table.Rows[0][0]) + interval;
+        }
+
         private static DataTable Group1Rows(string year, string codeFrom, string codeTo,
             string section1, string section2, string section3, string section4, int depth)
         {

@@ -645,15 +645,6 @@ namespace DimodeChurch.Forms.설정
             }
         }
 
-        private decimal GetNextChildID(string parentColumn, decimal parentID, int childDepth, int interval)
-        {
-            StringBuilder sb = new StringBuilder();
-            sb.AppendLine("SELECT ISNULL(MAX(ID), " + parentID + ") FROM " + TblNm.GROUP1);
-            sb.AppendLine("WHERE YEAR = '" + listBoxYear.Text.Trim() + "'");
-            sb.AppendLine("AND " + parentColumn + " = " + parentID + " AND DEPTH = " + childDepth);
-            return Convert.ToDecimal(DataAccess.GetDataSet(sb.ToString()).Tables[0].Rows[0][0]) + interval;
-        }
-
         private void AddRow(string depth, string name, string name1, string name2, string name3)
         {
             try
@@ -676,12 +667,8 @@ namespace DimodeChurch.Forms.설정
                 int interval4 = 10;
                 decimal max;
                 int rowCount = 0;
-                int count1 = 1;
-                int count2 = 1;
                 int count3 = 1;
                 decimal increment1;
-                decimal increment2;
-                decimal increment3;
                 decimal increment4;
                 decimal newID;
                 int result1 = 0;
@@ -720,28 +707,10 @@ namespace DimodeChurch.Forms.설정
                 }
                 if (depth.Equals("1"))
                 {
-                    if (listCGName.SelectedIndex > 0)
-                    {
-                        rowCount = listCGName.SelectedIndex;
-                    }
-                    else
-                    {
-                        rowCount = 0;
-                    }
-                    increment1 = MIN + (rowCount * interval1);
-                    if (listCGName1.Items.Count > 0)
-                    {
-                        count1 = listCGName1.Items.Count + 1;
-                    }
-                    else
-                    {
-                        count1 = 1;
-                    }
-                    increment2 = count1 * interval2;
                     // The new second-level ID is the largest existing child ID (or the parent ID
                     // when there is none) plus 100,000. For a parent whose last child is parent +
                     // 300,000, the new row gets parent + 400,000.
-                    max = GetNextChildID("SEC1", Convert.ToDecimal(Code.GetZero(txtCode.Text)), 2, interval2);
+                    max = DefineLists.NextGroup1ChildID(listBoxYear.Text.Trim(), "SEC1", Convert.ToDecimal(Code.GetZero(txtCode.Text)), 2, interval2);
 
                     // The parent is flagged HASCHILD 1 only when its first child is added. This is
                     // a separate statement that runs before the insert, so a failed insert still
@@ -781,21 +750,9 @@ namespace DimodeChurch.Forms.설정
                     // Convert.ToInt32 limits the first-level code to the int range. A larger code
                     // throws here, before anything is written.
                     increment1 = Convert.ToInt32(Code.GetZero(txtCode.Text));
-                    // The second-level offset is rebuilt from the selected position (index 0 gives
-                    // 100,000, index 2 gives 300,000). The new ID below does not depend on it.
-                    if (listCGName1.SelectedIndex > 0)
-                    {
-                        count1 = count1 + listCGName1.SelectedIndex;
-                    }
-                    increment2 = count1 * interval2;
-                    if (listCGName2.Items.Count > 0)
-                    {
-                        count2 = listCGName2.Items.Count + 1;
-                    }
-                    increment3 = count2 * interval3;
                     // The new ID is the largest existing third-level ID under the selected
                     // second-level item (or that item's ID when it has none) plus 1,000.
-                    max = GetNextChildID("SEC2", Convert.ToDecimal(Code.GetZero(txtCode1.Text)), 3, interval3);
+                    max = DefineLists.NextGroup1ChildID(listBoxYear.Text.Trim(), "SEC2", Convert.ToDecimal(Code.GetZero(txtCode1.Text)), 3, interval3);
 
                     if (listCGName2.Items.Count == 0)
                     {

@@ -879,15 +879,6 @@ namespace DimodeChurch.Forms.설정
             }
         }
 
-        private decimal GetNextChildID(string parentColumn, decimal parentID, int childDepth, int interval)
-        {
-            StringBuilder sb = new StringBuilder();
-            sb.AppendLine("SELECT ISNULL(MAX(ID), " + parentID + ") FROM " + TblNm.GROUP1);
-            sb.AppendLine("WHERE YEAR = '" + this.listBoxYear.Text.Trim() + "'");
-            sb.AppendLine("AND " + parentColumn + " = " + parentID + " AND DEPTH = " + childDepth);
-            return Convert.ToDecimal(DataAccess.GetDataSet(sb.ToString()).Tables[0].Rows[0][0]) + interval;
-        }
-
         /// <summary>
         /// Inserts one row one level below txtDepth. "0" adds a level-1 row, "1" a level-2 row, and
         /// so on up to "3", which adds a level-4 row. Any other depth writes nothing. The new name
@@ -905,10 +896,11 @@ namespace DimodeChurch.Forms.설정
 
                 alRowError.Add(new DictionaryEntry("-1", "없음"));
 
-                // IDs are built from list positions on top of the base code: level 1 steps by
-                // 10,000,000, level 2 by 100,000, level 3 by 1,000 and level 4 by 10. A slot stays
-                // inside its own digits only while its index is below 100, because 100 × 100,000
-                // equals the level-1 step. The same holds for 100 × 1,000 and 100 × 10.
+                // A level-1 ID is built from its list position on top of the base code, in steps
+                // of 10,000,000. A lower level's ID is its largest sibling's (or its parent's) plus
+                // 100,000 at level 2, 1,000 at level 3 and 10 at level 4. A slot stays inside its
+                // own digits only below 100, because 100 × 100,000 equals the level-1 step. The
+                // same holds for 100 × 1,000 and 100 × 10.
                 decimal baseSec = Convert.ToDecimal(StDf.TSCHOOLCODEFROME);
                 int sec1Val = 10000000;
                 int sec2Val = 100000;
@@ -918,13 +910,6 @@ namespace DimodeChurch.Forms.설정
                 decimal newId = 0;
 
                 int sec1Index = 0;
-                int sec2Index = 1;
-                int sec3Index = 1;
-                int sec4Index = 1;
-                decimal sec1;
-                decimal sec2;
-                decimal sec3;
-                decimal sec4;
 
                 int queryResult = 0;
                 string sSql = "";
@@ -973,36 +958,9 @@ namespace DimodeChurch.Forms.설정
                 if (depth.Equals("1"))
                 {
                     // The new ID is the largest existing level-2 ID under the selected parent
-                    // (or the parent's ID when it has none) plus 100,000. The slots below are
-                    // no longer used for it.
-                    if (this.listCGName.SelectedIndex > 0)
-                    {
-                        sec1Index = this.listCGName.SelectedIndex;
-                    }
-                    else
-                    {
-                        sec1Index = 0;
-                    }
-
-                    sec1 = baseSec + (sec1Index * sec1Val);
-
-                    //SEC2 기존 인덱스 참조
-                    if (this.DvGroupDef.Rows.Count > 0)
-                    {
-                        // The grid holds the rows the last selection handler loaded for the level
-                        // being added, so its row count picks the next slot. An empty grid uses
-                        // slot 1.
-                        sec2Index = this.DvGroupDef.Rows.Count;
-                    }
-                    else
-                    {
-                        sec2Index = 1;
-                    }
-
-                    sec2 = sec2Index * sec2Val;
-
+                    // (or the parent's ID when it has none) plus 100,000.
                     //id값 정규화
-                    newId = this.GetNextChildID("SEC1", Convert.ToDecimal(this.txtCode.Text), 2, sec2Val);
+                    newId = IxveNix.Win.DimodeUtils.DefineLists.NextGroup1ChildID(this.listBoxYear.Text.Trim(), "SEC1", Convert.ToDecimal(this.txtCode.Text), 2, sec2Val);
 
                     /*첫 프로그램*/
                     if (this.listCGName1.Items.Count == 0)
@@ -1059,31 +1017,8 @@ namespace DimodeChurch.Forms.설정
                 {
                     // The new ID is the largest existing level-3 ID under the selected level-2
                     // item (or that item's ID when it has none) plus 1,000.
-                    if (this.listCGName.SelectedIndex > 0)
-                    {
-                        sec1Index = this.listCGName.SelectedIndex;
-                    }
-
-                    sec1 = baseSec + (sec1Index * sec1Val);
-
-                    if (this.listCGName1.SelectedIndex > 0)
-                    {
-                        sec2Index += this.listCGName1.SelectedIndex;
-                    }
-
-                    //SEC2 기존 인덱스 참조
-                    sec2 = sec2Index * sec2Val;
-
-                    //SEC3 기존 인덱스 참조
-                    if (this.DvGroupDef.Rows.Count > 0)
-                    {
-                        sec3Index = this.DvGroupDef.Rows.Count;
-                    }
-
-                    sec3 = sec3Index * sec3Val;
-
                     //id값 정규화
-                    newId = this.GetNextChildID("SEC2", Convert.ToDecimal(this.txtCode1.Text), 3, sec3Val);
+                    newId = IxveNix.Win.DimodeUtils.DefineLists.NextGroup1ChildID(this.listBoxYear.Text.Trim(), "SEC2", Convert.ToDecimal(this.txtCode1.Text), 3, sec3Val);
 
                     /*첫 프로그램*/
                     if (this.listCGName2.Items.Count == 0)
@@ -1135,39 +1070,8 @@ namespace DimodeChurch.Forms.설정
 
                     // Same scheme one level deeper: the largest existing level-4 ID under the
                     // selected level-3 item (or that item's ID when it has none) plus 10.
-                    if (this.listCGName.SelectedIndex > 0)
-                    {
-                        sec1Index = this.listCGName.SelectedIndex;
-                    }
-
-                    sec1 = baseSec + (sec1Index * sec1Val);
-
-                    if (this.listCGName1.SelectedIndex > 0)
-                    {
-                        sec2Index += this.listCGName1.SelectedIndex;
-                    }
-
-                    //SEC2 기존 인덱스 참조
-                    sec2 = sec2Index * sec2Val;
-
-                    if (this.listCGName2.SelectedIndex > 0)
-                    {
-                        sec3Index += this.listCGName2.SelectedIndex;
-                    }
-
-                    //SEC3 기존 인덱스 참조
-                    sec3 = sec3Index * sec3Val;
-
-                    //SEC4 기존 인덱스 참조
-                    if (this.DvGroupDef.Rows.Count > 0)
-                    {
-                        sec4Index = this.DvGroupDef.Rows.Count;
-                    }
-
-                    sec4 = sec4Index * sec4Val;
-
                     //id값 정규화
-                    newId = this.GetNextChildID("SEC3", Convert.ToDecimal(this.txtCode2.Text), 4, sec4Val);
+                    newId = IxveNix.Win.DimodeUtils.DefineLists.NextGroup1ChildID(this.listBoxYear.Text.Trim(), "SEC3", Convert.ToDecimal(this.txtCode2.Text), 4, sec4Val);
                     
                     /*첫 프로그램*/
                     if (this.listCGName3.Items.Count == 0)
