@@ -598,7 +598,7 @@ namespace DimodeChurch.Forms.관리자
                 arrayListOrders.Add(new DictionaryEntry("SDATE", "DESC"));
                 ArrayList data = new ArrayList();
                 if (!txtRNAME.Text.Equals("")) data.Add(new DictionaryEntry("RNAME", "%" + txtRNAME.Text + "%"));
-                if (!txtRFILENAME.Text.Equals("")) data.Add(new DictionaryEntry("RNAME", "%" + txtRFILENAME.Text + "%"));
+                if (!txtRFILENAME.Text.Equals("")) data.Add(new DictionaryEntry("RFILENAME", "%" + txtRFILENAME.Text + "%"));
                 if (!txtRETC.Text.Equals("")) data.Add(new DictionaryEntry("RETC", "%" + txtRETC.Text + "%"));
                 // The category is always part of the condition, matched exactly. The name and
                 // notes filters above are added only when their boxes are non-empty, and they
@@ -663,7 +663,7 @@ namespace DimodeChurch.Forms.관리자
                     // A null or false cell becomes true (stored as 1), and any other value becomes
                     // false (0). The grid cell is changed first, and the same value is then
                     // written to the database.
-                    if (rimageDataGridView.CurrentRow.Cells["CHURCH"].Value == null || rimageDataGridView.CurrentRow.Cells["CHURCH"].Value.Equals(false))
+                    if (rimageDataGridView.CurrentRow.Cells["CHURCH"].Value == null || rimageDataGridView.CurrentRow.Cells["CHURCH"].Value is DBNull || rimageDataGridView.CurrentRow.Cells["CHURCH"].Value.Equals(false))
                     {
                         rimageDataGridView.CurrentRow.Cells["CHURCH"].Value = true;
                         Church = 1;
