@@ -341,7 +341,7 @@ namespace DimodeChurch.Forms.관리자
                 sbSql.AppendLine("select distinct gubun1 from writehistory");
                 // Single quotes are doubled so a quote in the category text cannot end the SQL
                 // literal.
-                sbSql.AppendLine(string.Format("where isnull(gubun1,'') != '{0}'", cboGubun.Text.Replace("'", "''")));
+                sbSql.AppendLine(string.Format("where isnull(gubun,'') = '{0}'", cboGubun.Text.Replace("'", "''")));
 
                 DataTable dtSource = DataAccess.GetDataSet(sbSql.ToString()).Tables[0];
 
