@@ -314,14 +314,14 @@ namespace DimodeChurch.Forms.관리자
                 if (rtnVal == 0)
                     throw new Exception("DB처리시 문제가 발생하였습니다.");
 
-                // The grid row index is used as the DataTable row index. That only holds while
-                // grid rows stay in table order, since the grid is bound straight to
-                // DsZip.Tables[0].
-                DsZip.Tables[0].Rows[ZIP.CurrentRow.Index][0] = ZIPCODE.Text;
-                DsZip.Tables[0].Rows[ZIP.CurrentRow.Index][1] = SIDO.Text;
-                DsZip.Tables[0].Rows[ZIP.CurrentRow.Index][2] = GUGUN.Text;
-                DsZip.Tables[0].Rows[ZIP.CurrentRow.Index][3] = DONG.Text;
-                DsZip.Tables[0].Rows[ZIP.CurrentRow.Index][4] = BUNJI.Text;
+                // The DataTable row bound to the selected grid row is updated, so the grid's
+                // display order does not matter.
+                DataRow editRow = ((DataRowView)ZIP.CurrentRow.DataBoundItem).Row;
+                editRow[0] = ZIPCODE.Text;
+                editRow[1] = SIDO.Text;
+                editRow[2] = GUGUN.Text;
+                editRow[3] = DONG.Text;
+                editRow[4] = BUNJI.Text;
 
                 String frDate = DimodeDate.GetServerYearMonthDay10();
                 String frTime = DimodeDate.GetCurrentDateTimeType5();
@@ -365,7 +365,7 @@ namespace DimodeChurch.Forms.관리자
 
                 // The local row is removed only after the database delete succeeded, so the grid
                 // never loses a row the table still has.
-                DsZip.Tables[0].Rows.RemoveAt(ZIP.CurrentRow.Index);
+                DsZip.Tables[0].Rows.Remove(((DataRowView)ZIP.CurrentRow.DataBoundItem).Row);
 
                 String frDate = DimodeDate.GetServerYearMonthDay10();
                 String frTime = DimodeDate.GetCurrentDateTimeType5();
