@@ -695,6 +695,11 @@ namespace DimodeChurch.Forms.바코드
                         _success = false;
                         isDate = false;
                     }
+                    else
+                    {
+                        processPossible = true;
+                        txtBarcodeName.ReadOnly = false;
+                    }
                 }
             }
             catch (Exception ex)
