@@ -178,6 +178,11 @@ namespace DimodeChurch.Forms.바코드
               txtID.ReadOnly = false;
             }
           }
+          else
+          {
+            processPossible = true;
+            txtID.ReadOnly = false;
+          }
         }
       }
       catch (Exception ex)
@@ -598,7 +603,7 @@ namespace DimodeChurch.Forms.바코드
 
     /// <summary>
     /// Each service button does the same thing: choosing it reopens the barcode box and returns
-    /// focus there, even if a blank Enter left it locked.
+    /// focus there.
     /// </summary>
     private void rdoAttWen_CheckedChanged(object sender, EventArgs e)
     {
