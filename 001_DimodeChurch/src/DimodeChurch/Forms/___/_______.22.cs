@@ -1351,9 +1351,10 @@ namespace DimodeChurch.Forms.관리자
                 arrDB.Add(new DictionaryEntry("PERMCODE", sqlCommand.ToString()));
 
                 ArrayList arrKey = new ArrayList();
-                // The key is GROUPNO only, so every MENUGROUPINFO row with this group number
+                // The key is GROUPNO and SUBSYSTEMNO 1, so only this group's subsystem 1 row
                 // receives this PERMCODE.
                 arrKey.Add(new DictionaryEntry("GROUPNO", Convert.ToInt32(comboGROUPNAME.SelectedItemKey)));
+                arrKey.Add(new DictionaryEntry("SUBSYSTEMNO", 1));
 
                 strSQL = SQLStringBuilder.GetUpdateClause(TblNm.MENUGROUPINFO, arrDB, arrKey);
                 int ret = DataAccess.Execute(strSQL, this.Name, "권한적용", "-1", "");
