@@ -42,7 +42,7 @@ namespace DimodeChurch.Forms.보고서
 				{
 
 					var set = new ArrayList();
-					set.Add(new DictionaryEntry("MEMO", memoBOSSMEMO.Text));
+					set.Add(new DictionaryEntry("MEMO", memoBOSSMEMO.Text.Replace("'","")));
 					set.Add(new DictionaryEntry("MEMODAY", timeIODATE.timeDateValue.Replace("'","")));
 
 					where = new ArrayList();
