@@ -30,6 +30,7 @@ public class 교구목자보고서 : DimodeBaseSDI
     private MDIForm _mdiForm;
     private DataTable _printTable;
     private int _seqNo = 1;
+    private bool _rangeSettingFailed;
     private Thread thread1;
     private System.Windows.Forms.Timer timer1;
     private string _mdiformYear = string.Empty;
@@ -428,6 +429,7 @@ public class 교구목자보고서 : DimodeBaseSDI
             // with the range and status filter, and the report's PIDs are taken back from that
             // same form.
             RangeSetting();
+            if (_rangeSettingFailed) return;
 
             var searchedPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
             InitData();
@@ -475,6 +477,7 @@ public class 교구목자보고서 : DimodeBaseSDI
     {
         try
         {
+            _rangeSettingFailed = false;
             var htParameters = new ArrayList();
             var whereKeys = new ArrayList();
 
@@ -552,6 +555,7 @@ public class 교구목자보고서 : DimodeBaseSDI
         }
         catch (Exception ex)
         {
+            _rangeSettingFailed = true;
             DisplayError(Name, ex.Message, ex);
         }
         finally
