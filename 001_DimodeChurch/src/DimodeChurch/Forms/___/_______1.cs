@@ -40,6 +40,7 @@ namespace DimodeChurch.Forms.보고서
                 memoBOSSSAY.Text = DvDayPlan.CurrentRow.Cells["BOSSSAY"].Value.ToString();
                 comboDAWNPRAY.SelectedItem = DvDayPlan.CurrentRow.Cells["DawnPray"].Value.ToString();
                 comboSPORTS.SelectedItem = DvDayPlan.CurrentRow.Cells["SPORTS"].Value.ToString();
+                FillNextDayPlan();
             }
             finally
             {
@@ -1007,6 +1008,7 @@ namespace DimodeChurch.Forms.보고서
                 cboSec1.SelectedItem = DvHistoryVisit.CurrentRow.Cells["SEC1"].Value.ToString();
                 txtName.Text = DvHistoryVisit.CurrentRow.Cells["NAME"].Value.ToString();
                 txtID.Text = DvHistoryVisit.CurrentRow.Cells["ID"].Value.ToString();
+                _strHid = DvHistoryVisit.CurrentRow.Cells["HID"].Value.ToString();
                 txtP3.Text = DvHistoryVisit.CurrentRow.Cells["P3"].Value.ToString();
                 txtP4.Text = DvHistoryVisit.CurrentRow.Cells["P4"].Value.ToString();
                 txtFOLLOW.Text = DvHistoryVisit.CurrentRow.Cells["Follow"].Value.ToString();
