@@ -65,10 +65,9 @@ namespace DimodeChurch.Forms.관리자
                 strQry.AppendLine(" WHERE SUBSYSTEMNO = " + IxveNix.Win.Constants.SUBSYSTEMNO);
                 strQry.AppendLine(" ) AS MENUGROUPUSER_TEMP ");
                 strQry.AppendLine(" ON WD_TEMP.USERID = MENUGROUPUSER_TEMP.USERID ");
-                // The filter is on the joined side, so a user with no group row in this subsystem
-                // gets NULL here and is left out along with superuser; only users who already have
-                // a group appear.
-                strQry.AppendLine(" WHERE MEM = '*' AND MENUGROUPUSER_TEMP.USERID <> 'superuser' ");
+                // The filter is on the user side, so a user with no group row in this subsystem
+                // still appears with NULL group columns; only superuser is left out.
+                strQry.AppendLine(" WHERE MEM = '*' AND WD_TEMP.USERID <> 'superuser' ");
                 strQry.AppendLine(" ORDER BY USERNAME ");
 
 
