@@ -76,7 +76,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
                 DateTime startOfWeek = weekDay.SubDateTime;
-                startOfWeek = startOfWeek.AddDays(-this.weekDay.SubDateTime.DayOfWeek.GetHashCode() + 1);
+                startOfWeek = startOfWeek.AddDays(-(((int)this.weekDay.SubDateTime.DayOfWeek + 6) % 7));
 
                 ArrayList alWhere = new ArrayList();
                 // 개인별 조회 적용
@@ -319,7 +319,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
                 DateTime startOfWeek = weekDay.SubDateTime;
-                startOfWeek = startOfWeek.AddDays(-weekDay.SubDateTime.DayOfWeek.GetHashCode() + 1);
+                startOfWeek = startOfWeek.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
 
                 ArrayList alSql = new ArrayList();
 
