@@ -610,7 +610,7 @@ namespace DimodeChurch.Forms.보고서
         }
         
         /// <summary>
-        /// Slot (i, j) gets the date _strLastSunday plus 6*i + j days, so (1, 0) is six days on.
+        /// Slot (i, j) gets the date _strLastSunday plus 7*j + i days, so (0, 1) is seven days on.
         /// Only dates from the month start to the month end are written; the other slots keep the
         /// empty string from ClearMonthArray.
         /// </summary>
@@ -626,7 +626,7 @@ namespace DimodeChurch.Forms.보고서
                 {
                     for (int j = 0; j < 6; j++)
                     {
-                        DateTime dtDay = dtLastSunday.AddDays(iDayFlag);
+                        DateTime dtDay = dtLastSunday.AddDays(j * 7 + i);
 
                         if ((dtDay >= DateTime.Parse(_strMonthStartDay)) && (dtDay <= DateTime.Parse(_strMonthEndDay)))
                             _strMonthArrayDate[i, j] = dtDay.ToShortDateString();
