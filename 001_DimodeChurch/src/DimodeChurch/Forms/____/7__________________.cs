@@ -318,10 +318,15 @@ namespace DimodeChurch.Forms.구역관리
         /// </summary>
         private void cboYear_CountChart_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Anything other than rdoReport11 is redrawn through rdoReport12's handler.
+            // rdoReport11 and rdoReport13 are redrawn through their own handlers. Anything else is
+            // redrawn through rdoReport12's handler.
             if (rdoReport11.Checked)
             {
                 rdoReport11_CheckedChanged(null, null);
+            }
+            else if (rdoReport13.Checked)
+            {
+                rdoReport13_CheckedChanged(null, null);
             }
             else
             {
