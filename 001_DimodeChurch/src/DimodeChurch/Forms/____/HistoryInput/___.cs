@@ -936,18 +936,32 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
             string GID = "99999999";
             try
             {
+                if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("1"))
+                {
+                    if (this.cboRange.SelectedIndex > -1)
+                    {
+                        GID = this.cboRange.SelectedItemKey.ToString();
+                    }
+                }
                 if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("2"))
                 {
-                    if (this.cboRange1.SelectedIndex > 0)
+                    if (this.cboRange1.SelectedIndex > -1)
                     {
                         GID = this.cboRange1.SelectedItemKey.ToString();
                     }
                 }
                 if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("3"))
                 {
-                    if (this.cboRange2.SelectedIndex > 0)
+                    if (this.cboRange2.SelectedIndex > -1)
                     {
                         GID = this.cboRange2.SelectedItemKey.ToString();
+                    }
+                }
+                if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("4"))
+                {
+                    if (this.cboRange3.SelectedIndex > -1)
+                    {
+                        GID = this.cboRange3.SelectedItemKey.ToString();
                     }
                 }
 
