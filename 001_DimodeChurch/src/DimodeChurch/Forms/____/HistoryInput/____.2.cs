@@ -721,7 +721,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 // The household grade is derived again from the newest remaining entry's changed
                 // member grade and written to every member who shares this HID.
-                string state1 = DimodeUtils.PTable.GetState1Best(this.DvHistoryState.Rows[0].Cells["husaint"].Value.ToString(), _hid, _pid);
+                string state1 = DimodeUtils.PTable.GetState1Best(this.DvHistoryState.Rows.Count != 0 ? this.DvHistoryState.Rows[0].Cells["husaint"].Value.ToString() : "", _hid, _pid);
 
                 sb = new System.Text.StringBuilder();
 
@@ -810,10 +810,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 cboState.SelectedIndexChanged += cboState_SelectedIndexChanged;
 
                 string stateerror = DvHistoryState.CurrentRow.Cells["stateerror"].Value.ToString();
-                if (stateerror.Equals("1"))
-                {
-                    chkError.Checked = true;
-                }
+                chkError.Checked = stateerror.Equals("1");
 
                 this.timeSTATEDAY.timeDateValue
                     = this.DvHistoryState.CurrentRow.Cells["성도변동일"].Value.ToString();
