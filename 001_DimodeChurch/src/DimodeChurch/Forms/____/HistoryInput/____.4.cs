@@ -409,6 +409,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     txtAfterRange.Text = dtFoundInfo.Rows[0]["RANGE"].ToString();
                     txtAfterRange1.Text = dtFoundInfo.Rows[0]["RANGE1"].ToString();
                     txtAfterRange2.Text = dtFoundInfo.Rows[0]["RANGE2"].ToString();
+                    txtAfterRange3.Text = dtFoundInfo.Rows[0]["RANGE3"].ToString();
                     txtAfterState.Text = dtFoundInfo.Rows[0]["STATE"].ToString();
                     txtAfterState1.Text = dtFoundInfo.Rows[0]["STATE1"].ToString();
                 }
