@@ -420,9 +420,12 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 // The order is insert, then refresh, then adjust PTABLE. The adjustment reads
                 // STATEH, so it must follow the insert.
                 FillHistoryStateInfo();
-                // The grid lists the newest entries first, so the last row is the oldest entry by
-                // STATEDAY, not necessarily the one just added.
-                DvHistoryState.CurrentCell = DvHistoryState.Rows[DvHistoryState.Rows.Count - 1].Cells[0];
+                // The entry just added carries the highest U, so that row is selected wherever its
+                // STATEDAY places it.
+                int newIndex = 0;
+                for (int i = 1; i < DvHistoryState.Rows.Count; i++)
+                    if (Convert.ToDecimal(DvHistoryState.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvHistoryState.Rows[newIndex].Cells["U"].Value)) newIndex = i;
+                DvHistoryState.CurrentCell = DvHistoryState.Rows[newIndex].Cells[0];
                 Dirty = true;
 
                 // 메인 조정
@@ -517,6 +520,12 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     alQueryPid.Clear();
 
                     ArrayList alFamilyPIDs = IxveNix.Win.DimodeUtils.PTable.GetFamilyPIDsNAMEs(_pid);
+                    ArrayList arOldList = new ArrayList();
+                    arOldList.Add("OLD_STATE");
+                    arOldList.Add("OLD_STATE1");
+                    ArrayList arOldOrder = new ArrayList();
+                    arOldOrder.Add(new DictionaryEntry("U", "DESC"));
+                    Hashtable htOld = new Hashtable();
                     foreach (DictionaryEntry de in alFamilyPIDs)
                     {
                         // A family edit does not update in place. It deletes each member's entries
@@ -530,6 +539,8 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                         arWhere.Add(new DictionaryEntry("STATE", DvHistoryState.CurrentRow.Cells["STATE"].Value.ToString()));
                         arWhere.Add(new DictionaryEntry("STATE1", DvHistoryState.CurrentRow.Cells["STATE1"].Value.ToString()));
                         arWhere.Add(new DictionaryEntry("STATEDAY", DvHistoryState.CurrentRow.Cells["STATEDAY"].Value.ToString()));
+                        DataSet dsOld = DataAccess.GetDataSet(SQLStringBuilder.GetSelectClause(arOldList, TblNm.STATEH, arWhere, SQLStringBuilder.AndOr.And, arOldOrder));
+                        if (dsOld.Tables.Count != 0 && dsOld.Tables[0].Rows.Count != 0) htOld[de.Key.ToString()] = dsOld.Tables[0].Rows[0];
                         strSQL = SQLStringBuilder.GetDeleteClause(TblNm.STATEH, arWhere, SQLStringBuilder.AndOr.And);
                         alQuery.Add(strSQL);
                     }
@@ -554,6 +565,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                             arInsert.Clear();
                             arInsert.Add(new DictionaryEntry("ID", Convert.ToInt32(ds.Tables[0].Rows[0]["ID"].ToString())));
+                            DataRow oldRow = (DataRow)htOld[de.Key.ToString()];
+                            arInsert.Add(new DictionaryEntry("NAME", ds.Tables[0].Rows[0]["NAME"].ToString()));
+                            arInsert.Add(new DictionaryEntry("old_STATE", oldRow != null ? oldRow["OLD_STATE"].ToString() : ds.Tables[0].Rows[0]["STATE"].ToString()));
+                            arInsert.Add(new DictionaryEntry("old_STATE1", oldRow != null ? oldRow["OLD_STATE1"].ToString() : ds.Tables[0].Rows[0]["STATE1"].ToString()));
                             arInsert.Add(new DictionaryEntry("STATE", cboState.Text));
                             arInsert.Add(new DictionaryEntry("STATE1", cboState1.Text));
                             arInsert.Add(new DictionaryEntry("STATE3", cboState3.Text));
