@@ -105,7 +105,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 // Selects either the single person by ID or every member of the group by its head
                 // id.
-                if (rid1.Equals(""))
+                if (rid1.Equals("-998877"))
                 {
                     andFieldArrayList.Add(new DictionaryEntry("ID", id));
                 }
