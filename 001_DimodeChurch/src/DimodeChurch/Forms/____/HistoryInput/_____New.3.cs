@@ -36,8 +36,13 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 System.Collections.DictionaryEntry dicArry =
                     dlg.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore8.Text, "");
 
-                // A null Key or Value leaves both boxes as typed, so the row keeps its earlier id.
-                if (dicArry.Key == null || dicArry.Value == null) return;
+                // A null Key or Value leaves the name box as typed and clears the hidden id, so the
+                // row keeps no earlier id.
+                if (dicArry.Key == null || dicArry.Value == null)
+                {
+                    txtHid8.Text = string.Empty;
+                    return;
+                }
 
                 // The hidden box takes the id and the visible box is replaced by the returned
                 // name, keeping the two in step.
@@ -68,7 +73,11 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 System.Collections.DictionaryEntry dicArry =
                     dlg.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore9.Text, "");
 
-                if (dicArry.Key == null || dicArry.Value == null) return;
+                if (dicArry.Key == null || dicArry.Value == null)
+                {
+                    txtHid9.Text = string.Empty;
+                    return;
+                }
 
                 txtHid9.Text = dicArry.Key.ToString();
                 txtCore9.Text = dicArry.Value.ToString();
@@ -97,7 +106,11 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 System.Collections.DictionaryEntry dicArry =
                     dlg.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore10.Text, "");
 
-                if (dicArry.Key == null || dicArry.Value == null) return;
+                if (dicArry.Key == null || dicArry.Value == null)
+                {
+                    txtHid10.Text = string.Empty;
+                    return;
+                }
 
                 txtHid10.Text = dicArry.Key.ToString();
                 txtCore10.Text = dicArry.Value.ToString();
