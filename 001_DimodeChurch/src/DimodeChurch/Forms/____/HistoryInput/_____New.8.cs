@@ -394,13 +394,12 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     {
                         if ((Boolean)chkAArray[i].Checked == true)
                         {
-                            if ((String)txtHidAArray[i].Text.Trim() != "")
                             {
                                 al1 = new System.Collections.ArrayList();
                                 al2 = new System.Collections.ArrayList();
                                 al3 = new System.Collections.ArrayList();
 
-                                if ((String)txtHidAArray[i].Text != "")
+                                if ((String)txtHidAArray[i].Text.Trim() != "")
                                 {
                                     al1.Add(new System.Collections.DictionaryEntry("HID", Convert.ToDecimal(txtHidAArray[i].Text)));
                                 }
