@@ -432,7 +432,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
 				if (txtCoreAArray[idxId].Text.Equals(""))
 				{
-					txtidAArray[idxId].Text = string.Empty;
+					txtHidAArray[idxId].Text = string.Empty;
 					return;
 				}
 				DimodeChurch.Forms.공통.동명이인선택 personSelectingDlg = new DimodeChurch.Forms.공통.동명이인선택();
