@@ -613,7 +613,7 @@ namespace DimodeChurch.Forms.장문전송
 
                 if (result != DialogResult.OK) return;
 
-                btnSend.Visible = false;
+                btnSend.Enabled = false;
 
                 //로그추가
                 string yyyymmdd = DimodeDate.GetServerYearMonthDay10();
@@ -716,6 +716,7 @@ namespace DimodeChurch.Forms.장문전송
             }
             finally
             {
+                btnSend.Enabled = true;
             }
         }
         #endregion
