@@ -303,10 +303,9 @@ namespace DimodeChurch.Forms.장문전송
 
                     StringBuilder SqlStringBuilder = new StringBuilder();
                     SqlStringBuilder.AppendLine(" DELETE " + this._sendTableName);
-                    // Only the selected grid row is targeted. The sequence range narrows it
-                    // further, so nothing is deleted unless that row's MT_PR lies between the two
-                    // bounds and it is still status 1.
-                    SqlStringBuilder.AppendLine(" WHERE [MT_PR] = " + DvSMS.CurrentRow.Cells["MT_PR"].Value.ToString());
+                    // Every row whose MT_PR lies between the two bounds and is still status 1 is
+                    // targeted.
+                    SqlStringBuilder.AppendLine(" WHERE [mt_pr] >= " + mtPrFrom);
                     // Status 1 means waiting to send, so a message already handed over is never
                     // deleted here, whichever table is current.
                     SqlStringBuilder.AppendLine(" AND [MSG_STATUS] = 1 ");
