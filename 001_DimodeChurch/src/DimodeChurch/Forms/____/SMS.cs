@@ -619,6 +619,7 @@ namespace DimodeChurch.Forms.문자전송
                 if (refreshYN)
                 {
                     btnSend.Enabled = true;
+                    btnSend.Visible = true;
                     // Clearing memoMsg fires TextChanged, which computes 0 bytes and 0 pages. The
                     // lines after it then put the page count back to "1".
                     memoMsg.Text = string.Empty;
@@ -730,7 +731,8 @@ namespace DimodeChurch.Forms.문자전송
 
                         // Splits by a rough byte count: characters above code 128 count 2, all
                         // others count 1. When the running count passes 90, a new segment starts
-                        // with the current character and the count restarts at 0. Example: 45
+                        // with the current character and the count restarts at that character's
+                        // count. Example: 45
                         // Hangul characters reach exactly 90, so the 46th would make 92 and begins
                         // segment two.
                         foreach (char c in message)
@@ -748,7 +750,7 @@ namespace DimodeChurch.Forms.문자전송
                             if (chkint > 90)
                             {
                                 charValue = string.Empty;
-                                chkint = 0;
+                                chkint = (chkbyte > 128) ? 2 : 1;
                                 messagearraycnt++;
                             }
                             charValue += c.ToString();
