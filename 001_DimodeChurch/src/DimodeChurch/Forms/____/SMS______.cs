@@ -242,6 +242,16 @@ namespace DimodeChurch.Forms.문자전송
                 }
 
                 string cmd = SQLStringBuilder.GetSelectClause(selectCol, tableName, condition);
+                // The sort columns come only from the fixed list in FillOrder; empty choices are skipped.
+                string orderClause = string.Empty;
+                foreach (object column in orderBy)
+                {
+                    if ((column != null) && (column.ToString().Length != 0))
+                    {
+                        orderClause += ((orderClause.Length == 0) ? " ORDER BY " : ", ") + column.ToString();
+                    }
+                }
+                cmd += orderClause;
                 DataSet ds = DataAccess.GetDataSet(cmd, "DataBaseSMS");
                 // With no result table, the grid and the count keep whatever the previous search
                 // showed.
@@ -810,6 +820,7 @@ namespace DimodeChurch.Forms.문자전송
             this.cboOrder.Size = new Size(121, 20);
             this.cboOrder.TabIndex = 31;
             this.cboOrder.TabStop = false;
+            this.cboOrder.SelectedIndexChanged += new EventHandler(this.cboOrder_SelectedIndexChanged);
             // 
             // cboOrder1
             // 
@@ -821,6 +832,7 @@ namespace DimodeChurch.Forms.문자전송
             this.cboOrder1.Size = new Size(121, 20);
             this.cboOrder1.TabIndex = 33;
             this.cboOrder1.TabStop = false;
+            this.cboOrder1.SelectedIndexChanged += new EventHandler(this.cboOrder1_SelectedIndexChanged);
             // 
             // cboOrder2
             // 
