@@ -76,6 +76,11 @@ namespace DimodeChurch.Forms.검색결과
                     else
                     {
                         int whererow = i - 3;
+                        if (whererow >= headerDataSet.Tables[0].Rows.Count)
+                        {
+                            result = false;
+                            return result;
+                        }
                         string fieldname = headerDataSet.Tables[0].Rows[whererow]["titlename"].ToString();
                         if (fieldname.ToLower().Equals("namedistinct"))
                         {
@@ -103,8 +108,21 @@ namespace DimodeChurch.Forms.검색결과
             }
             finally
             {
+                ReleaseExcel();
             }
             return result;
+        }
+
+        private void ReleaseExcel()
+        {
+            if (workbook != null) workbook.Close(null, null, null);
+            if (app != null) app.Quit();
+            if (worksheet != null) ReleaseComObject(worksheet);
+            if (workbook != null) ReleaseComObject(workbook);
+            if (app != null) ReleaseComObject(app);
+            workbook = null;
+            worksheet = null;
+            app = null;
         }
 
         #region FillNextPID
@@ -476,6 +494,7 @@ namespace DimodeChurch.Forms.검색결과
             }
             finally
             {
+                ReleaseExcel();
             }
             return result;
         }
@@ -633,6 +652,8 @@ namespace DimodeChurch.Forms.검색결과
 
                     if (arrAddr.Count > 0)
                     {
+                        arrAddr.Add(new DictionaryEntry("NAME", name));
+                        if (!id.Equals("")) arrAddr.Add(new DictionaryEntry("ID", Convert.ToDecimal(id)));
                         arrAddr.Add(new DictionaryEntry("CONVDAY", DimodeDate.GetServerYearMonthDay10()));
                         string sql = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.ADDR, arrAddr);
                         int cnt = DataAccess.Execute(sql, "엑셀로업데이트", "수정", id, name);
