@@ -61,9 +61,8 @@ namespace DimodeChurch.Forms.개인신상
                 // hold the current member that every query and insert uses.
                 txtNAME.Text = _mdiForm.CurrentCellsNew["NAME"].Value.ToString();
                 txtID.Text = _mdiForm.CurrentCellsNew["ID"].Value.ToString();
-                // SetPermcode must run before this line, because the list is only loaded when the
-                // search button was made visible.
-                if (btnSearch.Visible) FillHistoryRelationInfo();
+                // The list is only loaded when the permission string grants search.
+                if (_permcode.Length > 127 && _permcode.Substring(34, 1).Equals("1")) FillHistoryRelationInfo();
                 FillTitle();
                 lblReative.Text = "상대방 이름은 " + _mdiForm.CurrentCellsNew["NAME"].Value.ToString() + "의";
                 lblReative1.Text = _mdiForm.CurrentCellsNew["NAME"].Value.ToString() + "은 상대방 이름의";
@@ -307,17 +306,17 @@ namespace DimodeChurch.Forms.개인신상
 
                 ArrayList al = new ArrayList();
                 // The row's orientation decides which relation is written. A row owned by the
-                // current member takes the forward relation, and a row whose RID matches the other
+                // current member takes the forward relation, and a row whose RID is the current
                 // member takes the reverse one.
                 if (DvHistoryRelation.CurrentRow.Cells["ID"].Value.ToString().Equals(txtID.Text))
                 {
                     al.Add(new DictionaryEntry("RELATIVE", comboRelativeOri.Text));
                     al.Add(new DictionaryEntry("RID", System.Convert.ToDecimal(txtRID.Text)));
                 }
-                if (DvHistoryRelation.CurrentRow.Cells["RID"].Value.ToString().Equals(txtRID.Text))
+                else if (DvHistoryRelation.CurrentRow.Cells["RID"].Value.ToString().Equals(txtID.Text))
                 {
                     al.Add(new DictionaryEntry("RELATIVE", comboRelativeRev.Text));
-                    al.Add(new DictionaryEntry("RID", System.Convert.ToDecimal(txtRID.Text)));
+                    al.Add(new DictionaryEntry("ID", System.Convert.ToDecimal(txtRID.Text)));
                 }
 
                 ArrayList alW = new ArrayList();
@@ -425,10 +424,10 @@ namespace DimodeChurch.Forms.개인신상
                     comboRelativeRev.Text = DvHistoryRelation.CurrentRow.Cells["RELATIVE"].Value.ToString();
                     comboRelativeOri.SelectedIndex = -1;
 
-                    DataTable dt = PTable.GetPinfoByid(Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, DvHistoryRelation.CurrentRow.Cells["RID"].Value.ToString());
+                    DataTable dt = PTable.GetPinfoByid(Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, DvHistoryRelation.CurrentRow.Cells["ID"].Value.ToString());
                     if (dt.Rows.Count == 1)
                     {
-                        txtRID.Text = DvHistoryRelation.CurrentRow.Cells["RID"].Value.ToString();
+                        txtRID.Text = DvHistoryRelation.CurrentRow.Cells["ID"].Value.ToString();
                         txtRNAME.Text = dt.Rows[0]["NAME"].ToString();
                     }
                 }
