@@ -25,6 +25,7 @@ namespace DimodeChurch.Forms.개인신상
         {
             try
             {
+                ClearTree();
                 int depth = 0;
                 int currhid = 0;
                 int pos = 0;
@@ -157,7 +158,9 @@ namespace DimodeChurch.Forms.개인신상
                         // Depth is compared as text against the row's DEPTH. While it matches, pos
                         // keeps advancing from the previous row, so members of one generation fill
                         // consecutive slots: three members at depth -1 take slots 4, 5 and 6. A
-                        // fifth member of one generation reaches the next generation's base slot.
+                        // fifth or later member of one generation has no slot and is not shown.
+                        if (depth >= -2 && depth <= 3 && pos == (depth + 2) * 4 + 4 && depth.ToString().Equals(r1["DEPTH"].ToString()))
+                            continue;
                         if (depth.ToString().Equals(r1["DEPTH"].ToString()))
                         {
                             if (count == 0)
@@ -301,7 +304,8 @@ namespace DimodeChurch.Forms.개인신상
                             }
 
                         }
-                        // pos advances after every row, including rows that were not shown.
+                        // pos advances after every row placed here, including rows of households
+                        // that were not shown.
                         pos = pos + 1;
                     }
                 }
@@ -552,6 +556,48 @@ namespace DimodeChurch.Forms.개인신상
             }
         }
 
+        private void ClearTree()
+        {
+            for (int i = 0; i < 24; i++)
+            {
+                dimodePictureBox1[i].Image = null;
+                dimodePictureBox1[i].Tag = "";
+                dimodePictureBox1[i].Visible = false;
+                dimodeTextBox1[i].Text = "";
+                dimodeTextBox1[i].Visible = false;
+                dimodePictureBox2[i].Image = null;
+                dimodePictureBox2[i].Tag = "";
+                dimodePictureBox2[i].Visible = false;
+                dimodeTextBox2[i].Text = "";
+                dimodeTextBox2[i].Visible = false;
+                dimodePictureBox3[i].Image = null;
+                dimodePictureBox3[i].Tag = "";
+                dimodePictureBox3[i].Visible = false;
+                dimodeTextBox3[i].Text = "";
+                dimodeTextBox3[i].Visible = false;
+                dimodePictureBox4[i].Image = null;
+                dimodePictureBox4[i].Tag = "";
+                dimodePictureBox4[i].Visible = false;
+                dimodeTextBox4[i].Text = "";
+                dimodeTextBox4[i].Visible = false;
+                dimodePictureBox5[i].Image = null;
+                dimodePictureBox5[i].Tag = "";
+                dimodePictureBox5[i].Visible = false;
+                dimodeTextBox5[i].Text = "";
+                dimodeTextBox5[i].Visible = false;
+                dimodePictureBox6[i].Image = null;
+                dimodePictureBox6[i].Tag = "";
+                dimodePictureBox6[i].Visible = false;
+                dimodeTextBox6[i].Text = "";
+                dimodeTextBox6[i].Visible = false;
+            }
+            Array.Clear(a11, 0, a11.Length);
+            Array.Clear(a22, 0, a22.Length);
+            Array.Clear(a33, 0, a33.Length);
+            Array.Clear(a44, 0, a44.Length);
+            Invalidate(true);
+        }
+
         /// <summary>
         /// Draws the link lines over dimodeGroupBoxFill1 after the form has painted. A pair is
         /// drawn only when its pen exists and both points have X greater than 0. Points never
@@ -637,6 +683,12 @@ namespace DimodeChurch.Forms.개인신상
             // 24 slots per column: six generations times four.
             for (int i = 0; i < 24; i++)
             {
+                dimodePictureBox1[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
+                dimodePictureBox2[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
+                dimodePictureBox3[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
+                dimodePictureBox4[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
+                dimodePictureBox5[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
+                dimodePictureBox6[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
                 dimodePictureBox1[i].DoubleClick += new System.EventHandler(ImageBox_DoubleClick);
                 dimodePictureBox2[i].DoubleClick += new System.EventHandler(ImageBox_DoubleClick);
                 dimodePictureBox3[i].DoubleClick += new System.EventHandler(ImageBox_DoubleClick);
