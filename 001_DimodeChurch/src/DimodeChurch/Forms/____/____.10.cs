@@ -151,6 +151,9 @@ namespace DimodeChurch.Forms.개인신상
                     return;
                 }
 
+                txtidTo.Text = string.Empty;
+                txthidTo.Text = string.Empty;
+
                 동명이인선택 ProName = new 동명이인선택();
                 DictionaryEntry dicEN = ProName.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtNameTo.Text, "");
 
@@ -162,7 +165,7 @@ namespace DimodeChurch.Forms.개인신상
                         return;
 
                     // The target fields are filled only when exactly one row comes back. With zero
-                    // rows they are left as they were.
+                    // rows the ids stay empty.
                     if (dtPinfo.Rows.Count == 1)
                     {
                         txtNameTo.Text = dtPinfo.Rows[0]["NAME"].ToString();
