@@ -67,6 +67,8 @@ namespace DimodeChurch.Forms.검색결과
                 SetMdiform();
                 FillComboBox();
                 FillToolTip();
+                GetPermCode();
+                SetPermcode();
 
                 // Replaces the date left empty by the constructor with the server's date.
                 this.timeBaptDay.timeDateValue = DimodeDate.GetServerYearMonthDay10();
