@@ -907,7 +907,7 @@ namespace DimodeChurch.Forms.검색결과
             try
             {
                 if (e.KeyCode == Keys.Return)
-                    btnNewInfo_Click(this, e);
+                    btnNewInfo_Click(btnNewInfo, e);
             }
             catch (Exception ex)
             {
