@@ -66,6 +66,7 @@ namespace DimodeChurch.Forms.검색결과
                 listCGName1.Items.Clear();
                 listCGName2.Items.Clear();
                 listCGName3.Items.Clear();
+                listCGName4.Items.Clear();
 
                 // The deeper lists are cleared before the refill, so choices from a previous
                 // parent cannot be saved under the new one.
@@ -91,6 +92,7 @@ namespace DimodeChurch.Forms.검색결과
                 txtCode.Text = listCGName1.SelectedItemKey;
                 listCGName2.Items.Clear();
                 listCGName3.Items.Clear();
+                listCGName4.Items.Clear();
 
                 DefineLists.FillGroup1Type2(ref listCGName2, cboYear.SelectedItemValue, "", "", listCGName.SelectedItem.ToString(), listCGName1.SelectedItem.ToString(), "", "", 3);
             }
@@ -113,6 +115,7 @@ namespace DimodeChurch.Forms.검색결과
 
                 txtCode.Text = listCGName2.SelectedItemKey;
                 listCGName3.Items.Clear();
+                listCGName4.Items.Clear();
 
                 DefineLists.FillGroup1Type2(ref listCGName3, cboYear.SelectedItemValue, "", "", listCGName.SelectedItem.ToString(), listCGName1.SelectedItem.ToString(), listCGName2.SelectedItem.ToString(), "", 4);
 
@@ -162,6 +165,7 @@ namespace DimodeChurch.Forms.검색결과
                 listCGName1.Items.Clear();
                 listCGName2.Items.Clear();
                 listCGName3.Items.Clear();
+                listCGName4.Items.Clear();
 
                 txtCode.Text = string.Empty;
 
