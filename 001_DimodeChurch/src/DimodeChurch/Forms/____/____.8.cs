@@ -69,6 +69,7 @@ namespace DimodeChurch.Forms.개인신상
                     if (!DimodeDate.ValidSendSmsTime1(txtReservationDate.Text, comboReservationHour.SelectedItemValue.ToString(), comboReservationMinute.SelectedItemValue.ToString(), "00"))
 					{
 						InformationMessage("과거 날짜로는 메세지를 보낼 수 없습니다. ");
+						isSendOk = false;
 						return;
 					}
 				}
@@ -77,6 +78,7 @@ namespace DimodeChurch.Forms.개인신상
                     if (!DimodeDate.ValidSendSmsTime2(txtReservationDate.Text))
 					{
 						InformationMessage("과거 날짜로는 메세지를 보낼 수 없습니다. ");
+						isSendOk = false;
 						return;
 					}
 				}
@@ -104,6 +106,7 @@ namespace DimodeChurch.Forms.개인신상
 					if (comboFREE.Text.Equals(""))
 					{
 						InformationMessage("자유 항목 FREE1 ~ FREE6 중 하나를 선택해 주셔야 합니다. ");
+						isSendOk = false;
 						return;
 					}
 				}
@@ -111,6 +114,7 @@ namespace DimodeChurch.Forms.개인신상
 				if (memoMsg.Text.Trim().Equals(""))
 				{
 					InformationMessage(" 보내는 내용이 없습니다. 다시 확인하세요.");
+					isSendOk = false;
 					return;
 				}
 				if (txtCallbackNum.Text.Trim().Equals(""))
@@ -179,12 +183,14 @@ namespace DimodeChurch.Forms.개인신상
 				{
 					if (StDf.SMS_DOCU_CHK == true && IxveNix.Win.DimodeUtils.Code.isDelegateNum(txtCallbackNum.Text.Trim()) && SMS.is233Board_Docu(txtCallbackNum.Text.Trim(), _smsCode) == false)
 					{
+						isSendOk = false;
 						회신번호안내1 rfrm = new 회신번호안내1();
 						rfrm.ShowDialog();
 						return;
 					}
 					if (StDf.SMS_DOCU_CHK == true && IxveNix.Win.DimodeUtils.Code.isCellPhoneNum(txtCallbackNum.Text.Trim()) && SMS.is233Board_Hino(txtCallbackNum.Text.Trim(), _smsCode) == false)
 					{
+						isSendOk = false;
 						회신번호안내1 rfrm = new 회신번호안내1();
 						rfrm.ShowDialog();
 						return;
