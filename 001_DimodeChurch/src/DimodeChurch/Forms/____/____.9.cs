@@ -161,8 +161,8 @@ namespace DimodeChurch.Forms.개인신상
                 }
 
                 // Unless exempt, a delegate or mobile callback number that has no registered
-                // document for _smsCode opens the guide dialog and stops. chk stays true here as
-                // well.
+                // document for _smsCode opens the guide dialog and stops. chk is set to false
+                // here.
                 if (!StDf.SMSEXCEPTION.Equals("Y"))
                 {
                     if (StDf.SMS_DOCU_CHK && Code.isDelegateNum(txtCallbackNum.Text.Trim()) && !SMS.is233Board_Docu(txtCallbackNum.Text.Trim(), _smsCode))
@@ -170,6 +170,7 @@ namespace DimodeChurch.Forms.개인신상
 
                         회신번호안내1 frm = new 회신번호안내1();
                         frm.ShowDialog();
+                        chk = false;
                         return;
                     }
 
@@ -177,6 +178,7 @@ namespace DimodeChurch.Forms.개인신상
                     {
                         회신번호안내1 frm = new 회신번호안내1();
                         frm.ShowDialog();
+                        chk = false;
                         return;
                     }
                 }
@@ -434,7 +436,7 @@ namespace DimodeChurch.Forms.개인신상
                             if (cnt > 90)
                             {
                                 tmpmsg = "";
-                                cnt = 0;
+                                cnt = j > 128 ? 2 : 1;
                                 page++;
                             }
 
@@ -536,6 +538,7 @@ namespace DimodeChurch.Forms.개인신상
                                         DvSMS.Rows.Add(new object[] {
                                             tMsgString
                                         });
+                                        arrRowValue.Clear();
                                     }
                                     else
                                     {
@@ -545,8 +548,7 @@ namespace DimodeChurch.Forms.개인신상
                                         fRes = InsertAgentRow("SC_TRAN", arrRowValue);
                                         // arrRowValue is reused across pages, so it must be
                                         // cleared after each SC_TRAN insert. On the duplicate
-                                        // branch it is not cleared, so the next page's entries are
-                                        // appended after the skipped page's entries.
+                                        // branch it is cleared as well.
                                         arrRowValue.Clear();
                                     }
                                 }
