@@ -41,9 +41,9 @@ namespace DimodeChurch.Forms.구역관리
 					var sql = new StringBuilder();
 					sql.AppendLine("SELECT A.ID,[SECTION1] + '   ' + [SECTION2] + '   ' + [SECTION3] AS RANGETOTAL , REPLACE(WETC,'W','')  AS 'G' ,");
 					// Each outer row gets CV, the summed attendance for that group on that date.
-					// When no attendance rows exist, CV falls back to 1, while the inner ValueData
-					// below falls back to 0.
-					sql.AppendLine("ISNULL((SELECT SUM(ATTCOUNT) FROM ATTSTATDATA C WHERE C.ATTDATE = B.DATE1 AND C.CGNAME1 = A.SECTION1 AND C.CGNAME2 = A.SECTION2 AND C.CGNAME3 = A.SECTION3),1) CV");
+					// When no attendance rows exist, CV falls back to 0, as does the inner ValueData
+					// below.
+					sql.AppendLine("ISNULL((SELECT SUM(ATTCOUNT) FROM ATTSTATDATA C WHERE C.ATTDATE = B.DATE1 AND C.CGNAME1 = A.SECTION1 AND C.CGNAME2 = A.SECTION2 AND C.CGNAME3 = A.SECTION3),0) CV");
 					sql.AppendLine("FROM GROUP1 A, TBLDATENEW B ");
 					sql.AppendLine("WHERE A.YEAR = " + year1 + " AND A.HASCHILD = 0 AND A.DEPTH = 3 AND B.YEAR = " + year1);
 					// Only groups whose combined name appears in the inner result are charted. The
