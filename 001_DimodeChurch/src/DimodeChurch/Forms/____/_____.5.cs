@@ -502,6 +502,7 @@ namespace DimodeChurch.Forms.검색결과
                 // parent.
                 cboRange1.SelectedIndex = -1;
                 cboRange2.SelectedIndex = -1;
+                cboRange3.SelectedIndex = -1;
 
                 // The last argument is the level being filled: 2 for the child of cboRange, 3 for
                 // cboRange1's child, 4 for cboRange2's child.
@@ -539,6 +540,7 @@ namespace DimodeChurch.Forms.검색결과
                     return;
 
                 cboRange2.SelectedIndex = -1;
+                cboRange3.SelectedIndex = -1;
 
                 DefineLists.FillGroup1Type2(ref cboRange2, cboYear.Text, IxveNix.Win.Constants.StDf.TRANGECODEFROM, IxveNix.Win.Constants.StDf.TRANGECODETO, cboRange.Text, cboRange1.Text, "", "", 3);
 
@@ -965,7 +967,10 @@ namespace DimodeChurch.Forms.검색결과
                     }
                 }
                 else
-                    alTargetPIDFamilyMemberPIDsNAMEs = alTargetPIDs;
+                {
+                    foreach (object[] row in ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEsRANGEsRANGE1sRANGE2s())
+                        alTargetPIDFamilyMemberPIDsNAMEs.Add(new DictionaryEntry(row[0].ToString(), row[1].ToString()));
+                }
 
 
 
@@ -984,9 +989,9 @@ namespace DimodeChurch.Forms.검색결과
                     string strQry = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.PRANGE2CONV, alQryMakeDatas);
 
                     ArrayList alQryMakeDatas1 = new ArrayList();
-                    // The member's title is taken from the earliest PRANGE2CONV row, because
-                    // RANGE2CONVDAY sorts ascending here. The value is 0 when the member has none.
-                    alQryMakeDatas1.Add(new DictionaryEntry("RVNAME", " ISNULL(( SELECT TOP 1 RVNAMENO FROM " + IxveNix.Win.Constants.TblNm.PRANGE2CONV + " WHERE [ID] = " + info.Key.ToString() + " ORDER BY RANGE2CONVDAY ),0) "));
+                    // The member's title is taken from the latest PRANGE2CONV row, because
+                    // RANGE2CONVDAY sorts descending here. The value is 0 when the member has none.
+                    alQryMakeDatas1.Add(new DictionaryEntry("RVNAME", " ISNULL(( SELECT TOP 1 RVNAMENO FROM " + IxveNix.Win.Constants.TblNm.PRANGE2CONV + " WHERE [ID] = " + info.Key.ToString() + " ORDER BY RANGE2CONVDAY DESC ),0) "));
                     ArrayList alQryConditions = new ArrayList();
                     alQryConditions.Add(new DictionaryEntry("ID", info.Key.ToString()));
                     string strQry1 = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, alQryMakeDatas1, alQryConditions, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.AND);
