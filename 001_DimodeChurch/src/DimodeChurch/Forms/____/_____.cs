@@ -467,6 +467,8 @@ namespace DimodeChurch.Forms.구역관리
                 // just changed.
                 cboRange1.SelectedIndex = -1;
                 cboRange2.SelectedIndex = -1;
+                cboRange3.SelectedIndex = -1;
+                cboRange3.Items.Clear();
 
                 DefineLists.FillGroup1Type2(ref cboRange1, cboYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, cboRange.Text, "", "", "", 2);
                                 
@@ -490,6 +492,8 @@ namespace DimodeChurch.Forms.구역관리
                 if (cboRange1.SelectedIndex == -1) return;
 
                 cboRange2.SelectedIndex = -1;
+                cboRange3.SelectedIndex = -1;
+                cboRange3.Items.Clear();
 
                 DefineLists.FillGroup1Type2(ref cboRange2, cboYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, cboRange.Text, cboRange1.Text, "", "", 3);
 
