@@ -404,14 +404,14 @@ namespace DimodeChurch.Forms.개인신상
                     query.AppendLine(" ( ");
                     // HID <> 0 keeps out people with no household. Without it, everyone whose HID
                     // is 0 would match a person who has no household.
-                    query.AppendLine("    SELECT ID FROM P WHERE HID <> 0 AND HID = ( ");
-                    query.AppendLine("                                    SELECT HID FROM P WHERE ID = " + id + " ");
+                    query.AppendLine("    SELECT ID FROM P WHERE HID <> 0 AND HID IN ( ");
+                    query.AppendLine("                                    SELECT HID FROM P WHERE ID = " + id + " UNION SELECT HID FROM PDELETE WHERE ID = " + id + " ");
                     query.AppendLine("                                 ) ");
                     query.AppendLine(" UNION ALL ");
-                    // The deleted-member half looks up HID in PDELETE only. Each half therefore
-                    // finds the household only from its own table.
-                    query.AppendLine("    SELECT ID FROM PDELETE WHERE HID <> 0 AND HID = ( ");
-                    query.AppendLine("                                    SELECT HID FROM PDELETE WHERE ID = " + id + " ");
+                    // Both halves look up HID in P and PDELETE, so each half finds the household
+                    // whichever table holds the selected person.
+                    query.AppendLine("    SELECT ID FROM PDELETE WHERE HID <> 0 AND HID IN ( ");
+                    query.AppendLine("                                    SELECT HID FROM P WHERE ID = " + id + " UNION SELECT HID FROM PDELETE WHERE ID = " + id + " ");
                     query.AppendLine("                                 ) ");
                     query.AppendLine(" ) ");
                     query.AppendLine(" ORDER BY GIBDAY DESC, U DESC ");
