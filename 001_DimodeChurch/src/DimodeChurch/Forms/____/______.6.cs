@@ -71,6 +71,7 @@ namespace DimodeChurch.Forms.검색결과
             {
                 ArrayList aryData = new ArrayList();
                 ArrayList aryData1 = new ArrayList();
+                ArrayList aryCoreIDs = new ArrayList();
                 _mdiForm.ShowResForm("검색결과");
                 ArrayList aryPIDsNAMEs = ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEs();
                 ArrayList aryPIDsHIDs = ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsHIDs();
@@ -130,10 +131,7 @@ namespace DimodeChurch.Forms.검색결과
                             if (cboState.Text.Equals("별세") || cboState.Text.Equals("별세") || cboState.Text.Equals("소천")
                             || cboState.Text.Equals("소천") || cboState.Text.Equals("사망"))
                             {
-                                IxveNix.Win.DimodeUtils.PTable.SetMannaUpdateCore(Constants.Login.USERID,
-                                                               Constants.Login.USERPID, Constants.Login.USERNAME, iDE.Key.ToString(),
-                                                               IxveNix.Win.DimodeUtils.PTable.GetHid(iDE.Key.ToString()),
-                                                                                IxveNix.Win.DimodeUtils.PTable.GetCoreById(iDE.Key.ToString()));
+                                aryCoreIDs.Add(iDE.Key.ToString());
                             }
                         }
                     }
@@ -153,10 +151,7 @@ namespace DimodeChurch.Forms.검색결과
                             if (cboState.Text.Equals("별세") || cboState.Text.Equals("별세") || cboState.Text.Equals("소천")
                             || cboState.Text.Equals("소천") || cboState.Text.Equals("사망"))
                             {
-                                IxveNix.Win.DimodeUtils.PTable.SetMannaUpdateCore(Constants.Login.USERID,
-                                                               Constants.Login.USERPID, Constants.Login.USERNAME, iDE.Key.ToString(),
-                                                               IxveNix.Win.DimodeUtils.PTable.GetHid(iDE.Key.ToString()),
-                                                                                IxveNix.Win.DimodeUtils.PTable.GetCoreById(iDE.Key.ToString()));
+                                aryCoreIDs.Add(iDE.Key.ToString());
                             }
                         }
                     }
@@ -165,6 +160,14 @@ namespace DimodeChurch.Forms.검색결과
                         InformationMessage("권한이 없습니다.");
                         return;
                     }
+                }
+
+                foreach (string iCoreID in aryCoreIDs)
+                {
+                    IxveNix.Win.DimodeUtils.PTable.SetMannaUpdateCore(Constants.Login.USERID,
+                                                   Constants.Login.USERPID, Constants.Login.USERNAME, iCoreID,
+                                                   IxveNix.Win.DimodeUtils.PTable.GetHid(iCoreID),
+                                                   IxveNix.Win.DimodeUtils.PTable.GetCoreById(iCoreID));
                 }
 
                 foreach (DictionaryEntry iDEH in aryPIDsHIDs)
