@@ -265,7 +265,7 @@ namespace DimodeChurch.Forms.검색결과
                     DimodeChurch.Forms.공통.동명이인선택 mr = new DimodeChurch.Forms.공통.동명이인선택();
 
                     DictionaryEntry de = mr.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtP1.Text, "");
-                    if (de.Key == null || de.Value == null) return;
+                    if (de.Key == null || de.Value == null) { if (!PTable.GetNameById(this.txtP1ID.Text).Equals(this.txtP1.Text)) this.txtP1ID.Text = string.Empty; return; }
 
                     this.txtP1ID.Text = de.Key.ToString();
                     this.txtP1.Text = de.Value.ToString();
