@@ -677,6 +677,8 @@ namespace DimodeChurch.Forms.개인신상
 			/// </summary>
 			private void comboYear_Leave(object sender, System.EventArgs e)
 			{
+				try
+				{
 				if(comboMonth.Text.Equals("전체"))
 				{
 					timeIODateStart.Value = DimodeDate.GetYearStartDateType1(comboYear.Text);
@@ -692,6 +694,11 @@ namespace DimodeChurch.Forms.개인신상
 					// SelectedIndex + 1 is passed as the month number, so the combo items must
 					// stay in this order.
 					IxveNix.Win.DimodeUtils.DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월", "PRE", ref timeIODateStart, ref timeIODateEnd);
+				}
+				}
+				catch(Exception ex)
+				{
+					DisplayError(this.Name, ex.Message, ex);
 				}
 			}
 			private void comboMonth_SelectedIndexChanged(object sender, System.EventArgs e)
