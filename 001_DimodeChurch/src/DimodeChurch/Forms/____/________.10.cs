@@ -121,6 +121,9 @@ namespace DimodeChurch.Forms.검색결과
                 // Cleared before refilling so the level-2 text passed as a filter is empty, not
                 // the previous selection.
                 this.cboEdname1.SelectedIndex = -1;
+                this.cboEdname2.SelectedIndex = -1;
+                this.cboEdname2.DataSource = null;
+                this.cboEdname2.Items.Clear();
                 DefineLists.FillEducation(ref cboEdname1, this.cboEdname.Text, this.cboEdname1.Text, this.cboEdname2.Text, 2);
             }
             finally
