@@ -14,6 +14,7 @@ namespace DimodeChurch.Forms.교세월보
     public partial class 교세월보기본설정 : DimodeChurch.Forms.DimodeBaseSDI
     {
         private bool Dirty = false;
+        private string PanelU = null;
 
         public 교세월보기본설정()
         {
@@ -378,9 +379,9 @@ namespace DimodeChurch.Forms.교세월보
 
                 ArrayList vCondi = new ArrayList();
 
-                // The update is keyed only by the U value of the selected grid row. The panel
-                // fields supply the new values, even if they were loaded from a different row.
-                vCondi.Add(new DictionaryEntry("U", DvHistoryState.CurrentRow.Cells["U"].Value.ToString()));
+                // The update is keyed by the U value of the row the panel was loaded from, or by
+                // the selected grid row when the panel was never loaded from a row.
+                vCondi.Add(new DictionaryEntry("U", PanelU ?? DvHistoryState.CurrentRow.Cells["U"].Value.ToString()));
 
                 string UpdateClause = SQLStringBuilder.GetUpdateClause(TblNm.CHMONTH_REPORT, vItem, vCondi);
 
@@ -388,13 +389,17 @@ namespace DimodeChurch.Forms.교세월보
 
                 // U is read before the refill because FillHistoryStateInfo rebinds the grid and
                 // sets CurrentCell to null.
-                string CurrentU = DvHistoryState.CurrentRow.Cells["U"].Value.ToString();
+                string CurrentU = PanelU ?? DvHistoryState.CurrentRow.Cells["U"].Value.ToString();
 
                 FillHistoryStateInfo();
+                ApplyStyle();
+                ApplyStyleGan();
+                ApplyStyleSeo();
 
                 // This reselects the edited row by its U value in the freshly loaded data, since
                 // its position may differ after the refill.
                 DvHistoryState.CurrentCell = DvHistoryState.Rows[DvHistoryState.ColumnContainsIndex("U", CurrentU)].Cells[0];
+                PanelU = CurrentU;
 
 
             }
@@ -541,10 +546,10 @@ namespace DimodeChurch.Forms.교세월보
                                                                      , ""
                     );
 
-                    // With no result, both boxes keep what they had, which may be an ID left from
-                    // an earlier selection.
+                    // With no result, the typed name stays and the ID is cleared.
                     if (entryObj.Key == null || entryObj.Value == null)
                     {
+                        txtID.Text = string.Empty;
                         return;
                     }
 
@@ -793,6 +798,7 @@ namespace DimodeChurch.Forms.교세월보
                 DvHistoryState.DataSource = dsHistoryState.Tables[0];
                 DvHistoryState.SortDisable();
                 DvHistoryState.CurrentCell = null;
+                PanelU = null;
 
                 //강남
                 DataSet dsHistoryStateGang = DataAccess.GetDataSet(SelectClause);
@@ -1312,6 +1318,7 @@ namespace DimodeChurch.Forms.교세월보
                 // saving then asks for a department.
                 lstSection1.SelectedIndex = -1;
                 lstSection11.SelectedIndex = -1;
+                PanelU = DvHistoryState.CurrentRow.Cells["U"].Value.ToString();
 
                 // ID is set before name. An empty name, as on a rebuilt row with no leader, fires
                 // txtName_TextChanged and clears the ID again.
@@ -1460,25 +1467,24 @@ namespace DimodeChurch.Forms.교세월보
 
             if (!txtC_A.Text.Equals(""))
             {
-                // Only the empty string maps to 0. Other text that is not a plain integer, such as
-                // "1,234", makes Convert.ToInt32 throw, and the TextChanged handlers calling this
-                // have no catch.
-                C_A = Convert.ToInt32(txtC_A.Text);
+                // Thousands separators are removed. Text that still is not a plain integer counts
+                // as 0.
+                int.TryParse(txtC_A.Text.Replace(",", ""), out C_A);
             }
 
             if (!txtC_B.Text.Equals(""))
             {
-                C_B = Convert.ToInt32(txtC_B.Text);
+                int.TryParse(txtC_B.Text.Replace(",", ""), out C_B);
             }
 
             if (!txtC_C.Text.Equals(""))
             {
-                C_C = Convert.ToInt32(txtC_C.Text);
+                int.TryParse(txtC_C.Text.Replace(",", ""), out C_C);
             }
 
             if (!txtC_R.Text.Equals(""))
             {
-                C_R = Convert.ToInt32(txtC_R.Text);
+                int.TryParse(txtC_R.Text.Replace(",", ""), out C_R);
             }
 
 
@@ -1496,22 +1502,22 @@ namespace DimodeChurch.Forms.교세월보
 
             if (!txtP_A.Text.Equals(""))
             {
-                P_A = Convert.ToInt32(txtP_A.Text);
+                int.TryParse(txtP_A.Text.Replace(",", ""), out P_A);
             }
 
             if (!txtP_B.Text.Equals(""))
             {
-                P_B = Convert.ToInt32(txtP_B.Text);
+                int.TryParse(txtP_B.Text.Replace(",", ""), out P_B);
             }
 
             if (!txtP_C.Text.Equals(""))
             {
-                P_C = Convert.ToInt32(txtP_C.Text);
+                int.TryParse(txtP_C.Text.Replace(",", ""), out P_C);
             }
 
             if (!txtP_R.Text.Equals(""))
             {
-                P_R = Convert.ToInt32(txtP_R.Text);
+                int.TryParse(txtP_R.Text.Replace(",", ""), out P_R);
             }
 
             // These follow the same rule as SumC: ThisMonth = A + B + C and SumABR = ThisMonth +
