@@ -609,9 +609,10 @@ namespace DimodeChurch.Forms.교세월보
                     // choose among people with the same name.
                     동명이인선택 zSearchDongname = new 동명이인선택();
                     DictionaryEntry de = zSearchDongname.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtName.Text, "");
-                    // If nothing was chosen, both boxes are left exactly as typed.
+                    // If nothing was chosen, the name is left as typed and the member number is cleared.
                     if (de.Key == null || de.Value == null)
                     {
+                        this.txtID.Text = string.Empty;
                         return;
                     }
 
