@@ -93,6 +93,7 @@ namespace DimodeChurch.Forms.직분자임명
         {
             try
             {
+                btnSearch.Enabled = false;
                 lbStatus.Text = string.Empty;
                 this.lblCount.Text = string.Empty;
                 // Columns are cleared as well as rows, because they are recreated from each
@@ -281,7 +282,7 @@ namespace DimodeChurch.Forms.직분자임명
             }
             finally
             {
-
+                btnSearch.Enabled = true;
             }
         }
 
