@@ -648,6 +648,10 @@ namespace DimodeChurch.Forms.직분자임명
                     {
                         txtPersonalID2.Text = Personallist[1].ToString();
                     }
+                    else
+                    {
+                        txtPersonalID2.Text = "";
+                    }
                     timeREGDAY.timeDateValue = tbPcv.Rows[0]["REGDAY"].ToString();
                     timeBAPTDAY.timeDateValue = tbPcv.Rows[0]["BAPTDAY"].ToString();
                     timeBIRTH.timeDateValue = tbPcv.Rows[0]["BIRTH"].ToString();
@@ -708,8 +712,8 @@ namespace DimodeChurch.Forms.직분자임명
                     string rvname = tbPcv.Rows[0]["RVNAME"].ToString();
                     string cvname = tbPcv.Rows[0]["CVNAME"].ToString();
 
-                    // The box is rewritten as role, name and office. Because txtid2 is now set,
-                    // txtRangeBoss_Leave skips a new search on this text.
+                    // The box is rewritten as role, name and office. Once accepted, txtid2 stays set,
+                    // so txtRangeBoss_Leave skips a new search on this text.
                     txtRangeBoss.Text = rvname + " " + tbPcv.Rows[0]["NAME"].ToString() + " " + cvname;
                     // Contains, not equality: any office text that includes one of these words
                     // matches.
@@ -722,6 +726,7 @@ namespace DimodeChurch.Forms.직분자임명
                     }
                     else
                     {
+                        txtid2.Text = "";
                         InformationMessage("추천자 직분에 해당하지 않습니다.");
                         return;
                     }
@@ -980,7 +985,7 @@ namespace DimodeChurch.Forms.직분자임명
                     text2.Text = DefineLists.GetDecrptData(Constants.EVNKEY, Constants.TblNm.JUMINLIST, tbPcv.Rows[0]["ID"].ToString(), "PERSNALIDENC");
                     ArrayList Personallist = new ArrayList(text2.Text.Split('-'));
                     // Handles a stored number with or without '-'. A value with more than one '-'
-                    // fills neither box.
+                    // leaves both boxes empty.
                     if (Personallist.Count == 2)
                     {
                         txtPersonalID1.Text = Personallist[0].ToString();
@@ -989,6 +994,12 @@ namespace DimodeChurch.Forms.직분자임명
                     else if (Personallist.Count == 1)
                     {
                         txtPersonalID1.Text = Personallist[0].ToString();
+                        txtPersonalID2.Text = "";
+                    }
+                    else
+                    {
+                        txtPersonalID1.Text = "";
+                        txtPersonalID2.Text = "";
                     }
                     timeREGDAY.timeDateValue = tbPcv.Rows[0]["REGDAY"].ToString();
                     timeBAPTDAY.timeDateValue = tbPcv.Rows[0]["BAPTDAY"].ToString();
@@ -1081,6 +1092,12 @@ namespace DimodeChurch.Forms.직분자임명
                 if (tbPcv.Rows.Count == 1)
                 {
                     txtRangeBoss.Text = tbPcv.Rows[0]["RVNAME"].ToString() + " " + tbPcv.Rows[0]["NAME"].ToString() + " " + tbPcv.Rows[0]["CVNAME"].ToString();
+                    if (!IsRecommenderOffice(tbPcv.Rows[0]["RVNAME"].ToString(), tbPcv.Rows[0]["CVNAME"].ToString()))
+                    {
+                        txtid2.Text = "";
+                        InformationMessage("추천자 직분에 해당하지 않습니다.");
+                        return;
+                    }
                     CallYesNo();
                     this.ActiveControl = btnNew;
                 }
@@ -1235,8 +1252,8 @@ namespace DimodeChurch.Forms.직분자임명
                     sumSum += 10;
                 }
 
-                // Any looked-up recommender id counts here. The office test is made only in
-                // btnZipSearch2.
+                // Any looked-up recommender id counts here. The lookups keep the id only for a
+                // recommender whose role or office qualifies.
                 if (!txtid2.Text.Trim().Equals("") && !txtid2.Text.Trim().Equals("0"))
                 {
                     sumSum += 10;
@@ -1328,6 +1345,12 @@ namespace DimodeChurch.Forms.직분자임명
                         if (tbPcv.Rows.Count == 1)
                         {
                             txtRangeBoss.Text = tbPcv.Rows[0]["RVNAME"].ToString() + " " + tbPcv.Rows[0]["NAME"].ToString() + " " + tbPcv.Rows[0]["CVNAME"].ToString();
+                            if (!IsRecommenderOffice(tbPcv.Rows[0]["RVNAME"].ToString(), tbPcv.Rows[0]["CVNAME"].ToString()))
+                            {
+                                txtid2.Text = "";
+                                InformationMessage("추천자 직분에 해당하지 않습니다.");
+                                return;
+                            }
                             CallYesNo();
                             this.ActiveControl = btnNew;
                         }
@@ -1348,6 +1371,14 @@ namespace DimodeChurch.Forms.직분자임명
             finally
             {
             }
+        }
+
+        private bool IsRecommenderOffice(string rvname, string cvname)
+        {
+            return rvname.Equals("구역장") || cvname.Contains("장로")
+                || cvname.Contains("권사") || cvname.Contains("안수집사")
+                || cvname.Contains("목사") || cvname.Contains("강도사")
+                || cvname.Contains("전도사");
         }
 
         private void dimodeGroupBoxFill1_Load(object sender, EventArgs e)
