@@ -721,7 +721,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                             sb3.AppendLine(" AND content = '" + SqlText(targetMessage) + "'");
                             DataSet ds3 = IxveNix.Win.DataAccess.GetDataSet(sb3.ToString(), "DataBaseSMS");
 
-                            if (ds3.Tables[0].Rows.Count > 0)
+                            if (bln_ISSmsMessage || ds3.Tables[0].Rows.Count > 0)
                             {
                                 bln_ISSmsMessage = true;
                             }
