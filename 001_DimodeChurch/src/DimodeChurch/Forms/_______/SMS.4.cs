@@ -275,6 +275,10 @@ namespace DimodeChurch.Forms.디모데문자전송 {
                     }
                 }
 
+                if (addStr != string.Empty && pageLen < mesages.Length) {
+                    mesages[pageLen] = addStr + mesages[pageLen];
+                }
+
                 int num = 0;
 
                 if (!this.txtMin.Text.Trim().Equals("")) {
