@@ -421,7 +421,7 @@ namespace DimodeChurch.Forms.디모데문자전송
         }
 
         /// <summary>
-        /// After confirmation, deletes every pending pool row that matches a loaded row's CONTENT
+        /// After confirmation, deletes each loaded pending pool row, matched by its key, CONTENT
         /// and computer name, then reloads the lists.
         /// </summary>
         private void SMSNOSendDeleteAll()
@@ -442,11 +442,10 @@ namespace DimodeChurch.Forms.디모데문자전송
                     string content = row["CONTENT"].ToString();
                     string computer = row["MYCOMPUTERNAME"].ToString();
 
-                    // The match is on content and computer rather than on the row key, so each
-                    // delete also removes pending rows with the same text from this computer that
-                    // were not in the loaded list, including rows from other users or days; rows
-                    // repeated in the loop simply match nothing the second time.
+                    // The match includes the row key, so each delete removes only the loaded row
+                    // and never pending rows of other users or days that were not shown.
                     string sqlClause = SQLStringBuilder.GetDeleteClause(Constants.TblNm.SMS_POOL, new ArrayList(){
+                                                                            new DictionaryEntry("U", row["U"].ToString()),
                                                                             new DictionaryEntry("CONTENT", content),
                                                                             new DictionaryEntry("MYCOMPUTERNAME", computer),
                                                                             new DictionaryEntry("MSGTYPE", "0"),
