@@ -813,6 +813,8 @@ namespace DimodeChurch.Forms.항존직후보검색
             //when user clicks a cell in checkbox column, we should update 
             //the status of that cell 
 
+            if (e.ColumnIndex < 0) return;
+
             string column_name = DvLevel1.Columns[e.ColumnIndex].Name;
 
 
