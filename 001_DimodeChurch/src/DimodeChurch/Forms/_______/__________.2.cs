@@ -24,7 +24,7 @@ using IxveNix.Win;
             try
             {
 
-                gbReservation.Enabled = !gbReservation.Enabled;
+                gbReservation.Enabled = chkReservation.Checked;
 
                 comboReservationHour.Text = DimodeDate.GetServerHour();
                 comboReservationMinute.Text = DimodeDate.GetServerMinute();
@@ -440,7 +440,7 @@ using IxveNix.Win;
                 #region End
                 _bSendFlag = false;
                 chkReservation.Enabled = true;
-                gbReservation.Enabled = true;
+                gbReservation.Enabled = chkReservation.Checked;
                 monthReservation.Enabled = true;
                 #endregion
             }
@@ -712,7 +712,7 @@ using IxveNix.Win;
                 ArrayList sParam = new ArrayList();
                 sParam.Add(new DictionaryEntry("-1", "없음"));
                 IxveNix.Win.DataAccess.WriteHistory(ex.Message, this.Name, "발송", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, sParam, Today, CurrentTime);
-                DisplayError(Name, ex.Message, ex);
+                throw;
             }
             finally
             {
