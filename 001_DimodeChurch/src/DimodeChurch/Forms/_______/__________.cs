@@ -359,7 +359,7 @@ namespace DimodeChurch.Forms.디모데장문전송
 
         /// <summary>
         /// After confirmation, a single DELETE removes every type-3 pool row for the first row's
-        /// computer; the loop breaks after its first pass, so there is one statement no matter how
+        /// computer and the logged-in user; the loop breaks after its first pass, so there is one statement no matter how
         /// many rows are listed. Nothing happens if the list was never loaded.
         /// </summary>
         private void SMSNOSendDeleteAll()
@@ -383,6 +383,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                     ArrayList where = new ArrayList() 
                                             {
                                                 new DictionaryEntry("MYCOMPUTERNAME",COMPUTER),
+                                                new DictionaryEntry("MYUSERID",Constants.Login.USERID),
                                                 new DictionaryEntry("MSGTYPE","3")
                                             };
                     string sqlString = DimodeUtils.SQLStringBuilder.GetDeleteClause(IxveNix.Win.Constants.TblNm.SMS_POOL, where);
