@@ -757,9 +757,10 @@ namespace DimodeChurch.Forms.통계
                     {
                         row.Visible = value.Contains(totalText[0]) ? true : false;
                     }
-                    // This last assignment decides the result: a row stays visible only when its
+                    // For any choice other than two words, a row stays visible only when its
                     // first cell contains the whole selected text.
-                    row.Visible = row.Cells[0].Value.ToString().Contains(cboListSetting.Text) ? true : false;
+                    if (totalText.Length != 2)
+                        row.Visible = row.Cells[0].Value.ToString().Contains(cboListSetting.Text) ? true : false;
                 }
             }
 
