@@ -1026,6 +1026,16 @@ namespace DimodeChurch.Forms.공통
                 else
                 {
                     txtPID.Text = String.Empty;
+
+                    txtCVNAME.Text = String.Empty;
+                    txtName.Text = String.Empty;
+                    txtRANGE.Text = String.Empty;
+                    txtRANGE1.Text = String.Empty;
+                    txtRANGE2.Text = String.Empty;
+                    txtTel.Text = String.Empty;
+                    txtHandPhone.Text = String.Empty;
+                    txtOfftel.Text = String.Empty;
+                    picFace.Image = null;
                 }
             }
             catch (Exception ex)
