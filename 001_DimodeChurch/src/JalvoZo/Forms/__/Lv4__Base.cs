@@ -297,7 +297,7 @@ namespace DimodeChurch.Forms.설정
             {
                 // This swaps with the row above, inside the list for the selected Lv2 row.
                 if (this.DvLv3.Rows.Count >= 2) { if (this.DvLv3.CurrentRow.Index != 0) {
-                        int num = SQLUtil.SwapOrd(this.DataLv3.TableName, this.DataLv3.FieldNamePK, this.DvLv3.CurrentRow.Cells[this.DataLv3.FieldNamePK].Value.ToString(), this.DvLv3.Rows[this.DvLv3.CurrentRow.Index - 1].Cells[this.DataLv3.FieldNamePK].Value.ToString(), this.DvLv3.CurrentRow.Cells[this.DataLv3.FieldNameOrder].Value.ToString(), this.DvLv3.Rows[this.DvLv3.CurrentRow.Index - 1].Cells[this.DataLv3.FieldNameOrder].Value.ToString(), this.DataLv3.FieldNameOrder);
+                        int num = SQLUtil.SwapOrd(this.DataLv3.TableName, this.DataLv3.FieldNamePK, this.DataLv3.FieldNameOrder, this.DvLv3.CurrentRow.Cells[this.DataLv3.FieldNamePK].Value.ToString(), this.DvLv3.Rows[this.DvLv3.CurrentRow.Index - 1].Cells[this.DataLv3.FieldNamePK].Value.ToString(), this.DvLv3.CurrentRow.Cells[this.DataLv3.FieldNameOrder].Value.ToString(), this.DvLv3.Rows[this.DvLv3.CurrentRow.Index - 1].Cells[this.DataLv3.FieldNameOrder].Value.ToString());
                         if (num == 0)
                         {
                             throw new Exception("데이터 베이스 작업에 실패하였습니다.");
@@ -320,7 +320,7 @@ namespace DimodeChurch.Forms.설정
             {
                 // This swaps with the row above, inside the list for the selected Lv3 row.
                 if (this.DvLv4.Rows.Count >= 2) { if (this.DvLv4.CurrentRow.Index != 0) {
-                        int num = SQLUtil.SwapOrd(this.DataLv4.TableName, this.DataLv4.FieldNamePK, this.DvLv4.CurrentRow.Cells[this.DataLv4.FieldNamePK].Value.ToString(), this.DvLv4.Rows[this.DvLv4.CurrentRow.Index - 1].Cells[this.DataLv4.FieldNamePK].Value.ToString(), this.DvLv4.CurrentRow.Cells[this.DataLv4.FieldNameOrder].Value.ToString(), this.DvLv4.Rows[this.DvLv4.CurrentRow.Index - 1].Cells[this.DataLv4.FieldNameOrder].Value.ToString(), this.DataLv4.FieldNameOrder);
+                        int num = SQLUtil.SwapOrd(this.DataLv4.TableName, this.DataLv4.FieldNamePK, this.DataLv4.FieldNameOrder, this.DvLv4.CurrentRow.Cells[this.DataLv4.FieldNamePK].Value.ToString(), this.DvLv4.Rows[this.DvLv4.CurrentRow.Index - 1].Cells[this.DataLv4.FieldNamePK].Value.ToString(), this.DvLv4.CurrentRow.Cells[this.DataLv4.FieldNameOrder].Value.ToString(), this.DvLv4.Rows[this.DvLv4.CurrentRow.Index - 1].Cells[this.DataLv4.FieldNameOrder].Value.ToString());
                         if (num == 0)
                         {
                             throw new Exception("데이터 베이스 작업에 실패하였습니다.");
