@@ -433,7 +433,8 @@ namespace DimodeChurch.Forms.활동
             try
             {
                 int columnIndex = e.ColumnIndex;
-                int nIndex = DvMultiSeekName.CurrentRow.Index;
+                int nIndex = e.RowIndex;
+                if (nIndex < 0 || columnIndex < 0) return;
                 // The grid is ReadOnly with EditOnF2, so checkbox cells do not toggle on their
                 // own. A click on a bool cell flips the value here instead, and clicks on other
                 // columns do nothing.
@@ -710,6 +711,7 @@ namespace DimodeChurch.Forms.활동
                 }
                 DvMultiSeekName.SortDisable();
                 DvMultiSeekName.CurrentCell = null;
+                _attList.Clear();
             }
             catch (Exception ex)
             {
