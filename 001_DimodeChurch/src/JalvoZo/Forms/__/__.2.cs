@@ -55,7 +55,7 @@ namespace DimodeChurch.Forms.출결
                 else
                 {
                     _lastWeek = _thisWeek - 1;
-                    _lastWeekDate = DimodeAtt.Instance.GetDateBySesstionYear(_lastSessionYear);
+                    _lastWeekDate = _year;
                 }
                 #endregion
 
@@ -121,8 +121,8 @@ namespace DimodeChurch.Forms.출결
                     _section1 = _section1 + "                WHERE " + _condition + _strState + _strState1 + _strState3;
                     _section1 = _section1 + "             )";
                     // Last week's count uses the column chosen by _lastWeek. A member counts when
-                    // that column holds 'O' in the row for _year.
-                    _section1 = _section1 + " AND W" + string.Format("{0:D2}", _lastWeek) + " = 'O' AND YEAR = " + _year;
+                    // that column holds 'O' in the row for _lastWeekDate.
+                    _section1 = _section1 + " AND W" + string.Format("{0:D2}", _lastWeek) + " = 'O' AND YEAR = " + _lastWeekDate;
                     dr["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(_section1);
                     #endregion
 
@@ -308,7 +308,7 @@ namespace DimodeChurch.Forms.출결
                     _section1 = _section1 + "                FROM " + TblNm.P;
                     _section1 = _section1 + "                WHERE " + _condition + _strState + _strState1 + _strState3;
                     _section1 = _section1 + "             )";
-                    _section1 = _section1 + " AND W" + string.Format("{0:D2}", _lastWeek) + " = 'O' AND YEAR = " + _year;
+                    _section1 = _section1 + " AND W" + string.Format("{0:D2}", _lastWeek) + " = 'O' AND YEAR = " + _lastWeekDate;
                     dr["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(_section1);
                     #endregion
 
@@ -498,7 +498,7 @@ namespace DimodeChurch.Forms.출결
                     _section1 = _section1 + "                FROM " + TblNm.P;
                     _section1 = _section1 + "                WHERE " + _condition + _strState + _strState1 + _strState3;
                     _section1 = _section1 + "             )";
-                    _section1 = _section1 + " AND W" + string.Format("{0:D2}", _lastWeek) + " = 'O' AND YEAR = " + _year;
+                    _section1 = _section1 + " AND W" + string.Format("{0:D2}", _lastWeek) + " = 'O' AND YEAR = " + _lastWeekDate;
                     dr["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(_section1);
                     #endregion
 
