@@ -441,6 +441,11 @@ namespace DimodeChurch.Forms.출결
                 DvPersonAttend.Columns["CODE"].Width = 90;
                 iDisplayIndex++;
 
+                DvPersonAttend.Columns["ATTTOTAL"].HeaderText = "출석합";
+                DvPersonAttend.Columns["ATTTOTAL"].Visible = true;
+                DvPersonAttend.Columns["ATTTOTAL"].DisplayIndex = iDisplayIndex;
+                iDisplayIndex++;
+
                 // 출석데이터 가져오기 52주
                 int i = 0;
                 string sWeek = cboYear.SelectedItemValue + "-12-31";
