@@ -369,7 +369,7 @@ namespace DimodeChurch.Forms.출결
 				{
 					fieldList.AddRange(new object[] { "ID", "NAME", "NAMEDISTINCT", "BIRTH"
 						, "CVNAME", "CVNAME1", "STATE3", "REGDAY", "TEL", "HANDPHONE"
-						, "RANGE", "RANGE1", "RANGE2", "RANGE3", "RANGE2CODE" });
+						, "RANGE", "RANGE1", "RANGE2", "RANGE3", "RANGE2CODE", "HID" });
 				}
 				_whereCond = new ArrayList();
 				FillNormalCondNew("SEX", cboSex.Text, false);
@@ -751,9 +751,9 @@ namespace DimodeChurch.Forms.출결
 					}
 					else
 					{
-						// The header date is looked up by the main window's year and a "wNN" key,
+						// The header date is looked up by this form's year and a "wNN" key,
 						// then shown as "M-d". For example, 10 March shows as "3-10".
-						string key = ExtUtil.GetDate1FromTBLDATENEW(_mdiForm.cboYear.Text, "w" + String.Format("{0:00}", (i - 15)));
+						string key = ExtUtil.GetDate1FromTBLDATENEW(cboYear.Text, "w" + String.Format("{0:00}", (i - 15)));
 
 						DateTime date = DateTime.Parse(key);
 						DvPersonAttend.Columns[i].HeaderText = date.ToString("M-d");
@@ -1390,7 +1390,7 @@ namespace DimodeChurch.Forms.출결
 					}
 					else
 					{
-						string key = ExtUtil.GetDate1FromTBLDATENEW(_mdiForm.cboYear.Text, "w" + String.Format("{0:00}", s));
+						string key = ExtUtil.GetDate1FromTBLDATENEW(cboYear.Text, "w" + String.Format("{0:00}", s));
 
 						DateTime date = DateTime.Parse(key);
 						DvPersonAttend.Columns[i].HeaderText = date.ToString("M-d");
