@@ -236,9 +236,9 @@ namespace DimodeChurch.Forms.은사
                     int nullchk = 0;
                     if (dr.Cells["NAME"].Value != null)
                     {
-                        // Only an empty string counts as blank; a cell holding spaces counts as
+                        // Only an empty value counts as blank; a cell holding spaces counts as
                         // filled.
-                        if (!dr.Cells["NAME"].Value.Equals(string.Empty))
+                        if (!dr.Cells["NAME"].Value.ToString().Equals(string.Empty))
                         {
                             nullchk++;                            
                             // DEPTH is rebuilt from whichever name cell is filled, so the loaded
@@ -255,7 +255,7 @@ namespace DimodeChurch.Forms.은사
 
                     if (dr.Cells["NAME1"].Value != null)
                     {
-                        if (!dr.Cells["NAME1"].Value.Equals(string.Empty))
+                        if (!dr.Cells["NAME1"].Value.ToString().Equals(string.Empty))
                         {
                             nullchk++;
                             dr.Cells["DEPTH"].Value = "2";                            
