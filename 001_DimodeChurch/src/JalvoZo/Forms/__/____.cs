@@ -217,6 +217,8 @@ namespace DimodeChurch.Forms.은사
 
         private void DvHistoryEunsa_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
+            if (DvHistoryEunsa.CurrentRow == null)
+                return;
             FillPanelInfo();
         }
 
