@@ -936,7 +936,7 @@ namespace DimodeChurch.Forms.설정
                             break;
                         case "전반부":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-01-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-06-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-06-30";
                             break;
                         case "후반부":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-07-01";
@@ -948,11 +948,11 @@ namespace DimodeChurch.Forms.설정
                             break;
                         case "2/4분기":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-04-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-06-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-06-30";
                             break;
                         case "3/4분기":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-07-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-09-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-09-30";
                             break;
                         case "4/4분기":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-10-01";
@@ -964,7 +964,7 @@ namespace DimodeChurch.Forms.설정
                             break;
                         case "2월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-02-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-02-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-02-" + DateTime.DaysInMonth(Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text), 2);
                             break;
                         case "3월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-03-01";
@@ -972,7 +972,7 @@ namespace DimodeChurch.Forms.설정
                             break;
                         case "4월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-04-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-04-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-04-30";
                             break;
                         case "5월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-05-01";
@@ -980,7 +980,7 @@ namespace DimodeChurch.Forms.설정
                             break;
                         case "6월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-06-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-06-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-06-30";
                             break;
                         case "7월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-07-01";
@@ -992,7 +992,7 @@ namespace DimodeChurch.Forms.설정
                             break;
                         case "9월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-09-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-09-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-09-30";
                             break;
                         case "10월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-10-01";
@@ -1000,7 +1000,7 @@ namespace DimodeChurch.Forms.설정
                             break;
                         case "11월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-11-01";
-                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-11-31";
+                            timeBirthYear2.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge1.Text)) + "-11-30";
                             break;
                         case "12월":
                             timeBirthYear1.timeDateValue = (Convert.ToInt32(Year) + 1 - Convert.ToInt32(txtAge2.Text)) + "-12-01";
