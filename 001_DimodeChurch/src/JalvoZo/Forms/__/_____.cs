@@ -810,7 +810,7 @@ namespace DimodeChurch.Forms.인쇄
                     // A household already in _printTable is not added again. _seqNo advances only
                     // when a row is actually imported, so the sequence numbers stay consecutive.
                     DataRow[] row = _printTable.Select(string.Format("[HID] = '{0}'", objDataSet.Tables[0].Rows[0]["HID"].ToString()));
-                    if (row.Length > 0)
+                    if (row.Length > 0 && strHid != "-1")
                         continue;
                     else
                     {
