@@ -124,6 +124,7 @@ namespace DimodeChurch.Forms.교적
             {
                 if (!(this.txtPID.Text.Trim().Length == 8))
                 {
+                    returnValue = true;
                     InformationMessage("[년도+0001]과 같이 부여해 주세요.");
                     this.txtPID.Focus();
                     return returnValue;
