@@ -396,7 +396,8 @@ namespace DimodeChurch.Forms.출결
             try
             {
                 int intColumnIndex = e.ColumnIndex;
-                int intRowIndex = this.DvMultiSeekName.CurrentRow.Index;
+                int intRowIndex = e.RowIndex;
+                if (intRowIndex < 0) return;
 
                 if (this.DvMultiSeekName.Rows[intRowIndex].Cells[intColumnIndex].ValueType == typeof(bool))
                 {
