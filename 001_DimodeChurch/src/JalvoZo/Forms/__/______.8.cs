@@ -140,8 +140,12 @@ namespace DimodeChurch.Forms.공통
             {
                 // Setting DialogResult on a modal form already ends ShowDialog. The clicked row
                 // index must be stored here for FindData to read.
+                if (e.RowIndex < 0)
+                {
+                    return;
+                }
                 this.DialogResult = DialogResult.OK;
-                this.selectedIndex = this.DvHistoryEdu.CurrentRow.Index;
+                this.selectedIndex = e.RowIndex;
                 this.Close();
             }
             catch (Exception ex)
