@@ -457,9 +457,13 @@ namespace DimodeChurch.Forms.교육
 					// replaced with the stored spelling.
 					DictionaryEntry de = 면.FindPidByNameLike(Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, txtName.Text, "");
 
-					// If no member is chosen, both fields stay as typed. The ID may then be empty,
-					// and the record is saved by name alone.
-					if (de.Key == null || de.Value == null) return;
+					// If no member is chosen, the name stays as typed. An ID that is not this
+					// name's is cleared, so the record is saved by name alone.
+					if (de.Key == null || de.Value == null)
+					{
+						if (!PTable.GetNameById(txtID.Text).Equals(txtName.Text)) txtID.Text = string.Empty;
+						return;
+					}
 					txtID.Text = de.Key.ToString();
 					txtName.Text = de.Value.ToString();
 					// Only the "lampv6" environment moves focus to the new-record button after a
