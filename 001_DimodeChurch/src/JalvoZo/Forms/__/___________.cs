@@ -49,16 +49,14 @@ namespace DimodeChurch.Forms.출결
             // Table creation runs only in the "fggn" environment.
             if (Constants.StDf.C_ENV.Equals("fggn"))
             {
-                // cDate ±4 days spans Jan 1 00:00 to Jan 9 00:00, so the check passes from Jan 1
-                // through Jan 8 and at the exact midnight that starts Jan 9. Outside that window,
-                // no table is created for the year.
-                if (cDate.AddDays(-4) <= DateTime.Now &&
-                    DateTime.Now <= cDate.AddDays(4))
+                // cDate - 4 days is Jan 1 00:00, so the check passes on any day of the year
+                // and the year's table is created whenever the form is first opened.
+                if (cDate.AddDays(-4) <= DateTime.Now)
                 {
                     System.Text.StringBuilder strSql = new System.Text.StringBuilder();
 
-                    // The existence check lets the form be opened any number of times within the
-                    // window, and it can be skipped if the table is already there.
+                    // The existence check lets the form be opened any number of times in the
+                    // year, and it can be skipped if the table is already there.
                     strSql.AppendLine("IF NOT EXISTS (SELECT * FROM INFORMATION_SCHEMA.TABLES with(nolock) WHERE TABLE_NAME = 'register_per_week_" + _year + "')");
                     strSql.AppendLine("BEGIN");
                     strSql.AppendLine("    CREATE TABLE [dbo].[register_per_week_" + _year + "](");
