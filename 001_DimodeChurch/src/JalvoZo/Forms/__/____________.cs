@@ -120,7 +120,7 @@ namespace DimodeChurch.Forms.검색
                     sbTempQry.AppendLine("                 (");
                     sbTempQry.AppendLine("                      SELECT DISTINCT IOPERSID ");
                     sbTempQry.AppendLine("                      FROM " + TblNm.IODETAIL1D);
-                    sbTempQry.AppendLine("                      WHERE IODATE1 BETWEEN " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd") + " AND " + DateTime.Parse(monRange.timeEndValue).ToString("yyyyMMdd"));
+                    sbTempQry.AppendLine("                      WHERE IODATE1 < " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd"));
                     sbTempQry.AppendLine("                      AND [CODE] IN ( " + _tenOneCode + ")");
                     sbTempQry.AppendLine("                 )");
                     sbTempQry.AppendLine(" ");
@@ -140,7 +140,7 @@ namespace DimodeChurch.Forms.검색
                     sbStateCnt.AppendLine("                 (");
                     sbStateCnt.AppendLine("                      SELECT DISTINCT IOPERSID ");
                     sbStateCnt.AppendLine("                      FROM " + TblNm.IODETAIL1D);
-                    sbStateCnt.AppendLine("                      WHERE IODATE1 BETWEEN " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd") + " AND " + DateTime.Parse(monRange.timeEndValue).ToString("yyyyMMdd"));
+                    sbStateCnt.AppendLine("                      WHERE IODATE1 < " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd"));
                     sbStateCnt.AppendLine("                      AND [CODE] IN ( " + _tenOneCode + ")");
                     sbStateCnt.AppendLine("                 )");
                     sbStateCnt.AppendLine(" ");
@@ -161,7 +161,7 @@ namespace DimodeChurch.Forms.검색
                     sbTempQry.AppendLine("                 (");
                     sbTempQry.AppendLine("                      SELECT DISTINCT IOPERSID ");
                     sbTempQry.AppendLine("                      FROM " + TblNm.IODETAIL1D);
-                    sbTempQry.AppendLine("                      WHERE IODATE1 BETWEEN " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd") + " AND " + DateTime.Parse(monRange.timeEndValue).ToString("yyyyMMdd"));
+                    sbTempQry.AppendLine("                      WHERE IODATE1 < " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd"));
                     sbTempQry.AppendLine("                      AND [CODE] IN ( " + _tenOneCode + ")");
                     sbTempQry.AppendLine("                 )");
                     sbTempQry.AppendLine(" ");
@@ -180,7 +180,7 @@ namespace DimodeChurch.Forms.검색
                     sbStateCnt.AppendLine("                 (");
                     sbStateCnt.AppendLine("                      SELECT DISTINCT IOPERSID ");
                     sbStateCnt.AppendLine("                      FROM " + TblNm.IODETAIL1D);
-                    sbStateCnt.AppendLine("                      WHERE IODATE1 BETWEEN " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd") + " AND " + DateTime.Parse(monRange.timeEndValue).ToString("yyyyMMdd"));
+                    sbStateCnt.AppendLine("                      WHERE IODATE1 < " + DateTime.Parse(monRange.timeStartValue).ToString("yyyyMMdd"));
                     sbStateCnt.AppendLine("                      AND [CODE] IN ( " + _tenOneCode + ")");
                     sbStateCnt.AppendLine("                 )");
                     sbStateCnt.AppendLine(" ");
