@@ -351,7 +351,7 @@ namespace DimodeChurch.Forms.공통
                 sb.AppendLine(" BEGIN CREATE TABLE [dbo].[VACCINECHA] ");
                 sb.AppendLine(" ([U] [int] IDENTITY(1,1) NOT NULL, [NAME] [nvarchar](50) NULL, [NAME1] [nvarchar](50) NULL, [ORD] [int] NULL, ");
                 sb.AppendLine(" [ORD1] [int] NULL, [DEPTH] [tinyint] NULL, [USE] [nvarchar](2) NULL, [ETC] [ntext] NULL, [ColumnColor] [nvarchar](50) NULL) ");
-                sb.AppendLine(" ON [PRIMARY] TEXTIMAGE_ON [PRIMARY] END GO ");
+                sb.AppendLine(" ON [PRIMARY] TEXTIMAGE_ON [PRIMARY] END ");
                 strSQL = new ArrayList();
                 strSQL.Add(sb.ToString());
                 QueryTableName.Add(new DictionaryEntry("-1", "없음"));
@@ -365,7 +365,7 @@ namespace DimodeChurch.Forms.공통
                 sb.AppendLine(" select VACCINEnumber, rnum,  1 , '*' from ( ");
                 sb.AppendLine(" select  ROW_NUMBER() OVER (order by  VACCINEnumber ) rnum, VACCINEnumber from p ");
                 sb.AppendLine(" where LEN(VACCINEnumber) > 1 group by VACCINEnumber)   aa  ");
-                sb.AppendLine(" order by VACCINEnumber END END GO  ");
+                sb.AppendLine(" order by VACCINEnumber END END  ");
                 strSQL = new ArrayList();
                 strSQL.Add(sb.ToString());
                 QueryTableName.Add(new DictionaryEntry("-1", "없음"));
