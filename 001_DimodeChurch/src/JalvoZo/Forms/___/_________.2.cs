@@ -135,12 +135,12 @@ namespace DimodeChurch.Forms.보고서
                 arr.Add("WRITER");
 
                 // The blank first entry in cboReportWeek means no date was picked, so rows are
-                // filtered by the report year. Otherwise the chosen date text becomes the YEAR
+                // filtered by the report year. Otherwise the chosen date text becomes the ATTDATE
                 // value.
                 if (cboReportWeek.Text == string.Empty)
                     where.Add(new DictionaryEntry("YEAR", cboReportYear.Text));
                 else
-                    where.Add(new DictionaryEntry("YEAR", cboReportWeek.Text));
+                    where.Add(new DictionaryEntry("ATTDATE", cboReportWeek.Text));
 
                 // Ordering descending on the same row number that numbered the rows oldest-first
                 // puts the newest report on top. For example, three reports get NO 1, 2 and 3 and
