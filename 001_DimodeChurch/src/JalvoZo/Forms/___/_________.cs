@@ -57,6 +57,8 @@ namespace DimodeChurch.Forms.사랑방
 			{
 				//대분류가 선택되는 순간 하위 계층의 아이템들을 비움
 				comboRANGE1.SelectedIndex = -1;
+				comboRANGE2.SelectedIndex = -1;
+				comboRANGE2.Text = "";
 
 				//------------------------------
 				//대목자 생성
