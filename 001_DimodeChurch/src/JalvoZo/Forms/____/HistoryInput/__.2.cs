@@ -1352,7 +1352,6 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
         private void txtBUNJI_Enter(object sender, EventArgs e)
         {
-            MessageBox.Show("1");
         }
 
         private void txtBUNJI_KeyDown(object sender, KeyEventArgs e)
@@ -1361,7 +1360,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
             {
                 // Enter in the lot box adds a new entry at once. Unlike Modify and Delete, there
                 // is no confirmation prompt.
-                if (e.KeyValue == 13)
+                if (e.KeyValue == 13 && btnNew.Visible)
                 {
                     btnNew_Click(sender, e);
                 }
