@@ -1379,9 +1379,9 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 {
                     if (cboRange2.Text != string.Empty)
                     {
-                        foreach (DictionaryEntryPair deList in cboRange.Items)
+                        foreach (DictionaryEntryPair deList in cboRange2.Items)
                         {
-                            if (deList.Value == cboRange.Text)
+                            if (deList.Value == cboRange2.Text)
                             {
                                 cboRange2.SelectedItem = deList.Value;
                                 break;
