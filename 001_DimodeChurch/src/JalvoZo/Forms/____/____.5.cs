@@ -243,6 +243,13 @@ namespace DimodeChurch.Forms.개인신상 {
                 ArrayList arrCol = new ArrayList();
                 arrCol.AddRange(new object[] { "MeetingDay", "PrayingTitle", "Pastor"/*기록자명*/, "Result", "EndDay", "PastorID", "U", "PrayPart", "writecheck" });
 
+                // Without a stored condition from a prior load or search, the list is filled as the
+                // first load fills it (this member's rows), not from an empty condition.
+                if (_whereCondition.Length == 0) {
+                    FillHistoryPrayInfoinit();
+                    return;
+                }
+
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(SQLStringBuilder.GetSelect(arrCol));
                 sb.AppendLine(" FROM " + TblNm.CELLPRAY);
