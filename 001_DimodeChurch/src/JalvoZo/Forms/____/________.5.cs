@@ -667,9 +667,9 @@ namespace DimodeChurch.Forms.교세월보
                     // The household decrease counts code '3' with hufam A, B or R, plus any
                     // two-character code whose first character is 5, 6 or 7.
                     sb.AppendLine("    ,SUM(CASE WHEN ([세대변동구분] = '3' and hufam = 'A') or ([세대변동구분] = '3' and hufam = 'B') or ([세대변동구분] = '3' and hufam = 'R') or (substring([세대변동구분],1,1) = '5' and len([세대변동구분]) = 2) or (substring([세대변동구분],1,1) = '6' and len([세대변동구분]) = 2 ) or (substring([세대변동구분],1,1) = '7' and len([세대변동구분]) = 2 ) THEN 1 END) AS [세대감소]");
-                    // This ab decrease includes '57' and '67' besides '58' and '68'. It feeds
+                    // This ab decrease counts '58' and '68' but not '57' or '67'. It feeds
                     // c_del and the month-end c_thismonth.
-                    sb.AppendLine("    ,SUM(CASE WHEN ([세대변동구분] = '3' and hufam = 'A') or ([세대변동구분] = '3' and hufam = 'B') or ([세대변동구분] = '57' or [세대변동구분] = '67' or [세대변동구분] = '58' or [세대변동구분] = '68') THEN 1 END) AS [세대감소ab]");
+                    sb.AppendLine("    ,SUM(CASE WHEN ([세대변동구분] = '3' and hufam = 'A') or ([세대변동구분] = '3' and hufam = 'B') or ([세대변동구분] = '58' or [세대변동구분] = '68') THEN 1 END) AS [세대감소ab]");
                     sb.AppendLine("from p_state_his where [성도변동일] BETWEEN '" + timeStart.Text + "' AND '" + timeEnd.Text + "'");
                     sb.AppendLine("GROUP BY [변동후소교구번호]) b");
                     sb.AppendLine("on chmonth_report.range = b.[변동후소교구번호]");
@@ -741,7 +741,7 @@ namespace DimodeChurch.Forms.교세월보
                     sb.AppendLine("    ,[dbo].[ftnC_Zunchul]([변동후소교구번호],'" + timeStart.Text + "', '" + timeEnd.Text + "')" + " AS [세대전출]");
                     sb.AppendLine("    ,[dbo].[ftnC_Zunchul_ab]([변동후소교구번호],'" + timeStart.Text + "', '" + timeEnd.Text + "')" + " AS [세대전출ab]");
                     sb.AppendLine("    ,SUM(CASE WHEN ([세대변동구분] = '3' and hufam = 'A') or ([세대변동구분] = '3' and hufam = 'B') or ([세대변동구분] = '3' and hufam = 'R') or (substring([세대변동구분],1,1) = '5' and len([세대변동구분]) = 2) or (substring([세대변동구분],1,1) = '6' and len([세대변동구분]) = 2 ) or (substring([세대변동구분],1,1) = '7' and len([세대변동구분]) = 2 ) THEN 1 END) AS [세대감소]");
-                    sb.AppendLine("    ,SUM(CASE WHEN ([세대변동구분] = '3' and hufam = 'A') or ([세대변동구분] = '3' and hufam = 'B') or ([세대변동구분] = '57' or [세대변동구분] = '67' or [세대변동구분] = '58' or [세대변동구분] = '68') THEN 1 END) AS [세대감소ab]");
+                    sb.AppendLine("    ,SUM(CASE WHEN ([세대변동구분] = '3' and hufam = 'A') or ([세대변동구분] = '3' and hufam = 'B') or ([세대변동구분] = '58' or [세대변동구분] = '68') THEN 1 END) AS [세대감소ab]");
                     sb.AppendLine("from p_state_his where [성도변동일] BETWEEN '" + timeStart.Text + "' AND '" + timeEnd.Text + "'");
                     sb.AppendLine("GROUP BY [변동후소교구번호]) b");
                     sb.AppendLine("on chmonth_report.range = b.[변동후소교구번호]");
