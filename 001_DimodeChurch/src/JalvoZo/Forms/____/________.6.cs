@@ -183,6 +183,8 @@ namespace DimodeChurch.Forms.개인신상
         /// </summary>
         private void comboYear_Leave(object sender, EventArgs e)
         {
+            try
+            {
             if (comboMonth.Text.Equals("전체"))
             {
                 timeIODateStart.Value = DimodeDate.GetYearStartDateType1(comboYear.Text);
@@ -196,6 +198,11 @@ namespace DimodeChurch.Forms.개인신상
                 // SelectedIndex + 1 turns the zero-based list position into the one-based number
                 // that MakeDayFromTo8 takes.
                 DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월",   "PRE", ref timeIODateStart, ref timeIODateEnd);
+            }
+            }
+            catch (Exception ex)
+            {
+                DisplayError(this.Name, ex.Message, ex);
             }
         }
 
@@ -494,8 +501,8 @@ namespace DimodeChurch.Forms.개인신상
 
         /// <summary>
         /// This is the same query as FillPersonCollect, but a household number other than empty or
-        /// "0" limits the IDs to the checked family members. Without one, the only filters are the
-        /// date range and, when the ID box is empty, the name.
+        /// "0" limits the IDs to the checked family members. Without one, the filters are the
+        /// date range and the ID, or the name when the ID box is empty.
         /// </summary>
         private void FillFamilyCollect()
         {
@@ -514,6 +521,7 @@ namespace DimodeChurch.Forms.개인신상
                 values.Add(new System.Collections.DictionaryEntry("MEETINGDAY", new DictionaryEntry(timeIODateStart.Value, timeIODateEnd.Value)));
 
                 if (txtId.Text.Equals("") && txtName.Text.Length > 0) values.Add(new System.Collections.DictionaryEntry("NAME", txtName.Text.Replace("'", "")));
+                if ((txtHid.Text.Equals("") || txtHid.Text.Equals("0")) && txtId.Text.Length > 0) values.Add(new System.Collections.DictionaryEntry("ID", Convert.ToDecimal(txtId.Text)));
 
                 SqlStringWhere = SQLStringBuilder.GetWhere(values, SQLStringBuilder.AndOr.AND);
                 if(!txtHid.Text.Equals("") && !txtHid.Text.Equals("0"))
