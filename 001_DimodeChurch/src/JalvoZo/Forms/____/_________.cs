@@ -226,7 +226,7 @@ namespace DimodeChurch.Forms.개인신상 {
                 // ROW_NUMBER ranks rows within each EDUCODE by U descending, and rk = 1 keeps only
                 // the top one. Each course record therefore joins at most one row and is never
                 // duplicated, even when Hangjonjik_EDUCATION holds several rows for the same code.
-                sQry.AppendLine("     SELECT ROW_NUMBER() OVER(PARTITION BY EDUCODE ORDER BY U DESC) AS rk, gbn, gbn1, EDUCODE ");
+                sQry.AppendLine("     SELECT ROW_NUMBER() OVER(PARTITION BY ISNULL(EDUCODE, '') ORDER BY U DESC) AS rk, gbn, gbn1, EDUCODE ");
                 sQry.AppendLine("     from Hangjonjik_EDUCATION ");
                 sQry.AppendLine("     ) a where a.rk = 1 ");
                 sQry.AppendLine(" ) hh ");
