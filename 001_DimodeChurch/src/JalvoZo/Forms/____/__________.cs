@@ -602,7 +602,7 @@ namespace DimodeChurch.Forms.문자전송
 
                 int intCount = Convert.ToInt32(((TextBox)this.txtPageCnt).Text);
 
-                string[] strSplitMsg = new string[intCount];
+                string[] strSplitMsg = new string[Math.Max(intCount, strMsg.Length)];
 
                 Int32 strCount = 0;
                 Int32 intCountChar = 0;
@@ -624,7 +624,7 @@ namespace DimodeChurch.Forms.문자전송
                     if (intCountChar > 90)
                     {
                         SplitMsg = string.Empty;
-                        intCountChar = 0;
+                        intCountChar = (strCount > 128) ? 2 : 1;
                         intSplitCount = intSplitCount + 1;
                     }
 
@@ -636,6 +636,9 @@ namespace DimodeChurch.Forms.문자전송
 
                 for (int ix = 0; ix < System.Convert.ToInt32(strSplitMsg.Length); ix++)
                 {
+                    if (string.IsNullOrEmpty(strSplitMsg[ix]))
+                        continue;
+
                     fieldList = new ArrayList();
 
                     fieldList.Add(new DictionaryEntry("recipient_num", IxveNix.Win.DimodeUtils.Code.ChangeCellPhoneToNumber(phone)));
