@@ -766,25 +766,25 @@ namespace DimodeChurch.Forms.교세월보
                     vsseq++;
                 }
 
-                DvHistoryState.Columns["jigunam_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(남)";
-                DvHistoryState.Columns["jigunam_zunmonth"].Visible = true;
-                DvHistoryState.Columns["jigunam_zunmonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jigunam_zunmonth"].Width = 90;
+                DvHistoryStateGang.Columns["jigunam_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(남)";
+                DvHistoryStateGang.Columns["jigunam_zunmonth"].Visible = true;
+                DvHistoryStateGang.Columns["jigunam_zunmonth"].DisplayIndex = vsseq;
+                DvHistoryStateGang.Columns["jigunam_zunmonth"].Width = 90;
                 vsseq++;
-                DvHistoryState.Columns["jiguyeo_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(여)";
-                DvHistoryState.Columns["jiguyeo_zunmonth"].Visible = true;
-                DvHistoryState.Columns["jiguyeo_zunmonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jiguyeo_zunmonth"].Width = 90;
+                DvHistoryStateGang.Columns["jiguyeo_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(여)";
+                DvHistoryStateGang.Columns["jiguyeo_zunmonth"].Visible = true;
+                DvHistoryStateGang.Columns["jiguyeo_zunmonth"].DisplayIndex = vsseq;
+                DvHistoryStateGang.Columns["jiguyeo_zunmonth"].Width = 90;
                 vsseq++;
-                DvHistoryState.Columns["jigunam_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(남)";
-                DvHistoryState.Columns["jigunam_thismonth"].Visible = true;
-                DvHistoryState.Columns["jigunam_thismonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jigunam_thismonth"].Width = 90;
+                DvHistoryStateGang.Columns["jigunam_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(남)";
+                DvHistoryStateGang.Columns["jigunam_thismonth"].Visible = true;
+                DvHistoryStateGang.Columns["jigunam_thismonth"].DisplayIndex = vsseq;
+                DvHistoryStateGang.Columns["jigunam_thismonth"].Width = 90;
                 vsseq++;
-                DvHistoryState.Columns["jiguyeo_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(여)";
-                DvHistoryState.Columns["jiguyeo_thismonth"].Visible = true;
-                DvHistoryState.Columns["jiguyeo_thismonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jiguyeo_thismonth"].Width = 90;
+                DvHistoryStateGang.Columns["jiguyeo_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(여)";
+                DvHistoryStateGang.Columns["jiguyeo_thismonth"].Visible = true;
+                DvHistoryStateGang.Columns["jiguyeo_thismonth"].DisplayIndex = vsseq;
+                DvHistoryStateGang.Columns["jiguyeo_thismonth"].Width = 90;
                 vsseq++;
 
                 DvHistoryStateGang.Columns["jinam_zunmonth"].HeaderText = "전월말" + Environment.NewLine + "남지역장";
@@ -912,25 +912,25 @@ namespace DimodeChurch.Forms.교세월보
                     vsseq++;
                 }
 
-                DvHistoryState.Columns["jigunam_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(남)";
-                DvHistoryState.Columns["jigunam_zunmonth"].Visible = true;
-                DvHistoryState.Columns["jigunam_zunmonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jigunam_zunmonth"].Width = 90;
+                DvHistoryStateSeo.Columns["jigunam_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(남)";
+                DvHistoryStateSeo.Columns["jigunam_zunmonth"].Visible = true;
+                DvHistoryStateSeo.Columns["jigunam_zunmonth"].DisplayIndex = vsseq;
+                DvHistoryStateSeo.Columns["jigunam_zunmonth"].Width = 90;
                 vsseq++;
-                DvHistoryState.Columns["jiguyeo_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(여)";
-                DvHistoryState.Columns["jiguyeo_zunmonth"].Visible = true;
-                DvHistoryState.Columns["jiguyeo_zunmonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jiguyeo_zunmonth"].Width = 90;
+                DvHistoryStateSeo.Columns["jiguyeo_zunmonth"].HeaderText = "구역현황" + Environment.NewLine + "전월말(여)";
+                DvHistoryStateSeo.Columns["jiguyeo_zunmonth"].Visible = true;
+                DvHistoryStateSeo.Columns["jiguyeo_zunmonth"].DisplayIndex = vsseq;
+                DvHistoryStateSeo.Columns["jiguyeo_zunmonth"].Width = 90;
                 vsseq++;
-                DvHistoryState.Columns["jigunam_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(남)";
-                DvHistoryState.Columns["jigunam_thismonth"].Visible = true;
-                DvHistoryState.Columns["jigunam_thismonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jigunam_thismonth"].Width = 90;
+                DvHistoryStateSeo.Columns["jigunam_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(남)";
+                DvHistoryStateSeo.Columns["jigunam_thismonth"].Visible = true;
+                DvHistoryStateSeo.Columns["jigunam_thismonth"].DisplayIndex = vsseq;
+                DvHistoryStateSeo.Columns["jigunam_thismonth"].Width = 90;
                 vsseq++;
-                DvHistoryState.Columns["jiguyeo_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(여)";
-                DvHistoryState.Columns["jiguyeo_thismonth"].Visible = true;
-                DvHistoryState.Columns["jiguyeo_thismonth"].DisplayIndex = vsseq;
-                DvHistoryState.Columns["jiguyeo_thismonth"].Width = 90;
+                DvHistoryStateSeo.Columns["jiguyeo_thismonth"].HeaderText = "구역현황" + Environment.NewLine + "금월말(여)";
+                DvHistoryStateSeo.Columns["jiguyeo_thismonth"].Visible = true;
+                DvHistoryStateSeo.Columns["jiguyeo_thismonth"].DisplayIndex = vsseq;
+                DvHistoryStateSeo.Columns["jiguyeo_thismonth"].Width = 90;
                 vsseq++;
 
                 DvHistoryStateSeo.Columns["jinam_zunmonth"].HeaderText = "전월말" + Environment.NewLine + "남지역장";
