@@ -172,7 +172,7 @@ namespace DimodeChurch.Forms.항존직후보검색
             // The list reloads after the modal dialog closes.
             frm.ShowDialog();
 
-            SearchHangjonjik_target("교구별추천");
+            SearchHangjonjik_target("조건부추천");
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -907,7 +907,7 @@ namespace DimodeChurch.Forms.항존직후보검색
                     }
                     else if (radio2.Checked)
                     {
-                        SearchHangjonjik_target("교구별추천");
+                        SearchHangjonjik_target("조건부추천");
                     }
                     else if (radio3.Checked)
                     {
