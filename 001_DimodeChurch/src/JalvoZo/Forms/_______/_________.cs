@@ -270,6 +270,7 @@ namespace DimodeChurch.Forms.항존직후보검색
         {
             try
             {
+                if (e.RowIndex < 0) return;
                 string strColumnName = DvEduDef.Columns[e.ColumnIndex].Name;
 
                 if (strColumnName.Equals("Selected"))
