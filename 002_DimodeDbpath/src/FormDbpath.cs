@@ -62,6 +62,7 @@ namespace DimodeDbpath
         /// 필수 디자이너 변수입니다.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
+        private bool updaterStepsDone = false;
 
 		public FormDbpath()
 		{
@@ -100,8 +101,13 @@ namespace DimodeDbpath
             }
             finally 
             {
-                // These steps are in finally, outside the try, so a failure to delete or to start
-                // the updater is not handled by the catch above.
+                // These steps run only if FormClosed has not already run them, and a failure to
+                // delete or to start the updater is reported through DisplayError.
+                if (!updaterStepsDone)
+                {
+                    updaterStepsDone = true;
+                    try
+                    {
                 string strStartPath = System.Windows.Forms.Application.StartupPath; // 현재경로
                 string strReadCopy = strStartPath + @"\read.xml"; // 수행하기 전 read파일 삭제
                 string strExePath = strStartPath + "\\디모데교적관리.exe"; // 관리 뉴버전 삭제 경로
@@ -112,6 +118,12 @@ namespace DimodeDbpath
                 File.Delete(strReadCopy);
 
                 System.Diagnostics.Process.Start(strExePath1);
+                    }
+                    catch (Exception ex)
+                    {
+                        DisplayError(this.Name, ex.Message, ex);
+                    }
+                }
             }
         }
         #endregion
@@ -499,9 +511,11 @@ namespace DimodeDbpath
         {
             try
             {
-                // Same steps as in btnClose_Click, but here a failed delete or start is reported
-                // through DisplayError. A file that cannot be deleted stops the updater from
-                // starting.
+                // Same steps as in btnClose_Click; whichever runs first does them, and a failed
+                // delete or start is reported through DisplayError. A file that cannot be deleted
+                // stops the updater from starting.
+                if (updaterStepsDone) return;
+                updaterStepsDone = true;
                 string strStartPath = System.Windows.Forms.Application.StartupPath; // 현재경로
                 string strReadCopy = strStartPath + @"\read.xml"; // 수행하기 전 read파일 삭제
                 string strExePath = strStartPath + "\\디모데교적관리.exe"; // 관리 뉴버전 삭제 경로
