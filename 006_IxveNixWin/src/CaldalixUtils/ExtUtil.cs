@@ -97,7 +97,10 @@ namespace IxveNix.Win.DimodeUtils
 
                 //사진데이터 받아오기.
                 System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                retValue = System.Drawing.Image.FromStream(_imgStream);
+                using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
+                {
+                    retValue = new System.Drawing.Bitmap(_srcImage);
+                }
                 _imgStream.Close();
             }
             catch (Exception err)
@@ -161,7 +164,10 @@ namespace IxveNix.Win.DimodeUtils
 
                     //사진데이터 받아오기.
                     System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                    retValue = System.Drawing.Image.FromStream(_imgStream);
+                    using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
+                    {
+                        retValue = new System.Drawing.Bitmap(_srcImage);
+                    }
                     _imgStream.Close();
                 }
             }
@@ -222,7 +228,10 @@ namespace IxveNix.Win.DimodeUtils
 
                     //사진데이터 받아오기.
                     System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                    retValue = System.Drawing.Image.FromStream(_imgStream);
+                    using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
+                    {
+                        retValue = new System.Drawing.Bitmap(_srcImage);
+                    }
                     _imgStream.Close();
                 }
             }
@@ -269,7 +278,10 @@ namespace IxveNix.Win.DimodeUtils
 
                 //사진데이터 받아오기.
                 System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                retValue = System.Drawing.Image.FromStream(_imgStream);
+                using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
+                {
+                    retValue = new System.Drawing.Bitmap(_srcImage);
+                }
                 _imgStream.Close();
             }
             catch (Exception err)
@@ -316,7 +328,10 @@ namespace IxveNix.Win.DimodeUtils
 
                 //사진데이터 받아오기.
                 System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                retValue = System.Drawing.Image.FromStream(_imgStream);
+                using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
+                {
+                    retValue = new System.Drawing.Bitmap(_srcImage);
+                }
                 _imgStream.Close();
             }
             catch (Exception err)
@@ -572,9 +587,9 @@ namespace IxveNix.Win.DimodeUtils
             //초기화
             try
             {
-                // key must hold the whole SET part, for example "COL = 'x'", because nothing else
-                // is appended.
-                string _fieldNo = "UPDATE " + Constants.TblNm.DEFNAME + " SET " + key;
+                // key must hold the whole SET part, for example "COL = 'x'", because no value
+                // is added to it.
+                string _fieldNo = "UPDATE " + Constants.TblNm.DEFNAME + " SET " + key + "; SELECT @@ROWCOUNT";
 
                 DataSet _dsFieldNo = DataAccess.GetDataSet(_fieldNo);
                 if (_dsFieldNo.Tables.Count == 0)
