@@ -629,6 +629,10 @@ namespace IxveNix.Win.DimodeUtils
                 // defid can be a comma-separated list, such as the output of GetChildU. Keeping
                 // commas lets it go straight into the IN ( ... ) clause.
                 defid = SqlNumbers(defid);
+                if (defid == null || defid.Trim().Length == 0)
+                {
+                    return array;
+                }
                 from = SqlText(from);
                 to = SqlText(to);
                 StringBuilder strSql = new StringBuilder();
