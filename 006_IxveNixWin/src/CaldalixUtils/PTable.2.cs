@@ -567,6 +567,7 @@ namespace IxveNix.Win.DimodeUtils {
                         stb.AppendLine(" AND " + visitGubun.Trim());
                     }
 
+                    stb.AppendLine(" AND (case when (isnull(V.ilevel, '')='비밀' or isnull(V.ilevel, '')='비공개') then case when (V.p1id = " + System.Convert.ToDecimal(a) + " or V.p2id = " + System.Convert.ToDecimal(a) + " or V.p5id =  " + System.Convert.ToDecimal(a) + ") then '1' else '0' end else '1' end) = '1'");
                     stb.AppendLine("ORDER BY V.DAY DESC  ");
                 }
             } finally { }
