@@ -140,10 +140,9 @@ namespace IxveNix.Win.DimodeUtils
                                             "교적");
                 }
 
-                // This runs even when no attending spouse was found. The former head is then
-                // demoted to XWHostCore/XOrds with no new head set, and the household is left
-                // without a "본인" row.
-                if (!XHostId.Equals("") && !XHostId.Equals("0"))
+                // This runs only when an attending spouse was found and set as the new head. The
+                // former head is then demoted to XWHostCore/XOrds.
+                if (!XHostId.Equals("") && !XHostId.Equals("0") && !XWhostWorkid.Equals("") && !XWhostWorkid.Equals("0"))
                 {
                     //기존세대주의 원상복구
                     valuelists = new ArrayList();
