@@ -733,7 +733,7 @@ namespace IxveNix.Win.DimodeUtils
 
                 // If the person does not exist, the result is an empty list. Only the first
                 // returned row's HID is used.
-                if (dsHid.Tables[0].Rows.Count == 0) return families;
+                if (dsHid.Tables[0].Rows.Count == 0 || dsHid.Tables[0].Rows[0][0] == DBNull.Value) return families;
 
                 string hid = dsHid.Tables[0].Rows[0][0].ToString();
 
@@ -777,7 +777,7 @@ namespace IxveNix.Win.DimodeUtils
                         "SELECT HID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
 
                 // Same steps as GetFamilyPIDs: the target's HID, then every ID sharing it.
-                if (dsHid.Tables[0].Rows.Count == 0) return families;
+                if (dsHid.Tables[0].Rows.Count == 0 || dsHid.Tables[0].Rows[0][0] == DBNull.Value) return families;
 
                 string hid = dsHid.Tables[0].Rows[0][0].ToString();
 
@@ -913,8 +913,11 @@ namespace IxveNix.Win.DimodeUtils
                       DataAccess.GetDataSet(
                           "SELECT ID, NAME FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
 
-                    DataRow dr = dsPid.Tables[0].Rows[0];
-                    resultFamilyPIDsNames.Add(new DictionaryEntry(dr[0].ToString(), dr[1].ToString()));
+                    if (dsPid.Tables[0].Rows.Count > 0)
+                    {
+                        DataRow dr = dsPid.Tables[0].Rows[0];
+                        resultFamilyPIDsNames.Add(new DictionaryEntry(dr[0].ToString(), dr[1].ToString()));
+                    }
                 }
                 else
                 {
@@ -969,8 +972,11 @@ namespace IxveNix.Win.DimodeUtils
                       DataAccess.GetDataSet(
                           "SELECT ID, NAME FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
 
-                    DataRow dr = dsPid.Tables[0].Rows[0];
-                    resultFamilyPIDsNames.Add(new DictionaryEntry(dr[0].ToString(), dr[1].ToString()));
+                    if (dsPid.Tables[0].Rows.Count > 0)
+                    {
+                        DataRow dr = dsPid.Tables[0].Rows[0];
+                        resultFamilyPIDsNames.Add(new DictionaryEntry(dr[0].ToString(), dr[1].ToString()));
+                    }
                 }
                 else
                 {
@@ -1098,6 +1104,8 @@ namespace IxveNix.Win.DimodeUtils
                           "SELECT ID, NAME, RANGE, RANGE1, RANGE2, RANGE3, SRANGE, SRANGE1, SRANGE2, SRANGE3, NAMEDISTINCT  FROM "
                               + TblNm.PTABLE + " WHERE ID = " + TargetPID);
 
+                    if (dsPid.Tables[0].Rows.Count > 0)
+                    {
                     DataRow dr = dsPid.Tables[0].Rows[0];
                     // Each entry is an object[] of 11 strings in this order: ID, NAME, RANGE,
                     // RANGE1, RANGE2, RANGE3, SRANGE, SRANGE1, SRANGE2, SRANGE3, NAMEDISTINCT.
@@ -1105,6 +1113,7 @@ namespace IxveNix.Win.DimodeUtils
                     // same order.
                     familyPIDsNames.Add(new object[] { dr[0].ToString(), dr[1].ToString(), dr[2].ToString(), dr[3].ToString()
                         , dr[4].ToString(), dr[5].ToString(), dr[6].ToString(), dr[7].ToString(), dr[8].ToString(), dr[9].ToString(), dr[10].ToString()});
+                    }
                 }
                 else
                 {
