@@ -211,6 +211,7 @@ namespace IxveNix.Win.CommonBoxs
         public void FillAddress1(string roadName, string buildNumber, string zipRoadType)
         {
             DataSet ds = new DataSet();
+            _zipRoadType = zipRoadType;
 
             try
             {
