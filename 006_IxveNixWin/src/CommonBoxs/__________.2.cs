@@ -504,6 +504,8 @@ namespace IxveNix.Win.CommonBoxs
         /// </summary>
         private void P_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (this.P.CurrentRow == null)
+                return;
             _formGbn = "1";
             selectedIndex = this.P.CurrentRow.Index;
             this.DialogResult = DialogResult.OK;
@@ -533,6 +535,8 @@ namespace IxveNix.Win.CommonBoxs
         /// </summary>
         private void PDelete_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (this.PDelete.CurrentRow == null)
+                return;
             _formGbn = "2";
             selectedIndex = this.PDelete.CurrentRow.Index;
             this.DialogResult = DialogResult.OK;
