@@ -189,13 +189,13 @@ namespace IxveNix.Win.CommonBoxs
                 dsPDelete = DataAccess.GetDataSet(query.ToString());
                 // This method only fills the two grids and never shows the dialog.
                 P.DataSource = dsP.Tables[0];
-                P.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
-                P.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
+                P.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
+                P.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
                 P.ColumnsInvisible("HID", "CORE");
                 P.SortDisable();
                 PDelete.DataSource = dsPDelete.Tables[0];
-                PDelete.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
-                PDelete.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
+                PDelete.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
+                PDelete.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
                 PDelete.ColumnsInvisible("HID", "CORE");
                 PDelete.SortDisable();
             }
@@ -277,13 +277,13 @@ namespace IxveNix.Win.CommonBoxs
                 query.AppendLine(SQLStringBuilder.GetOrder(arrOrder));
                 dsPDelete = DataAccess.GetDataSet(query.ToString());
                 P.DataSource = dsP.Tables[0];
-                P.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
-                P.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
+                P.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
+                P.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
                 P.ColumnsInvisible("HID", "CORE");
                 P.SortDisable();
                 PDelete.DataSource = dsPDelete.Tables[0];
-                PDelete.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
-                PDelete.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
+                PDelete.ColumnsLabelText("ID", "이름", " ", "교인구분1", "교인구분2", Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체");
+                PDelete.ColumnsSize(50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100);
                 PDelete.ColumnsInvisible("HID", "CORE");
                 PDelete.SortDisable();
                 // The dialog opens only when at least one table has a match. Either way the method
@@ -704,6 +704,7 @@ namespace IxveNix.Win.CommonBoxs
 
         private void P_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             _formGbn = "1";
             // ClearSelection in the SelectionChanged handlers leaves CurrentRow alone, so the
             // double-clicked row is still read here. Setting _formGbn to "1" tells the caller to
@@ -731,6 +732,7 @@ namespace IxveNix.Win.CommonBoxs
 
         private void PDelete_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             _formGbn = "2";
             // Setting _formGbn to "2" tells the caller to read selectedIndex against PDelete, not
             // P.
