@@ -1622,6 +1622,7 @@ namespace IxveNix.Win
                     sb.AppendLine(" ,dbo.ftnGetDecryptNData('" + key + "', CMSB_AUTH_URL) CMSB_AUTH_URL ");
                     sb.AppendLine(" ,dbo.ftnGetDecryptNData('" + key + "', CMSB_PEOPLE_URL) CMSB_PEOPLE_URL ");
                     sb.AppendLine(" ,dbo.ftnGetDecryptNData('" + key + "', CMSB_COLLECT_URL) CMSB_COLLECT_URL ");
+                    sb.AppendLine(" ,CMSB_SYNC_P ");
 
                     sb.AppendLine("FROM " + IxveNix.Win.Constants.TblNm.CHURCHINFO);
 
@@ -1640,7 +1641,7 @@ namespace IxveNix.Win
                         TCMSB_AUTH_URL = ds.Tables[0].Rows[0]["CMSB_AUTH_URL"].ToString();
                         TCMSB_PEOPLE_URL = ds.Tables[0].Rows[0]["CMSB_PEOPLE_URL"].ToString();
                         TCMSB_COLLECT_URL = ds.Tables[0].Rows[0]["CMSB_COLLECT_URL"].ToString();
-                        // CMSB_SYNC_P is read here but is not among the columns selected above.
+                        // CMSB_SYNC_P is read here from the columns selected above.
                         TCMSB_SYNC_P = ds.Tables[0].Rows[0]["CMSB_SYNC_P"].ToString();
                     }
                 }
@@ -2226,15 +2227,15 @@ ORDER BY ORD ";
                     tEnv3 = dr["ENV3"].ToString().Trim();
                     tEnv4 = dr["ENV4"].ToString().Trim();
 
-                    cvnamechk = dr["cvnamechk"] == null ? 0 : Convert.ToInt32(dr["cvnamechk"].ToString());
+                    cvnamechk = dr["cvnamechk"] == DBNull.Value ? 0 : Convert.ToInt32(dr["cvnamechk"].ToString());
                     // Copy gives the instance its own table, so later changes to the loaded
                     // DataSet do not reach it.
                     cvname = VDDATATABLE.Copy();
 
-                    rvnamechk = dr["rvnamechk"] == null ? 0 : Convert.ToInt32(dr["rvnamechk"].ToString());
+                    rvnamechk = dr["rvnamechk"] == DBNull.Value ? 0 : Convert.ToInt32(dr["rvnamechk"].ToString());
                     rvname = JDDATATABLE.Copy();
 
-                    corechk = dr["corechk"] == null ? 0 : Convert.ToInt32(dr["corechk"].ToString());
+                    corechk = dr["corechk"] == DBNull.Value ? 0 : Convert.ToInt32(dr["corechk"].ToString());
 
                     SORTFORM1 = dr["SORTFORM1"] == null ? "N" : dr["SORTFORM1"].ToString();
                     SORTFORM2 = dr["SORTFORM2"] == null ? "N" : dr["SORTFORM2"].ToString();
