@@ -171,7 +171,7 @@ namespace IxveNix.Win.Controls
                 MonthCalendar.Visible = false;
             }
 
-            if (Text.Length == 8)
+            if (Text.Length == 8 && Text.IndexOf('-') < 0)
             {
                 string tempDate = Text;
 
