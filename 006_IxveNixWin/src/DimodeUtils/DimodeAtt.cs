@@ -302,7 +302,7 @@ namespace IxveNix.Win.DimodeUtils
 
                 // Find returns the first matching row. With five years loaded, the same week value
                 // can occur in several years.
-                DOATTSearch find = this.WeekAndDate.Find(x => x.WEtc == ByWEtc);
+                DOATTSearch find = this.WeekAndDate.Find(x => x.WEtc == "W" + ByWEtc);
 
                 return find.Date;
             }
@@ -507,7 +507,7 @@ namespace IxveNix.Win.DimodeUtils
                 sb1.AppendLine("    FROM (");
                 sb1.AppendLine("	        SELECT ID FROM P");
                 sb1.AppendLine("	        ) A");
-                sb1.AppendLine(" LEFT JOIN (SELECT U,YEAR,ID FROM ATT WHERE YEAR = {0}) ");
+                sb1.AppendLine(" LEFT JOIN (SELECT U,YEAR,ID FROM {1} WHERE YEAR = {0}) ");
                 sb1.AppendLine("	 B ON	A.ID = B.ID");
                 sb1.AppendLine("	 ) A");
                 // Only IDs from P with no ATT row for that year (a null U after the LEFT JOIN) are
