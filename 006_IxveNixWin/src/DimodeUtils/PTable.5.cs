@@ -34,10 +34,10 @@ namespace IxveNix.Win.DimodeUtils {
                 }
 
                 // targetHid and targetID are written into the SQL without quotes, so they are cut
-                // to numbers here. targetID is not checked for empty, so an empty targetID stays
-                // empty.
+                // to numbers here. An empty targetID is given the same fixed number as an empty
+                // targetHid.
                 targetHid = ToSqlNumber(targetHid);
-                targetID = ToSqlNumber(targetID);
+                targetID = targetID == "" ? "-99299991" : ToSqlNumber(targetID);
                 // key is put inside quoted literals: in the pItems placeholder and in the spouse
                 // phone function argument. It is escaped here, once, before both uses.
                 key = EscapeSqlText(key);
