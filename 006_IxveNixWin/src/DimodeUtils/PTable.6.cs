@@ -262,7 +262,7 @@ namespace IxveNix.Win.DimodeUtils
                     ranpQry.AppendLine(" , B.relative as d_relative, B.name as d_names , B.sex as d_gender , B.birth as d_birth , B.cvname as d_cvname ");
                     ranpQry.AppendLine(" , B.cvname1 as d_cvname1,   B.grade as d_grade   , B.occu as d_occu , B.state as d_state, B.state1 as d_state1 ");
                     ranpQry.AppendLine(" , B.OFFNAME as d_offname, B.OFFTEL as d_offtel, B.solar as d_solar, B.relaord as d_relaord, B.rvord as d_rvord ");
-                    ranpQry.AppendLine(" , B.rvname as d_rvname, B.solar as d_solar, B.office as d_office, B.state2 as d_state2, B.state2 as d_state3 ");
+                    ranpQry.AppendLine(" , B.rvname as d_rvname, B.solar as d_solar, B.office as d_office, B.state2 as d_state2, B.state3 as d_state3 ");
                     ranpQry.AppendLine(" , B.regday as d_regday, B.AGE as d_age");
                     ranpQry.AppendLine(" , B.RANGE as d_range, B.RANGE1 as d_range1, B.RANGE2 as d_range2, B.RANGE3 as d_range3");
                     ranpQry.AppendLine(" , B.baptday as d_baptday, B.holybaptday as d_holybaptday, B.cvday as d_cvday, B.etc as d_etc ");
