@@ -717,7 +717,7 @@ namespace DimodeChurch.Forms.보고서
                 {
                     for (int i = 0; i < 6; i++)
                     {
-                        DateTime dt = d1.AddDays(intCount);
+                        DateTime dt = d1.AddDays(i * 7 + j);
                         if (dt >= DateTime.Parse(_strMonthStartDay) && dt <= DateTime.Parse(_strMonthEndDay))
                             _strMonthArrayDate[j, i] = dt.ToShortDateString();
 
