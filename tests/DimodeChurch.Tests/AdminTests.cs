@@ -803,6 +803,28 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void AUserWithoutAGroupIsListedAndPutIntoOne()
+        {
+            AddUser("grp983", "Group#1983");
+            Exec("DELETE FROM MENUGROUPUSER WHERE USERID = 'grp983'");
+            Type t = typeof(사용자별그룹설정);
+            using (UserGroups form = new UserGroups())
+            {
+                AnswerInstallPassword();
+                form.Show();
+                DataGridView grid = Field<DataGridView>(form, t, "DvUserInfo");
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboGROUPNAME");
+                grid.ClearSelection();
+                Select(grid, "USERID", "grp983");
+                grid.CurrentRow.Selected = true;
+                group.SelectedIndex = group.FindStringExact("관리자");
+                Run(form, t, "btnNew_Click", Field<Control>(form, t, "btnNew"), EventArgs.Empty);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT GROUPNO FROM MENUGROUPUSER WHERE SUBSYSTEMNO = 1 AND USERID = 'grp983'")));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
         public void MenuCategoriesGetTheirProgramsAndACategoryInUseIsKept()
         {
             const string clean = "DELETE FROM MENUPROGRAM WHERE CATEGORYNO IN (SELECT CATEGORYNO FROM MENUCATEGORY WHERE CATEGORYNAME = N'메뉴시험분류'); DELETE FROM MENUCATEGORY WHERE CATEGORYNAME = N'메뉴시험분류'";
@@ -1410,6 +1432,31 @@ namespace DimodeChurch.Tests
             finally
             {
                 Exec("UPDATE MENUGROUPINFO SET PERMCODE = @P WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1", new SqlParameter("@P", all));
+            }
+        }
+
+        [Fact]
+        public void ApplyingAGroupsRightsLeavesItsRowsOfOtherSubsystems()
+        {
+            Assert.True(LogIn("admin", "Church#2468"));
+            Type t = typeof(그룹별메뉴관리);
+            Exec("DELETE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 2 AND GROUPNO = 1; INSERT INTO MENUGROUPINFO (SUBSYSTEMNO, GROUPNO, GROUPNAME, PERMCODE) VALUES (2, 1, N'관리자', '0101')");
+            try
+            {
+                using (GroupMenus form = new GroupMenus())
+                {
+                    form.Show();
+                    DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboGROUPNAME");
+                    group.SelectedIndex = group.FindStringExact("관리자");
+                    Run(form, t, "btnApplyPermcode_Click", form, EventArgs.Empty);
+                    Assert.Equal(new string('1', 193), Scalar("SELECT PERMCODE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1"));
+                    Assert.Equal("0101", Scalar("SELECT PERMCODE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 2 AND GROUPNO = 1"));
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+            }
+            finally
+            {
+                Exec("DELETE FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 2 AND GROUPNO = 1");
             }
         }
     }

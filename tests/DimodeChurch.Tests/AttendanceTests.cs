@@ -1146,6 +1146,33 @@ namespace DimodeChurch.Tests
             }
         }
 
+        /// <summary>The kiosk takes the next scan after an Enter on an empty box.</summary>
+        [Fact]
+        public void TheKioskTakesTheNextScanAfterABlankEnter()
+        {
+            AddMember(98243, "키오스크다");
+            Exec("DELETE FROM ATT_WEN WHERE ID = 98243");
+            using (Main main = LogIn())
+            using (Kiosk form = new Kiosk())
+            {
+                form.Owner = main;
+                form.Show();
+                Type t = typeof(바코드출결입력);
+                Field<CheckBox>(form, t, "chkPlaySound").Checked = false;
+                Field<RadioButton>(form, t, "rdoAttWen").Checked = true;
+                string week = "W" + int.Parse(Field<DimodeTextBox>(form, t, "txtWeek").Text).ToString("00");
+                int year = Field<DimodeMonthCalendar>(form, t, "monthWeekPicker").SelectionStart.Year;
+                DimodeTextBox txtID = Field<DimodeTextBox>(form, t, "txtID");
+                foreach (string code in new[] { "", "98243" })
+                {
+                    txtID.Text = code;
+                    Run(form, t, "txtID_KeyDown", txtID, new KeyEventArgs(Keys.Return));
+                }
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATT_WEN WHERE ID = 98243 AND [YEAR] = @Y AND " + week + " = 'O'", new SqlParameter("@Y", year))));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
         /// <summary>교구별출석대비현황: a row a district group of the year, counting each office's register of the
         /// last week and its Sundays over the weeks picked; a start after the end is refused.</summary>
         [Fact]
