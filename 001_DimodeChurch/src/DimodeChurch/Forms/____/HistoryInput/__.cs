@@ -322,7 +322,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 if (rlt == 0)
                     throw new Exception("DB처리시 문제가 발생하였습니다.");
                 this.FillHistoryBaptInfo();
-                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[DvHistoryBapt.Rows.Count - 1].Cells[0];
+                int newRow = 0;
+                for (int i = 1; i < DvHistoryBapt.Rows.Count; i++)
+                    if (Convert.ToDecimal(DvHistoryBapt.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvHistoryBapt.Rows[newRow].Cells["U"].Value)) newRow = i;
+                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[newRow].Cells[0];
 
                 Dirty = true;
 
