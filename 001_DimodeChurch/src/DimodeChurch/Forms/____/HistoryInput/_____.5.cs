@@ -358,8 +358,11 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 FillHistoryBaptInfo();
 
                 // The insert succeeded for this member with flag "S", so the reloaded grid has at
-                // least one row and Count - 1 is a valid index.
-                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[DvHistoryBapt.Rows.Count - 1].Cells[0];
+                // least one row; the entry just added is the one with the highest U.
+                int newRow = 0;
+                for (int i = 1; i < DvHistoryBapt.Rows.Count; i++)
+                    if (Convert.ToDecimal(DvHistoryBapt.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvHistoryBapt.Rows[newRow].Cells["U"].Value)) newRow = i;
+                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[newRow].Cells[0];
 
                 // Marks that data changed, so closing the form refreshes the search results.
                 Dirty = true;
