@@ -437,8 +437,11 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 FillYouthInfo();
                 ApplyStyleDvG();
 
-                // Selects the last row in YEAR DESC order, which is the oldest year listed.
-                DvYouth.CurrentCell = DvYouth.Rows[DvYouth.Rows.Count - 1].Cells[0];
+                // Selects the entry just added, the one with the highest U, wherever YEAR DESC places it.
+                int newRow = 0;
+                for (int i = 1; i < DvYouth.Rows.Count; i++)
+                    if (Convert.ToDecimal(DvYouth.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvYouth.Rows[newRow].Cells["U"].Value)) newRow = i;
+                DvYouth.CurrentCell = DvYouth.Rows[newRow].Cells[0];
 
                 // Marks the search result list for refresh when the form closes.
                 Dirty = true;
