@@ -582,9 +582,12 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 this.lbStatus.Text = "자료 처리가 완료되었습니다.";
                 FillHistoryArea();
-                // The MOVEDDAY DESC sort puts the oldest entry in the last row, and that row is
-                // made current.
-                this.DvHistoryArea.CurrentCell = this.DvHistoryArea.Rows[this.DvHistoryArea.Rows.Count - 1].Cells[1];
+                // The entry just added carries the highest U, so that row is made current wherever
+                // the MOVEDDAY DESC sort places it.
+                int newRow = 0;
+                for (int i = 1; i < this.DvHistoryArea.Rows.Count; i++)
+                    if (Convert.ToDecimal(this.DvHistoryArea.Rows[i].Cells["U"].Value) > Convert.ToDecimal(this.DvHistoryArea.Rows[newRow].Cells["U"].Value)) newRow = i;
+                this.DvHistoryArea.CurrentCell = this.DvHistoryArea.Rows[newRow].Cells[1];
                 // Reached only if every step above succeeded.
                 Dirty = true;
             }
