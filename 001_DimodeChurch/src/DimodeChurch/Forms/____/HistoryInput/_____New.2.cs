@@ -434,14 +434,11 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 // picker is what lets staff choose among people who share a name.
                 System.Collections.DictionaryEntry objDe = dF.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore1.Text, "");
 
-                // A null key or value means nothing was chosen or found. The row is then left
-                // exactly as it was, including any ID set earlier.
-                if (objDe.Key == null)
+                // A null key or value means nothing was chosen or found. The typed name stays and
+                // the hidden ID is cleared, so no earlier ID is left beside it.
+                if (objDe.Key == null || objDe.Value == null)
                 {
-                    return;
-                }
-                if (objDe.Value == null)
-                {
+                    txtHid1.Text = string.Empty;
                     return;
                 }
 
@@ -477,13 +474,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 동명이인선택 dF = new 동명이인선택();
                 System.Collections.DictionaryEntry objDe = dF.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore2.Text, "");
 
-                // When no one is chosen, the earlier values are kept.
-                if (objDe.Key == null)
+                // When no one is chosen, the typed name stays and the hidden ID is cleared.
+                if (objDe.Key == null || objDe.Value == null)
                 {
-                    return;
-                }
-                if (objDe.Value == null)
-                {
+                    txtHid2.Text = string.Empty;
                     return;
                 }
 
@@ -517,13 +511,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 동명이인선택 dF = new 동명이인선택();
                 System.Collections.DictionaryEntry objDe = dF.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore3.Text, "");
 
-                // When no one is chosen, the earlier values are kept.
-                if (objDe.Key == null)
+                // When no one is chosen, the typed name stays and the hidden ID is cleared.
+                if (objDe.Key == null || objDe.Value == null)
                 {
-                    return;
-                }
-                if (objDe.Value == null)
-                {
+                    txtHid3.Text = string.Empty;
                     return;
                 }
 
@@ -556,13 +547,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 동명이인선택 dF = new 동명이인선택();
                 System.Collections.DictionaryEntry objDe = dF.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore4.Text, "");
 
-                // When no one is chosen, the earlier values are kept.
-                if (objDe.Key == null)
+                // When no one is chosen, the typed name stays and the hidden ID is cleared.
+                if (objDe.Key == null || objDe.Value == null)
                 {
-                    return;
-                }
-                if (objDe.Value == null)
-                {
+                    txtHid4.Text = string.Empty;
                     return;
                 }
 
@@ -595,13 +583,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 동명이인선택 dF = new 동명이인선택();
                 System.Collections.DictionaryEntry objDe = dF.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore5.Text, "");
 
-                // When no one is chosen, the earlier values are kept.
-                if (objDe.Key == null)
+                // When no one is chosen, the typed name stays and the hidden ID is cleared.
+                if (objDe.Key == null || objDe.Value == null)
                 {
-                    return;
-                }
-                if (objDe.Value == null)
-                {
+                    txtHid5.Text = string.Empty;
                     return;
                 }
 
@@ -635,13 +620,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 동명이인선택 dF = new 동명이인선택();
                 System.Collections.DictionaryEntry objDe = dF.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore6.Text, "");
 
-                // When no one is chosen, the earlier values are kept.
-                if (objDe.Key == null)
+                // When no one is chosen, the typed name stays and the hidden ID is cleared.
+                if (objDe.Key == null || objDe.Value == null)
                 {
-                    return;
-                }
-                if (objDe.Value == null)
-                {
+                    txtHid6.Text = string.Empty;
                     return;
                 }
 
@@ -675,13 +657,10 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 동명이인선택 dF = new 동명이인선택();
                 System.Collections.DictionaryEntry objDe = dF.FindPidByNameLike(StDf.USEENCYPTOPT, Constants.EVNKEY, txtCore7.Text, "");
 
-                // When no one is chosen, the earlier values are kept.
-                if (objDe.Key == null)
+                // When no one is chosen, the typed name stays and the hidden ID is cleared.
+                if (objDe.Key == null || objDe.Value == null)
                 {
-                    return;
-                }
-                if (objDe.Value == null)
-                {
+                    txtHid7.Text = string.Empty;
                     return;
                 }
 
