@@ -379,12 +379,12 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 for (int i = 0; i < 10; i++)
                 {
-                    if ((!txtidAArray[i].Text.Trim().Equals("")) && (chkAArray[i].Checked == true) && !txtHidAArray[i].Text.Trim().Equals(""))
+                    if ((!txtidAArray[i].Text.Trim().Equals("")) && (chkAArray[i].Checked == true))
                     {
                         arrColumnData = new ArrayList();
                         arrWhereData = new ArrayList();
                         arrNameData = new ArrayList();
-                        if (!txtHidAArray[i].Text.Equals(""))
+                        if (!txtHidAArray[i].Text.Trim().Equals(""))
                             arrColumnData.Add(new System.Collections.DictionaryEntry("RID", Convert.ToDecimal(txtHidAArray[i].Text)));
                         else
                             arrColumnData.Add(new System.Collections.DictionaryEntry("RID", 0));
