@@ -91,10 +91,9 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 ArrayList pRel = new ArrayList();
                 ArrayList pSort = new ArrayList();
-                // rid was replaced by "-998877" just above when it was empty, so at this point it
-                // is never empty and this ID-only branch cannot run; the RID branch always
-                // supplies the filter.
-                if (rid.Equals(""))
+                // rid was replaced by "-998877" just above when it was empty, so that placeholder
+                // selects the single person by ID; otherwise the RID branch supplies the filter.
+                if (rid.Equals("-998877"))
                 {
                     pRel.Add(new DictionaryEntry("ID", id));
                 }
