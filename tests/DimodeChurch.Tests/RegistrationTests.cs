@@ -437,6 +437,38 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void MemberKindAndVaccinationJustAddedAreTheSelectedRows()
+        {
+            DataGridViewCellCollection cells = Card(92062, "선택가");
+            DataAccess.Execute("DELETE FROM VACCINATION WHERE ID = 92062; DELETE FROM STATEH WHERE ID = 92062");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME", "STATE", "STATE1" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92062", "92062", "선택가", "등록", "");
+            using (Window main = Started())
+            using (Vaccine form = new Vaccine())
+            using (Kind kind = new Kind())
+            {
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                ShowCard(main, "92062", "92062", "선택가");
+                form._mdiForm = kind._mdiForm = main;
+                SetCells(form, cells);
+                Call(form, "백신_Load", form, EventArgs.Empty);
+                Call(kind, "교인구분_Load", kind, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                foreach (string day in new[] { "2021-06-01", "2021-08-01" })
+                {
+                    Pick(form, "cboVaccineName", "화이자");
+                    Pick(kind, "cboState", "새가족");
+                    ((DimodeTimePicker)Field(form, "timeVaccine")).timeDateValue = day;
+                    Call(form, "btnNew_Click", button, EventArgs.Empty);
+                    ((DimodeTimePicker)Field(kind, "timeSTATEDAY")).timeDateValue = day;
+                    Call(kind, "btnNew_Click", button, EventArgs.Empty);
+                }
+                Assert.Equal("2021-08-01", ((DataGridView)Field(form, "DvHistoryVaccine")).CurrentRow.Cells["VaccineDate"].Value.ToString());
+                Assert.Equal("2021-08-01", ((DataGridView)Field(kind, "DvHistoryState")).CurrentRow.Cells["STATEDAY"].Value.ToString());
+            }
+        }
+        [Fact]
         public void LeaderFoundByNameIsKeptOnTheMemberWithTheDayAndAWrongLeaderIdIsRefused()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -848,6 +880,19 @@ namespace DimodeChurch.Tests
                 Assert.Equal("완료하였습니다.", form.Messages[1]);
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM P WHERE ID IN (92080, @ID) AND RID = 92082 AND RCORE = N'새큰" + tag + "'", 92081));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND RREL = N'자녀'", 92081));
+            }
+        }
+        [Fact]
+        public void ExtendedFamilyListsTheMemberAloneWhenThereIsNoHead()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 92083; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92083, 92083, N'홀로가', N'등록')");
+            using (Window main = Started())
+            using (ExtendedFamily form = new ExtendedFamily())
+            {
+                ShowCard(main, "92083", "92083", "홀로가");
+                form._mdiForm = main;
+                Call(form, "세대주변경_Load", form, EventArgs.Empty);
+                Assert.Equal("92083", ((DimodeLabel)Field(form, "lblid1")).Text);
             }
         }
         [Fact]
