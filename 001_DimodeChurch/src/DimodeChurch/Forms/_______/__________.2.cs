@@ -439,6 +439,7 @@ using IxveNix.Win;
             {
                 #region End
                 _bSendFlag = false;
+                btnSend.Visible = true;
                 chkReservation.Enabled = true;
                 gbReservation.Enabled = chkReservation.Checked;
                 monthReservation.Enabled = true;
