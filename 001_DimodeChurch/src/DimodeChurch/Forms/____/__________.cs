@@ -511,6 +511,7 @@ namespace DimodeChurch.Forms.장문전송
                     InformationMessage(" 메세지가 발송되었습니다.");
                 }
                 btnSend.Enabled = true;
+                btnSend.Visible = true;
 
                 // Clearing the message raises TextChanged, which recomputes the count and the
                 // label for empty text.
