@@ -818,7 +818,7 @@ namespace DimodeChurch.Forms.항존직후보검색
             string column_name = DvLevel1.Columns[e.ColumnIndex].Name;
 
 
-            if (column_name.Equals("Selected"))
+            if (column_name.Equals("Selected") && e.RowIndex >= 0)
             {
                 // if current row is available, set check value to the cell             
                 if (DvLevel1.CurrentRow != null)
