@@ -1033,6 +1033,8 @@ namespace DimodeChurch.Forms.항존직후보검색
         /// </summary>
         private void DvLevel1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
+
             string columnName = DvLevel1.Columns[e.ColumnIndex].Name;
 
             if (columnName.Equals("Selected"))
