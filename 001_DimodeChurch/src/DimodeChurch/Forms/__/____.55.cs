@@ -3042,7 +3042,7 @@ namespace DimodeChurch.Forms.보기
         private void DvP_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 0 here means Index, not DisplayIndex. A click there toggles the row's tick.
-            if (e.ColumnIndex.ToString().Equals("0"))
+            if (e.ColumnIndex.ToString().Equals("0") && e.RowIndex >= 0)
             {
                 if (DvP.CurrentRow != null)
                 {
