@@ -250,7 +250,7 @@ namespace DimodeChurch.Forms.출결
         {
             // Index 0 is the Selected column. A null cell counts as unchecked, so the first click
             // checks it.
-            if (e.ColumnIndex.ToString().Equals("0"))
+            if (e.ColumnIndex.ToString().Equals("0") && e.RowIndex >= 0)
             {
                 if (this.DvP.CurrentRow != null)
                 {
