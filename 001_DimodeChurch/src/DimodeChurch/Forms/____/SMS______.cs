@@ -396,10 +396,8 @@ namespace DimodeChurch.Forms.문자전송
                             return;
                         }
                         query.AppendLine(" DELETE " + tableName);
-                        // Range mode still keys on the selected row's MT_PR. At most that one row
-                        // is deleted, and only when its MT_PR lies between the two bounds
-                        // inclusive.
-                        query.AppendLine(" WHERE [MT_PR] = " + this.DvSMS.CurrentRow.Cells["MT_PR"].Value.ToString());
+                        // Every row whose MT_PR lies between the two bounds inclusive is targeted.
+                        query.AppendLine(" WHERE [mt_pr] >= " + mtPrFrom.ToString());
                         // Only rows with MSG_STATUS 1 are deleted, which the status legend on this
                         // form lists as waiting to send.
                         query.AppendLine(" AND [MSG_STATUS] = 1 ");
