@@ -804,7 +804,7 @@ namespace DimodeChurch.Forms.문자전송
                             if (intCountChar > 90)
                             {
                                 SplitMsgSend = string.Empty;
-                                intCountChar = 0;
+                                intCountChar = (strCount > 128) ? 2 : 1;
                                 intSplitCount = intSplitCount + 1;
                             }
 
