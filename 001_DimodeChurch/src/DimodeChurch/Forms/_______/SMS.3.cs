@@ -176,7 +176,7 @@ namespace DimodeChurch.Forms.디모데문자전송
                             if (n > 90)
                             {
                                 sInStr = string.Empty;
-                                n = 0;
+                                n = (m > 128) ? 2 : 1;
                                 iArrNum++;
                             }
 
