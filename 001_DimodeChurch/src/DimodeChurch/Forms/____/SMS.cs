@@ -396,7 +396,7 @@ namespace DimodeChurch.Forms.문자전송
 
         private void btnSend_Click(object sender, EventArgs e)
         {
-            bool refreshYN = true;                //문자 보낸후 메시지 내용 지울지 결정하는 flag변수
+            bool refreshYN = false;                //문자 보낸후 메시지 내용 지울지 결정하는 flag변수
             try
             {
 
@@ -480,13 +480,14 @@ namespace DimodeChurch.Forms.문자전송
 
 
                 DialogResult rtnValue = ConfirmMessage("발송 대상이 " + whoGubun + "으로 선택되어 있습니다. 발송하시겠습니까?");
-                // Only a cancel at this prompt keeps the message in the editor. Every other exit,
-                // including the validation returns above, clears it in finally.
+                // A cancel at this prompt, like the validation returns above, keeps the message
+                // in the editor. Past this point finally clears it.
                 if (rtnValue != DialogResult.OK)
                 {
                     refreshYN = false;
                     return;
                 }
+                refreshYN = true;
                 // Hidden before the send loop so it cannot be clicked again while messages are
                 // being inserted.
                 btnSend.Visible = false;
