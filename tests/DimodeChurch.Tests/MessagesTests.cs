@@ -332,6 +332,26 @@ namespace DimodeChurch.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = @M AND TR_PHONE = '01061612222'", "DataBaseLgSMS", new SqlParameter("@M", "검색나님 " + tag)));
         }
 
+        [Fact]
+        public void DeletingAllWaitingMessagesLeavesAnotherUsersQueueAlone()
+        {
+            LogIn();
+            string text = "대기 삭제 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataAccess.Execute("INSERT INTO SMS_POOL (ID, NAME, MSGTYPE, MYUSERID, MYCOMPUTERNAME, REGDATE, SENDDATE, CONTENT) VALUES " +
+                "(98111, N'대기가', 0, @U, @C, GETDATE(), GETDATE(), @M), (98112, N'대기나', 0, 'someone-else', @C, GETDATE(), GETDATE(), @M)",
+                new SqlParameter[] { new SqlParameter("@U", DimodeChurch.Constants.Login.USERID), new SqlParameter("@C", Environment.MachineName), new SqlParameter("@M", text) }, CommandType.Text, "");
+            using (MemberSms f = new MemberSms())
+            try
+            {
+                f.Show(); // Load lists this user's waiting messages
+                Run(f, typeof(SMS), "SMSNOSendDeleteAll");
+                Assert.True(f.Messages.All(m => !m.StartsWith("ERR")), string.Join("\n", f.Messages));
+            }
+            finally { f.Close(); }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SMS_POOL WHERE CONTENT = @M AND MYUSERID <> 'someone-else'", "", new SqlParameter("@M", text)));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SMS_POOL WHERE CONTENT = @M AND MYUSERID = 'someone-else'", "", new SqlParameter("@M", text)));
+        }
+
         class MemberLms : LMS
         {
             public readonly List<string> Messages = new List<string>();
@@ -911,6 +931,50 @@ namespace DimodeChurch.Tests
                 Assert.Equal("1", h.Find("txtTotal").Text);
             }
             Assert.Equal(1, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M", "DataBaseSMS", new SqlParameter("@M", text)));
+        }
+
+        [Fact]
+        public void InfobankLongHistoryRangeDeleteRemovesEveryWaitingMessageInTheRange()
+        {
+            LogIn();
+            string text = "장문 범위 안내: 다음 주일 오후 두 시에 교사 모임이 있습니다. 새 학기 공과와 여름 성경학교 준비를 함께 의논하니, 교사들은 빠짐없이 참석해 주세요. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string mid = new Random().Next(1000, 10000).ToString();
+            SendInfobankLong(true, text, "010-" + mid + "-1111", "010-" + mid + "-2222", "010-" + mid + "-3333");
+            using (InfobankLongHistory h = new InfobankLongHistory())
+            {
+                h.Show(); // 장문메세지, 미발송: em_mmt_tran
+                h.Find("txtTran_Etc1").Text = DimodeChurch.Constants.Login.USERPID;
+                h.Find("txtTran_Phone").Text = "010" + mid;
+                h.Click("btnSearch_Click");
+                DataGridView grid = (DataGridView)h.Find("DvSMS");
+                Assert.Equal(3, grid.Rows.Count);
+                List<long> seqs = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["MT_PR"].Value)).ToList();
+                grid.CurrentCell = grid.Rows[0].Cells["MT_PR"];
+                ((CheckBox)h.Find("chkBoxDelete")).Checked = true;
+                h.Find("txtMT_PR_FROM").Text = seqs.Min().ToString();
+                h.Find("txtMT_PR_TO").Text = seqs.Max().ToString();
+                h.Click("btnDelete_Click");
+                Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM em_mmt_tran WHERE content = @M", "DataBaseSMS", new SqlParameter("@M", text)));
+        }
+
+        [Fact]
+        public void InfobankLongTypedNumbersFormCanSendAgainAfterASend()
+        {
+            LogIn();
+            string text = "재발송 안내: 이번 주 수요 예배는 본당이 아니라 교육관 삼층에서 드립니다. 주차장 공사로 정문이 닫혀 있으니 옆문을 이용해 주시기 바랍니다. " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (InfobankTypedLong f = new InfobankTypedLong())
+            {
+                f.Show();
+                f.Type("txtCallbackNum", "02-555-1234");
+                f.Type("txtReservationDate", DateTime.Now.ToString("yyyy-MM-dd"));
+                f.Type("memoMsg", text);
+                f.Type("txtPhone", "010-5555-4444");
+                f.Send();
+                Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+                Assert.True(f.Controls.Find("btnSend", true)[0].Visible);
+            }
         }
 
         [Fact]
