@@ -352,8 +352,8 @@ namespace DimodeChurch.Forms.디모데문자전송
 		}
 
 		/// <summary>
-		/// Asks first, then removes all short messages queued from each computer name found in the
-		/// loaded rows.
+		/// Asks first, then removes all short messages the logged-in user queued from each computer
+		/// name found in the loaded rows.
 		/// </summary>
 		private void SMSNOSendDeleteAll()
 		{
@@ -381,6 +381,7 @@ namespace DimodeChurch.Forms.디모데문자전송
 
 					strQuery = DimodeUtils.SQLStringBuilder.GetDeleteClause(TblNm.SMS_POOL,
 													 new ArrayList() { new DictionaryEntry ("MYCOMPUTERNAME", COMPUTERNAME),
+																				  new DictionaryEntry ("MYUSERID", Constants.Login.USERID),
 																				  new DictionaryEntry ("MSGTYPE","1")
                                                       });
 					int intResult1 = DataAccess.Execute(strQuery, this.Name, "POOL전체삭제");
