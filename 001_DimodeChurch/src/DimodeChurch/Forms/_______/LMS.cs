@@ -222,6 +222,7 @@ namespace DimodeChurch.Forms.디모데장문전송
 
                     strSQLQuery = SQLStringBuilder.GetDeleteClause(TblNm.SMS_POOL, new ArrayList
                     {
+                        new DictionaryEntry("U", item["U"].ToString()),
                         new DictionaryEntry("CONTENT", CONTENT),
                         new DictionaryEntry("MYCOMPUTERNAME", MYCOMPUTERNAME),
                         new DictionaryEntry("MSGTYPE", "2"),
