@@ -710,6 +710,7 @@ namespace DimodeChurch.Forms.검색결과
             }
             finally
             {
+                ReleaseExcel();
             }
             return result;
         }
@@ -760,6 +761,7 @@ namespace DimodeChurch.Forms.검색결과
             }
             finally
             {
+                ReleaseExcel();
             }
             return result;
         }
