@@ -1114,7 +1114,7 @@ namespace DimodeChurch.Forms.검색결과
             {
                 // Space runs the same Use update as the 사용 button.
                 if (e.KeyCode == Keys.Space)
-                    btnUseLv1_Click(this, e);
+                    btnUseLv1_Click(btnUseLv1, e);
             }
             catch (Exception ex)
             {
