@@ -469,6 +469,7 @@ namespace DimodeChurch.Forms.구역관리
                 cboRange2.SelectedIndex = -1;
                 cboRange3.SelectedIndex = -1;
                 cboRange3.Items.Clear();
+                cboRange2.Items.Clear();
 
                 DefineLists.FillGroup1Type2(ref cboRange1, cboYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, cboRange.Text, "", "", "", 2);
                                 
