@@ -190,6 +190,8 @@ namespace DimodeChurch.Forms.검색결과
                 SetMdiform();
                 FillComboBox();
                 FillListBox();
+                GetPermCode();
+                SetPermcode();
 
                 timeMovedDay.timeDateValue = IxveNix.Win.Constants.StDf.ServerYearMonth10;
             }
