@@ -461,6 +461,8 @@ namespace DimodeChurch.Forms.검색결과
                 SetMdiform();
                 FillComboBox();
                 this.FillToolTip();
+                GetPermCode();
+                SetPermcode();
 
                 GetReistryInformation();
 
