@@ -1005,7 +1005,7 @@ namespace DimodeChurch.Forms.검색결과
                     alQrys.Add(strQry1);
                 }
 
-                int ret = DataAccess.ExecuteMultiple(alQrys, this.Name, ((DimodeFlatButton)sender).Text, alTargetNames);
+                int ret = DataAccess.ExecuteMultiple(alQrys, this.Name, ((DimodeButton)sender).Text, alTargetNames);
 
                 // A count of zero is treated as failure and reported through the catch below.
                 if (ret == 0) throw new Exception("DB처리시 문제가 발생하였습니다.");
