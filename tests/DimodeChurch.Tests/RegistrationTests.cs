@@ -1016,6 +1016,29 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void OfferingsAreNotMovedToAnEarlierFoundMemberWhenTheNewNameFindsNoOne()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM IODETAIL1D WHERE IOPERSID IN (92112, 92113); DELETE FROM COLLECT_BACKUP WHERE IOPERSID = 92112; DELETE FROM P WHERE ID IN (92112, 92113); "
+                + "INSERT INTO P (ID, HID, NAME, STATE) VALUES (92112, 92112, N'헌금라', N'등록'), (92113, 92113, N'헌마" + tag + "', N'등록'); "
+                + "INSERT INTO IODETAIL1D (IO, IODATE, IOPERSID, IOPERSHID, IOPERS, MONEY) VALUES (1, '2024-01-07', 92112, 92112, N'헌금라', 10000)");
+            using (Window main = Started())
+            using (OfferingMove form = new OfferingMove { _mdiForm = main })
+            {
+                Current(main, "92112", "92112", "헌금라");
+                Call(form, "헌금이동_Load", form, EventArgs.Empty);
+                DimodeTextBox to = (DimodeTextBox)Field(form, "txtNameTo");
+                to.Text = "헌마" + tag;
+                Call(form, "txtNameTo_Leave", to, EventArgs.Empty);
+                to.Text = "없는" + tag;
+                Call(form, "txtNameTo_Leave", to, EventArgs.Empty);
+                Call(form, "btnMove_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "이동할 교인id 검색후 이동버튼을 눌러주세요." }, form.Messages.ToArray());
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID", 92112));
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID", 92113));
+            }
+        }
+        [Fact]
         public void PrayerTopicsAreKeptForTheMemberByTheUserAndNoTopicIsRefused()
         {
             DataAccess.Execute("DELETE FROM CELLPRAY WHERE ID = 92120");

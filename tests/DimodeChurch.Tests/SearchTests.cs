@@ -997,6 +997,37 @@ namespace DimodeChurch.Tests
                 Assert.Equal("엑셀값2", Value("SELECT FREE1 FROM P WHERE ID = @ID", 95402));
             }
         }
+                [Fact]
+        public void ExcelUpdateRefusesASheetWithMoreColumnsThanTheLayout()
+        {
+            AddMember(95411, "엑셀넘침가");
+            Sql("DELETE FROM USERRESDEF WHERE NAME = '엑셀넘침형식'; DELETE FROM USERRES WHERE DEFNAME = '엑셀넘침형식'; "
+                + "INSERT INTO USERRESDEF (REGMANID, NAME, [USE], ORD) VALUES (-1, '엑셀넘침형식', '*', 98); "
+                + "INSERT INTO USERRES (REGMANID, DEFNAME, FIELDNAME, TITLENAME, COLUMNSIZE, [USE], ORD) VALUES (-1, '엑셀넘침형식', 'FREE1', '여유1', 80, '*', 1)");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "search5-wide.xlsx");
+            var wb = new Microsoft.Office.Interop.Excel.Application().Workbooks.Add();
+            var ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.ActiveSheet;
+            object[,] cells = { { "ID", "이름", "*", "여유1", "여유2" }, { "95411", "엑셀넘침가", "*", "넘침값1", "넘침값2" } };
+            for (int r = 0; r < 2; r++)
+                for (int c = 0; c < 5; c++) ((Microsoft.Office.Interop.Excel.Range)ws.Cells[r + 1, c + 1]).Value2 = cells[r, c];
+            System.IO.File.Delete(file);
+            wb.SaveAs(file);
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "엑셀넘침");
+                검색결과 res = Result(main);
+                res.comboPViewStyle.SelectedIndex = res.comboPViewStyle.FindStringExact("엑셀넘침형식");
+                boxes.Clear();
+                Call(res, typeof(검색결과), "toolStripExcelUpdate_Click", res, EventArgs.Empty);
+                엑셀로업데이트 update = (엑셀로업데이트)Opened("엑셀로업데이트");
+                update.txtFile.Text = file;
+                Call(update, typeof(엑셀로업데이트), "btnUpdate_Click", update, EventArgs.Empty);
+                Assert.Empty(main.Messages);
+                Assert.Contains("맞지 않습니다", Assert.Single(boxes));
+                Assert.Equal("", Value("SELECT ISNULL(FREE1, '') FROM P WHERE ID = @ID", 95411));
+            }
+        }
             [Fact]
         public void YouthEditEndsTheYearsOldGroupAndPutsTheTickedMembersInTheNewOne()
         {
@@ -1243,6 +1274,30 @@ namespace DimodeChurch.Tests
                 }
             }
             finally { Sql("DELETE FROM G WHERE ID BETWEEN 96301 AND 96303; DELETE FROM GROUP1 WHERE ID = 963000"); }
+        }
+            [Fact]
+        public void SubCellTitleOnlyChangeKeepsTheTitleOfEachTickedMember()
+        {
+            AddMember(96311, "부셀직책가");
+            AddMember(96312, "부셀직책나");
+            Sql("DELETE FROM PRANGE2CONV WHERE ID IN (96311, 96312)");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Form edit = BatchEdit(main, "부셀직책", "부셀원이동_Click", "부셀원이동", 96311);
+                    boxes.Clear();
+                    ComboBox title = (ComboBox)edit.Controls.Find("comboRVNAME", true)[0];
+                    title.SelectedIndex = title.FindStringExact("구역장");
+                    ((CheckBox)edit.Controls.Find("chkFamily", true)[0]).Checked = false;
+                    Call(edit, typeof(부셀원이동), "btnModifyRVNameOnly_Click", edit.Controls.Find("btnModifyRVNameOnly", true)[0], EventArgs.Empty);
+                    Assert.Contains("건이 실행되었습니다.", Assert.Single(boxes));
+                    Assert.Equal("1", Value("SELECT COUNT(*) FROM PRANGE2CONV WHERE RVNAME = '구역장' AND ID = @ID", 96311));
+                    Assert.Equal("0", Value("SELECT COUNT(*) FROM PRANGE2CONV WHERE ID = @ID", 96312));
+                }
+            }
+            finally { Sql("DELETE FROM PRANGE2CONV WHERE ID IN (96311, 96312)"); }
         }
             [Fact]
         public void D12SearchListsTheDisciplesOfTheChosenMaster()
