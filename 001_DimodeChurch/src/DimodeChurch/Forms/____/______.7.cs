@@ -197,7 +197,7 @@ namespace DimodeChurch.Forms.검색결과
                     DimodeChurch.Forms.공통.동명이인선택 mr = new DimodeChurch.Forms.공통.동명이인선택();
 
                     DictionaryEntry de = mr.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtP2.Text, "");
-                    if (de.Key == null || de.Value == null) return;
+                    if (de.Key == null || de.Value == null) { if (!PTable.GetNameById(this.txtP2ID.Text).Equals(this.txtP2.Text)) this.txtP2ID.Text = string.Empty; return; }
 
                     this.txtP2ID.Text = de.Key.ToString();
                     this.txtP2.Text = de.Value.ToString();
@@ -220,7 +220,10 @@ namespace DimodeChurch.Forms.검색결과
 
                     DictionaryEntry de = mr.FindPidByNameLike(IxveNix.Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtP5.Text, "");
                     if (de.Key == null || de.Value == null)
+                    {
+                        if (!PTable.GetNameById(this.txtP5ID.Text).Equals(this.txtP5.Text)) this.txtP5ID.Text = string.Empty;
                         return;
+                    }
                     this.txtP5ID.Text = de.Key.ToString();
                     this.txtP5.Text = de.Value.ToString();
                 }
