@@ -1340,6 +1340,25 @@ namespace DimodeChurch.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM PCV WHERE ID = 97301 AND NAME = N'신임가' AND CVNAME = N'성도' AND BIRTH = '1960-05-01' AND REGDAY = '2000-01-02' AND PART = 'No'"));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM PCV WHERE ID = 97302 AND NAME = N'신임나' AND CVNAME = N'집사'"));
         }
+
+        [Fact]
+        public void ARecommenderFoundByLeavingTheBoxCountsOnlyWithAnOffice()
+        {
+            Exec("DELETE FROM P WHERE ID IN (97321, 97322); INSERT INTO P (ID, NAME, STATE, CVNAME, BIRTH, REGDAY, BAPTDAY) VALUES (97321, N'직추가', N'교인', N'성도', '1960-05-01', '2000-01-02', '2001-03-04'), (97322, N'직추나', N'교인', N'성도', '1970-05-01', '2010-01-02', '2011-03-04')");
+            Exec("DELETE FROM PCV WHERE ID = 97321");
+            using (NewOfficers form = new NewOfficers())
+            {
+                form.Show();
+                Ctl<DimodeTextBox>(form, "txtName").Text = "직추가";
+                Run(form, typeof(DimodeChurch.Forms.직분자임명.신규직분자추천), "txtName_Leave");
+                Ctl<DimodeTextBox>(form, "txtRangeBoss").Text = "직추나"; // a member with no office
+                Run(form, typeof(DimodeChurch.Forms.직분자임명.신규직분자추천), "txtRangeBoss_Leave");
+                Run(form, typeof(DimodeChurch.Forms.직분자임명.신규직분자추천), "btnNew_Click", "btnNew");
+                NoErrors();
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM PCV WHERE ID = 97321 AND PART = 'No' AND ISNULL(RangeBossID, 0) = 0"));
+            Assert.Equal(new[] { "추천자 직분에 해당하지 않습니다." }, Messages.ToArray());
+        }
             class OnlineUsers : DimodeChurch.Forms.온라인행정.사용자관리
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
