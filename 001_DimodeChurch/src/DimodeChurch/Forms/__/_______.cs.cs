@@ -74,6 +74,7 @@ namespace DimodeChurch.Forms.검색
         {
             try
             {
+                btnSearch.Enabled = false;
                 // Runs on every search, before the query, with the year taken from the server.
                 설정.일괄코드적용.SetRangesCode(IxveNix.Win.DimodeUtils.DimodeDate.GetServerYear());
                 StringBuilder sb = new StringBuilder();
@@ -165,7 +166,7 @@ namespace DimodeChurch.Forms.검색
             }
             finally
             {
-
+                btnSearch.Enabled = true;
             }
         }
 
