@@ -21,12 +21,11 @@ namespace DimodeChurch.Forms.설정
 
                 // Both keys and both current sort values are passed so the two rows exchange their
                 // sort values. For example, orders 3 and 4 become 4 and 3.
-                int iResult = SQLUtil.SwapOrd(DataLv3.TableName, DataLv3.FieldNamePK,
+                int iResult = SQLUtil.SwapOrd(DataLv3.TableName, DataLv3.FieldNamePK, DataLv3.FieldNameOrder,
                     DvLv3.CurrentRow.Cells[DataLv3.FieldNamePK].Value.ToString(),
                     DvLv3.Rows[DvLv3.CurrentRow.Index + 1].Cells[DataLv3.FieldNamePK].Value.ToString(),
                     DvLv3.CurrentRow.Cells[DataLv3.FieldNameOrder].Value.ToString(),
-                    DvLv3.Rows[DvLv3.CurrentRow.Index + 1].Cells[DataLv3.FieldNameOrder].Value.ToString(),
-                    DataLv3.FieldNameOrder);
+                    DvLv3.Rows[DvLv3.CurrentRow.Index + 1].Cells[DataLv3.FieldNameOrder].Value.ToString());
 
                 // A zero result counts as a failure and is reported through the catch block.
                 if (iResult == 0) throw new Exception(  "데이터 베이스 작업에 실패하였습니다.");
@@ -56,12 +55,11 @@ namespace DimodeChurch.Forms.설정
                 if (DvLv4.Rows.Count < 2) return;
                 if (DvLv4.CurrentRow.Index == DvLv4.Rows.Count - 1) return;
 
-                int iResult = SQLUtil.SwapOrd(DataLv4.TableName, DataLv4.FieldNamePK,
+                int iResult = SQLUtil.SwapOrd(DataLv4.TableName, DataLv4.FieldNamePK, DataLv4.FieldNameOrder,
                     DvLv4.CurrentRow.Cells[DataLv4.FieldNamePK].Value.ToString(),
                     DvLv4.Rows[DvLv4.CurrentRow.Index + 1].Cells[DataLv4.FieldNamePK].Value.ToString(),
                     DvLv4.CurrentRow.Cells[DataLv4.FieldNameOrder].Value.ToString(),
-                    DvLv4.Rows[DvLv4.CurrentRow.Index + 1].Cells[DataLv4.FieldNameOrder].Value.ToString(),
-                    DataLv4.FieldNameOrder);
+                    DvLv4.Rows[DvLv4.CurrentRow.Index + 1].Cells[DataLv4.FieldNameOrder].Value.ToString());
 
                 if (iResult == 0) throw new Exception("데이터 베이스 작업에 실패하였습니다.");
 
