@@ -474,11 +474,10 @@ namespace DimodeChurch.Forms.설정
             {
                 if (DvDefCategory.Rows.Count < 2) return;
                 if (DvDefCategory.CurrentRow.Index == 0) return;
-                int RowEffected = SQLUtil.SwapOrd("DefineCategory", "CategoryNO", DvDefCategory.CurrentRow.Cells["CategoryNO"].Value.ToString(),
+                int RowEffected = SQLUtil.SwapOrd("DefineCategory", "CategoryNO", "OrderNum", DvDefCategory.CurrentRow.Cells["CategoryNO"].Value.ToString(),
                     DvDefCategory.Rows[DvDefCategory.CurrentRow.Index - 1].Cells["CategoryNO"].Value.ToString(),
                     DvDefCategory.CurrentRow.Cells["OrderNum"].Value.ToString(),
-                    DvDefCategory.Rows[DvDefCategory.CurrentRow.Index - 1].Cells["OrderNum"].Value.ToString(),
-                    "OrderNum");
+                    DvDefCategory.Rows[DvDefCategory.CurrentRow.Index - 1].Cells["OrderNum"].Value.ToString());
                 if (RowEffected == 0) throw new Exception("데이터 베이스 작업에 실패하였습니다.");
                 int CurRowIndex = DvDefCategory.CurrentRow.Index;
                 FillCategoryList();
@@ -496,11 +495,10 @@ namespace DimodeChurch.Forms.설정
             {
                 if (DvDefCategory.Rows.Count < 2) return;
                 if (DvDefCategory.CurrentRow.Index == DvDefCategory.Rows.Count - 1) return;
-                int RowEffected = SQLUtil.SwapOrd("DefineCategory", "CategoryNO", DvDefCategory.CurrentRow.Cells["CategoryNO"].Value.ToString(),
+                int RowEffected = SQLUtil.SwapOrd("DefineCategory", "CategoryNO", "OrderNum", DvDefCategory.CurrentRow.Cells["CategoryNO"].Value.ToString(),
                     DvDefCategory.Rows[DvDefCategory.CurrentRow.Index + 1].Cells["CategoryNO"].Value.ToString(),
                     DvDefCategory.CurrentRow.Cells["OrderNum"].Value.ToString(),
-                    DvDefCategory.Rows[DvDefCategory.CurrentRow.Index + 1].Cells["OrderNum"].Value.ToString(),
-                    "OrderNum");
+                    DvDefCategory.Rows[DvDefCategory.CurrentRow.Index + 1].Cells["OrderNum"].Value.ToString());
                 if (RowEffected == 0) throw new Exception("데이터 베이스 작업에 실패하였습니다.");
                 int CurRowIndex = DvDefCategory.CurrentRow.Index;
                 FillCategoryList();
