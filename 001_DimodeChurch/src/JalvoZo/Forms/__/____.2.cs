@@ -335,7 +335,7 @@ namespace DimodeChurch.Forms.은사
 
                     if (dr.Cells["NAME"].Value != null)
                     {
-                        if (!dr.Cells["NAME"].Value.Equals(string.Empty))
+                        if (!dr.Cells["NAME"].Value.ToString().Equals(string.Empty))
                         {
                             nullchk++;
                             // Level-1 rows are numbered in hundreds in grid order: 100, 200, 300.
@@ -352,7 +352,7 @@ namespace DimodeChurch.Forms.은사
 
                     if (dr.Cells["NAME1"].Value != null)
                     {
-                        if (!dr.Cells["NAME1"].Value.Equals(string.Empty))
+                        if (!dr.Cells["NAME1"].Value.ToString().Equals(string.Empty))
                         {
                             nullchk++;                            
                             // Step1Count stays 1, so a level-2 row gets its parent's code plus its
