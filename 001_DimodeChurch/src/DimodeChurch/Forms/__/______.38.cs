@@ -207,7 +207,7 @@ namespace DimodeChurch.Forms.설정
                     // deeper. A level-3 line is never a parent.
                     hasChild = "0";
 
-                    if (dr.Cells["SECTION1"].Value != null && !dr.Cells["SECTION1"].Value.Equals(string.Empty))
+                    if (dr.Cells["SECTION1"].Value != null && !dr.Cells["SECTION1"].Value.ToString().Equals(string.Empty))
                     {
                         checkCount++;
                         dr.Cells["DEPTH"].Value = "1";
@@ -222,7 +222,7 @@ namespace DimodeChurch.Forms.설정
                             }
                         }
                     }
-                    if (dr.Cells["SECTION2"].Value != null && !dr.Cells["SECTION2"].Value.Equals(string.Empty))
+                    if (dr.Cells["SECTION2"].Value != null && !dr.Cells["SECTION2"].Value.ToString().Equals(string.Empty))
                     {
                         checkCount++;
                         dr.Cells["DEPTH"].Value = "2";
@@ -236,7 +236,7 @@ namespace DimodeChurch.Forms.설정
                             }
                         }
                     }
-                    if (dr.Cells["SECTION3"].Value != null && !dr.Cells["SECTION3"].Value.Equals(string.Empty))
+                    if (dr.Cells["SECTION3"].Value != null && !dr.Cells["SECTION3"].Value.ToString().Equals(string.Empty))
                     {
                         checkCount++;
                         dr.Cells["DEPTH"].Value = "3";
@@ -337,7 +337,7 @@ namespace DimodeChurch.Forms.설정
 
                     if (dr.Cells["NAME"].Value != null)
                     {
-                        if (!dr.Cells["NAME"].Value.Equals(string.Empty))
+                        if (!dr.Cells["NAME"].Value.ToString().Equals(string.Empty))
                         {
                             checkCount++;
                             code1 = level1 * COD1;
@@ -351,7 +351,7 @@ namespace DimodeChurch.Forms.설정
 
                     if (dr.Cells["NAME1"].Value != null)
                     {
-                        if (!dr.Cells["NAME1"].Value.Equals(string.Empty))
+                        if (!dr.Cells["NAME1"].Value.ToString().Equals(string.Empty))
                         {
                             checkCount++;
                             code2 = level2 * COD2;
@@ -362,7 +362,7 @@ namespace DimodeChurch.Forms.설정
                     }
                     if (dr.Cells["NAME2"].Value != null)
                     {
-                        if (!dr.Cells["NAME2"].Value.Equals(string.Empty))
+                        if (!dr.Cells["NAME2"].Value.ToString().Equals(string.Empty))
                         {
                             checkCount++;
                             code3 = level3 * COD3;
