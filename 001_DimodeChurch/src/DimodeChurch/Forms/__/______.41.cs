@@ -296,7 +296,7 @@ namespace DimodeChurch.Forms.설정
                     if (dr.Cells["SECTION1"].Value != null)
                     {
                         // Only an empty string counts as blank; a name of spaces counts as filled.
-                        if (!dr.Cells["SECTION1"].Value.Equals(string.Empty))
+                        if (!dr.Cells["SECTION1"].Value.ToString().Equals(string.Empty))
                         {
                             Section1 = dr.Cells["SECTION1"].Value.ToString();
                             Section2 = string.Empty;
@@ -319,7 +319,7 @@ namespace DimodeChurch.Forms.설정
                     }
                     if (dr.Cells["SECTION2"].Value != null)
                     {
-                        if (!dr.Cells["SECTION2"].Value.Equals(string.Empty))
+                        if (!dr.Cells["SECTION2"].Value.ToString().Equals(string.Empty))
                         {
                             Section2 = dr.Cells["SECTION2"].Value.ToString();
                             Section3 = string.Empty;
@@ -339,7 +339,7 @@ namespace DimodeChurch.Forms.설정
                     // to 3. A row with only SECTION4 filled fails the one-name check.
                     if (dr.Cells["SECTION3"].Value != null)
                     {
-                        if (!dr.Cells["SECTION3"].Value.Equals(string.Empty))
+                        if (!dr.Cells["SECTION3"].Value.ToString().Equals(string.Empty))
                         {
                             Section3 = dr.Cells["SECTION3"].Value.ToString();
                             Section4 = string.Empty;
@@ -576,7 +576,7 @@ namespace DimodeChurch.Forms.설정
                     int trueVal = 0; 
                     if (dr.Cells["SECTION1"].Value != null)
                     {
-                        if (!dr.Cells["SECTION1"].Value.Equals(string.Empty))
+                        if (!dr.Cells["SECTION1"].Value.ToString().Equals(string.Empty))
                         {
                             trueVal++;
                             
@@ -595,7 +595,7 @@ namespace DimodeChurch.Forms.설정
                     }
                     if (dr.Cells["SECTION2"].Value != null)
                     {
-                        if (!dr.Cells["SECTION2"].Value.Equals(string.Empty))
+                        if (!dr.Cells["SECTION2"].Value.ToString().Equals(string.Empty))
                         {
                             trueVal++;
 
@@ -609,7 +609,7 @@ namespace DimodeChurch.Forms.설정
                     }
                     if (dr.Cells["SECTION3"].Value != null)
                     {
-                        if (!dr.Cells["SECTION3"].Value.Equals(string.Empty))
+                        if (!dr.Cells["SECTION3"].Value.ToString().Equals(string.Empty))
                         {
                             trueVal++;
                             
