@@ -546,7 +546,7 @@ namespace DimodeChurch.Forms.교육
 
                     int v2 = 0;
                     if (row.Cells["NAME"].Value != null)
-                        if (!row.Cells["NAME"].Value.Equals(string.Empty))
+                        if (!row.Cells["NAME"].Value.ToString().Equals(string.Empty))
                         {
                             v2++;
                             sum1 = cnt0 * lv0;
@@ -558,7 +558,7 @@ namespace DimodeChurch.Forms.교육
                             cnt2 = 1;
                         }
                     if (row.Cells["NAME1"].Value != null)
-                        if (!row.Cells["NAME1"].Value.Equals(string.Empty))
+                        if (!row.Cells["NAME1"].Value.ToString().Equals(string.Empty))
                         {
                             v2++;
                             sum2 = cnt1 * lv1;
@@ -567,7 +567,7 @@ namespace DimodeChurch.Forms.교육
                             cnt2 = 1;
                         }
                     if (row.Cells["NAME2"].Value != null)
-                        if (!row.Cells["NAME2"].Value.Equals(string.Empty))
+                        if (!row.Cells["NAME2"].Value.ToString().Equals(string.Empty))
                         {
                             v2++;
                             sum3 = cnt2 * lv2;
