@@ -55,7 +55,8 @@ namespace DimodeChurch.Forms.공통
         // 값을 선택하면.. 닫음.. (OK버튼)
         private void P_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.selectedIndex = this.P.CurrentRow.Index;
+            if (e.RowIndex < 0) return;
+            this.selectedIndex = e.RowIndex;
             DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         }
