@@ -615,6 +615,31 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void AHandGivenNumberOfTheWrongLengthIsRefusedOnTheSecondForm()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            string autoNum = IxveNix.Win.Constants.StDf.AUTONUM;
+            using (Window main = Started())
+            using (NewFamily3 form = new NewFamily3())
+            {
+                try
+                {
+                    IxveNix.Win.Constants.StDf.AUTONUM = "N";
+                    form.Owner = main;
+                    form.Show();
+                    ((DimodeTextBox)Field(form, "txtName")).Text = "부" + tag;
+                    ((DimodeTextBox)Field(form, "txtPID")).Text = "20241";
+                    Pick(form, "comboSTATE", "새가족");
+                    Pick(form, "cboSex", "남");
+                    Pick(form, "comboRELTIVE", "세대주");
+                    Call(form, "btnFamilySaveAndContinue_Click", Field(form, "btnFamilySaveAndContinue"), EventArgs.Empty);
+                    Assert.Equal(new[] { "[년도+0001]과 같이 부여해 주세요." }, form.Messages.ToArray());
+                    Assert.Equal(0, DataAccess.GetDataSet("SELECT ID FROM P WHERE NAME LIKE '%" + tag + "'").Tables[0].Rows.Count);
+                }
+                finally { IxveNix.Win.Constants.StDf.AUTONUM = autoNum; }
+            }
+        }
+        [Fact]
         public void NewFamiliesStepsAreTickedAndSavedAndAnEmptyListIsRefused()
         {
             DataAccess.Execute("DELETE FROM P WHERE ID IN (92040, 92041); INSERT INTO P (ID, HID, NAME, STATE, REGDAY) VALUES (92040, 92040, N'새가', N'새가족', '2001-02-03'), (92041, 92040, N'새나', N'새가족', '2001-02-03')");
