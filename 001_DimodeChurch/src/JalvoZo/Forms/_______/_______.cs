@@ -1371,6 +1371,7 @@ namespace DimodeChurch.Forms.항존직후보검색
 
         private void DvLevel1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             string colName = DvLevel1.Columns[e.ColumnIndex].Name;
 
             if (colName.Equals("Selected"))
