@@ -678,7 +678,7 @@ namespace DimodeChurch.Forms.교육
 				qry.AppendLine(" ( ");
 				qry.AppendLine("     select * from ");
 				qry.AppendLine("     ( ");
-				qry.AppendLine("     SELECT ROW_NUMBER() OVER(PARTITION BY EDUCODE ORDER BY U DESC) AS rk, gbn, gbn1, EDUCODE ");
+				qry.AppendLine("     SELECT ROW_NUMBER() OVER(PARTITION BY ISNULL(EDUCODE, '') ORDER BY U DESC) AS rk, gbn, gbn1, EDUCODE ");
 				qry.AppendLine("     from Hangjonjik_EDUCATION ");
 				qry.AppendLine("     ) a where a.rk = 1 ");
 				qry.AppendLine(" ) hh ");
