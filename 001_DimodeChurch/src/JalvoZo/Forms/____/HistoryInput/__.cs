@@ -1359,11 +1359,11 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 {
                     if (cboRange1.Text != string.Empty)
                     {
-                        foreach (DictionaryEntryPair deList in cboRange.Items)
+                        foreach (DictionaryEntryPair deList in cboRange1.Items)
                         {
-                            if (deList.Value == cboRange.Text)
+                            if (deList.Value == cboRange1.Text)
                             {
-                                cboRange.SelectedItem = deList.Value;
+                                cboRange1.SelectedItem = deList.Value;
                                 break;
                             }
                         }
