@@ -1108,6 +1108,32 @@ namespace DimodeChurch.Tests
             finally { DataAccess.Execute("UPDATE RDNAMEDEF SET TENONE = @T", new SqlParameter[] { new SqlParameter("@T", tenone) }, CommandType.Text, ""); }
         }
             [Fact]
+        public void LapsedTitheSearchListsTheMembersWhoTithedBeforeThePeriodButNotInIt()
+        {
+            AddMember(95611, "십일조라");
+            AddMember(95612, "십일조마");
+            AddMember(95613, "십일조바");
+            string tenone = Value("SELECT ISNULL(MAX(TENONE), '') FROM RDNAMEDEF WHERE 0 = @ID", 0);
+            Sql("UPDATE P SET RANGE = '이전십일조구역' WHERE ID BETWEEN 95611 AND 95613; UPDATE RDNAMEDEF SET TENONE = '956'; DELETE FROM IODETAIL1D WHERE IOPERSID BETWEEN 95611 AND 95613; "
+                + "INSERT INTO IODETAIL1D (YEAR, CODE, IODATE1, MONEY, IOPERS, IOPERSID) VALUES (2018, 956, 20180506, 100000, '십일조라', 95611), (2018, 956, 20180506, 100000, '십일조마', 95612), "
+                + "(2018, 956, 20180708, 100000, '십일조마', 95612), (2018, 957, 20180708, 5000, '십일조바', 95613)");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Menu(main, "기간중십일조없는교인검색");
+                    Form tithe = Opened("기간중십일조없는교인검색");
+                    tithe.Controls.Find("cboRange", true)[0].Text = "이전십일조구역";
+                    Call(tithe, typeof(기간중십일조없는교인검색), "btnTenOneSearch_Click", tithe, EventArgs.Empty);
+                    Application.DoEvents();
+                    NoErrors(main, boxes);
+                    Assert.Equal(new[] { "십일조라" }, Names(Result(main)).ToArray());
+                }
+            }
+            finally { DataAccess.Execute("UPDATE RDNAMEDEF SET TENONE = @T", new SqlParameter[] { new SqlParameter("@T", tenone) }, CommandType.Text, ""); }
+        }
+            [Fact]
         public void DonationsWithoutMemberNumberListTheYearsGiftsOfThatNameOnly()
         {
             List<string> boxes;
