@@ -1107,6 +1107,30 @@ namespace DimodeChurch.Tests
                 Assert.Equal(2, found.Rows.Count);
             }
         }
+        [Fact]
+        public void TheConditionalRecommendationsAreListedUnderTheirKindOnAnElectionChangeAndASearch()
+        {
+            Exec("DELETE FROM Hangjonjikdef WHERE NAME = N'조건후보'; INSERT INTO Hangjonjikdef (NAME, HYEAR, HCVNAME, saveyn, attclose) VALUES (N'조건후보', @Y, N'장로', 1, 0)", new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            string u = Count("SELECT MAX(U) FROM Hangjonjikdef WHERE NAME = N'조건후보'").ToString();
+            Exec("DELETE FROM Hangjonjik_target WHERE ID IN (97235, 97236); INSERT INTO Hangjonjik_target (HangjonjikU, T_GBN, ID, NAME) VALUES (@U, N'조건부추천', 97235, N'조건가'), (@U, N'교육', 97236, N'조건나')", new SqlParameter("@U", u));
+            using (Main main = MainWindow())
+            using (Candidates form = new Candidates())
+            {
+                form.Show(main);
+                Ctl<DimodeRadioButton>(form, "radio2").Checked = true;
+                DimodeComboBox names = Ctl<DimodeComboBox>(form, "cboCodeDef");
+                names.SelectedIndex = names.FindStringExact("조건후보");
+                NoErrors();
+                DataTable found = (DataTable)Ctl<DataGridView>(form, "DvLevel1").DataSource;
+                Assert.Equal(1, found.Rows.Count);
+                Assert.Equal("97235", found.Rows[0]["ID"].ToString());
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보검색), "btnAllSearch_Click", "btnAllSearch");
+                NoErrors();
+                found = (DataTable)Ctl<DataGridView>(form, "DvLevel1").DataSource;
+                Assert.Equal(1, found.Rows.Count);
+                Assert.Equal("97235", found.Rows[0]["ID"].ToString());
+            }
+        }
             class CandidateCard : DimodeChurch.Forms.항존직후보검색.항존직후보개인상
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
