@@ -122,20 +122,20 @@ namespace IxveNix.Win.CommonBoxs
                 // The grid is bound to the table before the finally block disposes the DataSet
                 // that holds it.
                 P.DataSource = dataSet.Tables[0];
-                // The label array and the size array must keep the same length, 18 each. HID and
+                // The label array and the size array must keep the same length, 19 each. HID and
                 // CORE are fetched but hidden.
                 P.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "교인구분1", "교인구분2",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
-                P.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
+                P.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
                 P.ColumnsInvisible(new string[] { "HID", "CORE" });
                 P.SortDisable();
 
                 PDelete.DataSource = dataSetDelete.Tables[0];
                 PDelete.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "교인구분1", "교인구분2",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
-                PDelete.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
+                PDelete.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
                 PDelete.ColumnsInvisible(new string[] { "HID", "CORE" });
                 PDelete.SortDisable();
             }
@@ -222,16 +222,16 @@ namespace IxveNix.Win.CommonBoxs
                 P.DataSource = dataSet.Tables[0];
                 P.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "교인구분1", "교인구분2",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
-                P.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
+                P.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
                 P.ColumnsInvisible(new string[] { "HID", "CORE" });
                 P.SortDisable();
 
                 PDelete.DataSource = dataSetDelete.Tables[0];
                 PDelete.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "교인구분1", "교인구분2",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
-                PDelete.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
+                PDelete.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
                 PDelete.ColumnsInvisible(new string[] { "HID", "CORE" });
                 PDelete.SortDisable();
 
@@ -333,16 +333,16 @@ namespace IxveNix.Win.CommonBoxs
                     P.DataSource = dataSet.Tables[0];
                     P.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "상세직분", "등록구분", "교인구분", "생일", "나이", "휴대전화", "전화", "배우자", "전체주소",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "등록일"});
-                    P.ColumnsSize(new int[] { 50, 65, 30, 60, 60, 60, 70, 45, 85, 85, 65, 260, 55, 60, 60, 70 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "등록일"});
+                    P.ColumnsSize(new int[] { 50, 65, 30, 60, 60, 60, 70, 45, 85, 85, 65, 260, 55, 60, 60, 60, 70 });
                     P.ColumnsInvisible(new string[] { "HID", "CORE", "DONG", "CVNAME", "BUNJI", "RAN1" });
                     P.SortDisable();
 
                     PDelete.DataSource = dataSetDelete.Tables[0];
                     PDelete.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "상세직분", "등록구분", "교인구분", "생일", "나이", "휴대전화", "전화", "배우자", "전체주소",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "등록일"});
-                    PDelete.ColumnsSize(new int[] { 50, 65, 30, 60, 60, 60, 70, 45, 85, 85, 65, 260, 55, 60, 60, 70 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "등록일"});
+                    PDelete.ColumnsSize(new int[] { 50, 65, 30, 60, 60, 60, 70, 45, 85, 85, 65, 260, 55, 60, 60, 60, 70 });
                     PDelete.ColumnsInvisible(new string[] { "HID", "CORE", "DONG", "CVNAME", "BUNJI", "RAN1" });
                     PDelete.SortDisable();
 
@@ -437,16 +437,16 @@ namespace IxveNix.Win.CommonBoxs
                     P.DataSource = dataSet.Tables[0];
                     P.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "교인구분1", "교인구분2",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
-                    P.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
+                    P.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
                     P.ColumnsInvisible(new string[] { "HID", "CORE" });
                     P.SortDisable();
 
                     PDelete.DataSource = dataSetDelete.Tables[0];
                     PDelete.ColumnsLabelText(new string[] {
                         "ID", "이름", " ", "교인구분1", "교인구분2",
-                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
-                    PDelete.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
+                        Constants.StDf.TRANGENAME, Constants.StDf.TRANGE1NAME, Constants.StDf.TRANGE2NAME, Constants.StDf.TRANGE3NAME, "배우자", "전화", "휴대전화", "직분", "상세직분", "생일", "나이", "동", "번지", "가족전체"});
+                    PDelete.ColumnsSize(new int[] { 50, 60, 30, 70, 70, 90, 90, 90, 90, 60, 90, 90, 70, 80, 80, 40, 120, 140, 100 });
                     PDelete.ColumnsInvisible(new string[] { "HID", "CORE" });
                     PDelete.SortDisable();
 
