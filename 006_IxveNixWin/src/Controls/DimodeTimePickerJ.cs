@@ -230,7 +230,7 @@ namespace IxveNix.Win.Controls
                 // Enter applies the same 8-character to yyyy-MM-dd formatting as leaving the box.
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Text.Length == 8)
+                    if (Text.Length == 8 && Text.IndexOf('-') < 0)
                     {
                         string tempDate = Text;
 
