@@ -517,7 +517,7 @@ namespace IxveNix.Win.DimodeUtils
                 strQuery.AppendLine(" , B.relative as d_relative, B.name as d_names , B.sex as d_gender , B.birth as d_birth , B.cvname as d_cvname ");
                 strQuery.AppendLine(" , B.cvname1 as d_cvname1,   B.grade as d_grade   , B.occu as d_occu , B.state as d_state, B.state1 as d_state1 ");
                 strQuery.AppendLine(" , B.OFFNAME as d_offname, B.OFFTEL as d_offtel, B.solar as d_solar, B.relaord as d_relaord, B.rvord as d_rvord ");
-                strQuery.AppendLine(" , B.rvname as d_rvname, B.solar as d_solar, B.office as d_office, B.state2 as d_state2, B.state2 as d_state3 ");
+                strQuery.AppendLine(" , B.rvname as d_rvname, B.solar as d_solar, B.office as d_office, B.state2 as d_state2, B.state3 as d_state3 ");
                 strQuery.AppendLine(" , B.regday as d_regday, B.cvday as d_cvday");
                 strQuery.AppendLine(" , dbo.ftngeteduhisbyid(B.id) AS d_eduhistory");
                 strQuery.AppendLine(" , dbo.ftngetmemohisbyid(B.id) AS d_ghistory ");
