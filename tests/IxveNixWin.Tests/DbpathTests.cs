@@ -85,11 +85,12 @@ namespace IxveNixWin.Tests
                 using (var form = new Dbpath())
                 {
                     form.Show();
-                    form.Press("btnClose"); // 닫기: FormClosed starts the updater, then the button's own finally again
-                    for (int i = 0; i < 60 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++) System.Threading.Thread.Sleep(500);
+                    form.Press("btnClose"); // 닫기: FormClosed starts the updater; the button's own finally does not start it again
+                    for (int i = 0; i < 60 && (!File.Exists(log) || File.ReadAllLines(log).Length < 1); i++) System.Threading.Thread.Sleep(500);
+                    System.Threading.Thread.Sleep(3000); // time for a second start, were there one
                     Assert.Empty(form.Messages);
                 }
-                Assert.Equal(2, File.ReadAllLines(log).Count(l => l.Contains("(stand-in): started in " + Environment.CurrentDirectory)));
+                Assert.Equal(1, File.ReadAllLines(log).Count(l => l.Contains("(stand-in): started in " + Environment.CurrentDirectory)));
             }
             finally
             {
