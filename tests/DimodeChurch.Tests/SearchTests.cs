@@ -227,6 +227,40 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void MemberKindEditToDeceasedOfAHeadWithNoAttendingSpouseLeavesHimTheHead()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (93011, 93012); INSERT INTO P (ID, HID, NAME, CORE, SEX, STATE, RELATIVE, RELAORD) VALUES " +
+                "(93011, 93011, N'소천가', N'소천가', N'남', N'교인', N'세대주', 0), (93012, 93011, N'소천가처', N'소천가', N'여', N'교인', N'처', 2); " +
+                "DELETE FROM [STATE] WHERE NAME = N'소천'; INSERT INTO [STATE] ([NAME], [NAME1], [ORD], [DEPTH], [USE]) VALUES (N'소천', N'', 10, 1, '*')", "정리", "삭제");
+            string env = IxveNix.Win.Constants.StDf.C_ENV;
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    IxveNix.Win.Constants.StDf.C_ENV = "cs_manna"; // the church whose kind edit re-sets the household head
+                    Search(main, "소천가");
+                    검색결과 res = Result(main);
+                    Tick(res, 93011);
+                    boxes.Clear();
+                    Call(res, typeof(검색결과), "교인구분수정_Click", res, EventArgs.Empty);
+                    Form edit = Opened("교인구분수정");
+                    ((ComboBox)Field(edit, typeof(교인구분수정), "cboState")).Text = "소천";
+                    ((IxveNix.Win.Controls.DimodeTimePicker)Field(edit, typeof(교인구분수정), "timeSTATEDAY")).timeDateValue = "2024-05-01";
+                    Call(edit, typeof(교인구분수정), "btnNew_Click", Field(edit, typeof(교인구분수정), "btnNew"), EventArgs.Empty);
+                    Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                    Assert.Equal("소천|세대주", Value("SELECT STATE + '|' + RELATIVE FROM P WHERE ID = @ID", 93011));
+                    Assert.Equal("처", Value("SELECT RELATIVE FROM P WHERE ID = @ID", 93012));
+                }
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.C_ENV = env;
+                DataAccess.Execute("DELETE FROM [STATE] WHERE NAME = N'소천'", "정리", "삭제");
+            }
+        }
+
+        [Fact]
         public void ResultListGoesToAnExcelWorkbookWithItsVisibleColumns()
         {
             AddMember(94001, "엑셀가");
