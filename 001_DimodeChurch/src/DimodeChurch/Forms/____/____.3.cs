@@ -274,6 +274,9 @@ namespace DimodeChurch.Forms.검색결과
 
                 FillToolTip();
 
+                GetPermCode();
+                SetPermcode();
+
                 SetLabel();
             }
             catch (Exception ex)
