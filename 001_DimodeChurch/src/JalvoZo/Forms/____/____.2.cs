@@ -202,6 +202,8 @@ namespace DimodeChurch.Forms.검색결과
                 SetMdiform();
                 FillComboBox();
                 FillToolTip();
+                GetPermCode();
+                SetPermcode();
                 GetReistryInformation();
 
                 if (Constants.StDf.C_ENV.Trim().ToLower().Equals("cs_manna"))
