@@ -90,6 +90,8 @@ namespace DimodeChurch.Forms.검색결과
                 this.SetMdiform();                
 
                 this.FillComboBox();
+                this.GetPermCode();
+                this.SetPermcode();
             }
             catch (System.Exception Exp)
             {
