@@ -44,6 +44,8 @@ namespace DimodeChurch.Forms.검색결과
                 FillOKNOK();
                 // 교육 소속 목록
                 FillEducationCode();
+                GetPermCode();
+                SetPermcode();
                 // 날짜
                 this.timeEDSDAY.timeDateValue = string.Empty;
                 // Both dates start empty, so an untouched picker stores an empty string.
