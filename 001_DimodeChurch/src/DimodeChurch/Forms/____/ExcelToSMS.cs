@@ -213,7 +213,7 @@ namespace DimodeChurch.Forms.문자전송
                 IxveNix.Win.DataAccess.WriteHistory(ex.Message, Name, "발송", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arry, YEAR_MONTH_DAY_16, CHARSET);
                 DisplayError(Name, ex.Message, ex);
             }
-            finally { }
+            finally { this.btnSend.Visible = true; }
         }
 
         private void monthReservation_DateChanged(object sender, System.Windows.Forms.DateRangeEventArgs e)
