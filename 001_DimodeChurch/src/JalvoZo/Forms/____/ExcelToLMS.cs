@@ -263,6 +263,7 @@ namespace DimodeChurch.Forms.장문전송
             }
             finally
             {
+                btnSend.Visible = true;
             }
         }
 
