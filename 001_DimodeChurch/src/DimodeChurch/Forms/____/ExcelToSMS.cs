@@ -172,7 +172,7 @@ namespace DimodeChurch.Forms.문자전송
                         paras.Add(new DictionaryEntry("date_client_req", "getdate()"));
                     }
 
-                    if (SMS.IsSmsMessage(dr.Cells[0].Value.ToString(), msg, this.txtReservationDate.Text, "em_smt_tran"))
+                    if (SMS.IsSmsMessage(DimodeUtils.Code.ChangeCellPhoneToNumber(dr.Cells[0].Value.ToString()), msg, this.txtReservationDate.Text, "em_smt_tran"))
                     {
                         strData = "[" + i.ToString() + " 번째 줄, 수신번호 : " + dr.Cells[0].Value.ToString() + "][중복 메세지]";
                         DvSMS.Rows.Add(new object[] { strData });
