@@ -1354,6 +1354,7 @@ namespace DimodeChurch.Tests
                     Call(edit, typeof(부셀원이동), "btnModifyRVNameOnly_Click", edit.Controls.Find("btnModifyRVNameOnly", true)[0], EventArgs.Empty);
                     Assert.Contains("건이 실행되었습니다.", Assert.Single(boxes));
                     Assert.Equal("1", Value("SELECT COUNT(*) FROM PRANGE2CONV WHERE RVNAME = '구역장' AND ID = @ID", 96311));
+                    Assert.Equal("구역장", Value("SELECT RVNAME FROM P WHERE ID = @ID", 96311));
                     Assert.Equal("0", Value("SELECT COUNT(*) FROM PRANGE2CONV WHERE ID = @ID", 96312));
                 }
             }
