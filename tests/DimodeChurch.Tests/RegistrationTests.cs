@@ -437,6 +437,38 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void MemberKindAndVaccinationJustAddedAreTheSelectedRows()
+        {
+            DataGridViewCellCollection cells = Card(92062, "선택가");
+            DataAccess.Execute("DELETE FROM VACCINATION WHERE ID = 92062; DELETE FROM STATEH WHERE ID = 92062");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "NAME", "STATE", "STATE1" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92062", "92062", "선택가", "등록", "");
+            using (Window main = Started())
+            using (Vaccine form = new Vaccine())
+            using (Kind kind = new Kind())
+            {
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                ShowCard(main, "92062", "92062", "선택가");
+                form._mdiForm = kind._mdiForm = main;
+                SetCells(form, cells);
+                Call(form, "백신_Load", form, EventArgs.Empty);
+                Call(kind, "교인구분_Load", kind, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                foreach (string day in new[] { "2021-06-01", "2021-08-01" })
+                {
+                    Pick(form, "cboVaccineName", "화이자");
+                    Pick(kind, "cboState", "새가족");
+                    ((DimodeTimePicker)Field(form, "timeVaccine")).timeDateValue = day;
+                    Call(form, "btnNew_Click", button, EventArgs.Empty);
+                    ((DimodeTimePicker)Field(kind, "timeSTATEDAY")).timeDateValue = day;
+                    Call(kind, "btnNew_Click", button, EventArgs.Empty);
+                }
+                Assert.Equal("2021-08-01", ((DataGridView)Field(form, "DvHistoryVaccine")).CurrentRow.Cells["VaccineDate"].Value.ToString());
+                Assert.Equal("2021-08-01", ((DataGridView)Field(kind, "DvHistoryState")).CurrentRow.Cells["STATEDAY"].Value.ToString());
+            }
+        }
+        [Fact]
         public void LeaderFoundByNameIsKeptOnTheMemberWithTheDayAndAWrongLeaderIdIsRefused()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -580,6 +612,31 @@ namespace DimodeChurch.Tests
                 Assert.Equal(2, rows.Rows.Count);
                 Assert.Equal(rows.Rows[0]["ID"].ToString(), rows.Rows[1]["HID"].ToString());
                 Assert.Equal("배우자", rows.Rows[1]["RELATIVE"].ToString());
+            }
+        }
+        [Fact]
+        public void AHandGivenNumberOfTheWrongLengthIsRefusedOnTheSecondForm()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            string autoNum = IxveNix.Win.Constants.StDf.AUTONUM;
+            using (Window main = Started())
+            using (NewFamily3 form = new NewFamily3())
+            {
+                try
+                {
+                    IxveNix.Win.Constants.StDf.AUTONUM = "N";
+                    form.Owner = main;
+                    form.Show();
+                    ((DimodeTextBox)Field(form, "txtName")).Text = "부" + tag;
+                    ((DimodeTextBox)Field(form, "txtPID")).Text = "20241";
+                    Pick(form, "comboSTATE", "새가족");
+                    Pick(form, "cboSex", "남");
+                    Pick(form, "comboRELTIVE", "세대주");
+                    Call(form, "btnFamilySaveAndContinue_Click", Field(form, "btnFamilySaveAndContinue"), EventArgs.Empty);
+                    Assert.Equal(new[] { "[년도+0001]과 같이 부여해 주세요." }, form.Messages.ToArray());
+                    Assert.Equal(0, DataAccess.GetDataSet("SELECT ID FROM P WHERE NAME LIKE '%" + tag + "'").Tables[0].Rows.Count);
+                }
+                finally { IxveNix.Win.Constants.StDf.AUTONUM = autoNum; }
             }
         }
         [Fact]
@@ -851,6 +908,19 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void ExtendedFamilyListsTheMemberAloneWhenThereIsNoHead()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID = 92083; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92083, 92083, N'홀로가', N'등록')");
+            using (Window main = Started())
+            using (ExtendedFamily form = new ExtendedFamily())
+            {
+                ShowCard(main, "92083", "92083", "홀로가");
+                form._mdiForm = main;
+                Call(form, "세대주변경_Load", form, EventArgs.Empty);
+                Assert.Equal("92083", ((DimodeLabel)Field(form, "lblid1")).Text);
+            }
+        }
+        [Fact]
         public void FamilyMovesToTheChosenCellWithTheDayAndNoDayIsRefused()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -968,6 +1038,29 @@ namespace DimodeChurch.Tests
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID AND IOPERSHID = 92111 AND MONEY IN (10000, 20000)", 92111));
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM COLLECT_BACKUP WHERE IOPERSID = @ID AND COLLECT_GUBUN = 'IODETAIL1D'", 92110));
+            }
+        }
+        [Fact]
+        public void OfferingsAreNotMovedToAnEarlierFoundMemberWhenTheNewNameFindsNoOne()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM IODETAIL1D WHERE IOPERSID IN (92112, 92113); DELETE FROM COLLECT_BACKUP WHERE IOPERSID = 92112; DELETE FROM P WHERE ID IN (92112, 92113); "
+                + "INSERT INTO P (ID, HID, NAME, STATE) VALUES (92112, 92112, N'헌금라', N'등록'), (92113, 92113, N'헌마" + tag + "', N'등록'); "
+                + "INSERT INTO IODETAIL1D (IO, IODATE, IOPERSID, IOPERSHID, IOPERS, MONEY) VALUES (1, '2024-01-07', 92112, 92112, N'헌금라', 10000)");
+            using (Window main = Started())
+            using (OfferingMove form = new OfferingMove { _mdiForm = main })
+            {
+                Current(main, "92112", "92112", "헌금라");
+                Call(form, "헌금이동_Load", form, EventArgs.Empty);
+                DimodeTextBox to = (DimodeTextBox)Field(form, "txtNameTo");
+                to.Text = "헌마" + tag;
+                Call(form, "txtNameTo_Leave", to, EventArgs.Empty);
+                to.Text = "없는" + tag;
+                Call(form, "txtNameTo_Leave", to, EventArgs.Empty);
+                Call(form, "btnMove_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "이동할 교인id 검색후 이동버튼을 눌러주세요." }, form.Messages.ToArray());
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID", 92112));
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM IODETAIL1D WHERE IOPERSID = @ID", 92113));
             }
         }
         [Fact]

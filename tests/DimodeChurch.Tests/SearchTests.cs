@@ -227,6 +227,40 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void MemberKindEditToDeceasedOfAHeadWithNoAttendingSpouseLeavesHimTheHead()
+        {
+            DataAccess.Execute("DELETE FROM P WHERE ID IN (93011, 93012); INSERT INTO P (ID, HID, NAME, CORE, SEX, STATE, RELATIVE, RELAORD) VALUES " +
+                "(93011, 93011, N'소천가', N'소천가', N'남', N'교인', N'세대주', 0), (93012, 93011, N'소천가처', N'소천가', N'여', N'교인', N'처', 2); " +
+                "DELETE FROM [STATE] WHERE NAME = N'소천'; INSERT INTO [STATE] ([NAME], [NAME1], [ORD], [DEPTH], [USE]) VALUES (N'소천', N'', 10, 1, '*')", "정리", "삭제");
+            string env = IxveNix.Win.Constants.StDf.C_ENV;
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    IxveNix.Win.Constants.StDf.C_ENV = "cs_manna"; // the church whose kind edit re-sets the household head
+                    Search(main, "소천가");
+                    검색결과 res = Result(main);
+                    Tick(res, 93011);
+                    boxes.Clear();
+                    Call(res, typeof(검색결과), "교인구분수정_Click", res, EventArgs.Empty);
+                    Form edit = Opened("교인구분수정");
+                    ((ComboBox)Field(edit, typeof(교인구분수정), "cboState")).Text = "소천";
+                    ((IxveNix.Win.Controls.DimodeTimePicker)Field(edit, typeof(교인구분수정), "timeSTATEDAY")).timeDateValue = "2024-05-01";
+                    Call(edit, typeof(교인구분수정), "btnNew_Click", Field(edit, typeof(교인구분수정), "btnNew"), EventArgs.Empty);
+                    Assert.Contains("자료 처리가 완료되었습니다.", Assert.Single(boxes));
+                    Assert.Equal("소천|세대주", Value("SELECT STATE + '|' + RELATIVE FROM P WHERE ID = @ID", 93011));
+                    Assert.Equal("처", Value("SELECT RELATIVE FROM P WHERE ID = @ID", 93012));
+                }
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.C_ENV = env;
+                DataAccess.Execute("DELETE FROM [STATE] WHERE NAME = N'소천'", "정리", "삭제");
+            }
+        }
+
+        [Fact]
         public void ResultListGoesToAnExcelWorkbookWithItsVisibleColumns()
         {
             AddMember(94001, "엑셀가");
@@ -997,6 +1031,37 @@ namespace DimodeChurch.Tests
                 Assert.Equal("엑셀값2", Value("SELECT FREE1 FROM P WHERE ID = @ID", 95402));
             }
         }
+                [Fact]
+        public void ExcelUpdateRefusesASheetWithMoreColumnsThanTheLayout()
+        {
+            AddMember(95411, "엑셀넘침가");
+            Sql("DELETE FROM USERRESDEF WHERE NAME = '엑셀넘침형식'; DELETE FROM USERRES WHERE DEFNAME = '엑셀넘침형식'; "
+                + "INSERT INTO USERRESDEF (REGMANID, NAME, [USE], ORD) VALUES (-1, '엑셀넘침형식', '*', 98); "
+                + "INSERT INTO USERRES (REGMANID, DEFNAME, FIELDNAME, TITLENAME, COLUMNSIZE, [USE], ORD) VALUES (-1, '엑셀넘침형식', 'FREE1', '여유1', 80, '*', 1)");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "search5-wide.xlsx");
+            var wb = new Microsoft.Office.Interop.Excel.Application().Workbooks.Add();
+            var ws = (Microsoft.Office.Interop.Excel.Worksheet)wb.ActiveSheet;
+            object[,] cells = { { "ID", "이름", "*", "여유1", "여유2" }, { "95411", "엑셀넘침가", "*", "넘침값1", "넘침값2" } };
+            for (int r = 0; r < 2; r++)
+                for (int c = 0; c < 5; c++) ((Microsoft.Office.Interop.Excel.Range)ws.Cells[r + 1, c + 1]).Value2 = cells[r, c];
+            System.IO.File.Delete(file);
+            wb.SaveAs(file);
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "엑셀넘침");
+                검색결과 res = Result(main);
+                res.comboPViewStyle.SelectedIndex = res.comboPViewStyle.FindStringExact("엑셀넘침형식");
+                boxes.Clear();
+                Call(res, typeof(검색결과), "toolStripExcelUpdate_Click", res, EventArgs.Empty);
+                엑셀로업데이트 update = (엑셀로업데이트)Opened("엑셀로업데이트");
+                update.txtFile.Text = file;
+                Call(update, typeof(엑셀로업데이트), "btnUpdate_Click", update, EventArgs.Empty);
+                Assert.Empty(main.Messages);
+                Assert.Contains("맞지 않습니다", Assert.Single(boxes));
+                Assert.Equal("", Value("SELECT ISNULL(FREE1, '') FROM P WHERE ID = @ID", 95411));
+            }
+        }
             [Fact]
         public void YouthEditEndsTheYearsOldGroupAndPutsTheTickedMembersInTheNewOne()
         {
@@ -1072,6 +1137,32 @@ namespace DimodeChurch.Tests
                     Application.DoEvents();
                     NoErrors(main, boxes);
                     Assert.Equal(new[] { "십일조가", "십일조다" }, Names(Result(main)).OrderBy(n => n).ToArray());
+                }
+            }
+            finally { DataAccess.Execute("UPDATE RDNAMEDEF SET TENONE = @T", new SqlParameter[] { new SqlParameter("@T", tenone) }, CommandType.Text, ""); }
+        }
+            [Fact]
+        public void LapsedTitheSearchListsTheMembersWhoTithedBeforeThePeriodButNotInIt()
+        {
+            AddMember(95611, "십일조라");
+            AddMember(95612, "십일조마");
+            AddMember(95613, "십일조바");
+            string tenone = Value("SELECT ISNULL(MAX(TENONE), '') FROM RDNAMEDEF WHERE 0 = @ID", 0);
+            Sql("UPDATE P SET RANGE = '이전십일조구역' WHERE ID BETWEEN 95611 AND 95613; UPDATE RDNAMEDEF SET TENONE = '956'; DELETE FROM IODETAIL1D WHERE IOPERSID BETWEEN 95611 AND 95613; "
+                + "INSERT INTO IODETAIL1D (YEAR, CODE, IODATE1, MONEY, IOPERS, IOPERSID) VALUES (2018, 956, 20180506, 100000, '십일조라', 95611), (2018, 956, 20180506, 100000, '십일조마', 95612), "
+                + "(2018, 956, 20180708, 100000, '십일조마', 95612), (2018, 957, 20180708, 5000, '십일조바', 95613)");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Menu(main, "기간중십일조없는교인검색");
+                    Form tithe = Opened("기간중십일조없는교인검색");
+                    tithe.Controls.Find("cboRange", true)[0].Text = "이전십일조구역";
+                    Call(tithe, typeof(기간중십일조없는교인검색), "btnTenOneSearch_Click", tithe, EventArgs.Empty);
+                    Application.DoEvents();
+                    NoErrors(main, boxes);
+                    Assert.Equal(new[] { "십일조라" }, Names(Result(main)).ToArray());
                 }
             }
             finally { DataAccess.Execute("UPDATE RDNAMEDEF SET TENONE = @T", new SqlParameter[] { new SqlParameter("@T", tenone) }, CommandType.Text, ""); }
@@ -1243,6 +1334,31 @@ namespace DimodeChurch.Tests
                 }
             }
             finally { Sql("DELETE FROM G WHERE ID BETWEEN 96301 AND 96303; DELETE FROM GROUP1 WHERE ID = 963000"); }
+        }
+            [Fact]
+        public void SubCellTitleOnlyChangeKeepsTheTitleOfEachTickedMember()
+        {
+            AddMember(96311, "부셀직책가");
+            AddMember(96312, "부셀직책나");
+            Sql("DELETE FROM PRANGE2CONV WHERE ID IN (96311, 96312)");
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Form edit = BatchEdit(main, "부셀직책", "부셀원이동_Click", "부셀원이동", 96311);
+                    boxes.Clear();
+                    ComboBox title = (ComboBox)edit.Controls.Find("comboRVNAME", true)[0];
+                    title.SelectedIndex = title.FindStringExact("구역장");
+                    ((CheckBox)edit.Controls.Find("chkFamily", true)[0]).Checked = false;
+                    Call(edit, typeof(부셀원이동), "btnModifyRVNameOnly_Click", edit.Controls.Find("btnModifyRVNameOnly", true)[0], EventArgs.Empty);
+                    Assert.Contains("건이 실행되었습니다.", Assert.Single(boxes));
+                    Assert.Equal("1", Value("SELECT COUNT(*) FROM PRANGE2CONV WHERE RVNAME = '구역장' AND ID = @ID", 96311));
+                    Assert.Equal("구역장", Value("SELECT RVNAME FROM P WHERE ID = @ID", 96311));
+                    Assert.Equal("0", Value("SELECT COUNT(*) FROM PRANGE2CONV WHERE ID = @ID", 96312));
+                }
+            }
+            finally { Sql("DELETE FROM PRANGE2CONV WHERE ID IN (96311, 96312)"); }
         }
             [Fact]
         public void D12SearchListsTheDisciplesOfTheChosenMaster()

@@ -76,7 +76,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
                 DateTime startOfWeek = weekDay.SubDateTime;
-                startOfWeek = startOfWeek.AddDays(-this.weekDay.SubDateTime.DayOfWeek.GetHashCode() + 1);
+                startOfWeek = startOfWeek.AddDays(-(((int)this.weekDay.SubDateTime.DayOfWeek + 6) % 7));
 
                 ArrayList alWhere = new ArrayList();
                 // 개인별 조회 적용
@@ -319,7 +319,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
                 DateTime startOfWeek = weekDay.SubDateTime;
-                startOfWeek = startOfWeek.AddDays(-weekDay.SubDateTime.DayOfWeek.GetHashCode() + 1);
+                startOfWeek = startOfWeek.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
 
                 ArrayList alSql = new ArrayList();
 
@@ -717,7 +717,7 @@ namespace DimodeChurch.Forms.보고서
                 {
                     for (int i = 0; i < 6; i++)
                     {
-                        DateTime dt = d1.AddDays(intCount);
+                        DateTime dt = d1.AddDays(i * 7 + j);
                         if (dt >= DateTime.Parse(_strMonthStartDay) && dt <= DateTime.Parse(_strMonthEndDay))
                             _strMonthArrayDate[j, i] = dt.ToShortDateString();
 

@@ -88,8 +88,8 @@ namespace DimodeChurch.Forms.보고서
             {
                 // DayOfWeek counts from Sunday = 0, so this moves to Monday. Thursday 2007-11-29
                 // (4) gives AddDays(-3), which is Monday 2007-11-26. A Sunday (0) gives
-                // AddDays(1), the following Monday.
-                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-weekDay.SubDateTime.DayOfWeek.GetHashCode() + 1);
+                // AddDays(-6), the Monday before.
+                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
 
                 ArrayList alParam = new ArrayList();
 
@@ -204,7 +204,7 @@ namespace DimodeChurch.Forms.보고서
                 FillWorkPlan();
 
                 // The export range defaults to the Monday-to-Sunday week shown in the grid.
-                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-weekDay.SubDateTime.DayOfWeek.GetHashCode() + 1);
+                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
                 timeEDEDAYFrom.Value = dtWeekStart.ToString("yyyy-MM-dd");
                 timeEDEDAYTo.Value = dtWeekStart.AddDays(6).ToString("yyyy-MM-dd");
             }
@@ -241,7 +241,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
 
-                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-weekDay.SubDateTime.DayOfWeek.GetHashCode() + 1);
+                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
 
                 ArrayList alQuery = new ArrayList();
 
@@ -610,7 +610,7 @@ namespace DimodeChurch.Forms.보고서
         }
         
         /// <summary>
-        /// Slot (i, j) gets the date _strLastSunday plus 6*i + j days, so (1, 0) is six days on.
+        /// Slot (i, j) gets the date _strLastSunday plus 7*j + i days, so (0, 1) is seven days on.
         /// Only dates from the month start to the month end are written; the other slots keep the
         /// empty string from ClearMonthArray.
         /// </summary>
@@ -626,7 +626,7 @@ namespace DimodeChurch.Forms.보고서
                 {
                     for (int j = 0; j < 6; j++)
                     {
-                        DateTime dtDay = dtLastSunday.AddDays(iDayFlag);
+                        DateTime dtDay = dtLastSunday.AddDays(j * 7 + i);
 
                         if ((dtDay >= DateTime.Parse(_strMonthStartDay)) && (dtDay <= DateTime.Parse(_strMonthEndDay)))
                             _strMonthArrayDate[i, j] = dtDay.ToShortDateString();

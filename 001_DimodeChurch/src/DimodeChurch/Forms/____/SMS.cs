@@ -396,7 +396,7 @@ namespace DimodeChurch.Forms.문자전송
 
         private void btnSend_Click(object sender, EventArgs e)
         {
-            bool refreshYN = true;                //문자 보낸후 메시지 내용 지울지 결정하는 flag변수
+            bool refreshYN = false;                //문자 보낸후 메시지 내용 지울지 결정하는 flag변수
             try
             {
 
@@ -480,13 +480,14 @@ namespace DimodeChurch.Forms.문자전송
 
 
                 DialogResult rtnValue = ConfirmMessage("발송 대상이 " + whoGubun + "으로 선택되어 있습니다. 발송하시겠습니까?");
-                // Only a cancel at this prompt keeps the message in the editor. Every other exit,
-                // including the validation returns above, clears it in finally.
+                // A cancel at this prompt, like the validation returns above, keeps the message
+                // in the editor. Past this point finally clears it.
                 if (rtnValue != DialogResult.OK)
                 {
                     refreshYN = false;
                     return;
                 }
+                refreshYN = true;
                 // Hidden before the send loop so it cannot be clicked again while messages are
                 // being inserted.
                 btnSend.Visible = false;
@@ -619,6 +620,7 @@ namespace DimodeChurch.Forms.문자전송
                 if (refreshYN)
                 {
                     btnSend.Enabled = true;
+                    btnSend.Visible = true;
                     // Clearing memoMsg fires TextChanged, which computes 0 bytes and 0 pages. The
                     // lines after it then put the page count back to "1".
                     memoMsg.Text = string.Empty;
@@ -730,7 +732,8 @@ namespace DimodeChurch.Forms.문자전송
 
                         // Splits by a rough byte count: characters above code 128 count 2, all
                         // others count 1. When the running count passes 90, a new segment starts
-                        // with the current character and the count restarts at 0. Example: 45
+                        // with the current character and the count restarts at that character's
+                        // count. Example: 45
                         // Hangul characters reach exactly 90, so the 46th would make 92 and begins
                         // segment two.
                         foreach (char c in message)
@@ -748,7 +751,7 @@ namespace DimodeChurch.Forms.문자전송
                             if (chkint > 90)
                             {
                                 charValue = string.Empty;
-                                chkint = 0;
+                                chkint = (chkbyte > 128) ? 2 : 1;
                                 messagearraycnt++;
                             }
                             charValue += c.ToString();

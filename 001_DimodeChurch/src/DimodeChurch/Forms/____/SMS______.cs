@@ -242,6 +242,16 @@ namespace DimodeChurch.Forms.문자전송
                 }
 
                 string cmd = SQLStringBuilder.GetSelectClause(selectCol, tableName, condition);
+                // The sort columns come only from the fixed list in FillOrder; empty choices are skipped.
+                string orderClause = string.Empty;
+                foreach (object column in orderBy)
+                {
+                    if ((column != null) && (column.ToString().Length != 0))
+                    {
+                        orderClause += ((orderClause.Length == 0) ? " ORDER BY " : ", ") + column.ToString();
+                    }
+                }
+                cmd += orderClause;
                 DataSet ds = DataAccess.GetDataSet(cmd, "DataBaseSMS");
                 // With no result table, the grid and the count keep whatever the previous search
                 // showed.
@@ -386,10 +396,8 @@ namespace DimodeChurch.Forms.문자전송
                             return;
                         }
                         query.AppendLine(" DELETE " + tableName);
-                        // Range mode still keys on the selected row's MT_PR. At most that one row
-                        // is deleted, and only when its MT_PR lies between the two bounds
-                        // inclusive.
-                        query.AppendLine(" WHERE [MT_PR] = " + this.DvSMS.CurrentRow.Cells["MT_PR"].Value.ToString());
+                        // Every row whose MT_PR lies between the two bounds inclusive is targeted.
+                        query.AppendLine(" WHERE [mt_pr] >= " + mtPrFrom.ToString());
                         // Only rows with MSG_STATUS 1 are deleted, which the status legend on this
                         // form lists as waiting to send.
                         query.AppendLine(" AND [MSG_STATUS] = 1 ");
@@ -810,6 +818,7 @@ namespace DimodeChurch.Forms.문자전송
             this.cboOrder.Size = new Size(121, 20);
             this.cboOrder.TabIndex = 31;
             this.cboOrder.TabStop = false;
+            this.cboOrder.SelectedIndexChanged += new EventHandler(this.cboOrder_SelectedIndexChanged);
             // 
             // cboOrder1
             // 
@@ -821,6 +830,7 @@ namespace DimodeChurch.Forms.문자전송
             this.cboOrder1.Size = new Size(121, 20);
             this.cboOrder1.TabIndex = 33;
             this.cboOrder1.TabStop = false;
+            this.cboOrder1.SelectedIndexChanged += new EventHandler(this.cboOrder1_SelectedIndexChanged);
             // 
             // cboOrder2
             // 

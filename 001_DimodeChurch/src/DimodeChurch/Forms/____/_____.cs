@@ -467,6 +467,9 @@ namespace DimodeChurch.Forms.구역관리
                 // just changed.
                 cboRange1.SelectedIndex = -1;
                 cboRange2.SelectedIndex = -1;
+                cboRange3.SelectedIndex = -1;
+                cboRange3.Items.Clear();
+                cboRange2.Items.Clear();
 
                 DefineLists.FillGroup1Type2(ref cboRange1, cboYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, cboRange.Text, "", "", "", 2);
                                 
@@ -490,6 +493,8 @@ namespace DimodeChurch.Forms.구역관리
                 if (cboRange1.SelectedIndex == -1) return;
 
                 cboRange2.SelectedIndex = -1;
+                cboRange3.SelectedIndex = -1;
+                cboRange3.Items.Clear();
 
                 DefineLists.FillGroup1Type2(ref cboRange2, cboYear.Text, StDf.TRANGECODEFROM, StDf.TRANGECODETO, cboRange.Text, cboRange1.Text, "", "", 3);
 

@@ -44,6 +44,8 @@ namespace DimodeChurch.Forms.검색결과
                 FillOKNOK();
                 // 교육 소속 목록
                 FillEducationCode();
+                GetPermCode();
+                SetPermcode();
                 // 날짜
                 this.timeEDSDAY.timeDateValue = string.Empty;
                 // Both dates start empty, so an untouched picker stores an empty string.
@@ -121,6 +123,9 @@ namespace DimodeChurch.Forms.검색결과
                 // Cleared before refilling so the level-2 text passed as a filter is empty, not
                 // the previous selection.
                 this.cboEdname1.SelectedIndex = -1;
+                this.cboEdname2.SelectedIndex = -1;
+                this.cboEdname2.DataSource = null;
+                this.cboEdname2.Items.Clear();
                 DefineLists.FillEducation(ref cboEdname1, this.cboEdname.Text, this.cboEdname1.Text, this.cboEdname2.Text, 2);
             }
             finally

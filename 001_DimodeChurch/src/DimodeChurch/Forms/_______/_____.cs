@@ -813,10 +813,12 @@ namespace DimodeChurch.Forms.항존직후보검색
             //when user clicks a cell in checkbox column, we should update 
             //the status of that cell 
 
+            if (e.ColumnIndex < 0) return;
+
             string column_name = DvLevel1.Columns[e.ColumnIndex].Name;
 
 
-            if (column_name.Equals("Selected"))
+            if (column_name.Equals("Selected") && e.RowIndex >= 0)
             {
                 // if current row is available, set check value to the cell             
                 if (DvLevel1.CurrentRow != null)

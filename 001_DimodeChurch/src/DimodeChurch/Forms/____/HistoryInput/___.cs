@@ -582,9 +582,12 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 this.lbStatus.Text = "자료 처리가 완료되었습니다.";
                 FillHistoryArea();
-                // The MOVEDDAY DESC sort puts the oldest entry in the last row, and that row is
-                // made current.
-                this.DvHistoryArea.CurrentCell = this.DvHistoryArea.Rows[this.DvHistoryArea.Rows.Count - 1].Cells[1];
+                // The entry just added carries the highest U, so that row is made current wherever
+                // the MOVEDDAY DESC sort places it.
+                int newRow = 0;
+                for (int i = 1; i < this.DvHistoryArea.Rows.Count; i++)
+                    if (Convert.ToDecimal(this.DvHistoryArea.Rows[i].Cells["U"].Value) > Convert.ToDecimal(this.DvHistoryArea.Rows[newRow].Cells["U"].Value)) newRow = i;
+                this.DvHistoryArea.CurrentCell = this.DvHistoryArea.Rows[newRow].Cells[1];
                 // Reached only if every step above succeeded.
                 Dirty = true;
             }
@@ -936,18 +939,32 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
             string GID = "99999999";
             try
             {
+                if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("1"))
+                {
+                    if (this.cboRange.SelectedIndex > -1)
+                    {
+                        GID = this.cboRange.SelectedItemKey.ToString();
+                    }
+                }
                 if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("2"))
                 {
-                    if (this.cboRange1.SelectedIndex > 0)
+                    if (this.cboRange1.SelectedIndex > -1)
                     {
                         GID = this.cboRange1.SelectedItemKey.ToString();
                     }
                 }
                 if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("3"))
                 {
-                    if (this.cboRange2.SelectedIndex > 0)
+                    if (this.cboRange2.SelectedIndex > -1)
                     {
                         GID = this.cboRange2.SelectedItemKey.ToString();
+                    }
+                }
+                if (IxveNix.Win.Constants.StDf.RANGEDEPTH.Equals("4"))
+                {
+                    if (this.cboRange3.SelectedIndex > -1)
+                    {
+                        GID = this.cboRange3.SelectedItemKey.ToString();
                     }
                 }
 
