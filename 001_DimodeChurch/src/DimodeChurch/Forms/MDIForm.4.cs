@@ -192,11 +192,8 @@ namespace DimodeChurch.Forms
                 int tCount = 0;
                 int cCount = 0;
                 int cCount2 = 0;
-                int cCount4 = 0;//2016-07-14 , NAME 에 복수개의 STATE 를 쉼표 연결자로 사용한 경우 발생 이슈 개선항목
-                string lvid = "";//2016-07-14 , NAME 에 복수개의 STATE 를 쉼표 연결자로 사용한 경우 발생 이슈 개선항목
 
                 ArrayList sagn = new ArrayList();
-                ArrayList sgnSec = new ArrayList();
 
                 // Only the first three state rows get buttons (tstbtn2..4). idx reaches 5 on the
                 // fourth row, which matches no branch, and the loop breaks after idx becomes 6.
@@ -210,17 +207,10 @@ namespace DimodeChurch.Forms
 
                         tstbtn2.Visible = true;
                         cCount2 = 0;
-                        //2016-07-14 , NAME 에 복수개의 STATE 를 쉼표 연결자로 사용한 경우 발생 이슈 개선항목
-                        lvid = row["NAME"].ToString();
-                        sgnSec = new ArrayList(lvid.Split(','));
                         // The row's cnt is added once, however many comma-separated parts NAME
                         // has. A row "A,B" with cnt 5 shows (5) and adds 5 to cCount.
-                        for (int io = 0; io < sgnSec.Count; io++)
-                        {
-                            cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                            cCount4 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                        }
-                        cCount += cCount4;
+                        cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
+                        cCount += cCount2;
 
                         tstbtn2.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
                         if (lvidStr.Length > 0)
@@ -241,16 +231,9 @@ namespace DimodeChurch.Forms
                         tstbtn3.Visible = true;
                         cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                         tstbtn3.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
-                        //2016-07-14 , NAME 에 복수개의 STATE 를 쉼표 연결자로 사용한 경우 발생 이슈 개선항목
                         cCount2 = 0;
-                        lvid = row["NAME"].ToString();
-                        sgnSec = new ArrayList(lvid.Split(','));
-                        for (int io = 0; io < sgnSec.Count; io++)
-                        {
-                            cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                            cCount4 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                        }
-                        cCount += cCount4;
+                        cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
+                        cCount += cCount2;
 
                         tstbtn3.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
                         if (lvidStr.Length > 0)
@@ -267,16 +250,9 @@ namespace DimodeChurch.Forms
                         tstbtn4.Visible = true;
                         cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                         tstbtn4.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
-                        //2016-07-14 , NAME 에 복수개의 STATE 를 쉼표 연결자로 사용한 경우 발생 이슈 개선항목
                         cCount2 = 0;
-                        lvid = row["NAME"].ToString();
-                        sgnSec = new ArrayList(lvid.Split(','));
-                        for (int io = 0; io < sgnSec.Count; io++)
-                        {
-                            cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                            cCount4 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
-                        }
-                        cCount += cCount4;
+                        cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
+                        cCount += cCount2;
                         tstbtn4.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
 
                         if (lvidStr.Length > 0)
@@ -311,7 +287,6 @@ namespace DimodeChurch.Forms
                 {
                     sagn.Add(new DictionaryEntry("STATE", lvidArr[e2].ToString().Trim()));
                 }
-                sgnSec = new ArrayList();
 
                 // Replace drops the WHERE keyword so that the Tag holds only the bare condition,
                 // which the caller can combine with other conditions.
