@@ -180,14 +180,6 @@ namespace DimodeChurch.Forms.출결
                 string strLv1Condition = string.Empty;
                 string strLv2Condition = string.Empty;
 
-                DateTime dtAttDay = monthWeekPicker.SelectionStart;
-                int iJump = 0;
-                iJump -= (int)monthWeekPicker.SelectionStart.AddYears(-1).DayOfWeek;
-                dtAttDay = dtAttDay.AddDays(iJump);
-
-                string strCurTime = dtAttDay.ToShortDateString();
-                string strCurYear = strCurTime.Substring(0, 4);
-
                 string strCurSession = IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
 
                 //조건을 다중으로 지저하였다.
@@ -457,15 +449,6 @@ namespace DimodeChurch.Forms.출결
                 if (treeArea.SelectedNode == null) return;
 
                 ArrayList alCondition = new ArrayList();
-
-                DateTime dtAttDay = monthWeekPicker.SelectionStart;
-                int iJump = 0;
-                iJump -= (int)monthWeekPicker.SelectionStart.AddYears(-1).DayOfWeek;
-                dtAttDay = dtAttDay.AddDays(iJump);
-
-
-                string strCurTime = dtAttDay.ToShortDateString();
-                string strCurYear = strCurTime.Substring(0, 4);
 
                 string strCurSession = IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
 
@@ -1731,13 +1714,6 @@ namespace DimodeChurch.Forms.출결
         {
             try
             {
-
-                string strCurTime = monthWeekPicker.SelectionStart.Year.ToString();
-                int iJump = 0;
-                iJump -= (int)monthWeekPicker.SelectionStart.AddYears(-1).DayOfWeek;
-
-                string strCurTimeTime = monthWeekPicker.SelectionStart.AddDays(iJump).ToShortDateString();
-                string strCurYear = strCurTimeTime.Substring(0, 4);
 
                 string strCurSession = IxveNix.Win.DimodeUtils.DimodeAtt.Instance.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
 
