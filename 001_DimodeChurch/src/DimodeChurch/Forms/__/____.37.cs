@@ -19,19 +19,6 @@ namespace DimodeChurch.Forms.출결
                 // filters the group table by year, and the tree is built from the same year.
                 string SelWeekOfYear = monthWeekPicker.SelectionStart.Year.ToString();
                 //--------------------------------------
-                //주어진 날짜의 해당주간의 일요일의 연도를 구함
-                //--------------------------------------
-                string curYear;
-                // Moves back to the Sunday that starts the selected week. For a Wednesday,
-                // DayOfWeek is 3, so three days are subtracted.
-                DateTime dateSunday = monthWeekPicker.SelectionStart.AddDays(0 - (int)monthWeekPicker.SelectionStart.DayOfWeek);
-                //--------------------------------------
-                //현재 주간에 들어 있는 연도. 년도를 구하는 버튼에는 현재주간에 포함된 년도를 사용하도록 되어 있기때문에 
-                //현재 주간의 연도로 현재 주간의 주차를 구함.
-                //--------------------------------------
-                curYear = dateSunday.ToShortDateString().Substring(0, 4);
-
-                //--------------------------------------
                 //monthWeekPicker에 선택된 날짜의 주간에 들어 있는 연도 0으로 연도 검색
                 //--------------------------------------                    
                 string curWeekYear;
