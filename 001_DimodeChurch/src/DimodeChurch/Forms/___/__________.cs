@@ -620,8 +620,6 @@ namespace DimodeChurch.Forms.보고서
             {
                 DateTime dtLastSunday = DateTime.Parse(_strLastSunday);
 
-                int iDayFlag = 0;
-
                 for (int i = 0; i < 7; i++)
                 {
                     for (int j = 0; j < 6; j++)
@@ -630,8 +628,6 @@ namespace DimodeChurch.Forms.보고서
 
                         if ((dtDay >= DateTime.Parse(_strMonthStartDay)) && (dtDay <= DateTime.Parse(_strMonthEndDay)))
                             _strMonthArrayDate[i, j] = dtDay.ToShortDateString();
-
-                        iDayFlag = iDayFlag + 1;
                     }
                 }
             }
