@@ -48,7 +48,6 @@ namespace DimodeChurch.Forms.보기
                     string cap1 = "w" + string.Format("{0:D2}", i);
                     string cap2 = string.Format("REASON{0:00}", i);
                     string cap1v = string.Empty;
-                    string cap2v = string.Empty;
                     // These lookups expect a W and a REASON column for every week up to the last
                     // week of the year. A missing column makes the indexer return null, and the
                     // next line then throws into the catch block.
@@ -59,20 +58,14 @@ namespace DimodeChurch.Forms.보기
                     this.DvHistory.Columns[ncap1].Visible = false;
                     this.DvHistory.Columns[ncap2].Visible = false;
                     // Only row 0 is inspected, so the grid must hold at least one row. FillAttend
-                    // calls this method only in its non-empty branch. The REASON value is read
-                    // only when the week value is null.
+                    // calls this method only in its non-empty branch.
                     if (this.DvHistory[ncap1, 0].Value != null)
                     {
                         cap1v = this.DvHistory[ncap1, 0].Value.ToString().Trim().ToUpper();
                     }
-                    else if (this.DvHistory[ncap2, 0].Value != null)
-                    {
-                        cap2v = this.DvHistory[ncap2, 0].Value.ToString().Trim().ToUpper();
-                    }
-                    // Week value "O" gives cap1v "O" and cap2v "". The strings differ, so the W
-                    // column is shown and gets the width. A null week with a null or blank reason
-                    // leaves both strings "", so the REASON column is shown instead. A null week
-                    // with a non-blank reason leaves cap1v "", so the REASON column is shown too.
+                    // A non-empty week value (for example "O") shows the W column and gives it the
+                    // width. A null or blank week value leaves cap1v "", so the REASON column is
+                    // shown instead, whatever the reason holds.
                     string caps = (cap1v == "") ? cap2 : cap1;
                     // The date for the week is taken from the W column name. If the returned text
                     // cannot be parsed, DateTime.Parse throws and the error is shown through
@@ -141,7 +134,6 @@ namespace DimodeChurch.Forms.보기
                     string cap1 = "w" + string.Format("{0:D2}", i);
                     string cap2 = string.Format("REASON{0:00}", i);
                     string cap1v = string.Empty;
-                    string cap2v = string.Empty;
                     int ncap1 = this.DvHistoryBottom.Columns[cap1].Index;
                     int ncap2 = this.DvHistoryBottom.Columns[cap2].Index;
                     this.DvHistoryBottom.Columns[ncap1].Visible = false;
@@ -151,10 +143,6 @@ namespace DimodeChurch.Forms.보기
                     if (this.DvHistoryBottom[ncap1, 0].Value != null)
                     {
                         cap1v = this.DvHistoryBottom[ncap1, 0].Value.ToString().Trim().ToUpper();
-                    }
-                    else if (this.DvHistoryBottom[ncap2, 0].Value != null)
-                    {
-                        cap2v = this.DvHistoryBottom[ncap2, 0].Value.ToString().Trim().ToUpper();
                     }
                     string caps = (cap1v == "") ? cap2 : cap1;
                     string d1 = IxveNix.Win.DimodeUtils.ExtUtil.GetDate1FromTBLDATENEW(this._mdiForm.cboYear.Text, cap1);
