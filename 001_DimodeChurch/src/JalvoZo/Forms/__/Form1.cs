@@ -755,12 +755,10 @@ namespace DimodeChurch.Forms.통계
                     }
                     else
                     {
-                        row.Visible = value.Contains(totalText[0]) ? true : false;
-                    }
-                    // For any choice other than two words, a row stays visible only when its
-                    // first cell contains the whole selected text.
-                    if (totalText.Length != 2)
+                        // For any choice other than two words, a row stays visible only when its
+                        // first cell contains the whole selected text.
                         row.Visible = row.Cells[0].Value.ToString().Contains(cboListSetting.Text) ? true : false;
+                    }
                 }
             }
 
