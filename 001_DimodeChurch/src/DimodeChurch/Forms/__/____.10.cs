@@ -188,10 +188,7 @@ namespace DimodeChurch.Forms.활동
                 {
                     d1 = ConfirmMessage("기 입력된 [" + cnt.ToString() + "]건을 삭제하시고 재등록하시겠습니까?");
                     if (d1 != DialogResult.OK) return;
-                    if (d1 == DialogResult.OK)
-                    {
-                        DeleteRealG();
-                    }
+                    DeleteRealG();
                 }
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine(" SELECT DefID, U, ID, NAME, NAMEDISTINCT ");
