@@ -55,9 +55,6 @@ namespace DimodeChurch.Forms.출결
                 {
                     this.PrintDataFastReport(true);
                 }
-
-                btnPreview.Enabled = false;
-                btnPrint.Enabled = false;
             }
             catch (Exception ex)
             {
