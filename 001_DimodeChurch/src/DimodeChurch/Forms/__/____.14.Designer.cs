@@ -206,9 +206,6 @@ namespace DimodeChurch.Forms.출결
                             this.MakeAtt();
                             this.FillAttendInfo();
                         }
-
-                        monthWeekPicker.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.monthWeekPicker_DateChanged);
-
                     }
 
                     if (nowDate > selDate)
@@ -221,7 +218,6 @@ namespace DimodeChurch.Forms.출결
                             this.MakeAtt();
                             this.FillAttendInfo();
                         }
-                        monthWeekPicker.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.monthWeekPicker_DateChanged);
                     }
                 }
 
