@@ -284,6 +284,16 @@ namespace IxveNix.Win.Controls
             return -1;
         }
 
+        /// <summary>Index of the row holding the largest value (compared as decimal) in the named
+        /// column, the first such row on ties; 0 when the grid has fewer than two rows.</summary>
+        public int RowIndexOfMax(string columnName)
+        {
+            int index = 0;
+            for (int i = 1; i < Rows.Count; i++)
+                if (Convert.ToDecimal(Rows[i].Cells[columnName].Value) > Convert.ToDecimal(Rows[index].Cells[columnName].Value)) index = i;
+            return index;
+        }
+
         /// <summary>
         /// Sets the check box of every row in the "Selected" column (or, without one, the first
         /// check-box column) to value.

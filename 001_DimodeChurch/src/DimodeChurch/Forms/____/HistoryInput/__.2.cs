@@ -326,9 +326,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 if (result == 0) throw new Exception("DB처리시 문제가 발생하였습니다.");
                 FillHistoryVaccineInfo();
                 ApplyStyle();
-                int newRow = 0;
-                for (int i = 1; i < DvHistoryVaccine.Rows.Count; i++)
-                    if (Convert.ToDecimal(DvHistoryVaccine.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvHistoryVaccine.Rows[newRow].Cells["U"].Value)) newRow = i;
+                int newRow = DvHistoryVaccine.RowIndexOfMax("U");
                 DvHistoryVaccine.CurrentCell = DvHistoryVaccine.Rows[newRow].Cells[0];
 
                 // Marks that data changed, so closing the form refreshes the search results.

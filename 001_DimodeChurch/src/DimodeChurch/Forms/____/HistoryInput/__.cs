@@ -322,9 +322,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 if (rlt == 0)
                     throw new Exception("DB처리시 문제가 발생하였습니다.");
                 this.FillHistoryBaptInfo();
-                int newRow = 0;
-                for (int i = 1; i < DvHistoryBapt.Rows.Count; i++)
-                    if (Convert.ToDecimal(DvHistoryBapt.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvHistoryBapt.Rows[newRow].Cells["U"].Value)) newRow = i;
+                int newRow = DvHistoryBapt.RowIndexOfMax("U");
                 DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[newRow].Cells[0];
 
                 Dirty = true;

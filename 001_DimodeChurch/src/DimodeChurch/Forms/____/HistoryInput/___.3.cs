@@ -438,9 +438,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 ApplyStyleDvG();
 
                 // Selects the entry just added, the one with the highest U, wherever YEAR DESC places it.
-                int newRow = 0;
-                for (int i = 1; i < DvYouth.Rows.Count; i++)
-                    if (Convert.ToDecimal(DvYouth.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvYouth.Rows[newRow].Cells["U"].Value)) newRow = i;
+                int newRow = DvYouth.RowIndexOfMax("U");
                 DvYouth.CurrentCell = DvYouth.Rows[newRow].Cells[0];
 
                 // Marks the search result list for refresh when the form closes.

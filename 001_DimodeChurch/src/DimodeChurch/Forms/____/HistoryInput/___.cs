@@ -584,9 +584,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 FillHistoryArea();
                 // The entry just added carries the highest U, so that row is made current wherever
                 // the MOVEDDAY DESC sort places it.
-                int newRow = 0;
-                for (int i = 1; i < this.DvHistoryArea.Rows.Count; i++)
-                    if (Convert.ToDecimal(this.DvHistoryArea.Rows[i].Cells["U"].Value) > Convert.ToDecimal(this.DvHistoryArea.Rows[newRow].Cells["U"].Value)) newRow = i;
+                int newRow = this.DvHistoryArea.RowIndexOfMax("U");
                 this.DvHistoryArea.CurrentCell = this.DvHistoryArea.Rows[newRow].Cells[1];
                 // Reached only if every step above succeeded.
                 Dirty = true;

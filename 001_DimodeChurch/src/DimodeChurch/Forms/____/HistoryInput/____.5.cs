@@ -601,9 +601,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                         throw new Exception("DB처리시 문제가 발생하였습니다.");
 
                     FillSchoolInfo();
-                    int newRow = 0;
-                    for (int i = 1; i < DvSchool.Rows.Count; i++)
-                        if (Convert.ToDecimal(DvSchool.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvSchool.Rows[newRow].Cells["U"].Value)) newRow = i;
+                    int newRow = DvSchool.RowIndexOfMax("U");
                     DvSchool.CurrentCell = DvSchool.Rows[newRow].Cells[0];
 
                     Dirty = true;

@@ -422,9 +422,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 FillHistoryStateInfo();
                 // The entry just added carries the highest U, so that row is selected wherever its
                 // STATEDAY places it.
-                int newIndex = 0;
-                for (int i = 1; i < DvHistoryState.Rows.Count; i++)
-                    if (Convert.ToDecimal(DvHistoryState.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvHistoryState.Rows[newIndex].Cells["U"].Value)) newIndex = i;
+                int newIndex = DvHistoryState.RowIndexOfMax("U");
                 DvHistoryState.CurrentCell = DvHistoryState.Rows[newIndex].Cells[0];
                 Dirty = true;
 

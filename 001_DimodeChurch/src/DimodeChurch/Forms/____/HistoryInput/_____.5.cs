@@ -359,9 +359,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
 
                 // The insert succeeded for this member with flag "S", so the reloaded grid has at
                 // least one row; the entry just added is the one with the highest U.
-                int newRow = 0;
-                for (int i = 1; i < DvHistoryBapt.Rows.Count; i++)
-                    if (Convert.ToDecimal(DvHistoryBapt.Rows[i].Cells["U"].Value) > Convert.ToDecimal(DvHistoryBapt.Rows[newRow].Cells["U"].Value)) newRow = i;
+                int newRow = DvHistoryBapt.RowIndexOfMax("U");
                 DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[newRow].Cells[0];
 
                 // Marks that data changed, so closing the form refreshes the search results.
