@@ -69,6 +69,19 @@ namespace IxveNix.Win.DimodeUtils
             return value == null ? string.Empty : value.Replace("'", "''");
         }
 
+        // Decodes image bytes into a Bitmap copy, so the result does not depend on the stream.
+        private static System.Drawing.Image BitmapFromBytes(byte[] bytes)
+        {
+            System.Drawing.Image retValue;
+            System.IO.Stream _imgStream = new System.IO.MemoryStream(bytes);
+            using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
+            {
+                retValue = new System.Drawing.Bitmap(_srcImage);
+            }
+            _imgStream.Close();
+            return retValue;
+        }
+
         public static System.Drawing.Image FillSignimage()
         {
             //초기화
@@ -96,12 +109,7 @@ namespace IxveNix.Win.DimodeUtils
                 _Value = (byte[])_dsImage.Tables[0].Rows[0]["JIKIN"];
 
                 //사진데이터 받아오기.
-                System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
-                {
-                    retValue = new System.Drawing.Bitmap(_srcImage);
-                }
-                _imgStream.Close();
+                retValue = BitmapFromBytes(_Value);
             }
             catch (Exception err)
             {
@@ -163,12 +171,7 @@ namespace IxveNix.Win.DimodeUtils
                     byte[] _Value = (byte[])ds.Tables[0].Rows[0]["BAPT_RIMAGE1"];
 
                     //사진데이터 받아오기.
-                    System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                    using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
-                    {
-                        retValue = new System.Drawing.Bitmap(_srcImage);
-                    }
-                    _imgStream.Close();
+                    retValue = BitmapFromBytes(_Value);
                 }
             }
             catch (Exception err)
@@ -227,12 +230,7 @@ namespace IxveNix.Win.DimodeUtils
                     byte[] _Value = (byte[])ds.Tables[0].Rows[0]["PIMAGE"];
 
                     //사진데이터 받아오기.
-                    System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                    using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
-                    {
-                        retValue = new System.Drawing.Bitmap(_srcImage);
-                    }
-                    _imgStream.Close();
+                    retValue = BitmapFromBytes(_Value);
                 }
             }
             catch (Exception err)
@@ -277,12 +275,7 @@ namespace IxveNix.Win.DimodeUtils
                 _Value = (byte[])_dsImage.Tables[0].Rows[0]["FIMAGE"];
 
                 //사진데이터 받아오기.
-                System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
-                {
-                    retValue = new System.Drawing.Bitmap(_srcImage);
-                }
-                _imgStream.Close();
+                retValue = BitmapFromBytes(_Value);
             }
             catch (Exception err)
             {
@@ -327,12 +320,7 @@ namespace IxveNix.Win.DimodeUtils
                 _Value = (byte[])_dsImage.Tables[0].Rows[0]["RIMAGE"];
 
                 //사진데이터 받아오기.
-                System.IO.Stream _imgStream = new System.IO.MemoryStream(_Value);
-                using (System.Drawing.Image _srcImage = System.Drawing.Image.FromStream(_imgStream))
-                {
-                    retValue = new System.Drawing.Bitmap(_srcImage);
-                }
-                _imgStream.Close();
+                retValue = BitmapFromBytes(_Value);
             }
             catch (Exception err)
             {
