@@ -95,7 +95,7 @@ namespace DimodeChurch.Forms.교적
                                                  paras,
                                                  Name,
                                                  ((DimodeButton)sender).Text,
-                                                 _mdiForm.CurrentCellsNew["HID"].Value.ToString(),
+                                                 _hid,
                                                  _mdiForm.CurrentCellsNew["NAME"].Value.ToString());
                 }
                 else
@@ -135,7 +135,7 @@ namespace DimodeChurch.Forms.교적
                                                  paras,
                                                  Name,
                                                  ((DimodeButton)sender).Text,
-                                                 _mdiForm.CurrentCellsNew["HID"].Value.ToString(),
+                                                 _hid,
                                                  _mdiForm.CurrentCellsNew["NAME"].Value.ToString());
                 }
 
@@ -187,7 +187,8 @@ namespace DimodeChurch.Forms.교적
                 }
 
                 Text = " 신앙세대주ID : " + _mdiForm.CurrentCellsNew["HID"].Value.ToString() + "(" + _mdiForm.CurrentCellsNew["NAME"].Value.ToString() + ")";
-                // _hid is kept for the SELECT and INSERT in btnPictureSave_Click.
+                // _hid is kept for btnPictureSave_Click: its SELECT, INSERT, UPDATE, history log and
+                // reload all use it.
                 _hid = _mdiForm.CurrentCellsNew["HID"].Value.ToString();
 
                 picFamily.Image = ExtUtil.FillFamilyPicture(_hid, "");
