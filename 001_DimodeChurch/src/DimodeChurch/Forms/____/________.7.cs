@@ -380,16 +380,15 @@ namespace DimodeChurch.Forms.교세월보
                 ArrayList vCondi = new ArrayList();
 
                 // The update is keyed by the U value of the row the panel was loaded from, or by
-                // the selected grid row when the panel was never loaded from a row.
-                vCondi.Add(new DictionaryEntry("U", PanelU ?? DvHistoryState.CurrentRow.Cells["U"].Value.ToString()));
+                // the selected grid row when the panel was never loaded from a row. U is read
+                // before the refill because FillHistoryStateInfo rebinds the grid, sets
+                // CurrentCell to null and clears PanelU.
+                string CurrentU = PanelU ?? DvHistoryState.CurrentRow.Cells["U"].Value.ToString();
+                vCondi.Add(new DictionaryEntry("U", CurrentU));
 
                 string UpdateClause = SQLStringBuilder.GetUpdateClause(TblNm.CHMONTH_REPORT, vItem, vCondi);
 
                 int iRow = DataAccess.Execute(UpdateClause, Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
-
-                // U is read before the refill because FillHistoryStateInfo rebinds the grid and
-                // sets CurrentCell to null.
-                string CurrentU = PanelU ?? DvHistoryState.CurrentRow.Cells["U"].Value.ToString();
 
                 FillHistoryStateInfo();
                 ApplyStyle();
