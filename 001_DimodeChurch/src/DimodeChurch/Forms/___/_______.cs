@@ -30,7 +30,6 @@ public class 교구목자보고서 : DimodeBaseSDI
     private MDIForm _mdiForm;
     private DataTable _printTable;
     private int _seqNo = 1;
-    private bool _rangeSettingFailed;
     private Thread thread1;
     private System.Windows.Forms.Timer timer1;
     private string _mdiformYear = string.Empty;
@@ -428,8 +427,7 @@ public class 교구목자보고서 : DimodeBaseSDI
             // RangeSetting must run before the PIDs are read. It reloads the search-result form
             // with the range and status filter, and the report's PIDs are taken back from that
             // same form.
-            RangeSetting();
-            if (_rangeSettingFailed) return;
+            if (!RangeSetting()) return;
 
             var searchedPIDs = ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
             InitData();
@@ -473,11 +471,10 @@ public class 교구목자보고서 : DimodeBaseSDI
         }
     }
 
-    private void RangeSetting()
+    private bool RangeSetting()
     {
         try
         {
-            _rangeSettingFailed = false;
             var htParameters = new ArrayList();
             var whereKeys = new ArrayList();
 
@@ -552,11 +549,12 @@ public class 교구목자보고서 : DimodeBaseSDI
 
             htParameters.Clear();
             whereKeys.Clear();
+            return true;
         }
         catch (Exception ex)
         {
-            _rangeSettingFailed = true;
             DisplayError(Name, ex.Message, ex);
+            return false;
         }
         finally
         {
