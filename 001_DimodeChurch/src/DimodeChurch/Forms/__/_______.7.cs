@@ -21,7 +21,6 @@ namespace DimodeChurch.Forms.인쇄
         private DataTable _printTableP = null;
         private DataTable _printTableE = null;
         private string _reportGubun = "교육증명서";
-        private bool _printMode = true;
 
         public 교육증명서인쇄()
         {
@@ -126,7 +125,6 @@ namespace DimodeChurch.Forms.인쇄
             try
             {
                 _seqNo = 1;
-                _printMode = printMode;
 
                 InitData();
                 SetData_P();
@@ -139,14 +137,14 @@ namespace DimodeChurch.Forms.인쇄
                         return;
                     }
 
-                    SetData_E_Current();
+                    SetData_E_Current(printMode);
                 }
                 else if (radioSEARCH.Checked)
                 {
                     int serialNumber = 1;
                     if (!txtNUMBER.Text.Equals(""))
                         serialNumber = Convert.ToInt32(txtNUMBER.Text);
-                    SetData_E();
+                    SetData_E(printMode);
                 }
 
                 새레포트출력 frm = new DimodeChurch.Forms.공통.새레포트출력();
@@ -221,7 +219,7 @@ namespace DimodeChurch.Forms.인쇄
             }
         }
 
-        private void SetData_E_Current()
+        private void SetData_E_Current(bool printMode)
         {
             try
             {
@@ -241,14 +239,14 @@ namespace DimodeChurch.Forms.인쇄
                 _printTableE.ImportRow(_selectedRow);
                 _printTableE.Rows[0]["CERTIFICATENUMBER"] = certNumber;
                 _printTableE.Rows[0]["ORD"] = 0;
-                if (_printMode)
+                if (printMode)
                 {
                     string query = History.InsertProissList(_reportGubun, certNumber, Convert.ToDecimal(cboYear.Text), (decimal)sNo, Login.USERNAME, queryId, queryName);
                     int re = DataAccess.Execute(query, Name, "저장", queryId, queryName);
                 }
 
                 sNo++;
-                if (_printMode)
+                if (printMode)
                     txtNUMBER.Text = sNo.ToString();
 
             }
@@ -258,7 +256,7 @@ namespace DimodeChurch.Forms.인쇄
             }
         }
 
-        private void SetData_E()
+        private void SetData_E(bool printMode)
         {
             try
             {
@@ -279,7 +277,7 @@ namespace DimodeChurch.Forms.인쇄
                     string queryName = r["NAME"].ToString();
 
                     r["CERTIFICATENUMBER"] = certNumber;
-                    if (_printMode)
+                    if (printMode)
                     {
                         string query = History.InsertProissList(_reportGubun, certNumber, Convert.ToDecimal(cboYear.Text), (decimal)sNo, Login.USERNAME, r["ID"].ToString(), r["NAME"].ToString());
                         int re = DataAccess.Execute(query, Name, "저장", queryId, queryName);
@@ -287,7 +285,7 @@ namespace DimodeChurch.Forms.인쇄
 
                     sNo++;
                 }
-                if (_printMode)
+                if (printMode)
                     txtNUMBER.Text = sNo.ToString();
                 _printTableE = dtEducationItems;
             }
