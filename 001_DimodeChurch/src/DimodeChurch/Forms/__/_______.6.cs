@@ -324,14 +324,16 @@ namespace DimodeChurch.Forms.인쇄
                     this.SetDataFastReport(_targetPID, tmpSeqNo);
 
                     //프라인 인쇄 이력 저장
-                    var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
-                    // A history row is written for each certificate only when printMode is true,
-                    // so a preview is not logged. The list text joins year, separator and
-                    // number. For example, year text Y, separator " - " and number 15 give "Y -
-                    // 15".
-                    var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
                     if (printMode)
+                    {
+                        var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
+                        // A history row is written for each certificate only when printMode is true,
+                        // so a preview is not logged. The list text joins year, separator and
+                        // number. For example, year text Y, separator " - " and number 15 give "Y -
+                        // 15".
+                        var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
                         DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
+                    }
 
 
                     // The box keeps the next unused number. Three targets starting at 15 get 15,
@@ -359,11 +361,13 @@ namespace DimodeChurch.Forms.인쇄
                         this.SetDataFastReport(_targetPID, tmpSeqNo);
 
                         //프라인 인쇄 이력 저장
-                        var _targetName = PTable.GetNameById(_targetPID);
-                        var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
-                        var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
                         if (printMode)
+                        {
+                            var _targetName = PTable.GetNameById(_targetPID);
+                            var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
+                            var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
                             DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
+                        }
 
                         tmpSeqNo = tmpSeqNo + 1;
                     }
@@ -397,11 +401,13 @@ namespace DimodeChurch.Forms.인쇄
                         this.SetDataFastReport(_targetPID, tmpSeqNo);
 
                         //프라인 인쇄 이력 저장
-                        var _targetName = PTable.GetNameById(_targetPID);
-                        var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
-                        var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
                         if (printMode)
+                        {
+                            var _targetName = PTable.GetNameById(_targetPID);
+                            var list_data = cboYear.Text + txtSPACE.Text + tmpSeqNo.ToString();
+                            var query = History.InsertProissList("재직증명서", list_data, Convert.ToDecimal(cboYear.Text), tmpSeqNo, Constants.Login.USERNAME, _targetPID.ToString(), _targetName);
                             DataAccess.Execute(query, this.Name, "저장", _targetPID, _targetName);
+                        }
 
                         tmpSeqNo = tmpSeqNo + 1;
                     }
