@@ -25,16 +25,9 @@ namespace DimodeChurch.Forms.출결
                 string strWhereCondition = string.Empty;
                 string strNewWhereCondition = string.Empty;
 
-                // Takes the same date one year earlier. The result is used only to read its year
-                // for the previous-year join.
-                DateTime preMonthDayFirst = monthWeekPicker.SelectionStart.AddYears(-1);
-                string strFirstDateofYear = preMonthDayFirst.ToShortDateString();
-                
-                // Takes the first four characters of the formatted date as the year. This depends
-                // on the current culture's short date format putting the year first.
-                string preSessionYear = strFirstDateofYear.Substring(0, 4);
+                string preSessionYear = monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString();
                 // The current session year comes from the attendance session lookup, not from the
-                // calendar year. The previous year, in contrast, comes from the date string above.
+                // calendar year. The previous year, in contrast, is the selected date's year - 1.
                 string strCurSessionYear = DimodeAtt.Instance.GetDateBySesstionYear(monthWeekPicker.SelectionStart.ToShortDateString());
 
                 // With no group selected the filter is always true, so every member passes the
