@@ -24,9 +24,7 @@ namespace DimodeChurch.Forms.출결
                 // The last day of the previous year: the year whose attendance row holds the
                 // wrapped weeks.
                 DateTime ToDay = new DateTime(monthWeekPicker.SelectionStart.Year - 1, 12, 31);
-                // Takes the first four characters of the short date as the year. This depends on a
-                // culture whose short date starts with the year, such as yyyy-MM-dd.
-                string lastYear = ToDay.ToShortDateString().Substring(0, 4);
+                string lastYear = ToDay.Year.ToString();
 
                 // curYear is the attendance year of the session for the selected date. It can
                 // differ from the calendar year and filters ATT_Temp by YEAR.
