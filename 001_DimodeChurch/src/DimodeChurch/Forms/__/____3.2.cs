@@ -70,7 +70,6 @@ namespace DimodeChurch.Forms.보기
                 }
                 else
                 {
-                    String strNewCheckOrg = _strNEWCHECK;
                     _strNEWCHECK = _strNEWCHECK.PadRight(90, '0');
 
                     // Reads position 0. For example, NEWCHECK starting "10" ticks chkNew1 and
@@ -191,8 +190,6 @@ namespace DimodeChurch.Forms.보기
 
                     if (_strNEWCHECK.Substring(89, 1).Equals("1")) chkNew90.Checked = true;
                     else chkNew90.Checked = false;
-
-                    _strNEWCHECK = strNewCheckOrg;
                 }
 
                 // NEWE packs two values into one field. The last two characters are the worship
