@@ -346,8 +346,7 @@ namespace DimodeChurch.Forms.출결
                     }
 
                     sbQuery.AppendLine(" ( " + SQLStringBuilder.GetSelect(columns) + " FROM " + TableName);
-                    // Year1 is the first four characters of baseDate, so this relies on the short
-                    // date format starting with a four-digit year.
+                    // Year1 is the previous calendar year (baseDate is built as yyyy-12-31).
                     sbQuery.AppendLine(" WHERE YEAR = " + Year1 + ") AS ATT_Temp1 ");
                     sbQuery.AppendLine(" ON P_Temp.ID = ATT_Temp1.ID  ");
 
