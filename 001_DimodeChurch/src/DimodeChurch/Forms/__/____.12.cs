@@ -234,9 +234,9 @@ namespace DimodeChurch.Forms.활동
                         sb.AppendLine("UPDATE " + _tblPTABLE + " SET RVNAME = " + _tblG + ".SRVNAME FROM " + _tblPTABLE);
                         sb.AppendLine(" INNER JOIN " + _tblG + " ON " + _tblPTABLE + ".ID = " + _tblG + ".ID ");
                         sb.AppendLine(" WHERE " + _tblG + ".[YEAR] = '" + this.cboYear.Text.Replace("'", "''") + "' AND " + _tblG + ".GID between '" + EscapeQuote(Constants.StDf.TRANGECODEFROM) + "' AND '" + EscapeQuote(Constants.StDf.TRANGECODETO) + "'");
-                        // Each pass sets RVNAME to the row's own SRVNAME, so a row matched by more
-                        // than one pass ends with the same value. The net effect is the union of
-                        // the three conditions.
+                        // Each pass matches one exact title, so no row matches two passes. A member
+                        // with G rows for several of these titles keeps the title of the later pass
+                        // (order: 부구역장, 구역장, 지도위원).
                         sb.AppendLine(" AND isnull(" + _tblG + ".PRGGBN, '') = '1' AND ISNULL(" + _tblG + ".SRVNAME, '') = '구역장'");
 
                         tempInt = DataAccess.Execute(sb.ToString(), this.Name, "개인신상적용");
