@@ -867,7 +867,7 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
                     txtTel.Text = string.Empty;
                     txtHandPhone.Text = string.Empty;
                     txtOfftel.Text = string.Empty;
-                    FillPicture();
+                    picFace.Image = null;
                 }
 
             }
@@ -915,11 +915,6 @@ namespace DimodeChurch.Forms.공통.SKBroadBand_PAS
 
                 // The all-list choice adds no USERNAME filter and lists every user's calls; the
                 // per-user choice lists only the current user's calls.
-                if (this.radioAll.Checked)
-                {
-                    sb.AppendLine(" AND 1 = 1 ");
-                }
-
                 if (this.radioP.Checked)
                 {
                     sb.AppendLine(" AND USERNAME = '" + Constants.Login.USERNAME + "' ");
