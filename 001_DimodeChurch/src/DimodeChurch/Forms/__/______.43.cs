@@ -248,9 +248,11 @@ namespace DimodeChurch.Forms.설정
                     sbQRY.AppendLine(" , " + IxveNix.Win.Constants.TblNm.P + ".LEADERCVNAME = ''  ");
                     sbQRY.AppendLine(" , " + IxveNix.Win.Constants.TblNm.P + ".LEADERCVNAME1 = ''  ");
                     sbQRY.AppendLine(" , " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE = ''  ");
+                    sbQRY.AppendLine(" , " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE1 = ''  ");
+                    sbQRY.AppendLine(" , " + IxveNix.Win.Constants.TblNm.P + ".LEADERHANDPHONE2 = ''  ");
 
-                    // In this mode only LEADERHANDPHONE is cleared, and the plain phone columns are
-                    // written. The ENC phone columns are not touched.
+                    // In this mode the plain phone columns are cleared and written. The ENC phone
+                    // columns are not touched.
                     iResultValue = DataAccess.Execute(sbQRY.ToString(), "일괄코드적용", "인도자정보일괄반영");
 
                     sbQRY = new StringBuilder();
