@@ -21,7 +21,8 @@ namespace DimodeChurch.Forms.개인신상
 		// 보내기 버튼
 		private void btnSend_Click(object sender, System.EventArgs e)
 		{
-			bool isSendOk = true;
+			// True only once the messages are queued; any earlier return or error keeps the typed message.
+			bool isSendOk = false;
 
 			chkReservation.Enabled = false;
 			gbReservation.Enabled = false;
@@ -69,7 +70,6 @@ namespace DimodeChurch.Forms.개인신상
                     if (!DimodeDate.ValidSendSmsTime1(txtReservationDate.Text, comboReservationHour.SelectedItemValue.ToString(), comboReservationMinute.SelectedItemValue.ToString(), "00"))
 					{
 						InformationMessage("과거 날짜로는 메세지를 보낼 수 없습니다. ");
-						isSendOk = false;
 						return;
 					}
 				}
@@ -78,7 +78,6 @@ namespace DimodeChurch.Forms.개인신상
                     if (!DimodeDate.ValidSendSmsTime2(txtReservationDate.Text))
 					{
 						InformationMessage("과거 날짜로는 메세지를 보낼 수 없습니다. ");
-						isSendOk = false;
 						return;
 					}
 				}
@@ -106,7 +105,6 @@ namespace DimodeChurch.Forms.개인신상
 					if (comboFREE.Text.Equals(""))
 					{
 						InformationMessage("자유 항목 FREE1 ~ FREE6 중 하나를 선택해 주셔야 합니다. ");
-						isSendOk = false;
 						return;
 					}
 				}
@@ -114,25 +112,21 @@ namespace DimodeChurch.Forms.개인신상
 				if (memoMsg.Text.Trim().Equals(""))
 				{
 					InformationMessage(" 보내는 내용이 없습니다. 다시 확인하세요.");
-					isSendOk = false;
 					return;
 				}
 				if (txtCallbackNum.Text.Trim().Equals(""))
 				{
 					InformationMessage(" 보내는 분 번호를 정확히 입력하세요.");
-					isSendOk = false;
 					return;
 				}
 				if (txtSubject.Text.Trim().Contains("'"))
 				{
 					InformationMessage("작성된 제목 내용 가운데 작은따옴표가 들어가 있습니다! 작은따옴표는 구문 오류를 일으킵니다. 메세지를 다시 작성해 주세요!");
-					isSendOk = false;
 					return;
 				}
 				if (memoMsg.Text.Trim().Contains("'"))
 				{
 					InformationMessage("작성된 메세지 내용 가운데 작은따옴표가 들어가 있습니다! 작은따옴표는 구문 오류를 일으킵니다. 메세지를 다시 작성해 주세요!");
-					isSendOk = false;
 					return;
 				}
 
@@ -141,7 +135,6 @@ namespace DimodeChurch.Forms.개인신상
                 if (!IxveNix.Win.DimodeUtils.Code.isValidSmsSendNum(txtCallbackNum.Text.Trim()))
                 {
                     InformationMessage("회신번호가 등록 확인된 실제 전화번호가 아니면 발송되지 않습니다.");
-                    isSendOk = false;
                     return;
                 }
 
@@ -157,7 +150,6 @@ namespace DimodeChurch.Forms.개인신상
 					if (StDf.C_ENV.Equals(""))
 					{
 						InformationMessage("문자 발송 정보가 부족합니다.");
-						isSendOk = false;
 						return;
 					}
 
@@ -173,7 +165,6 @@ namespace DimodeChurch.Forms.개인신상
 					if (docu.Equals(""))
 					{
 						InformationMessage("문자 발송 정보가 부족합니다.");
-						isSendOk = false;
 						return;
 					}
 				}
@@ -183,14 +174,12 @@ namespace DimodeChurch.Forms.개인신상
 				{
 					if (StDf.SMS_DOCU_CHK == true && IxveNix.Win.DimodeUtils.Code.isDelegateNum(txtCallbackNum.Text.Trim()) && SMS.is233Board_Docu(txtCallbackNum.Text.Trim(), _smsCode) == false)
 					{
-						isSendOk = false;
 						회신번호안내1 rfrm = new 회신번호안내1();
 						rfrm.ShowDialog();
 						return;
 					}
 					if (StDf.SMS_DOCU_CHK == true && IxveNix.Win.DimodeUtils.Code.isCellPhoneNum(txtCallbackNum.Text.Trim()) && SMS.is233Board_Hino(txtCallbackNum.Text.Trim(), _smsCode) == false)
 					{
-						isSendOk = false;
 						회신번호안내1 rfrm = new 회신번호안내1();
 						rfrm.ShowDialog();
 						return;
@@ -216,7 +205,6 @@ namespace DimodeChurch.Forms.개인신상
 				if (strSQL.Equals(string.Empty))
 				{
 					InformationMessage("교인을 검색또는 선택하세요.");
-					isSendOk = false;
 					return;
 				}
 
@@ -237,7 +225,6 @@ namespace DimodeChurch.Forms.개인신상
 				DialogResult r = ConfirmMessageNew(strSendMsg);
 				if (!r.Equals(DialogResult.OK))
 				{
-					isSendOk = false;
 					return;
 				}
 
@@ -559,6 +546,7 @@ namespace DimodeChurch.Forms.개인신상
 						_mdiForm.ReSetTime();
 					}
 				}
+				isSendOk = true;
 				if (IxveNix.Win.Constants.StDf.MSGDUPLICATEYN.Equals("Y"))
 				{
 					InformationMessage(" 메세지가 발송되었습니다. 보낸 날짜의 중복된 메세지는 발송되지 않습니다.");
