@@ -969,10 +969,7 @@ namespace DimodeChurch.Forms.검색결과
                     }
                 }
                 else
-                {
-                    foreach (object[] row in ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEsRANGEsRANGE1sRANGE2s())
-                        alTargetPIDFamilyMemberPIDsNAMEs.Add(new DictionaryEntry(row[0].ToString(), row[1].ToString()));
-                }
+                    alTargetPIDFamilyMemberPIDsNAMEs = ((DimodeChurch.Forms.보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDsNAMEs();
 
 
 
