@@ -715,12 +715,7 @@ namespace DimodeChurch.Forms.직분자임명
                     // The box is rewritten as role, name and office. Once accepted, txtid2 stays set,
                     // so txtRangeBoss_Leave skips a new search on this text.
                     txtRangeBoss.Text = rvname + " " + tbPcv.Rows[0]["NAME"].ToString() + " " + cvname;
-                    // Contains, not equality: any office text that includes one of these words
-                    // matches.
-                    if (rvname.Equals("구역장") || cvname.Contains("장로")
-                        || cvname.Contains("권사") || cvname.Contains("안수집사")
-                        || cvname.Contains("목사") || cvname.Contains("강도사")
-                        || cvname.Contains("전도사"))
+                    if (IsRecommenderOffice(rvname, cvname))
                     {
                         CallYesNo();
                     }
@@ -1373,6 +1368,7 @@ namespace DimodeChurch.Forms.직분자임명
             }
         }
 
+        // Contains, not equality: any office text that includes one of these words matches.
         private bool IsRecommenderOffice(string rvname, string cvname)
         {
             return rvname.Equals("구역장") || cvname.Contains("장로")
