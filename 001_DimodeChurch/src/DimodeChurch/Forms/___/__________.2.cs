@@ -711,7 +711,6 @@ namespace DimodeChurch.Forms.보고서
             try
             {
                 DateTime d1 = DateTime.Parse(_strLastSunday);
-                int intCount = 0;
 
                 for (int j = 0; j < 7; j++)
                 {
@@ -720,9 +719,6 @@ namespace DimodeChurch.Forms.보고서
                         DateTime dt = d1.AddDays(i * 7 + j);
                         if (dt >= DateTime.Parse(_strMonthStartDay) && dt <= DateTime.Parse(_strMonthEndDay))
                             _strMonthArrayDate[j, i] = dt.ToShortDateString();
-
-                        intCount++;
-
                     }
                 }
             }
