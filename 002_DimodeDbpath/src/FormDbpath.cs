@@ -62,7 +62,6 @@ namespace DimodeDbpath
         /// 필수 디자이너 변수입니다.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private bool updaterStepsDone = false;
 
 		public FormDbpath()
 		{
@@ -98,32 +97,6 @@ namespace DimodeDbpath
             catch (Exception ex)
             {
                 DisplayError(this.Name, ex.Message, ex);
-            }
-            finally 
-            {
-                // These steps run only if FormClosed has not already run them, and a failure to
-                // delete or to start the updater is reported through DisplayError.
-                if (!updaterStepsDone)
-                {
-                    updaterStepsDone = true;
-                    try
-                    {
-                string strStartPath = System.Windows.Forms.Application.StartupPath; // 현재경로
-                string strReadCopy = strStartPath + @"\read.xml"; // 수행하기 전 read파일 삭제
-                string strExePath = strStartPath + "\\디모데교적관리.exe"; // 관리 뉴버전 삭제 경로
-                string strExePath1 = strStartPath + "\\디모데교적자동업데이트.exe"; // 자동업데이트 실행 경로
-                // The deletes run before the updater starts. File.Delete raises no error when the
-                // file is absent, but it throws when the file is in use.
-                File.Delete(strExePath);
-                File.Delete(strReadCopy);
-
-                System.Diagnostics.Process.Start(strExePath1);
-                    }
-                    catch (Exception ex)
-                    {
-                        DisplayError(this.Name, ex.Message, ex);
-                    }
-                }
             }
         }
         #endregion
@@ -511,11 +484,9 @@ namespace DimodeDbpath
         {
             try
             {
-                // Same steps as in btnClose_Click; whichever runs first does them, and a failed
-                // delete or start is reported through DisplayError. A file that cannot be deleted
-                // stops the updater from starting.
-                if (updaterStepsDone) return;
-                updaterStepsDone = true;
+                // 닫기 and any other close end here, once: a failed delete or start is reported
+                // through DisplayError, and a file that cannot be deleted stops the updater from
+                // starting.
                 string strStartPath = System.Windows.Forms.Application.StartupPath; // 현재경로
                 string strReadCopy = strStartPath + @"\read.xml"; // 수행하기 전 read파일 삭제
                 string strExePath = strStartPath + "\\디모데교적관리.exe"; // 관리 뉴버전 삭제 경로
