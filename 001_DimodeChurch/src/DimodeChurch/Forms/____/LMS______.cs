@@ -309,7 +309,6 @@ namespace DimodeChurch.Forms.장문전송
                     // Status 1 means waiting to send, so a message already handed over is never
                     // deleted here, whichever table is current.
                     SqlStringBuilder.AppendLine(" AND [MSG_STATUS] = 1 ");
-                    SqlStringBuilder.AppendLine(" AND [mt_pr] >= " + mtPrFrom);
                     SqlStringBuilder.AppendLine(" AND [mt_pr] <= " + mtPrTo);
 
                     int iRowCount = DataAccess.Execute(SqlStringBuilder.ToString(), CommandType.Text, "DataBaseSMS");

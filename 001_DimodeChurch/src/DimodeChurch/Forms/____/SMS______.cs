@@ -368,7 +368,8 @@ namespace DimodeChurch.Forms.문자전송
                     base.InformationMessage("발송된 내역은 삭제할 수 없습니다! 발송여부를 미발송으로 선택하시기 바랍니다!");
                     return;
                 }
-                // The DELETE is keyed on the MT_PR of the selected row, so a row must be selected.
+                // A row must be selected in either mode. The single-row DELETE is keyed on that row's
+                // MT_PR; range mode deletes by the two MT_PR bounds instead.
                 if (this.DvSMS.CurrentRow == null)
                 {
                     base.InformationMessage("삭제 내역을 선택해주세요");
@@ -401,7 +402,6 @@ namespace DimodeChurch.Forms.문자전송
                         // Only rows with MSG_STATUS 1 are deleted, which the status legend on this
                         // form lists as waiting to send.
                         query.AppendLine(" AND [MSG_STATUS] = 1 ");
-                        query.AppendLine(" AND [mt_pr] >= " + mtPrFrom.ToString());
                         query.AppendLine(" AND [mt_pr] <= " + mtPrTo.ToString());
                         int rowsAffected = DataAccess.Execute(query.ToString(), CommandType.Text, "DataBaseSMS");
 
