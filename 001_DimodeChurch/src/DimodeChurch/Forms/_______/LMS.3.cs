@@ -652,8 +652,9 @@ namespace DimodeChurch.Forms.디모데장문전송
 
         /// <summary>
         /// Looks for an identical message, same recipient and same content, already queued for the
-        /// given day. It first checks the send table, then the monthly log table if that table
-        /// exists. Exceptions from the queries are not caught here and go to the caller.
+        /// given day. It first checks the send table, then, only when nothing was found there, the
+        /// monthly log table if that table exists. Exceptions from the queries are not caught here
+        /// and go to the caller.
         /// </summary>
         public static bool IsSmsMessage(string targetPhone, string targetMessage, string targetDate, string targetTable)
         {
@@ -689,6 +690,11 @@ namespace DimodeChurch.Forms.디모데장문전송
                 {
                     bln_ISSmsMessage = false;
                 }
+                // A match in the send table already decides the answer; the log table is not read.
+                if (bln_ISSmsMessage)
+                {
+                    return true;
+                }
 
                 //2014-04-10일 로그테이블에서도 체크함.
                 string t_table = targetTable.Substring(0, 6) + "_log_" + targetDate.Replace("-", "").Substring(0, 4) + targetDate.Replace("-", "").Substring(4, 2);
@@ -721,7 +727,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                             sb3.AppendLine(" AND content = '" + SqlText(targetMessage) + "'");
                             DataSet ds3 = IxveNix.Win.DataAccess.GetDataSet(sb3.ToString(), "DataBaseSMS");
 
-                            if (bln_ISSmsMessage || ds3.Tables[0].Rows.Count > 0)
+                            if (ds3.Tables[0].Rows.Count > 0)
                             {
                                 bln_ISSmsMessage = true;
                             }
