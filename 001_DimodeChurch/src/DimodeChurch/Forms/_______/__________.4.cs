@@ -352,8 +352,9 @@ namespace DimodeChurch.Forms.디모데문자전송
 		}
 
 		/// <summary>
-		/// Asks first, then removes all short messages the logged-in user queued from each computer
-		/// name found in the loaded rows.
+		/// After confirmation, a single DELETE removes every type-1 pool row for the first row's
+		/// computer and the logged-in user; the loop returns after its first pass, so there is one
+		/// statement no matter how many rows are listed. Nothing happens if the list was never loaded.
 		/// </summary>
 		private void SMSNOSendDeleteAll()
 		{
