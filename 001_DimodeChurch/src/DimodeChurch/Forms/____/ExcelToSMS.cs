@@ -149,8 +149,9 @@ namespace DimodeChurch.Forms.문자전송
                         continue;
                     }
 
+                    string recipientNum = DimodeUtils.Code.ChangeCellPhoneToNumber(dr.Cells[0].Value.ToString());
                     ArrayList paras = new ArrayList();
-                    paras.Add(new DictionaryEntry("recipient_num", DimodeUtils.Code.ChangeCellPhoneToNumber(dr.Cells[0].Value.ToString())));
+                    paras.Add(new DictionaryEntry("recipient_num", recipientNum));
 
                     if (dr.Cells[1].Value.ToString().Length != 0)
                     {
@@ -172,7 +173,7 @@ namespace DimodeChurch.Forms.문자전송
                         paras.Add(new DictionaryEntry("date_client_req", "getdate()"));
                     }
 
-                    if (SMS.IsSmsMessage(DimodeUtils.Code.ChangeCellPhoneToNumber(dr.Cells[0].Value.ToString()), msg, this.txtReservationDate.Text, "em_smt_tran"))
+                    if (SMS.IsSmsMessage(recipientNum, msg, this.txtReservationDate.Text, "em_smt_tran"))
                     {
                         strData = "[" + i.ToString() + " 번째 줄, 수신번호 : " + dr.Cells[0].Value.ToString() + "][중복 메세지]";
                         DvSMS.Rows.Add(new object[] { strData });
