@@ -95,14 +95,7 @@ namespace DimodeChurch.Forms.검색결과
                     }
                 }
 
-                workbook.Close(null, null, null);
-                app.Quit();
-                ReleaseComObject(workbook);
-                ReleaseComObject(worksheet);
-                ReleaseComObject(app);
-                workbook = null;
-                worksheet = null;
-                app = null;
+                ReleaseExcel();
 
                 result = true;
             }
@@ -471,14 +464,7 @@ namespace DimodeChurch.Forms.검색결과
                 }
 
                 IxveNix.Win.DataAccess.WriteHistory("시간[" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() + "] " + worksheet.Rows.CurrentRegion.Rows.Count.ToString() + "건 엑셀 업데이트 진행완료", "엑셀로업데이트", "수정", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrWhereCon, currentdateandtime, currentdatetime);
-                workbook.Close(null, null, null);
-                app.Quit();
-                ReleaseComObject(workbook);
-                ReleaseComObject(worksheet);
-                ReleaseComObject(app);
-                workbook = null;
-                worksheet = null;
-                app = null;
+                ReleaseExcel();
 
                 //엑셀이 열려있는채가 남지 않도록 MainWindowTitle가 없는 엑셀은 강제종료한다.
                 Process[] xlProcess = Process.GetProcessesByName("EXCEL");
@@ -687,14 +673,7 @@ namespace DimodeChurch.Forms.검색결과
                 }
 
                 IxveNix.Win.DataAccess.WriteHistory("시간[" + IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1() + "] " + worksheet.Rows.CurrentRegion.Rows.Count.ToString() + "건 엑셀 업데이트 진행완료", "엑셀로업데이트", "수정", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrWhereCon, currentdateandtime, currentdatetime);
-                workbook.Close(null, null, null);
-                app.Quit();
-                ReleaseComObject(workbook);
-                ReleaseComObject(worksheet);
-                ReleaseComObject(app);
-                workbook = null;
-                worksheet = null;
-                app = null;
+                ReleaseExcel();
 
                 //엑셀이 열려있는채가 남지 않도록 MainWindowTitle가 없는 엑셀은 강제종료한다.
                 Process[] xlProcess = Process.GetProcessesByName("EXCEL");
@@ -750,14 +729,7 @@ namespace DimodeChurch.Forms.검색결과
                         ReleaseComObject(currentcell);
                     }
                 }
-                workbook.Close(null, null, null);
-                app.Quit();
-                ReleaseComObject(workbook);
-                ReleaseComObject(worksheet);
-                ReleaseComObject(app);
-                workbook = null;
-                worksheet = null;
-                app = null;
+                ReleaseExcel();
             }
             finally
             {
