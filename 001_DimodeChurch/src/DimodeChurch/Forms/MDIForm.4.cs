@@ -206,7 +206,6 @@ namespace DimodeChurch.Forms
                         tstbtnAll.Tag = "전체";
 
                         tstbtn2.Visible = true;
-                        cCount2 = 0;
                         // The row's cnt is added once, however many comma-separated parts NAME
                         // has. A row "A,B" with cnt 5 shows (5) and adds 5 to cCount.
                         cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
@@ -231,8 +230,6 @@ namespace DimodeChurch.Forms
                         tstbtn3.Visible = true;
                         cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                         tstbtn3.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
-                        cCount2 = 0;
-                        cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                         cCount += cCount2;
 
                         tstbtn3.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
@@ -250,8 +247,6 @@ namespace DimodeChurch.Forms
                         tstbtn4.Visible = true;
                         cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                         tstbtn4.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
-                        cCount2 = 0;
-                        cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                         cCount += cCount2;
                         tstbtn4.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
 
