@@ -721,7 +721,8 @@ namespace IxveNix.Win.DimodeUtils
                             continue;
                         }
 
-                        str = str + " " + operand + " ";
+                        if (count++ != 0)
+                            str = str + " " + operand + " ";
 
                         str += GetCondition(((DictionaryEntry)obj).Key.ToString(), ((DictionaryEntry)obj).Value);
                     }
@@ -778,7 +779,7 @@ namespace IxveNix.Win.DimodeUtils
                                 return " ( " + key + " = '" + ((string)value).Replace("'", "''") + "')";
                                 // ! 문자가 있을 때는  <> 문자로 대치함
                             else if (((string)value).Contains("!"))
-                                return " ( [" + key + "] <> '" + ((string)value).Trim(new char[] { '!' }).Replace("'", "''") + "')";
+                                return " ( [" + key.Replace(".", "].[") + "] <> '" + ((string)value).Trim(new char[] { '!' }).Replace("'", "''") + "')";
 
                             // 만약 "Env2100.LARGESIZE" 이런식의 필드명일 경우
                             else if (key.Contains("."))
@@ -1179,7 +1180,7 @@ namespace IxveNix.Win.DimodeUtils
                             }
                             else
                             {
-                                sql = sql + "[" + de.Key.ToString() + "] = " + de.Value.ToString() + " ";
+                                sql = sql + "[" + de.Key.ToString() + "] = '" + de.Value.ToString().Replace("'", "''") + "' ";
                             }
                         }
                     }
