@@ -99,5 +99,28 @@ namespace DimodeChurch.Tests
             }
             Assert.Equal(new[] { "기록심방 가정 긴급 수정함", "병문안  보통 " }, Rows("SELECT SEC, SEC1, ILEVEL, ISNULL(VPLACE, '') FROM V WHERE ID = 97953 ORDER BY U"));
         }
+
+        [Fact]
+        public void TheVisitRowDoubleClickedOnTheDailyReportSelectsItsLevelAndTheEditKeepsIt()
+        {
+            Exec("DELETE FROM P WHERE ID = 97954; INSERT INTO P (ID, NAME, STATE, HID, RELAORD) VALUES (97954, N'기록보고가', N'교인', 97954, 0)");
+            using (Main main = Started())
+            {
+                Exec("DELETE FROM V WHERE ID = 97954; INSERT INTO V (ID, NAME, HID, DAY, SEC, SEC1, ILEVEL, P1, P1ID, DELETE_FLAG) VALUES (97954, N'기록보고가', 97954, @DAY, N'병문안', '', N'긴급', N'김은혜', 1, 'S')",
+                    new System.Data.SqlClient.SqlParameter("@DAY", IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10()));
+                List<string> boxes = Answering(main);
+                Form report = Open(main, "보고서", "일일사역보고서1");
+                Ctl<TabControl>(report, "dimodeTabControl1").SelectedTab = Ctl<TabPage>(report, "tabHistoryVisit");
+                Call(report, "btnRangeSearch_Click", Ctl<Control>(report, "btnRangeSearch"), EventArgs.Empty);
+                DataGridView grid = Ctl<DataGridView>(report, "DvHistoryVisit");
+                int row = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ID"].Value) == "97954").Index;
+                grid.CurrentCell = grid.Rows[row].Cells["NAME"];
+                Call(report, "DvHistoryVisit_CellDoubleClick", grid, new DataGridViewCellEventArgs(grid.Columns["NAME"].Index, row));
+                Assert.Equal("긴급", Ctl<Control>(report, "comboiLevel").Text);
+                Modify(main, boxes, report, "txtFOLLOW", "수정함", "btnVisitModify");
+                report.Close();
+            }
+            Assert.Equal(new[] { "긴급 수정함" }, Rows("SELECT ILEVEL, FOLLOW FROM V WHERE ID = 97954"));
+        }
     }
 }
