@@ -95,8 +95,6 @@ namespace DimodeChurch.Forms.검색결과
                     }
                 }
 
-                ReleaseExcel();
-
                 result = true;
             }
             finally
@@ -729,7 +727,6 @@ namespace DimodeChurch.Forms.검색결과
                         ReleaseComObject(currentcell);
                     }
                 }
-                ReleaseExcel();
             }
             finally
             {
