@@ -243,15 +243,7 @@ namespace DimodeChurch.Forms.문자전송
 
                 string cmd = SQLStringBuilder.GetSelectClause(selectCol, tableName, condition);
                 // The sort columns come only from the fixed list in FillOrder; empty choices are skipped.
-                string orderClause = string.Empty;
-                foreach (object column in orderBy)
-                {
-                    if ((column != null) && (column.ToString().Length != 0))
-                    {
-                        orderClause += ((orderClause.Length == 0) ? " ORDER BY " : ", ") + column.ToString();
-                    }
-                }
-                cmd += orderClause;
+                cmd += SQLStringBuilder.GetOrderDelete(orderBy);
                 DataSet ds = DataAccess.GetDataSet(cmd, "DataBaseSMS");
                 // With no result table, the grid and the count keep whatever the previous search
                 // showed.
