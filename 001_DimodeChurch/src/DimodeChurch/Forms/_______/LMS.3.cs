@@ -684,16 +684,12 @@ namespace DimodeChurch.Forms.디모데장문전송
 
                 if (ds.Tables[0].Rows.Count > 0)
                 {
-                    bln_ISSmsMessage = true;
+                    // A match in the send table already decides the answer; the log table is not read.
+                    return true;
                 }
                 else
                 {
                     bln_ISSmsMessage = false;
-                }
-                // A match in the send table already decides the answer; the log table is not read.
-                if (bln_ISSmsMessage)
-                {
-                    return true;
                 }
 
                 //2014-04-10일 로그테이블에서도 체크함.
