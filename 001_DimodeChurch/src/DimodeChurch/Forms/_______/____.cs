@@ -847,14 +847,13 @@ namespace DimodeChurch.Forms.항존직후보검색
         /// </summary>
         private void DvLevel1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex < 0)
-                return;
+            if (e.ColumnIndex < 0 || e.RowIndex < 0) return;
 
             string ColumnName = DvLevel1.Columns[e.ColumnIndex].Name;
 
             // The grid is read-only, so the tick is toggled here by hand. A null or false value
             // becomes true, and anything else becomes false.
-            if (ColumnName.Equals("Selected") && e.RowIndex >= 0)
+            if (ColumnName.Equals("Selected"))
             {
                 if (this.DvLevel1.CurrentRow != null)
                 {
