@@ -672,34 +672,12 @@ namespace DimodeChurch.Forms.개인신상
 			
 			#region " *** Leave *** "
 			/// <summary>
-			/// Repeats the month handler's range logic so a year typed into the combo also resets
-			/// the dates when focus leaves.
+			/// Runs the month handler so a year typed into the combo also resets the dates when
+			/// focus leaves.
 			/// </summary>
 			private void comboYear_Leave(object sender, System.EventArgs e)
 			{
-				try
-				{
-				if(comboMonth.Text.Equals("전체"))
-				{
-					timeIODateStart.Value = DimodeDate.GetYearStartDateType1(comboYear.Text);
-					// The end date is the day before next year's start date. For example, year
-					// 2023 gives a start of 2023-01-01 and a next-year start of 2024-01-01, so the
-					// end is 2023-12-31.
-					int nextYear = (Convert.ToInt32(comboYear.Text) + 1);
-					string nytsd = DimodeDate.GetYearStartDateType1(Convert.ToString(nextYear));
-					timeIODateEnd.Value = DimodeDate.GetYesterDayType1(nytsd);
-				}
-				else
-				{
-					// SelectedIndex + 1 is passed as the month number, so the combo items must
-					// stay in this order.
-					IxveNix.Win.DimodeUtils.DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월", "PRE", ref timeIODateStart, ref timeIODateEnd);
-				}
-				}
-				catch(Exception ex)
-				{
-					DisplayError(this.Name, ex.Message, ex);
-				}
+				comboMonth_SelectedIndexChanged(sender, e);
 			}
 			private void comboMonth_SelectedIndexChanged(object sender, System.EventArgs e)
 			{
@@ -708,14 +686,17 @@ namespace DimodeChurch.Forms.개인신상
 					if(comboMonth.Text.Equals("전체"))
 					{
 						timeIODateStart.Value = DimodeDate.GetYearStartDateType1(comboYear.Text);
-						// Convert.ToInt32 throws on a non-numeric year, and the catch below shows
-						// it as an error.
+						// The end date is the day before next year's start date: year 2023 gives
+						// 2023-01-01 to 2023-12-31. Convert.ToInt32 throws on a non-numeric year,
+						// and the catch below shows it as an error.
 						int nextYear = (Convert.ToInt32(comboYear.Text) + 1);
 						string nytsd = DimodeDate.GetYearStartDateType1(Convert.ToString(nextYear));
 						timeIODateEnd.Value = DimodeDate.GetYesterDayType1(nytsd);
 					}
 					else
 					{
+						// SelectedIndex + 1 is passed as the month number, so the combo items must
+						// stay in this order.
 						IxveNix.Win.DimodeUtils.DimodeDate.MakeDayFromTo8(comboYear.Text, comboMonth.SelectedIndex + 1, "12월", "PRE", ref timeIODateStart, ref timeIODateEnd);
 					}
 				}
