@@ -704,8 +704,6 @@ namespace DimodeChurch.Forms.장문전송
                 }
 
 
-                btnSend.Enabled = true;
-
                 memoMsg.Text = string.Empty;
                 txtByte.Text = string.Empty;
                 txtByte.Text = "0";
