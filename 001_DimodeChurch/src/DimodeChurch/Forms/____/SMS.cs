@@ -484,7 +484,6 @@ namespace DimodeChurch.Forms.문자전송
                 // in the editor. Past this point finally clears it.
                 if (rtnValue != DialogResult.OK)
                 {
-                    refreshYN = false;
                     return;
                 }
                 refreshYN = true;
