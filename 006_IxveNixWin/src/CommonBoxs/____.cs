@@ -46,12 +46,6 @@ namespace IxveNix.Win.CommonBoxs {
             }
         }
 
-        private void caldalixButton1_Click(object sender, EventArgs e) {
-            DialogResult = DialogResult.Cancel;
-
-            this.Close();
-        }
-
         /// <summary>
         /// Called on Load, once the editor control has been created and added.
         /// </summary>
@@ -113,7 +107,6 @@ namespace IxveNix.Win.CommonBoxs {
             this.caldalixButton1.Size = new System.Drawing.Size(91, 23);
             this.caldalixButton1.TabIndex = 2;
             this.caldalixButton1.Text = "닫기(&X)";
-            this.caldalixButton1.Click += new System.EventHandler(this.caldalixButton1_Click);
             // 
             // 색상선택
             // 
