@@ -124,7 +124,6 @@ namespace DimodeChurch.Forms.검색결과
                 // the previous selection.
                 this.cboEdname1.SelectedIndex = -1;
                 this.cboEdname2.SelectedIndex = -1;
-                this.cboEdname2.DataSource = null;
                 this.cboEdname2.Items.Clear();
                 DefineLists.FillEducation(ref cboEdname1, this.cboEdname.Text, this.cboEdname1.Text, this.cboEdname2.Text, 2);
             }
