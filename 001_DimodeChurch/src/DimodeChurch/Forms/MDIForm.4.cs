@@ -232,7 +232,6 @@ namespace DimodeChurch.Forms
                         tstbtn3.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
                         cCount += cCount2;
 
-                        tstbtn3.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
                         if (lvidStr.Length > 0)
                         {
                             lvidStr = lvidStr + "," + row["NAME"].ToString().Trim();
@@ -248,7 +247,6 @@ namespace DimodeChurch.Forms
                         cCount2 = Convert.ToInt32(Code.GetZero(row["cnt"].ToString()));
                         tstbtn4.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
                         cCount += cCount2;
-                        tstbtn4.Text = " " + row["NAME"].ToString() + "(" + cCount2.ToString() + ") ";
 
                         if (lvidStr.Length > 0)
                         {
