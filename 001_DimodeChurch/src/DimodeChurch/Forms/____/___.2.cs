@@ -159,10 +159,10 @@ namespace DimodeChurch.Forms.개인신상
                         // keeps advancing from the previous row, so members of one generation fill
                         // consecutive slots: three members at depth -1 take slots 4, 5 and 6. A
                         // fifth or later member of one generation has no slot and is not shown.
-                        if (depth >= -2 && depth <= 3 && pos == (depth + 2) * 4 + 4 && depth.ToString().Equals(r1["DEPTH"].ToString()))
-                            continue;
                         if (depth.ToString().Equals(r1["DEPTH"].ToString()))
                         {
+                            if (depth >= -2 && depth <= 3 && pos == (depth + 2) * 4 + 4)
+                                continue;
                             if (count == 0)
                             {
                                 img = ExtUtil.FillPicture(r1["ID"].ToString(), "개인");
@@ -670,11 +670,10 @@ namespace DimodeChurch.Forms.개인신상
         }
 
         /// <summary>
-        /// Handlers are wired before filling, so a photo can be double-clicked as soon as it shows.
+        /// Fills the tree again. The photos' handlers were wired once at load, so they are not wired again here.
         /// </summary>
         private void btnFamily_Click(object sender, EventArgs e)
         {
-            MakeEvent();
             TestShow();
         }
 
@@ -683,12 +682,6 @@ namespace DimodeChurch.Forms.개인신상
             // 24 slots per column: six generations times four.
             for (int i = 0; i < 24; i++)
             {
-                dimodePictureBox1[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
-                dimodePictureBox2[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
-                dimodePictureBox3[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
-                dimodePictureBox4[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
-                dimodePictureBox5[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
-                dimodePictureBox6[i].DoubleClick -= new System.EventHandler(ImageBox_DoubleClick);
                 dimodePictureBox1[i].DoubleClick += new System.EventHandler(ImageBox_DoubleClick);
                 dimodePictureBox2[i].DoubleClick += new System.EventHandler(ImageBox_DoubleClick);
                 dimodePictureBox3[i].DoubleClick += new System.EventHandler(ImageBox_DoubleClick);
