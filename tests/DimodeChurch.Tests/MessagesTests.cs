@@ -177,6 +177,21 @@ namespace DimodeChurch.Tests
                 "DataBaseLgSMS", new SqlParameter("@M", text)));
         }
 
+        [Fact]
+        public void TypedNumbersMessageKeepsTheLastLetterThatCrossesThe90BytePageEnd()
+        {
+            using PaidMonths paid = new PaidMonths(); // the hosted church's fee check passes
+            string head = Guid.NewGuid().ToString("N") + new string('.', 57); // 89 bytes: the 2-byte last letter crosses 90
+            string mid = new Random().Next(1000, 10000).ToString();
+            using (TypedSms f = NewForm(head + "끝", "010-" + mid + "-5151"))
+            {
+                f.Send();
+                Assert.Contains(" 메세지가 발송되었습니다.", f.Messages);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = @M AND TR_PHONE = @P", "DataBaseLgSMS", new SqlParameter("@M", head), new SqlParameter("@P", "010" + mid + "5151")));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SC_TRAN WHERE TR_MSG = N'끝' AND TR_PHONE = @P", "DataBaseLgSMS", new SqlParameter("@P", "010" + mid + "5151")));
+        }
+
         class SmsHistory : SMS발송내역조회
         {
             public readonly List<string> Messages = new List<string>();

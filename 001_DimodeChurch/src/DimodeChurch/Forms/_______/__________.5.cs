@@ -259,6 +259,10 @@ namespace DimodeChurch.Forms.디모데문자전송
                             iLoop++;
                         }
                     }
+                    if (strOne2 != string.Empty && iLoop < smsPage.Length)
+                    {
+                        smsPage[iLoop] = strOne2 + smsPage[iLoop];
+                    }
 
                     string strReservationDate = string.Empty;
                     strReservationDate = monthReservation.SelectionStart.ToString("yyyy-MM-dd") + " " + comboReservationHour.SelectedItemValue + ":" + comboReservationMinute.SelectedItemValue + ":59";
