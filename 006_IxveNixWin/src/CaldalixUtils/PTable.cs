@@ -767,37 +767,8 @@ namespace IxveNix.Win.DimodeUtils
         /// <returns></returns>
         public static ArrayList GetFamilyPIDsNew(string TargetPID)
         {
-            try
-            {
-                ArrayList families = new ArrayList();
-
-                TargetPID = ToSqlNumberOrNull(TargetPID);
-                DataSet dsHid =
-                    DataAccess.GetDataSet(
-                        "SELECT HID FROM " + TblNm.PTABLE + " WHERE ID = " + TargetPID);
-
-                // Same steps as GetFamilyPIDs: the target's HID, then every ID sharing it.
-                if (dsHid.Tables[0].Rows.Count == 0 || dsHid.Tables[0].Rows[0][0] == DBNull.Value) return families;
-
-                string hid = dsHid.Tables[0].Rows[0][0].ToString();
-
-                DataSet dsPid =
-                    DataAccess.GetDataSet(
-                        "SELECT ID FROM " + TblNm.PTABLE + " WHERE HID = " + hid);
-
-                if (dsPid.Tables[0].Rows.Count == 0) return families;
-
-                foreach (DataRow dr in dsPid.Tables[0].Rows)
-                {
-                    families.Add(dr[0].ToString());
-                }
-
-                return families;
-            }
-            finally
-            {
-
-            }
+            // The same steps as GetFamilyPIDs: the target's HID, then every ID sharing it.
+            return GetFamilyPIDs(TargetPID);
         }
 
         /// <summary>
