@@ -61,6 +61,12 @@ namespace IxveNix.Win.Controls
             return day.Date.AddDays(-(int)day.DayOfWeek);
         }
 
+        /// <summary>The Monday that starts the Monday-to-Sunday week holding day (a Sunday belongs to the week before); the time of day stays.</summary>
+        public static DateTime WeekMonday(DateTime day)
+        {
+            return day.AddDays(-(((int)day.DayOfWeek + 6) % 7));
+        }
+
         void SelectDay(DateTime day)
         {
             _setting = true;

@@ -76,7 +76,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
                 DateTime startOfWeek = weekDay.SubDateTime;
-                startOfWeek = startOfWeek.AddDays(-(((int)this.weekDay.SubDateTime.DayOfWeek + 6) % 7));
+                startOfWeek = DimodeWeekPicker.WeekMonday(startOfWeek);
 
                 ArrayList alWhere = new ArrayList();
                 // 개인별 조회 적용
@@ -319,7 +319,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
                 DateTime startOfWeek = weekDay.SubDateTime;
-                startOfWeek = startOfWeek.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+                startOfWeek = DimodeWeekPicker.WeekMonday(startOfWeek);
 
                 ArrayList alSql = new ArrayList();
 

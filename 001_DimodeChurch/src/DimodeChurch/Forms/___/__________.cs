@@ -89,7 +89,7 @@ namespace DimodeChurch.Forms.보고서
                 // DayOfWeek counts from Sunday = 0, so this moves to Monday. Thursday 2007-11-29
                 // (4) gives AddDays(-3), which is Monday 2007-11-26. A Sunday (0) gives
                 // AddDays(-6), the Monday before.
-                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+                DateTime dtWeekStart = DimodeWeekPicker.WeekMonday(weekDay.SubDateTime);
 
                 ArrayList alParam = new ArrayList();
 
@@ -204,7 +204,7 @@ namespace DimodeChurch.Forms.보고서
                 FillWorkPlan();
 
                 // The export range defaults to the Monday-to-Sunday week shown in the grid.
-                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+                DateTime dtWeekStart = DimodeWeekPicker.WeekMonday(weekDay.SubDateTime);
                 timeEDEDAYFrom.Value = dtWeekStart.ToString("yyyy-MM-dd");
                 timeEDEDAYTo.Value = dtWeekStart.AddDays(6).ToString("yyyy-MM-dd");
             }
@@ -241,7 +241,7 @@ namespace DimodeChurch.Forms.보고서
             try
             {
 
-                DateTime dtWeekStart = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+                DateTime dtWeekStart = DimodeWeekPicker.WeekMonday(weekDay.SubDateTime);
 
                 ArrayList alQuery = new ArrayList();
 

@@ -94,7 +94,7 @@ namespace DimodeChurch.Forms.보고서
 				// Monday of the chosen week, from the DayOfWeek value (Sunday 0 to Saturday 6). A
 				// Thursday (4) moves back 3 days. A Sunday (0) moves back 6 days to the
 				// Monday before.
-				LAST_MONDAY = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+				LAST_MONDAY = DimodeWeekPicker.WeekMonday(weekDay.SubDateTime);
 				ArrayList tRange = new ArrayList();
 				tRange.Add(new DictionaryEntry("DATE1", new DictionaryEntry(LAST_MONDAY.ToString("yyyy-MM-dd"), LAST_MONDAY.AddDays(6).ToString("yyyy-MM-dd"))));
 				StringBuilder sb = new StringBuilder();
@@ -173,7 +173,7 @@ namespace DimodeChurch.Forms.보고서
 			try
 			{
 				DateTime LAST_MONDAY;
-				LAST_MONDAY = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+				LAST_MONDAY = DimodeWeekPicker.WeekMonday(weekDay.SubDateTime);
 				ArrayList tField = new ArrayList();
 				tField.AddRange(new object[] { "DATE1", "WORK_PLAN1", "PASTORID" });
 
@@ -290,7 +290,7 @@ namespace DimodeChurch.Forms.보고서
 				this.FillWorkPlan();
 
 				DateTime LAST_MONDAY;
-				LAST_MONDAY = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+				LAST_MONDAY = DimodeWeekPicker.WeekMonday(weekDay.SubDateTime);
 
 				// The export range defaults to the displayed Monday through Sunday.
 				timeEDEDAYFrom.Value = LAST_MONDAY.ToString("yyyy-MM-dd");
@@ -347,7 +347,7 @@ namespace DimodeChurch.Forms.보고서
 				DateTime LAST_MONDAY;
 				// This is the same Monday as in FillWorkPlan, so grid row i and IsWeekPlanExist[i]
 				// both refer to that Monday plus i days.
-				LAST_MONDAY = weekDay.SubDateTime.AddDays(-(((int)weekDay.SubDateTime.DayOfWeek + 6) % 7));
+				LAST_MONDAY = DimodeWeekPicker.WeekMonday(weekDay.SubDateTime);
 
 				ArrayList strFieldArray = new ArrayList();
 				for (int i = 0; i < 7; i++)
