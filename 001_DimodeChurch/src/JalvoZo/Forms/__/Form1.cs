@@ -757,7 +757,7 @@ namespace DimodeChurch.Forms.통계
                     {
                         // For any choice other than two words, a row stays visible only when its
                         // first cell contains the whole selected text.
-                        row.Visible = row.Cells[0].Value.ToString().Contains(cboListSetting.Text) ? true : false;
+                        row.Visible = value.Contains(cboListSetting.Text) ? true : false;
                     }
                 }
             }
