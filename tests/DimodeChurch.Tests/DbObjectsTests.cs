@@ -16,7 +16,7 @@ using static DimodeChurch.Tests.Harness;
 namespace DimodeChurch.Tests
 {
     /// <summary>
-    /// The jobs that the database objects added for issue 21 serve, through the screens' own handlers after the
+    /// The jobs that these database objects serve, through the screens' own handlers after the
     /// admin's login: 항존직 courses (EDUCATION.ID) and the candidates who completed them, 은사검색's office column
     /// (ftnGetCvnamebyid), 교인정리팝업설정 (DISPLAY_PERSON_POPUP), 금요 출결's 전체출석 (ATTN_LOG), 공동체관리's
     /// leader phone (ftnGetNewRange2BossHP), the card's 관계 history (HISTORY_RELATION_VIEW), the previews of
