@@ -1,456 +1,733 @@
 using System;
-using IxveNix.Win;
-using System.Data;
-using System.Data.SqlClient;
-using System.Windows.Forms;
-using IxveNix.Win.BaseForms;
-using static IxveNix.Win.Constants;
-using IxveNix.Win.Controls;
-using IxveNix.Common;
-using IxveNix.Win.DimodeUtils;
-
 using System.Collections;
-using System.Windows.Forms.DataVisualization.Charting;
-
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO.Ports;
+using System.Text;
+using System.Management;
+using System.Windows.Forms;
+using static IxveNix.Win.Constants;
+using IxveNix.Win.DimodeUtils;
+using IxveNix.Win.BaseForms;
+using IxveNix.Common;
+using DimodeChurch.Forms.검색;
+using DimodeChurch.Forms.보기;
 
 namespace DimodeChurch.Forms
 {
+    /// <summary>
+    /// RE Windows Form 클래스
+    /// </summary>
     public partial class MDIForm : BasicPageBase
     {
-        /// <summary>
-        /// Static, so every MDIForm instance shares this one list. It stays null until something
-        /// assigns it.
-        /// </summary>
-        public static ArrayList _listSearchHistory = null;
-        /// <summary>
-        /// Per-instance tables of docking windows and modeless windows. Both start unassigned here.
-        /// </summary>
-        public FormStationHashTable _htDockingFormsNew;
-        public FormStationHashTable _htModalLessFormsNew;
-        /// <summary>
-        /// A per-instance list, separate from the static _listSearchHistory above. It also starts
-        /// as null.
-        /// </summary>
-        public ArrayList _listSearchHistoryNew = null;
+        public MDIForm _mdiForm = null;
 
-        private ToolStripContainer toolStripContainer1;
-        public ToolStripStatusLabel lbStatus;
-        private DimodeStatusStrip status;
-        private System.Windows.Forms.Timer mainTimer;
-        private DimodeToolStrip toolStripUser;
-        private DimodeToolStrip toolStripPrint;
-        private DimodeToolStrip toolStripPerson;
-        private DimodeToolStrip toolStripAtt;
-        private DimodeToolStrip toolStripSearch;
-        private DimodeToolStrip toolStripStatistics;
-        private DimodeToolStrip toolStripOrganization;
-        private DimodeToolStrip toolStripTeach;
-        private DimodeToolStrip toolStripEdu;
-        private DimodeToolStrip toolStripReport;
-        private DimodeToolStrip toolStripBarcode;
-        private DimodeToolStrip toolStripinstall;
-        private DimodeToolStrip toolStripAdmin;
-        private DimodeToolStrip toolStripRfid;
-        private DimodeToolStrip toolStripSms;
-        private DimodeToolStrip toolStripLms;
-        private DimodeToolStrip toolStripPastor;
-        private DimodeToolStrip toolStripHomePage;
-        private DimodeToolStrip toolStripSample;
-        private DimodeToolStrip toolStripVisit;
-        private DimodeToolStrip toolStripMyMenu;
-        public DimodeMenuStrip dimodeMainMenu;
-        private DimodeToolStrip toolStripSmsinfo;
-        private DimodeToolStrip toolStripLmsinfo;
-        private DimodeToolStrip toolStripPray;
-        private DimodeToolStrip toolStripEtc16;
-        private DimodeToolStrip dimodeToolStrip1;
-        public ToolStripComboBox cboYear;
-        private ToolStripComboBox comboMonth;
-        private ToolStripComboBox comboDay;
-        private ToolStripSeparator toolStripSeparator9;
-        private ToolStripButton finishTime;
-        private ToolStripButton 사역;
-        private ToolStripButton 업무계획;
-        private ToolStripButton 사역보고;
-        private ToolStripSeparator toolStripSeparator10;
-        private ToolStripButton 수요출결;
-        private ToolStripButton 금요출결;
-        private ToolStripButton 출결;
-        private ToolStripButton 목장;
-        private ToolStripSeparator toolStripSeparator11;
-        private ToolStripComboBox comboNameList;
-        private ToolStripButton 검색;
-        private ToolStripSeparator toolStripSeparator7;
-        private ToolStripTextBox txtName;
-        private ToolStripButton 이름검색;
-        private ToolStripButton toolStripButtonTmp;
-        private DimodeToolStrip dimodeToolStrip2;
-        public ToolStripComboBox cboRange;
-        public ToolStripComboBox cboRange1;
-        public ToolStripComboBox cboRange2;
-        private ToolStripLabel lbAreaLv4;
-        private ToolStripSeparator toolStripSeparator6;
-        public ToolStripComboBox toolStripComboFamily;
-        public ToolStripComboBox toolStripComboBoxOrder;
-        private ToolStripButton btnAreaSearch;
-        private ToolStripSeparator toolStripSeparator13;
-        private ToolStripButton Range1RR;
-        private ToolStripButton Range2RR;
-        private ToolStripButton Range2FF;
-        private ToolStripButton Range1FF;
-        private ToolStripSeparator toolStripSeparator14;
-        private ToolStripButton toolStripD12;
-        private ToolStripSeparator toolStripSeparator15;
-        private ToolStripButton toolStripButtonCode;
-        private DimodeToolStrip familySearchToolStrip;
-        private ToolStripLabel toolStripLabel2;
-        private ToolStripTextBox txtName1;
-        private ToolStripButton btnName1;
-        private ToolStripTextBox txtHId1;
-        private DimodeToolStrip householderSearchToolStrip;
-        private ToolStripLabel toolStripLabel1;
-        private ToolStripTextBox txtName2;
-        private ToolStripButton btnSearchHouseHolder;
-        private ToolStripTextBox txtHId2;
-        private ToolStripSeparator toolStripSeparator1;
-        private ToolStripButton toolStripButtonRangeAdjust;
-        private ToolStripLabel toolStripLabel3;
-        private ToolStripSeparator toolStripSeparator4;
-        private ToolStripButton toolStripButtonRvname;
-        private ToolStripSeparator toolStripSeparator2;
-        private ToolStripButton toolStripButtonAtt;
-        private ToolStripSeparator toolStripSeparator3;
-        private ToolStripButton toolStripButtonAddr;
-        public DimodeCheckedComboBox cboState;
-        public DimodeCheckedComboBox cboState1;
-        public DimodeCheckedComboBox cboState3;
-        public DimodeCheckedComboBox cboRangeFilter;
-        public DimodeRadioButton rdoRange1;
-        public DimodeRadioButton rdoRange2;
-        public DimodeRadioButton rdoRange3;
-        public DimodeRadioButton rdoRange4;
-        private ToolStripLabel toolStripLabelState;
-        private ToolStripSeparator toolStripSeparator8;
-        private DimodeCheckBox chkSearchEqualName;
-        private ToolStripButton toolWorkPlan;
-        public ToolStripComboBox comboPTableSelect;
-        private ToolStripButton 전체출결;
-        private ToolStripStatusLabel toolStripStatusLabel2;
-        private ToolStripStatusLabel toolStripStatusLabel3;
-        private ToolStripButton 복수검색;
-        private ContextMenuStrip ctmsSearch;
-        private ToolStripMenuItem ctmstsSearch_Number;
-        private ToolStripMenuItem ctmstsSearch_CarNumber;
-        private ToolStripMenuItem ctmstsSearch_HTC;
-        private ToolStripButton btnName11;
-        public ToolStripComboBox cboRange3;
-        private ToolStripStatusLabel toolStripStatusLabel5;
-        private ToolStripStatusLabel toolStripStatusLabel4;
-        private ToolStripStatusLabel toolStripStatusLabel6;
-        private DimodeToolStrip dimodeToolStrip3;
-        public ToolStripButton tstbtnAll;
-        public ToolStripButton tstbtn2;
-        public ToolStripButton tstbtn3;
-        public ToolStripButton tstbtn4;
-        public ToolStripButton tstbtn5;
-        private ToolStripLabel toolStripLabelMainState;
-        private ToolStripTextBox txtNameNew;
-        private ToolStripButton 이름검색1;
-        private ToolStripButton 검색1;
-        private ToolStripButton 복수검색1;
-        private ToolStripSeparator toolStripSeparator5;
-        private ToolStripButton toolStripButton1;
-        private ToolStripLabel toolStripLabel5;
-        public ToolStripButton tstbtn6;
-        public ToolStripButton tstbtn7;
-        public ToolStripButton tstbtnEtc;
-        private ToolStripStatusLabel toolStripStatusLabel1;
-        private ToolStripLabel lbAreaLv4_11;
-        public ToolStripComboBox toolStripComboBoxOrder11;
-        private ToolStripStatusLabel toolStripStatusLabel7;
-        private ToolStripTextBox txtBirth;
-        private ToolStripStatusLabel toolStripStatusLabel8;
-        private DimodeMenuStrip dimodeMenuStrip1;
-        private ToolStripMenuItem 바코드ToolStripMenuItem;
-        private ToolStripMenuItem 바코드출석저장ToolStripMenuItem;
-        private ToolStripButton toolStripButtonReconnect;
-        private ToolStripSeparator toolStripSeparator12;
-        private ToolStripStatusLabel toolStripStatusLabel9;
+        public DataGridViewCellCollection CurrentCellsNew = null;
 
-        public int Minute
+
+        public string _famType = "1";
+
+        private 보기.검색결과 _frmRes = new 보기.검색결과();
+        public 트리보기검색 _frmTreeViewSearch = new 트리보기검색();
+
+        public string _strStateCondition = string.Empty;
+        public string _strState1Condition = string.Empty;
+        public string _strState3Condition = string.Empty;
+        public string _strRangeFilterCondition = string.Empty;
+        private string _permcode = string.Empty;
+
+        private int _resfrmHeight = 0;
+        public int _personHeightOrg = 0;
+
+        /// <summary>
+        /// These fields are volatile so that a read from another thread sees the latest written
+        /// value.
+        /// </summary>
+        private volatile int _minute = 0;
+        private volatile int _second = 0;
+        private bool _formLoadSuccess = false; // Form Load 시 변수 초기화
+
+
+        private string _biosVer = "";
+
+        public string _selectedRange = "";
+        public string _selectedRange1 = "";
+        public string _selectedRange2 = "";
+        public string _selectedRange3 = "";
+
+        public string _lastQry = "";
+        public string _lastQryFirst = "";
+        public string _lastQryMainCount = "";
+
+        // 바코드만 사용 설정
+        private bool _use_barcode_only = false;
+
+        public bool _isExit = false;
+
+        private 연초설정.연초설정 _newYear = new 연초설정.연초설정();
+
+        /// <summary>
+        /// This is 1 January of the year current when the form is constructed. It is not updated if
+        /// the program runs past New Year.
+        /// </summary>
+        DateTime dt = new DateTime(DateTime.Now.Year, 1, 1);
+
+        private int _widthResForm = 0;
+        private int _widthMdiForm = 0;
+
+        public ToolStripButton[] mainStateToolStripArray = null;
+
+        /// <summary>
+        /// Designer
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 생성자
+        /// </summary>
+        public MDIForm()
         {
-            get
-            {
-                return _minute;
-            }
-            set
-            {
-                _minute = value;
-            }
-        }
+            // Double buffering with painting done only in WM_PAINT reduces flicker when the frame
+            // and its children redraw. UpdateStyles applies the change at once.
+            this.SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
+            this.UpdateStyles();
 
-        public int Second
-        {
-            get
-            {
-                return _second;
-            }
-            set
-            {
-                _second = value;
-            }
+            InitializeComponent();
+
+            // The form keeps a reference to itself, so code that goes through _mdiForm reaches
+            // this same instance.
+            _mdiForm = this;
+
+            // The order of this array fixes which toolbar button each position refers to. It runs
+            // after InitializeComponent, because the buttons are null before that.
+            mainStateToolStripArray = new ToolStripButton[] { tstbtnAll, tstbtn2, tstbtn3, tstbtn4, tstbtn5, tstbtn6, tstbtn7, tstbtnEtc };
         }
 
         /// <summary>
-        /// Writes straight to lbStatus, so call it on the UI thread.
+        /// 프로그램 전역 상수 업데이트
         /// </summary>
-        public void SetStatusLabel(string Text)
+        private void FillConstants()
         {
-
-
             try
             {
-                lbStatus.Text = Text;
-            }
+                // defname
+                StDf.FillDefname();
+                // 기준일: the server date (yyyy-MM-dd) that the backup and the date screens read
+                StDf.ServerYearMonth10 = DimodeDate.GetServerYearMonthDay10();
+                // The Fill calls run before the label and header assignments below, because those
+                // read values these calls set.
+                StDf.FillDefname1(Constants.EVNKEY);
+                StDf.FillDefname2(Constants.EVNKEY);
+                StDf.FillDefname3(Constants.EVNKEY);
+                StDf.FillDefname4(Constants.EVNKEY);
+                // StephenDefine
+                StDf.FillStephenDefine(DimodeDate.GetServerYear());
+                //출결 명칭 부여
+                StDf.FillAttDefname();
 
-            finally
-            {
+                // 교회정보 재설정
+                Church.SetChruchInfo();
 
-
-            }
-
-        }
-
-        /// <summary>
-        /// Sets the window title to the welcome text followed by each part and a space. For
-        /// example, ("A", "B") gives "환영합니다. A B ". With no arguments, only the welcome text
-        /// remains.
-        /// </summary>
-        private void DisplayTitle(params string[] list)
-        {
-
-            System.Text.StringBuilder sb = null;
-            try
-            {
-                sb = new System.Text.StringBuilder();
-
-                sb.Append("환영합니다. ");
-
-                foreach (string a in list)
+                // Only an exact match on ESNAME replaces BONGSA_HEADERTEXT. Any other value keeps
+                // the text set earlier.
+                if (new List<string> { "기독교대한감리회" }.Contains(Church.ESNAME))
                 {
-                    sb.Append(a + " ");
+                    StDf.BONGSA_HEADERTEXT = "당회부서";
                 }
-                this.Text = sb.ToString();
-            }
 
+                // 코드 정보
+                Cash.SetCashCodeInfo();
+
+                // 아이템리스트
+                PTable.SetBasicPSelectItemsType1(StDf.USEENCYPTOPT, Constants.EVNKEY);
+                PTable.SetStyleItems();
+                
+                // The menu captions are taken from the names just loaded, so they follow each
+                // church's own naming.
+                출결.Text = StDf.ATTNAME;
+                목장.Text = StDf.ATTSNAME;
+                수요출결.Text = StDf.ATTWENNAME;
+                금요출결.Text = StDf.ATTFNAME;
+            }
             finally
             {
-
-
-
-
             }
         }
 
         /// <summary>
-        /// Adds the parts to the current title instead of replacing it, each followed by a space.
-        /// For example, title "T" plus ("x") gives "Tx ", with no space added before the first
-        /// part.
+        /// new - 초기값 설정
         /// </summary>
-        private void DisplayTitleAppendLine(params string[] list)
+        private void InitVariable()
         {
-            System.Text.StringBuilder sb = null;
             try
             {
-                sb = new System.Text.StringBuilder();
+                _listSearchHistory = new ArrayList();
 
-                foreach (string a in list)
-                {
-                    sb.Append(a + " ");
-                }
-                this.Text = this.Text + sb.ToString();
+                _htDockingFormsNew = new FormStationHashTable();
+                _htModalLessFormsNew = new FormStationHashTable();
+
+                _listSearchHistoryNew = new ArrayList();
             }
             finally
             {
-
-
             }
         }
 
         /// <summary>
-        /// Backs up the database once per server date on weekdays whose BACK flag is "Y". It logs
-        /// each attempt in BACK_HIS and, on any exception, marks that day's row and shows the
-        /// error.
+        ///  메뉴 색상
         /// </summary>
-        private void BackUpDb()
+        private void SetMenuColor()
         {
             try
             {
-                try
+                // One colour pair is applied to every menu strip, so all of them look alike. A new
+                // strip has to be added here to match.
+                Color color = Color.FromArgb(99, 107, 130);
+                Color ForeColor = Color.White;
+
+                toolStripUser.BackColor = color;
+                toolStripUser.ForeColor = ForeColor;
+
+                this.toolStripEdu.BackColor = color;
+                this.toolStripEdu.ForeColor = ForeColor;
+
+                this.toolStripOrganization.BackColor = color;
+                this.toolStripOrganization.ForeColor = ForeColor;
+
+                this.toolStripVisit.BackColor = color;
+                this.toolStripVisit.ForeColor = ForeColor;
+
+                this.toolStripBarcode.BackColor = color;
+                this.toolStripBarcode.ForeColor = ForeColor;
+
+                this.toolStripPastor.BackColor = color;
+                this.toolStripPastor.ForeColor = ForeColor;
+
+                this.toolStripAtt.BackColor = color;
+                this.toolStripAtt.ForeColor = ForeColor;
+
+                this.toolStripAdmin.BackColor = color;
+                this.toolStripAdmin.ForeColor = ForeColor;
+
+                this.toolStripSearch.BackColor = color;
+                this.toolStripSearch.ForeColor = ForeColor;
+
+                this.toolStripPrint.BackColor = color;
+                this.toolStripPrint.ForeColor = ForeColor;
+
+                this.toolStripReport.BackColor = color;
+                this.toolStripReport.ForeColor = ForeColor;
+
+                this.toolStripPray.BackColor = color;
+                this.toolStripPray.ForeColor = ForeColor;
+
+                this.toolStripPerson.BackColor = color;
+                this.toolStripPerson.ForeColor = ForeColor;
+
+                // sms
+                this.toolStripLms.BackColor = color;
+                this.toolStripLms.ForeColor = ForeColor;
+
+                this.toolStripSms.BackColor = color;
+                this.toolStripSms.ForeColor = ForeColor;
+
+                this.toolStripLmsinfo.BackColor = color;
+                this.toolStripLmsinfo.ForeColor = ForeColor;
+
+                this.toolStripSmsinfo.BackColor = color;
+                this.toolStripSmsinfo.ForeColor = ForeColor;
+
+                this.toolStripHomePage.BackColor = color;
+                this.toolStripHomePage.ForeColor = ForeColor;
+
+                this.toolStripEtc16.BackColor = color;
+                this.toolStripEtc16.ForeColor = ForeColor;
+
+                this.toolStripMyMenu.BackColor = color;
+                this.toolStripMyMenu.ForeColor = ForeColor;
+
+                this.toolStripinstall.BackColor = color;
+                this.toolStripinstall.ForeColor = ForeColor;
+
+                this.toolStripTeach.BackColor = color;
+                this.toolStripTeach.ForeColor = ForeColor;
+
+                this.toolStripStatistics.BackColor = color;
+                this.toolStripStatistics.ForeColor = ForeColor;
+
+                this.toolStripSample.BackColor = color;
+                this.toolStripSample.ForeColor = ForeColor;
+
+            }
+            catch (Exception exc)
+            {
+                // The error is only displayed, not rethrown. A failure leaves the strips already
+                // coloured with the new colours and the rest unchanged.
+                DisplayError("MDIForm", exc.Message, exc);
+            }
+            finally
+            {
+            }
+        }
+
+        #region ProgramNoWindow_Click - 프로그램 기능 선택 시 클릭 이벤트
+
+        /// <summary>
+        /// 프로그램 기능 선택 시 클릭 이벤트
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ProgramNoWindow_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // In barcode-only mode every command here is ignored, including exit, user switch
+                // and window layout.
+                if (_use_barcode_only) { return; }
+                else
                 {
-                    string dbPath = string.Empty;
-                    string registryDbPath = DimodeRegistry.GetRigistryProfile("DATABASE", "DBPATH");
-                    string leaseYn = DimodeRegistry.GetRigistryProfile("DATABASE", "LEASEYN");
-                    string leaseEnv = DimodeRegistry.GetRigistryProfile("DATABASE", "LEASEENV");
-
-                    // A leased setup with a non-blank LEASEENV takes its path from the decrypted
-                    // value. If that value decrypts to empty, the registry DBPATH below is used
-                    // instead.
-                    if (leaseYn.ToUpper().Equals("Y") && !leaseEnv.Trim().Equals(""))
+                // The exact runtime type is compared, so a subclass of ToolStripMenuItem or
+                // ToolStripButton matches neither branch. Menu items and toolbar buttons share the
+                // same Names, so a command added to one branch must also be added to the other.
+                if (sender.GetType().Equals(typeof(System.Windows.Forms.ToolStripMenuItem)))
+                {
+                    if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("이름검색"))
                     {
-                        leaseEnv = DimodeRegistry.GetRigistryProfile("DATABASE", "LEASEENV");
-                        dbPath = Decryptor.Decrypt(leaseEnv);
-                    }
-
-                    if (dbPath == string.Empty) dbPath = registryDbPath;
-
-                    // For the listed hosts, the method sets STSERVER and leaves before any backup
-                    // check. No history row is written in that case.
-                    if (dbPath.Contains("203.0.113.26") || dbPath.Contains("203.0.113.70") || dbPath.Contains("203.0.113.144"))
-                    {
-                        StDf.STSERVER = "Y";
-                        return;
-                    }
-
-                    // The weekday comes from the server date string, not the local clock.
-                    // DateTime.Parse uses the current culture, and a string it can't read throws
-                    // into the catch below.
-                    DayOfWeek dayOfWeek = DateTime.Parse(StDf.ServerYearMonth10).DayOfWeek;
-                    bool doBackup = false;
-
-                    // Sunday maps to BACK1 and so on through Saturday to BACK7. Equals is
-                    // case-sensitive, so only an exact "Y" enables a day.
-                    switch (dayOfWeek)
-                    {
-                        case DayOfWeek.Sunday:
-                            if (StDf.BACK1.Equals("Y"))
-                            {
-                                doBackup = true;
-                            }
-                            break;
-                        case DayOfWeek.Monday:
-                            if (StDf.BACK2.Equals("Y"))
-                            {
-                                doBackup = true;
-                            }
-                            break;
-                        case DayOfWeek.Tuesday:
-                            if (StDf.BACK3.Equals("Y"))
-                            {
-                                doBackup = true;
-                            }
-                            break;
-                        case DayOfWeek.Wednesday:
-                            if (StDf.BACK4.Equals("Y"))
-                            {
-                                doBackup = true;
-                            }
-                            break;
-                        case DayOfWeek.Thursday:
-                            if (StDf.BACK5.Equals("Y"))
-                            {
-                                doBackup = true;
-                            }
-                            break;
-                        case DayOfWeek.Friday:
-                            if (StDf.BACK6.Equals("Y"))
-                            {
-                                doBackup = true;
-                            }
-                            break;
-                        case DayOfWeek.Saturday:
-                            if (StDf.BACK7.Equals("Y"))
-                            {
-                                doBackup = true;
-                            }
-                            break;
-                    }
-
-                    if (doBackup)
-                    {
-                        System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                        sb.AppendLine(" SELECT * FROM BACK_HIS ");
-                        // Doubling single quotes keeps a quote in the date string from ending the
-                        // SQL literal early.
-                        sb.AppendLine(" WHERE BACKUPDAY = '" + StDf.ServerYearMonth10.Replace("'", "''") + "'");
-
-                        DataSet ds = DataAccess.GetDataSet(sb.ToString());
-
-                        // Any existing row for today means the backup was already tried, whether
-                        // it worked or not. Nothing is retried until the server date changes.
-                        if (ds.Tables[0].Rows.Count == 0)
+                        // Which name box gets focus depends on the MAINNEWSTATESHOW setting. Only
+                        // "Y" selects txtNameNew.
+                        if (StDf.MAINNEWSTATESHOW.Equals("Y"))
                         {
-                            ArrayList insertValues = new ArrayList();
-                            insertValues.Add(new DictionaryEntry("BACKUPDAY", StDf.ServerYearMonth10));
-                            insertValues.Add(new DictionaryEntry("USERNAME", Constants.Login.USERNAME));
-                            insertValues.Add(new DictionaryEntry("GUBUN", "교적"));
-
-                            string sql = SQLStringBuilder.GetInsertClause("BACK_HIS", insertValues);
-                            // The history row is written before the backup runs. A later call on
-                            // the same server date finds it and skips, so a backup is tried at
-                            // most once per BACKUPDAY, even when this attempt fails.
-                            int result = DataAccess.Execute(sql, base.Name, "백업", "-1", "없음");
-
-                            sql = "BACKUP DATABASE @dbName TO DISK = @diskPath";
-
-                            SqlConnection connection = null;
-                            SqlCommand command = null;
-
-                            command = new SqlCommand();
-                            // A timeout of 0 means no time limit. A full backup of a large
-                            // database can run far past the default 30 seconds.
-                            command.CommandTimeout = 0;
-                            command.CommandText = sql;
-                            command.CommandType = CommandType.Text;
-                            // 128 is the SQL Server sysname length, the longest database name it
-                            // allows.
-                            command.Parameters.Add("@dbName", SqlDbType.NVarChar, 128).Value = StDf.BACKUPDBNAME;
-                            // Gives one file per server date: folder "D:\Back" and date d become
-                            // "D:\Back\DIMODEMAIN_IMAGE_" + d + ".BAK". The date string must
-                            // therefore hold only characters allowed in a file name.
-                            command.Parameters.Add("@diskPath", SqlDbType.NVarChar, 4000).Value = StDf.BACKUPFOLDER + "\\DIMODEMAIN_IMAGE_" + StDf.ServerYearMonth10 + ".BAK";
-
-                            connection = new SqlConnection(IxveNix.Win.DataAccess.GetConnectionString());
-                            connection.Open();
-                            command.Connection = connection;
-                            command.Prepare();
-                            result = command.ExecuteNonQuery();
-                            connection.Close();
-
-                            if (result == 0)
-                            {
-                                throw new Exception("DB처리시 문제가 발생하였습니다.");
-                            }
-
-                            // Returning here skips the catch, so only a thrown exception marks the
-                            // history row as failed.
-                            InformationMessage("백업이 완료되었습니다.");
-                            return;
+                            // 이름
+                            txtNameNew.Focus();
+                        }
+                        else
+                        {
+                            // 이름
+                            txtName.Focus();
                         }
                     }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("가족검색"))
+                    {
+                        // 가족
+                        if (familySearchToolStrip.Visible) familySearchToolStrip.Visible = false;
+                        else familySearchToolStrip.Visible = true;
+                        // The search box is cleared and focused every time the strip is toggled,
+                        // including when it has just been hidden.
+                        txtName1.Text = "";
+                        txtName1.Focus();
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("신앙세대주검색"))
+                    {
+                        // 신앙세대주
+                        if (householderSearchToolStrip.Visible) householderSearchToolStrip.Visible = false;
+                        else householderSearchToolStrip.Visible = true;
+                        txtName2.Text = "";
+                        txtName2.Focus();
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("이름선택"))
+                    {
+                        comboNameList.Focus();
+                    }
+
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("종료"))
+                    {
+                        // Application.Exit closes the program. "사용자전환" below uses
+                        // Application.Restart instead, so the user is back at startup.
+                        Application.Exit();
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("사용자전환"))
+                    {
+                        Application.Restart();
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("특별관리대상자"))
+                    {
+                        특별관리대상자 _form = new 특별관리대상자();
+                        // A new, modeless instance is created on every click, so repeated clicks
+                        // open several windows.
+                        _form.Show();
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("동명이인검색"))
+                    {
+                        // 주일학생, 차세대 학생
+                        ArrayList whereListNw = new ArrayList();
+                        // The four entries are always-true conditions. They keep the filter list
+                        // non-empty, so the text built from them is followed directly by " AND
+                        // NAME IN (" below. Removing them changes what GetWhere returns, and the
+                        // appended AND may no longer attach to anything.
+                        whereListNw.Add(new DictionaryEntry("", "3=3"));
+                        whereListNw.Add(new DictionaryEntry("", "4=4"));
+                        whereListNw.Add(new DictionaryEntry("", "5=5"));
+                        whereListNw.Add(new DictionaryEntry("", "6=6"));
+
+                        //Event : User 정의한 Select 항목 변수
+                        StringBuilder sb = new StringBuilder();
+                        string strItems = StDf.TPITEMS.Replace("PTABLE", TblNm.PTABLE);
+
+                        if (StDf.MAINNEWSTATESHOW.Equals("Y"))
+                        {
+                            sb.AppendLine(" SELECT " + strItems.Replace("PWPWPWPW", Constants.EVNKEY));
+                            sb.AppendLine(" FROM  [" + TblNm.PTABLE + "]");
+                            sb.AppendLine(" " + SQLStringBuilder.GetWhere(whereListNw, (SQLStringBuilder.AndOr)0));
+                            sb.AppendLine(" AND NAME IN ( ");
+                            sb.AppendLine("                    SELECT NAME FROM " + TblNm.PTABLE);
+                            // Blank names are left out of the grouping. Otherwise every person
+                            // without a name would count as a namesake of every other nameless
+                            // person.
+                            sb.AppendLine("                    WHERE NAME <> '' ");
+                            sb.AppendLine("                    GROUP BY NAME  ");
+                            // Only names held by two or more rows are kept. A name that appears
+                            // once never reaches the result list.
+                            sb.AppendLine("                    HAVING COUNT(*) > 1 ");
+                            sb.AppendLine("                ) ");
+                            // Sorting by NAME first keeps each set of namesakes together. REGDAY
+                            // then orders the people inside each set.
+                            sb.AppendLine(" ORDER BY NAME , REGDAY ");
+
+                            // The count query repeats the same filter and duplicate-name subquery
+                            // as the list query, grouped by STATE. If the two are edited
+                            // separately, the per-state counts stop matching the rows shown.
+                            StringBuilder sbStateCount = new StringBuilder();
+                            sbStateCount.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
+                            sbStateCount.AppendLine(" FROM  [" + TblNm.PTABLE + "]");
+                            sbStateCount.AppendLine(" " + SQLStringBuilder.GetWhere(whereListNw, (SQLStringBuilder.AndOr)0));
+                            sbStateCount.AppendLine(" AND NAME IN ( ");
+                            sbStateCount.AppendLine("                    SELECT NAME FROM " + TblNm.PTABLE);
+                            sbStateCount.AppendLine("                    WHERE NAME <> '' ");
+                            sbStateCount.AppendLine("                    GROUP BY NAME  ");
+                            sbStateCount.AppendLine("                    HAVING COUNT(*) > 1 ");
+                            sbStateCount.AppendLine("                ) ");
+                            sbStateCount.AppendLine(" GROUP BY STATE ");
+
+                            // The list query is stored before the result form is shown, so later
+                            // actions on the result form can reuse it.
+                            _mdiForm._lastQry = sb.ToString();
+
+                            // ShowResForm must run first because the following casts read the
+                            // "검색결과" entry from _htDockingFormsNew.
+                            ShowResForm("검색결과");
+                            ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sb.ToString(), sbStateCount.ToString());
+                            ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                            ((보기.검색결과)_htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                        }
+                        else
+                        {
+                            sb.AppendLine(" SELECT " + strItems.Replace("PWPWPWPW", Constants.EVNKEY));
+                            sb.AppendLine(" FROM  [" + TblNm.PTABLE + "]");
+                            sb.AppendLine(" WHERE NAME IN ( ");
+                            sb.AppendLine("                    SELECT NAME FROM " + TblNm.PTABLE);
+                            sb.AppendLine("                    WHERE NAME <> '' ");
+                            sb.AppendLine("                    GROUP BY NAME  ");
+                            sb.AppendLine("                    HAVING COUNT(*) > 1 ");
+                            sb.AppendLine("                ) ");
+                            // Each state condition is appended only when it is non-blank. This
+                            // avoids a trailing "AND" with nothing after it. Each condition is
+                            // added as given, so it must be a complete SQL predicate.
+                            if (!_strStateCondition.ToString().Trim().Equals("")) sb.AppendLine("AND " + _strStateCondition);
+                            if (!_strState1Condition.ToString().Trim().Equals("")) sb.AppendLine("AND " + _strState1Condition);
+                            if (!_strState3Condition.ToString().Trim().Equals("")) sb.AppendLine("AND " + _strState3Condition);
+                            sb.AppendLine(" ORDER BY NAME , REGDAY ");
+
+                            ShowResForm("검색결과");
+                            ((보기.검색결과)_htDockingFormsNew["검색결과"]).FillPerson(sb.ToString());
+                            ((보기.검색결과)_htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                        }
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("계단식배열"))
+                    {
+                        // 계단식 배열
+                        this.LayoutMdi(MdiLayout.Cascade);
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("바둑판식수직배열"))
+                    {
+                        // 바둑판식 수직 배열
+                        this.LayoutMdi(MdiLayout.TileHorizontal);
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("바둑판식수평배열"))
+                    {
+                        this.LayoutMdi(MdiLayout.TileVertical);
+                    }
+                    else if (((System.Windows.Forms.ToolStripMenuItem)sender).Name.Equals("아이콘정렬"))
+                    {
+                        this.LayoutMdi(MdiLayout.ArrangeIcons);
+                    }
                 }
-                catch (Exception ex)
+                else if (sender.GetType().Equals(typeof(System.Windows.Forms.ToolStripButton)))
                 {
-                    // Marks today's history row as failed. If the exception came before the insert
-                    // (registry, parse or select), this update matches only a row left by an
-                    // earlier run that day, or none.
-                    ArrayList updateValues = new ArrayList();
-                    updateValues.Add(new DictionaryEntry("ETC", "백업실패"));
+                    // This branch mirrors the menu-item branch above for toolbar buttons with the
+                    // same Names.
+                    if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("이름검색"))
+                    {
+                        if (StDf.MAINNEWSTATESHOW.Equals("Y"))
+                        {
+                            // 이름
+                            txtNameNew.Focus();
+                        }
+                        else
+                        {
+                            // 이름
+                            txtName.Focus();
+                        }
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("가족검색"))
+                    {
+                        // 가족
+                        if (familySearchToolStrip.Visible) familySearchToolStrip.Visible = false;
+                        else familySearchToolStrip.Visible = true;
+                        txtName1.Text = "";
+                        txtName1.Focus();
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("신앙세대주검색"))
+                    {
+                        // 신앙세대주
+                        if (householderSearchToolStrip.Visible) householderSearchToolStrip.Visible = false;
+                        else householderSearchToolStrip.Visible = true;
+                        txtName2.Text = "";
+                        txtName2.Focus();
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("이름선택"))
+                    {
+                        comboNameList.Focus();
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("종료"))
+                    {
+                        Application.Exit();
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("사용자전환"))
+                    {
+                        Application.Restart();
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("특별관리대상자"))
+                    {
+                        특별관리대상자 _form = new 특별관리대상자();
+                        _form.Show();
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("동명이인검색"))
+                    {
+                        //Event : User 정의한 Select 항목 변수
+                        StringBuilder sb = new StringBuilder();
+                        string strItems = StDf.TPITEMS.Replace("PTABLE", TblNm.PTABLE);
 
-                    ArrayList whereValues = new ArrayList();
-                    whereValues.Add(new DictionaryEntry("BACKUPDAY", StDf.ServerYearMonth10));
+                        if (StDf.MAINNEWSTATESHOW.Equals("Y"))
+                        {
+                            // 주일학생, 차세대 학생
+                            ArrayList whereListNw = new ArrayList();
+                            // These are the same always-true placeholders as in the menu branch.
+                            // The query text that follows depends on them in the same way.
+                            whereListNw.Add(new DictionaryEntry("", "3=3"));
+                            whereListNw.Add(new DictionaryEntry("", "4=4"));
+                            whereListNw.Add(new DictionaryEntry("", "5=5"));
+                            whereListNw.Add(new DictionaryEntry("", "6=6"));
 
-                    string sql = SQLStringBuilder.GetUpdateClause("BACK_HIS", updateValues, whereValues);
-                    DataAccess.Execute(sql, base.Name, "백업", "-1", "없음");
+                            sb.AppendLine(" SELECT " + strItems.Replace("PWPWPWPW", Constants.EVNKEY));
+                            sb.AppendLine(" FROM  [" + TblNm.PTABLE + "]");
+                            sb.AppendLine(" " + SQLStringBuilder.GetWhere(whereListNw, (SQLStringBuilder.AndOr)0));
+                            sb.AppendLine(" AND NAME IN ( ");
+                            sb.AppendLine("                    SELECT NAME FROM " + TblNm.PTABLE);
+                            sb.AppendLine("                    WHERE NAME <> '' ");
+                            sb.AppendLine("                    GROUP BY NAME  ");
+                            sb.AppendLine("                    HAVING COUNT(*) > 1 ");
+                            sb.AppendLine("                ) ");
+                            sb.AppendLine(" ORDER BY NAME , REGDAY ");
 
-                    DisplayError(base.Name, ex.Message, ex);
+                            StringBuilder sbStateCount = new StringBuilder();
+                            sbStateCount.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
+                            // This must stay in step with the list query above so that the state
+                            // counts describe the listed rows.
+                            sbStateCount.AppendLine(" FROM [" + TblNm.PTABLE + "]");
+                            sbStateCount.AppendLine(" " + SQLStringBuilder.GetWhere(whereListNw, (SQLStringBuilder.AndOr)0));
+                            sbStateCount.AppendLine(" AND NAME IN ( ");
+                            sbStateCount.AppendLine("                    SELECT NAME FROM " + TblNm.PTABLE);
+                            sbStateCount.AppendLine("                    WHERE NAME <> '' ");
+                            sbStateCount.AppendLine("                    GROUP BY NAME  ");
+                            sbStateCount.AppendLine("                    HAVING COUNT(*) > 1 ");
+                            sbStateCount.AppendLine("                ) ");
+                            sbStateCount.AppendLine(" GROUP BY STATE ");
+
+                            _mdiForm._lastQry = sb.ToString();
+
+                            ShowResForm("검색결과");
+                            ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(sb.ToString(), sbStateCount.ToString());
+                            ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
+                        }
+                        else
+                        {
+                            // Without MAINNEWSTATESHOW, no placeholder filter is used. WHERE opens
+                            // with the duplicate-name subquery, so the state conditions can follow
+                            // with AND.
+                            sb.AppendLine(" SELECT " + strItems.Replace("PWPWPWPW", Constants.EVNKEY));
+                            sb.AppendLine(" FROM  [" + TblNm.PTABLE + "]");
+                            sb.AppendLine(" WHERE NAME IN ( ");
+                            sb.AppendLine("                    SELECT NAME FROM " + TblNm.PTABLE);
+                            sb.AppendLine("                    WHERE NAME <> '' ");
+                            sb.AppendLine("                    GROUP BY NAME  ");
+                            sb.AppendLine("                    HAVING COUNT(*) > 1 ");
+                            sb.AppendLine("                ) ");
+                            if (!_strStateCondition.ToString().Trim().Equals("")) sb.AppendLine("AND " + _strStateCondition);
+                            if (!_strState1Condition.ToString().Trim().Equals("")) sb.AppendLine("AND " + _strState1Condition);
+                            if (!_strState3Condition.ToString().Trim().Equals("")) sb.AppendLine("AND " + _strState3Condition);
+                            sb.AppendLine(" ORDER BY NAME , REGDAY ");
+
+                            ShowResForm("검색결과");
+                            ((보기.검색결과)_htDockingFormsNew["검색결과"]).FillPerson(sb.ToString());
+                            ((보기.검색결과)_htDockingFormsNew["검색결과"]).SetDataToDetailForm();
+                        }
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("계단식배열"))
+                    {
+                        // 계단식 배열
+                        this.LayoutMdi(MdiLayout.Cascade);
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("바둑판식수직배열"))
+                    {
+                        // 바둑판식 수직 배열
+                        this.LayoutMdi(MdiLayout.TileHorizontal);
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("바둑판식수평배열"))
+                    {
+                        this.LayoutMdi(MdiLayout.TileVertical);
+                    }
+                    else if (((System.Windows.Forms.ToolStripButton)sender).Name.Equals("아이콘정렬"))
+                    {
+                        this.LayoutMdi(MdiLayout.ArrangeIcons);
+                    }
                 }
+                }
+            }
+            catch (Exception exc)
+            {
+                DisplayError(this.Name, exc.Message, exc);
             }
             finally
             {
             }
         }
+        #endregion
 
+        #region SetControlsArea_ReArea - 지역 리스트 빌드
+
+        /// <summary>
+        /// 지역 리스트 빌드(지역관리 콤보박스)
+        /// </summary>
+        private void SetControlsArea()
+        {
+            // Only "Y" turns the area filter on. Any other value, including blank, hides all area
+            // controls.
+            if (StDf.MAINRANGEUSEYN.Equals("Y"))
+            {
+                // 지역관리사용
+                toolStripSeparator8.Visible = true;
+                cboRange.Visible = true;
+                cboRange1.Visible = true;
+                cboRange2.Visible = true;
+                toolStripSeparator8.Visible = false;
+                this.lbAreaLv4.Visible = true;
+                toolStripSeparator6.Visible = true;
+                btnAreaSearch.Visible = true;
+                toolStripSeparator13.Visible = true;
+                // The RR/FF range controls stay hidden in both modes.
+                Range1RR.Visible = false;
+                Range2RR.Visible = false;
+                Range2FF.Visible = false;
+                Range1FF.Visible = false;
+                toolStripSeparator14.Visible = false;
+
+            }
+            else
+            {
+                // 지역관리 미사용
+                toolStripSeparator8.Visible = false;
+                cboRange.Visible = false;
+                cboRange1.Visible = false;
+                cboRange2.Visible = false;
+                this.lbAreaLv4.Visible = false;
+                toolStripSeparator6.Visible = false;
+                btnAreaSearch.Visible = false;
+                toolStripSeparator13.Visible = false;
+                Range1RR.Visible = false;
+                Range2RR.Visible = false;
+                Range2FF.Visible = false;
+                Range1FF.Visible = false;
+                toolStripSeparator14.Visible = false;
+            }
+
+        }
+
+        #endregion
+
+        #region SetControls - 메인화면 관련 정보 구축 (지역)
+
+        /// <summary>
+        /// 메인화면 관련 정보 구축 (지역)
+        /// </summary>
+        private void SetControls()
+        {
+            try
+            {
+
+                // 지역 정보 보여주기 설정
+                SetControlsArea();
+            }
+            finally
+            {
+            }
+        }
+        #endregion
+
+        #region FillControls - 각종 Control 에 대한 초기값 설정
+
+        /// <summary>
+        /// 각종 Control 에 대한 초기값 설정
+        /// </summary>
+        private void FillControls()
+        {
+            try
+            {
+
+                #region PTABLE COMBO
+                DefineLists.FillPTable(ref comboPTableSelect);
+                // This assumes FillPTable added at least one item. With an empty list, setting
+                // index 0 throws.
+                comboPTableSelect.SelectedIndex = 0;
+                #endregion
+
+                #region 년,월,일 콤보 채움
+                //Event : 년, 월, 일 설정
+                DefineLists.FillYears(ref cboYear);
+                cboYear.SelectedItem = Convert.ToInt32(DimodeDate.GetServerYear());
+                DefineLists.FillMonths(ref comboMonth);
+
+                // 현재 일자로 초기화, 마지막 일까지만
+                DefineLists.FillDays(ref comboDay, DateTime.Now.Year, DateTime.Now.Month);
+                #endregion
+
+                #region 가족검색
+                //Event : 가족 콤보 채움
+                DefineLists.FillSearchFamilyType1(ref toolStripComboFamily);
+
+                #endregion
+
+                #region 신앙세대주검색
+                //Event : 신앙세대주
+                DefineLists.FillSearchMainOrderType1(ref toolStripComboBoxOrder);
+                #endregion
+
+                #region 신앙세대주검색
+                //Event : 신앙세대주
+                DefineLists.FillSearchMainOrderType1(ref toolStripComboBoxOrder11);
+                #endregion
+
+                #region 지역 초기 리스트 설정
+                // cboYear holds the server year selected above.
+                DefineLists.FillGroup1Type3(ref cboRange, cboYear.SelectedItem.ToString(), StDf.TRANGECODEFROM, StDf.TRANGECODETO, "", "", "", "", 1);
+                #endregion
+
+            }
+            finally
+            {
+            }
+        }
+        #endregion
     }
-
 }
