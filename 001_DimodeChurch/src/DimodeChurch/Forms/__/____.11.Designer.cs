@@ -1,2 +1,0 @@
-namespace DimodeChurch.Forms.출결 {
-}
