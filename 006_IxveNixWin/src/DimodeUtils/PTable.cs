@@ -12,7 +12,7 @@ namespace IxveNix.Win.DimodeUtils
     /// </summary>
     public partial class PTable
     {
-        // 기본 선택 항목 목록(BasicSelectItems)은 PTable.8.cs 에 선언되어 있습니다.
+        // 기본 선택 항목 목록(BasicSelectItems)은 PTable.LegacyQueries.cs 에 선언되어 있습니다.
         // 사람정보 조회시에 형식은 기본자료에서 수정해야 합니다.
 
 

@@ -16,7 +16,7 @@ namespace DimodeChurch.Forms.개인신상
 {
     public partial class 개인장문
     {
-        // joined from LMS.3.cs (InitDataGridView)
+        // joined from LMS.MessageCompose.cs (InitDataGridView)
         /// <summary>
         /// The grid has one column listing failed sends, 400 pixels wide, with sorting disabled.
         /// </summary>
@@ -40,7 +40,7 @@ namespace DimodeChurch.Forms.개인신상
             }
         }
 
-        // joined from LMS.3.cs (SetMdiform)
+        // joined from LMS.MessageCompose.cs (SetMdiform)
         private void SetMdiform()
         {
             try
@@ -54,193 +54,193 @@ namespace DimodeChurch.Forms.개인신상
             }
         }
 
-        // joined from LMS.3.cs (dimodeButton_Click)
+        // joined from LMS.MessageCompose.cs (dimodeButton_Click)
         private void dimodeButton_Click(object sender, EventArgs e)
         {
             MessageFormParts.InsertEtcChar(memoMsg, sender);
         }
 
-        // joined from LMS.3.cs (btnEtcChar1_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar1_Click)
         private void btnEtcChar1_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar2_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar2_Click)
         private void btnEtcChar2_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar3_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar3_Click)
         private void btnEtcChar3_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar4_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar4_Click)
         private void btnEtcChar4_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar5_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar5_Click)
         private void btnEtcChar5_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar6_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar6_Click)
         private void btnEtcChar6_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar7_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar7_Click)
         private void btnEtcChar7_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar8_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar8_Click)
         private void btnEtcChar8_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar9_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar9_Click)
         private void btnEtcChar9_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar10_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar10_Click)
         private void btnEtcChar10_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar11_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar11_Click)
         private void btnEtcChar11_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar12_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar12_Click)
         private void btnEtcChar12_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar13_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar13_Click)
         private void btnEtcChar13_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar14_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar14_Click)
         private void btnEtcChar14_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar15_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar15_Click)
         private void btnEtcChar15_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar16_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar16_Click)
         private void btnEtcChar16_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar17_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar17_Click)
         private void btnEtcChar17_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar18_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar18_Click)
         private void btnEtcChar18_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar19_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar19_Click)
         private void btnEtcChar19_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar20_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar20_Click)
         private void btnEtcChar20_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar21_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar21_Click)
         private void btnEtcChar21_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar22_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar22_Click)
         private void btnEtcChar22_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar23_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar23_Click)
         private void btnEtcChar23_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar24_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar24_Click)
         private void btnEtcChar24_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar25_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar25_Click)
         private void btnEtcChar25_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar26_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar26_Click)
         private void btnEtcChar26_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar27_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar27_Click)
         private void btnEtcChar27_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar28_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar28_Click)
         private void btnEtcChar28_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar29_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar29_Click)
         private void btnEtcChar29_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from LMS.3.cs (btnEtcChar30_Click)
+        // joined from LMS.MessageCompose.cs (btnEtcChar30_Click)
         private void btnEtcChar30_Click(object sender, EventArgs e)
         {
             dimodeButton_Click(sender, e);
         }
 
-        // joined from ____.9.cs (SetReistryInformation)
+        // joined from 개인문자.Send.cs (SetReistryInformation)
         /// <summary>
         /// 레지스트리 값을 저장한다.
         /// </summary>
@@ -309,37 +309,37 @@ namespace DimodeChurch.Forms.개인신상
             Close();
         }
 
-        // joined from LMS.3.cs (btnExcel_Click)
+        // joined from LMS.MessageCompose.cs (btnExcel_Click)
         private void btnExcel_Click(object sender, EventArgs e)
         {
             MessageFormParts.ExportGrid(this, DvSMS);
         }
 
-        // joined from LMS.3.cs (chkInsertCvname_CheckedChanged)
+        // joined from LMS.MessageCompose.cs (chkInsertCvname_CheckedChanged)
         private void chkInsertCvname_CheckedChanged(object sender, EventArgs e)
         {
             MessageFormParts.ToggleTag(this, memoMsg, chkInsertCvname.Checked, "[CV]님");
         }
 
-        // joined from LMS.3.cs (chkInsertId_CheckedChanged)
+        // joined from LMS.MessageCompose.cs (chkInsertId_CheckedChanged)
         private void chkInsertId_CheckedChanged(object sender, EventArgs e)
         {
             MessageFormParts.ToggleTag(this, memoMsg, chkInsertId.Checked, "[ID]");
         }
 
-        // joined from LMS.3.cs (chkInsertName_CheckedChanged)
+        // joined from LMS.MessageCompose.cs (chkInsertName_CheckedChanged)
         private void chkInsertName_CheckedChanged(object sender, EventArgs e)
         {
             MessageFormParts.ToggleTag(this, memoMsg, chkInsertName.Checked, "[NAME]");
         }
 
-        // joined from LMS.3.cs (chkInsertNamedis_CheckedChanged)
+        // joined from LMS.MessageCompose.cs (chkInsertNamedis_CheckedChanged)
         private void chkInsertNamedis_CheckedChanged(object sender, EventArgs e)
         {
             MessageFormParts.ToggleTag(this, memoMsg, chkInsertNamedis.Checked, "[ND]");
         }
 
-        // joined from LMS.3.cs (comboFREE_Leave)
+        // joined from LMS.MessageCompose.cs (comboFREE_Leave)
         private void comboFREE_Leave(object sender, EventArgs e)
         {
             MessageFormParts.ToggleTag(this, memoMsg, !comboFREE.Text.Equals(""), "[FREE]", caretToEnd: false);

@@ -136,7 +136,7 @@ namespace DimodeChurch.Forms.디모데문자전송
             MessageFormParts.LoadPreviousMessage(this, memoMsg, "SMS", "CALLBACKMSG_SMS");
         }
 
-        // joined from LMS.3.cs (btnGroup_Click)
+        // joined from LMS.MessageCompose.cs (btnGroup_Click)
         /// <summary>
         /// Any open copy of the target form is closed first, so only one instance exists. A copy
         /// that would need a cross-thread call is skipped.
@@ -183,13 +183,13 @@ namespace DimodeChurch.Forms.디모데문자전송
             MessageFormParts.ConfirmQuickSend(this, chkNoCheck);
         }
 
-        // joined from LMS.3.cs (chkRange_CheckedChanged)
+        // joined from LMS.MessageCompose.cs (chkRange_CheckedChanged)
         private void chkRange_CheckedChanged(object sender, EventArgs e)
         {
             MessageFormParts.ToggleTag(this, memoMsg, chkRange.Checked, "[RANGE]");
         }
 
-        // joined from LMS.3.cs (chkRange1_CheckedChanged)
+        // joined from LMS.MessageCompose.cs (chkRange1_CheckedChanged)
         private void chkRange1_CheckedChanged(object sender, EventArgs e)
         {
             MessageFormParts.ToggleTag(this, memoMsg, chkRange1.Checked, "[RANGE1]");
@@ -205,7 +205,7 @@ namespace DimodeChurch.Forms.디모데문자전송
             MessageFormParts.ToggleTag(this, memoMsg, chkRange3.Checked, "[RANGE3]");
         }
 
-        // joined from LMS.3.cs (txtSendName_TextChanged)
+        // joined from LMS.MessageCompose.cs (txtSendName_TextChanged)
         /// <summary>
         /// Passes nulls as the sender and event arguments. memoMsg_TextChanged must not use them.
         /// </summary>

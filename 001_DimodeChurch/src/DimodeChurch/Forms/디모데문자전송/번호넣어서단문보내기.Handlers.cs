@@ -16,7 +16,7 @@ namespace DimodeChurch.Forms.디모데문자전송
 {
     public partial class 번호넣어서단문보내기
     {
-        // joined from __________.cs (FillSMSDBInfo)
+        // joined from 번호넣어서문자보내기.cs (FillSMSDBInfo)
         /// <summary>
         /// Loads every saved template; U is the key used by modify and delete, so it is fetched but
         /// hidden.
@@ -45,13 +45,13 @@ namespace DimodeChurch.Forms.디모데문자전송
             }
         }
 
-        // joined from __________.cs (btnDelete_Click)
+        // joined from 번호넣어서문자보내기.cs (btnDelete_Click)
         private void btnDelete_Click(object sender, EventArgs e)
         {
             MessageFormParts.DeleteTemplate(this, DvSMSDB, TableName, sender, FillSMSDBInfo);
         }
 
-        // joined from __________.2.cs (DvSMSDB_CellClick)
+        // joined from 번호넣어서문자보내기.SmsSend.cs (DvSMSDB_CellClick)
         private void DvSMSDB_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             MessageFormParts.PickTemplate(this, DvSMSDB, memoMsg, txtTitle);
@@ -89,61 +89,61 @@ namespace DimodeChurch.Forms.디모데문자전송
             }
         }
 
-        // joined from LMS.3.cs (문자전송_HelpButtonClicked)
+        // joined from LMS.MessageCompose.cs (문자전송_HelpButtonClicked)
         private void 문자전송_HelpButtonClicked(object sender, CancelEventArgs e)
         {
             System.Diagnostics.Process.Start(Manual.문자_문자전송);
         }
 
-        // joined from __________.cs (txtPhone_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone_KeyDown)
         private void txtPhone_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone1);
         }
 
-        // joined from __________.cs (txtPhone1_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone1_KeyDown)
         private void txtPhone1_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone2);
         }
 
-        // joined from __________.cs (txtPhone2_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone2_KeyDown)
         private void txtPhone2_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone3);
         }
 
-        // joined from __________.cs (txtPhone3_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone3_KeyDown)
         private void txtPhone3_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone4);
         }
 
-        // joined from __________.cs (txtPhone4_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone4_KeyDown)
         private void txtPhone4_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone5);
         }
 
-        // joined from __________.cs (txtPhone5_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone5_KeyDown)
         private void txtPhone5_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone6);
         }
 
-        // joined from __________.cs (txtPhone6_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone6_KeyDown)
         private void txtPhone6_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone7);
         }
 
-        // joined from __________.cs (txtPhone7_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone7_KeyDown)
         private void txtPhone7_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone8);
         }
 
-        // joined from __________.cs (txtPhone8_KeyDown)
+        // joined from 번호넣어서문자보내기.cs (txtPhone8_KeyDown)
         private void txtPhone8_KeyDown(object sender, KeyEventArgs e)
         {
             MessageFormParts.EnterMovesTo(this, e, txtPhone9);

@@ -16,7 +16,7 @@ namespace DimodeChurch.Forms.디모데장문전송
 {
     public partial class LMS
     {
-        // joined from __________.cs (btnNew_Click)
+        // joined from 번호넣어서문자보내기.cs (btnNew_Click)
         private void btnNew_Click(object sender, EventArgs e)
         {
             try
@@ -55,7 +55,7 @@ namespace DimodeChurch.Forms.디모데장문전송
             }
         }
 
-        // joined from __________.cs (btnSearch_Click)
+        // joined from 번호넣어서문자보내기.cs (btnSearch_Click)
         private void btnSearch_Click(object sender, EventArgs e)
         {
             try
@@ -90,7 +90,7 @@ namespace DimodeChurch.Forms.디모데장문전송
             }
         }
 
-        // joined from __________.cs (btnModify_Click)
+        // joined from 번호넣어서문자보내기.cs (btnModify_Click)
         private void btnModify_Click(object sender, EventArgs e)
         {
             try
@@ -133,13 +133,13 @@ namespace DimodeChurch.Forms.디모데장문전송
             }
         }
 
-        // joined from __________.cs (btnDelete_Click)
+        // joined from 번호넣어서문자보내기.cs (btnDelete_Click)
         private void btnDelete_Click(object sender, EventArgs e)
         {
             MessageFormParts.DeleteTemplate(this, DvSMSDB, TableName, sender, FillSMSDBInfo);
         }
 
-        // joined from __________.cs (monthReservation_DateChanged)
+        // joined from 번호넣어서문자보내기.cs (monthReservation_DateChanged)
         private void monthReservation_DateChanged(object sender, DateRangeEventArgs e)
         {
             try
@@ -157,7 +157,7 @@ namespace DimodeChurch.Forms.디모데장문전송
             }
         }
 
-        // joined from __________.2.cs (chkReservation_CheckedChanged)
+        // joined from 번호넣어서문자보내기.SmsSend.cs (chkReservation_CheckedChanged)
         private void chkReservation_CheckedChanged(object sender, EventArgs e)
         {
             try
@@ -189,7 +189,7 @@ namespace DimodeChurch.Forms.디모데장문전송
 
         }
 
-        // joined from __________.2.cs (memoMsg_TextChanged)
+        // joined from 번호넣어서문자보내기.SmsSend.cs (memoMsg_TextChanged)
         private void memoMsg_TextChanged(object sender, EventArgs e)
         {
             try
@@ -235,13 +235,13 @@ namespace DimodeChurch.Forms.디모데장문전송
             }
         }
 
-        // joined from __________.2.cs (DvSMSDB_CellClick)
+        // joined from 번호넣어서문자보내기.SmsSend.cs (DvSMSDB_CellClick)
         private void DvSMSDB_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             MessageFormParts.PickTemplate(this, DvSMSDB, memoMsg, txtTitle);
         }
 
-        // joined from SMS.2.cs (btnSend_Click)
+        // joined from SMS.SavedMessages.cs (btnSend_Click)
         private void btnSend_Click(object sender, EventArgs e)
         {
             _bNosSendingFlag = (e == null) ? true : false;

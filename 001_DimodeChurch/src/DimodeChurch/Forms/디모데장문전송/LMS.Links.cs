@@ -1,4 +1,4 @@
-// Members the long-message send (JalvoZo LMS pieces) calls and no piece held: written from their callers.
+// Members the long-message send (LMS.SendProcess.cs and the LMS pieces beside it) calls and no piece held: written from their callers.
 using System;
 using System.Data;
 using System.Data.SqlClient;

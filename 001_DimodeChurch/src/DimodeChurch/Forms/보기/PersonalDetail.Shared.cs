@@ -16,7 +16,7 @@ namespace DimodeChurch.Forms.보기
 {
     internal static class PersonalDetailShared
     {
-        // moved from 개인신상3 (____3.7.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.HistoryButtons.cs); 개인신상2 calls it too
         /// <summary>
         /// Column layout for the second earlier grouping in the "alritia" environment. It must run
         /// after DataSource is set, because it looks up columns by name and throws if one is
@@ -140,7 +140,7 @@ namespace DimodeChurch.Forms.보기
             }
         }
 
-        // moved from 개인신상3 (____3.7.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.HistoryButtons.cs); 개인신상2 calls it too
         /// <summary>
         /// Layout for the second earlier grouping in the "cs_brivavel" environment. It adds RVNAME
         /// and G, whose headers come from StDf, and it narrows OFFNAME from 180 to 140.
@@ -266,7 +266,7 @@ namespace DimodeChurch.Forms.보기
             }
         }
 
-        // moved from 개인신상2 (____2.9.cs); 개인신상3 calls it too
+        // moved from 개인신상2 (개인신상2.FillFamily.cs); 개인신상3 calls it too
         /// <summary>
         /// Family initialize,  
         /// </summary>
@@ -407,7 +407,7 @@ namespace DimodeChurch.Forms.보기
             }
         }
 
-        // moved from 개인신상3 (____3.17.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.GridBinding.cs); 개인신상2 calls it too
         /// <summary>
         /// 채번제적 순으로 이동하자.
         /// </summary>
@@ -491,7 +491,7 @@ namespace DimodeChurch.Forms.보기
             return isExe;
         }
 
-        // moved from 개인신상3 (____3.17.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.GridBinding.cs); 개인신상2 calls it too
         public static string MakeSqlStringHistoryState(Control txtPID, Control txtSTATE, Control txtSTATE1, Control cboState3)
         {
             try
@@ -533,7 +533,7 @@ namespace DimodeChurch.Forms.보기
             }
         }
 
-        // moved from 개인신상3 (____3.19.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.GridHover.cs); 개인신상2 calls it too
         /// <summary>
         /// Deletes the PHONEAUTH rows for the member in txtPID, after confirmation. This resets the
         /// member's phone login for the mobile directory.
@@ -585,7 +585,7 @@ namespace DimodeChurch.Forms.보기
             }
         }
 
-        // moved from 개인신상3 (____3.18.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.MiscButtons.cs); 개인신상2 calls it too
         public static void GiveCashid(BasicPageBase form, MDIForm _mdiForm, Control txtCashid)
         {
             try
@@ -622,7 +622,7 @@ namespace DimodeChurch.Forms.보기
 
         }
 
-        // moved from 개인신상3 (____3.19.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.GridHover.cs); 개인신상2 calls it too
         /// <summary>
         /// Ticks or clears chkVIEWP1 to chkVIEWP21 together; the chkYoramAll and chkVIEWP22 handlers
         /// both call it.
@@ -656,7 +656,7 @@ namespace DimodeChurch.Forms.보기
             }
         }
 
-        // moved from 개인신상3 (____3.17.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.GridBinding.cs); 개인신상2 calls it too
         public static void SaveRid(BasicPageBase form, MDIForm _mdiForm, RadioButton rdoCurrent, RadioButton rdoRid, RadioButton rdoRid1)
         {
             try
@@ -724,7 +724,7 @@ namespace DimodeChurch.Forms.보기
             }
         }
 
-        // moved from 개인신상3 (____3.17.cs); 개인신상2 calls it too
+        // moved from 개인신상3 (개인신상3.GridBinding.cs); 개인신상2 calls it too
         public static void 구제장학(BasicPageBase form, MDIForm _mdiForm, object _CurrentCells)
         {
             try

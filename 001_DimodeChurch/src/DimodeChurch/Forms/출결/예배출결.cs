@@ -1,6 +1,6 @@
 // 예배출결: the register that 수요예배출결 and 목장예배출결 share (one screen, each on its own table): the
-// controls both designers create, the state the register keeps, and the members of ______.22.cs and
-// JalvoZo ______.4.cs, which are declared as this class. Each form names its table and attendance name.
+// controls both designers create, the state the register keeps, and the members of 예배출결.LoadAndFill.cs and
+// 예배출결.VisitEdit.cs, which are declared as this class. Each form names its table and attendance name.
 using System.Collections;
 using System.Data;
 using System.Drawing;

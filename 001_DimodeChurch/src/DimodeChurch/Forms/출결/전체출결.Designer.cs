@@ -1,4 +1,4 @@
-// 전체출결: the designer part no file held; controls are the fields of ____.20.cs, laid out plainly
+// 전체출결: the designer part no file held; controls are the fields of 전체출결.cs, laid out plainly
 // (week picker and buttons on the left, the count boxes on top, the register grid filling the rest).
 namespace DimodeChurch.Forms.출결
 {
