@@ -582,7 +582,7 @@ namespace DimodeChurch.Forms
                         if (StDf.C_ENV.Equals("calveza"))
                         {
                             formPage.MdiParent = this;
-                            ((DimodeChurch.Forms.검색.교인검색)(object)formPage)._mdiForm = this;
+                            ((DimodeChurch.Forms.검색.교인검색)formPage)._mdiForm = this;
                             formPage.StartPosition = FormStartPosition.CenterScreen;
                             formPage.Show();
                         }
