@@ -29,18 +29,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk1.Checked)
           {
             if (!this.txtHid1.Text.Equals(""))
-              arrayList1.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid1.Text)));
+              arrayList1.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid1.Text)));
             else
-              arrayList1.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList1.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore1.Text));
-            arrayList1.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative1.Text));
+              arrayList1.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList1.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore1.Text));
+            arrayList1.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative1.Text));
             if (this.txtRrelOrd1.Text.Trim().Equals(""))
-              arrayList1.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative1.Text)));
+              arrayList1.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative1.Text)));
             else
-              arrayList1.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd1.Text));
-            arrayList1.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList2.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid1.Text)));
-            arrayList3.Add((object) new System.Collections.DictionaryEntry((object) this.lblid1.Text, (object) this.lblName1.Text));
+              arrayList1.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd1.Text));
+            arrayList1.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList2.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid1.Text)));
+            arrayList3.Add(new System.Collections.DictionaryEntry(this.lblid1.Text, this.lblName1.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList1, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList3, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList1, arrayList2, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -55,18 +55,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk2.Checked)
           {
             if (!this.txtHid2.Text.Equals(""))
-              arrayList4.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid2.Text)));
+              arrayList4.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid2.Text)));
             else
-              arrayList4.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList4.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore2.Text));
-            arrayList4.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative2.Text));
+              arrayList4.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList4.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore2.Text));
+            arrayList4.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative2.Text));
             if (this.txtRrelOrd2.Text.Trim().Equals(""))
-              arrayList4.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative2.Text)));
+              arrayList4.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative2.Text)));
             else
-              arrayList4.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd2.Text));
-            arrayList4.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList5.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid2.Text)));
-            arrayList6.Add((object) new System.Collections.DictionaryEntry((object) this.lblid2.Text, (object) this.lblName2.Text));
+              arrayList4.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd2.Text));
+            arrayList4.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList5.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid2.Text)));
+            arrayList6.Add(new System.Collections.DictionaryEntry(this.lblid2.Text, this.lblName2.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList4, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList6, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList4, arrayList5, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -81,18 +81,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk3.Checked)
           {
             if (!this.txtHid3.Text.Equals(""))
-              arrayList7.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid3.Text)));
+              arrayList7.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid3.Text)));
             else
-              arrayList7.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList7.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore3.Text));
-            arrayList7.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative3.Text));
+              arrayList7.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList7.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore3.Text));
+            arrayList7.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative3.Text));
             if (this.txtRrelOrd3.Text.Trim().Equals(""))
-              arrayList7.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative3.Text)));
+              arrayList7.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative3.Text)));
             else
-              arrayList7.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd3.Text));
-            arrayList7.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList8.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid3.Text)));
-            arrayList9.Add((object) new System.Collections.DictionaryEntry((object) this.lblid3.Text, (object) this.lblName3.Text));
+              arrayList7.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd3.Text));
+            arrayList7.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList8.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid3.Text)));
+            arrayList9.Add(new System.Collections.DictionaryEntry(this.lblid3.Text, this.lblName3.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList7, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList9, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList7, arrayList8, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -107,18 +107,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk4.Checked)
           {
             if (!this.txtHid4.Text.Equals(""))
-              arrayList10.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid4.Text)));
+              arrayList10.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid4.Text)));
             else
-              arrayList10.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList10.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore4.Text));
-            arrayList10.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative4.Text));
+              arrayList10.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList10.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore4.Text));
+            arrayList10.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative4.Text));
             if (this.txtRrelOrd4.Text.Trim().Equals(""))
-              arrayList10.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative4.Text)));
+              arrayList10.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative4.Text)));
             else
-              arrayList10.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd4.Text));
-            arrayList10.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList11.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid4.Text)));
-            arrayList12.Add((object) new System.Collections.DictionaryEntry((object) this.lblid4.Text, (object) this.lblName4.Text));
+              arrayList10.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd4.Text));
+            arrayList10.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList11.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid4.Text)));
+            arrayList12.Add(new System.Collections.DictionaryEntry(this.lblid4.Text, this.lblName4.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList10, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList12, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList10, arrayList11, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -133,18 +133,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk5.Checked)
           {
             if (!this.txtHid5.Text.Equals(""))
-              arrayList13.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid5.Text)));
+              arrayList13.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid5.Text)));
             else
-              arrayList13.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList13.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore5.Text));
-            arrayList13.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative5.Text));
+              arrayList13.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList13.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore5.Text));
+            arrayList13.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative5.Text));
             if (this.txtRrelOrd5.Text.Trim().Equals(""))
-              arrayList13.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative5.Text)));
+              arrayList13.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative5.Text)));
             else
-              arrayList13.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd5.Text));
-            arrayList13.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList14.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid5.Text)));
-            arrayList15.Add((object) new System.Collections.DictionaryEntry((object) this.lblid5.Text, (object) this.lblName5.Text));
+              arrayList13.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd5.Text));
+            arrayList13.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList14.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid5.Text)));
+            arrayList15.Add(new System.Collections.DictionaryEntry(this.lblid5.Text, this.lblName5.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList13, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList15, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList13, arrayList14, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -159,18 +159,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk6.Checked)
           {
             if (!this.txtHid6.Text.Equals(""))
-              arrayList16.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid6.Text)));
+              arrayList16.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid6.Text)));
             else
-              arrayList16.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList16.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore6.Text));
-            arrayList16.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative6.Text));
+              arrayList16.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList16.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore6.Text));
+            arrayList16.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative6.Text));
             if (this.txtRrelOrd6.Text.Trim().Equals(""))
-              arrayList16.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative6.Text)));
+              arrayList16.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative6.Text)));
             else
-              arrayList16.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd6.Text));
-            arrayList16.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList17.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid6.Text)));
-            arrayList18.Add((object) new System.Collections.DictionaryEntry((object) this.lblid6.Text, (object) this.lblName6.Text));
+              arrayList16.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd6.Text));
+            arrayList16.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList17.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid6.Text)));
+            arrayList18.Add(new System.Collections.DictionaryEntry(this.lblid6.Text, this.lblName6.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList16, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList18, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList16, arrayList17, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -185,18 +185,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk7.Checked)
           {
             if (!this.txtHid7.Text.Equals(""))
-              arrayList19.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid7.Text)));
+              arrayList19.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid7.Text)));
             else
-              arrayList19.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList19.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore7.Text));
-            arrayList19.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative7.Text));
+              arrayList19.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList19.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore7.Text));
+            arrayList19.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative7.Text));
             if (this.txtRrelOrd7.Text.Trim().Equals(""))
-              arrayList19.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative7.Text)));
+              arrayList19.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative7.Text)));
             else
-              arrayList19.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd7.Text));
-            arrayList19.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList20.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid7.Text)));
-            arrayList21.Add((object) new System.Collections.DictionaryEntry((object) this.lblid7.Text, (object) this.lblName7.Text));
+              arrayList19.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd7.Text));
+            arrayList19.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList20.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid7.Text)));
+            arrayList21.Add(new System.Collections.DictionaryEntry(this.lblid7.Text, this.lblName7.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList19, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList21, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList19, arrayList20, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -211,18 +211,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk8.Checked)
           {
             if (!this.txtHid8.Text.Equals(""))
-              arrayList22.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid8.Text)));
+              arrayList22.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid8.Text)));
             else
-              arrayList22.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList22.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore8.Text));
-            arrayList22.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative8.Text));
+              arrayList22.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList22.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore8.Text));
+            arrayList22.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative8.Text));
             if (this.txtRrelOrd8.Text.Trim().Equals(""))
-              arrayList22.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative8.Text)));
+              arrayList22.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative8.Text)));
             else
-              arrayList22.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd8.Text));
-            arrayList22.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList23.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid8.Text)));
-            arrayList24.Add((object) new System.Collections.DictionaryEntry((object) this.lblid8.Text, (object) this.lblName8.Text));
+              arrayList22.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd8.Text));
+            arrayList22.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList23.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid8.Text)));
+            arrayList24.Add(new System.Collections.DictionaryEntry(this.lblid8.Text, this.lblName8.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList22, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList24, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList22, arrayList23, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -237,18 +237,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk9.Checked)
           {
             if (!this.txtHid9.Text.Equals(""))
-              arrayList25.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid9.Text)));
+              arrayList25.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid9.Text)));
             else
-              arrayList25.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList25.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore9.Text));
-            arrayList25.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative9.Text));
+              arrayList25.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList25.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore9.Text));
+            arrayList25.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative9.Text));
             if (this.txtRrelOrd9.Text.Trim().Equals(""))
-              arrayList25.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative9.Text)));
+              arrayList25.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative9.Text)));
             else
-              arrayList25.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd9.Text));
-            arrayList25.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList26.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid9.Text)));
-            arrayList27.Add((object) new System.Collections.DictionaryEntry((object) this.lblid9.Text, (object) this.lblName9.Text));
+              arrayList25.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd9.Text));
+            arrayList25.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList26.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid9.Text)));
+            arrayList27.Add(new System.Collections.DictionaryEntry(this.lblid9.Text, this.lblName9.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList25, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList27, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList25, arrayList26, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -263,18 +263,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
           if (this.chk10.Checked)
           {
             if (!this.txtHid10.Text.Equals(""))
-              arrayList28.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHid10.Text)));
+              arrayList28.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHid10.Text)));
             else
-              arrayList28.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList28.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCore10.Text));
-            arrayList28.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelative10.Text));
+              arrayList28.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList28.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCore10.Text));
+            arrayList28.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelative10.Text));
             if (this.txtRrelOrd10.Text.Trim().Equals(""))
-              arrayList28.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative10.Text)));
+              arrayList28.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelative10.Text)));
             else
-              arrayList28.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRrelOrd10.Text));
-            arrayList28.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList29.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.lblid10.Text)));
-            arrayList30.Add((object) new System.Collections.DictionaryEntry((object) this.lblid10.Text, (object) this.lblName10.Text));
+              arrayList28.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRrelOrd10.Text));
+            arrayList28.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList29.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.lblid10.Text)));
+            arrayList30.Add(new System.Collections.DictionaryEntry(this.lblid10.Text, this.lblName10.Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList28, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList30, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList28, arrayList29, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
@@ -293,18 +293,18 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
             arrayList32 = new System.Collections.ArrayList();
             arrayList33 = new System.Collections.ArrayList();
             if (!this.txtHidAArray[index].Text.Equals(""))
-              arrayList31.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) System.Convert.ToDecimal(this.txtHidAArray[index].Text)));
+              arrayList31.Add(new System.Collections.DictionaryEntry("RID1", System.Convert.ToDecimal(this.txtHidAArray[index].Text)));
             else
-              arrayList31.Add((object) new System.Collections.DictionaryEntry((object) "RID1", (object) 0));
-            arrayList31.Add((object) new System.Collections.DictionaryEntry((object) "RCORE1", (object) this.txtCoreAArray[index].Text));
-            arrayList31.Add((object) new System.Collections.DictionaryEntry((object) "RREL1", (object) this.cboRelativeAArray[index].Text));
+              arrayList31.Add(new System.Collections.DictionaryEntry("RID1", 0));
+            arrayList31.Add(new System.Collections.DictionaryEntry("RCORE1", this.txtCoreAArray[index].Text));
+            arrayList31.Add(new System.Collections.DictionaryEntry("RREL1", this.cboRelativeAArray[index].Text));
             if (this.txtRRelaord[index].Text.Trim().Equals(""))
-              arrayList31.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelativeAArray[index].Text)));
+              arrayList31.Add(new System.Collections.DictionaryEntry("RRELORD1", IxveNix.Win.DimodeUtils.DefineLists.GetRelativeOrd(this.cboRelativeAArray[index].Text)));
             else
-              arrayList31.Add((object) new System.Collections.DictionaryEntry((object) "RRELORD1", (object) this.txtRRelaord[index].Text));
-            arrayList31.Add((object) new System.Collections.DictionaryEntry((object) "UPDATEDATE", (object) IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
-            arrayList32.Add((object) new System.Collections.DictionaryEntry((object) "ID", (object) System.Convert.ToDecimal(this.txtidAArray[index].Text)));
-            arrayList33.Add((object) new System.Collections.DictionaryEntry((object) this.txtidAArray[index].Text, (object) this.txtNameAArray[index].Text));
+              arrayList31.Add(new System.Collections.DictionaryEntry("RRELORD1", this.txtRRelaord[index].Text));
+            arrayList31.Add(new System.Collections.DictionaryEntry("UPDATEDATE", IxveNix.Win.DimodeUtils.DimodeDate.GetCurrentDateTimeType1()));
+            arrayList32.Add(new System.Collections.DictionaryEntry("ID", System.Convert.ToDecimal(this.txtidAArray[index].Text)));
+            arrayList33.Add(new System.Collections.DictionaryEntry(this.txtidAArray[index].Text, this.txtNameAArray[index].Text));
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetWhereChangeEasyText(arrayList31, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And, Constants.EVNKEY).Replace("\u0057\u0048\u0045\u0052\u0045", "");
             IxveNix.Win.DataAccess.WriteHistory(where, this.Name, "\uC218\uC815", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arrayList33, dbDate, dbDateTime);
             where = IxveNix.Win.DimodeUtils.SQLStringBuilder.GetUpdateClause(IxveNix.Win.Constants.TblNm.PTABLE, arrayList31, arrayList32, IxveNix.Win.DimodeUtils.SQLStringBuilder.AndOr.And);
