@@ -89,15 +89,15 @@ namespace DimodeChurch.Forms.검색
                 GetTenOneCode();
 
                 ArrayList List = new ArrayList();
-                List.Add(new System.Collections.DictionaryEntry((object)"STATE", (object)this.cboState.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"STATE1", (object)this.cboState1.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"RANGE", (object)this.cboRange.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"CVNAME", (object)this.cboCvname.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"CVNAME1", (object)this.cboCvname1.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"3=3"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"4=4"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"5=5"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"6=6"));
+                List.Add(new System.Collections.DictionaryEntry("STATE", this.cboState.Text));
+                List.Add(new System.Collections.DictionaryEntry("STATE1", this.cboState1.Text));
+                List.Add(new System.Collections.DictionaryEntry("RANGE", this.cboRange.Text));
+                List.Add(new System.Collections.DictionaryEntry("CVNAME", this.cboCvname.Text));
+                List.Add(new System.Collections.DictionaryEntry("CVNAME1", this.cboCvname1.Text));
+                List.Add(new System.Collections.DictionaryEntry("", "3=3"));
+                List.Add(new System.Collections.DictionaryEntry("", "4=4"));
+                List.Add(new System.Collections.DictionaryEntry("", "5=5"));
+                List.Add(new System.Collections.DictionaryEntry("", "6=6"));
 
                 StringBuilder sbTempQry = new StringBuilder();
                 String sTempItems;
@@ -223,15 +223,15 @@ namespace DimodeChurch.Forms.검색
                 GetTenOneCode();
 
                 ArrayList List = new ArrayList();
-                List.Add(new System.Collections.DictionaryEntry((object)"STATE", (object)this.cboState.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"STATE1", (object)this.cboState1.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"RANGE", (object)this.cboRange.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"CVNAME", (object)this.cboCvname.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"CVNAME1", (object)this.cboCvname1.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"3=3"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"4=4"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"5=5"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"6=6"));
+                List.Add(new System.Collections.DictionaryEntry("STATE", this.cboState.Text));
+                List.Add(new System.Collections.DictionaryEntry("STATE1", this.cboState1.Text));
+                List.Add(new System.Collections.DictionaryEntry("RANGE", this.cboRange.Text));
+                List.Add(new System.Collections.DictionaryEntry("CVNAME", this.cboCvname.Text));
+                List.Add(new System.Collections.DictionaryEntry("CVNAME1", this.cboCvname1.Text));
+                List.Add(new System.Collections.DictionaryEntry("", "3=3"));
+                List.Add(new System.Collections.DictionaryEntry("", "4=4"));
+                List.Add(new System.Collections.DictionaryEntry("", "5=5"));
+                List.Add(new System.Collections.DictionaryEntry("", "6=6"));
 
                 StringBuilder sbTempQry = new StringBuilder();
                 String sTempItems;
@@ -335,15 +335,15 @@ namespace DimodeChurch.Forms.검색
                 GetTenOneCode();
 
                 ArrayList List = new ArrayList();
-                List.Add(new System.Collections.DictionaryEntry((object)"STATE", (object)this.cboState.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"STATE1", (object)this.cboState1.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"RANGE", (object)this.cboRange.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"CVNAME", (object)this.cboCvname.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"CVNAME1", (object)this.cboCvname1.Text));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"3=3"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"4=4"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"5=5"));
-                List.Add(new System.Collections.DictionaryEntry((object)"", (object)"6=6"));
+                List.Add(new System.Collections.DictionaryEntry("STATE", this.cboState.Text));
+                List.Add(new System.Collections.DictionaryEntry("STATE1", this.cboState1.Text));
+                List.Add(new System.Collections.DictionaryEntry("RANGE", this.cboRange.Text));
+                List.Add(new System.Collections.DictionaryEntry("CVNAME", this.cboCvname.Text));
+                List.Add(new System.Collections.DictionaryEntry("CVNAME1", this.cboCvname1.Text));
+                List.Add(new System.Collections.DictionaryEntry("", "3=3"));
+                List.Add(new System.Collections.DictionaryEntry("", "4=4"));
+                List.Add(new System.Collections.DictionaryEntry("", "5=5"));
+                List.Add(new System.Collections.DictionaryEntry("", "6=6"));
 
                 StringBuilder sbTempQry = new StringBuilder();
                 String sTempItems;
