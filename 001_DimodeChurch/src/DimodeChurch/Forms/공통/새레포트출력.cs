@@ -660,11 +660,11 @@ namespace DimodeChurch.Forms.공통
                 
 
                 // This template reads _tF10 to _tF14 as M1 to M5.
-                this._report.SetParameterValue("M1", (object)this._tF10);
-                this._report.SetParameterValue("M2", (object)this._tF11);
-                this._report.SetParameterValue("M3", (object)this._tF12);
-                this._report.SetParameterValue("M4", (object)this._tF13);
-                this._report.SetParameterValue("M5", (object)this._tF14);
+                this._report.SetParameterValue("M1", this._tF10);
+                this._report.SetParameterValue("M2", this._tF11);
+                this._report.SetParameterValue("M3", this._tF12);
+                this._report.SetParameterValue("M4", this._tF13);
+                this._report.SetParameterValue("M5", this._tF14);
                
 
                 // On this path _dataTable is exposed as SAMPLE_ATT, not SAMPLE_P.
@@ -767,9 +767,9 @@ namespace DimodeChurch.Forms.공통
                 _report.Load(Constants.LISTREPORTSTORAGE + _reportName);
                 this.SetFormulaDefault();
 
-                this._report.SetParameterValue("SUBTITLE", (object)this._subTitle);
-                this._report.SetParameterValue("SUBTITLE1", (object)this._subTitle1);
-                this._report.SetParameterValue("TREPORTDAY", (object)this._tReportDay);
+                this._report.SetParameterValue("SUBTITLE", this._subTitle);
+                this._report.SetParameterValue("SUBTITLE1", this._subTitle1);
+                this._report.SetParameterValue("TREPORTDAY", this._tReportDay);
                 this._report.RegisterData(this._dataTable, "SAMPLE_P_LEADER");
                 ((FastReport.Data.DataComponentBase)this._report.GetDataSource("SAMPLE_P_LEADER")).Enabled = true;
 
@@ -831,8 +831,8 @@ namespace DimodeChurch.Forms.공통
                 _report.Load(Constants.LISTREPORTSTORAGE + _reportName);
                 this.SetFormulaDefault();
 
-                this._report.SetParameterValue("SUBTITLE", (object)this._subTitle);
-                this._report.SetParameterValue("SUBTITLE1", (object)this._subTitle1);
+                this._report.SetParameterValue("SUBTITLE", this._subTitle);
+                this._report.SetParameterValue("SUBTITLE1", this._subTitle1);
                 this._report.RegisterData(this._dataTable, "SAMPLE_CHMONTH_REPORT");
                 ((FastReport.Data.DataComponentBase)this._report.GetDataSource("SAMPLE_CHMONTH_REPORT")).Enabled = true;
 
@@ -969,7 +969,7 @@ namespace DimodeChurch.Forms.공통
                 {
                     for (int i = 0; i <= DayList.Count - 1; i++)
                     {
-                        _report.SetParameterValue("TDAY" + (i + 1).ToString(), (object)DayList[i].ToString());
+                        _report.SetParameterValue("TDAY" + (i + 1).ToString(), DayList[i].ToString());
                     }
                 }
 
@@ -1731,7 +1731,7 @@ namespace DimodeChurch.Forms.공통
                 this.SetFormulaDefault();
                 // Only TFAMETCAUTOGROW is taken from the visit settings here. The TVISITnNAME
                 // parameters that SetFormulaVisit sets are not set on this path.
-                this._report.SetParameterValue("TFAMETCAUTOGROW", (object)IxveNix.Win.Constants.StDf.TFAMETCAUTOGROW);
+                this._report.SetParameterValue("TFAMETCAUTOGROW", IxveNix.Win.Constants.StDf.TFAMETCAUTOGROW);
 
                 this._report.RegisterData(this._dataTable, "SAMPLE_P");
                 ((FastReport.Data.DataComponentBase)this._report.GetDataSource("SAMPLE_P")).Enabled = true;
@@ -1948,9 +1948,9 @@ namespace DimodeChurch.Forms.공통
                 _report.Load(Constants.LISTREPORTSTORAGE + _reportName);
                 this.SetFormulaDefault();
 
-                this._report.SetParameterValue("SUBTITLE", (object)this._subTitle);
-                this._report.SetParameterValue("SUBTITLE1", (object)this._subTitle1);
-                this._report.SetParameterValue("TNOPICYN", (object)this._tNoPicYn);
+                this._report.SetParameterValue("SUBTITLE", this._subTitle);
+                this._report.SetParameterValue("SUBTITLE1", this._subTitle1);
+                this._report.SetParameterValue("TNOPICYN", this._tNoPicYn);
 
                 this._report.RegisterData(this._dataTable, "SAMPLE_P");
                 ((FastReport.Data.DataComponentBase)this._report.GetDataSource("SAMPLE_P")).Enabled = true;
@@ -1990,11 +1990,11 @@ namespace DimodeChurch.Forms.공통
                 _report.Load(Constants.LISTREPORTSTORAGE + _reportName);
                 this.SetFormulaDefault();
 
-                _report.SetParameterValue("RANGEREPORTDEFNAME1", (object)IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME1);
-                _report.SetParameterValue("RANGEREPORTDEFNAME2", (object)IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME2);
-                _report.SetParameterValue("RANGEREPORTDEFNAME3", (object)IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME3);
-                _report.SetParameterValue("RANGEREPORTDEFNAME4", (object)IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME4);
-                _report.SetParameterValue("RANGEREPORTDEFNAME5", (object)IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME5);
+                _report.SetParameterValue("RANGEREPORTDEFNAME1", IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME1);
+                _report.SetParameterValue("RANGEREPORTDEFNAME2", IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME2);
+                _report.SetParameterValue("RANGEREPORTDEFNAME3", IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME3);
+                _report.SetParameterValue("RANGEREPORTDEFNAME4", IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME4);
+                _report.SetParameterValue("RANGEREPORTDEFNAME5", IxveNix.Win.Constants.StDf.RANGEREPORTDEFNAME5);
 
 
                 this._report.RegisterData(this._dataTable, "WEEKLYCELL");
@@ -2069,16 +2069,16 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("NABSENO", (object)IxveNix.Win.Constants.Church.TAXNO);
-                _report.SetParameterValue("TDATE", (object)DimodeDate.GetTodayType4());
-                _report.SetParameterValue("TREPRINT", (object)_reprintTitle);
-                _report.SetParameterValue("SPAN", (object)_span);
-                _report.SetParameterValue("TCASHCONT", (object)_tCashCont);
-                _report.SetParameterValue("gum", (object)_formulagold);
-                _report.SetParameterValue("goldstringdan", (object)_formulagoldstringdan);
-                _report.SetParameterValue("goldstringpum", (object)_formulagoldstringpum);
-                _report.SetParameterValue("goldstringnum", (object)_formulagoldstringnum);
-                _report.SetParameterValue("goldtitle", (object)_formulagoldtitle);
+                _report.SetParameterValue("NABSENO", IxveNix.Win.Constants.Church.TAXNO);
+                _report.SetParameterValue("TDATE", DimodeDate.GetTodayType4());
+                _report.SetParameterValue("TREPRINT", _reprintTitle);
+                _report.SetParameterValue("SPAN", _span);
+                _report.SetParameterValue("TCASHCONT", _tCashCont);
+                _report.SetParameterValue("gum", _formulagold);
+                _report.SetParameterValue("goldstringdan", _formulagoldstringdan);
+                _report.SetParameterValue("goldstringpum", _formulagoldstringpum);
+                _report.SetParameterValue("goldstringnum", _formulagoldstringnum);
+                _report.SetParameterValue("goldtitle", _formulagoldtitle);
             }
             catch (Exception ex)
             {
@@ -2099,28 +2099,28 @@ namespace DimodeChurch.Forms.공통
                 // shown and skips every parameter set after it.
                 if (_formulaNTCNT.Equals("") == false && _formulaNTCNT.Equals("0") == false)
                 {
-                    _report.SetParameterValue("NTCNT", (object)Convert.ToDecimal(_formulaNTCNT));
-                    _report.SetParameterValue("NTMONEY", (object)Convert.ToDecimal(_formulaNTMONEY));
+                    _report.SetParameterValue("NTCNT", Convert.ToDecimal(_formulaNTCNT));
+                    _report.SetParameterValue("NTMONEY", Convert.ToDecimal(_formulaNTMONEY));
                 }
                 else
                 {
-                    _report.SetParameterValue("NTCNT", (object)0);
-                    _report.SetParameterValue("NTMONEY", (object)0);
+                    _report.SetParameterValue("NTCNT", 0);
+                    _report.SetParameterValue("NTMONEY", 0);
                 }
                 // The BT pair follows the same empty-or-"0" rule as the NT pair above.
                 if (_formulaBTCNT.Equals("") == false && _formulaBTCNT.Equals("0") == false)
                 {
-                    _report.SetParameterValue("BTCNT", (object)Convert.ToDecimal(_formulaBTCNT));
-                    _report.SetParameterValue("BTMONEY", (object)Convert.ToDecimal(_formulaBTMONEY));
-                    _report.SetParameterValue("BOFNCNT", (object)11110);
-                    _report.SetParameterValue("BOFNMONEY", (object)111101);
+                    _report.SetParameterValue("BTCNT", Convert.ToDecimal(_formulaBTCNT));
+                    _report.SetParameterValue("BTMONEY", Convert.ToDecimal(_formulaBTMONEY));
+                    _report.SetParameterValue("BOFNCNT", 11110);
+                    _report.SetParameterValue("BOFNMONEY", 111101);
                 }
                 else
                 {
-                    _report.SetParameterValue("BTCNT", (object)0);
-                    _report.SetParameterValue("BTMONEY", (object)0);
-                    _report.SetParameterValue("BOFNCNT", (object)0);
-                    _report.SetParameterValue("BOFNMONEY", (object)0);
+                    _report.SetParameterValue("BTCNT", 0);
+                    _report.SetParameterValue("BTMONEY", 0);
+                    _report.SetParameterValue("BOFNCNT", 0);
+                    _report.SetParameterValue("BOFNMONEY", 0);
                 }
             }
             catch (Exception ex)
@@ -2139,9 +2139,9 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("TITLE", (object)_title);
-                _report.SetParameterValue("TITLE1", (object)_subTitle);
-                _report.SetParameterValue("TITLE2", (object)_title2);
+                _report.SetParameterValue("TITLE", _title);
+                _report.SetParameterValue("TITLE1", _subTitle);
+                _report.SetParameterValue("TITLE2", _title2);
             }
             catch (Exception ex)
             {
@@ -2155,10 +2155,10 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("memo1", (object)_memo1);
-                _report.SetParameterValue("memo2", (object)_memo2);
-                _report.SetParameterValue("memo3", (object)_memo3);
-                _report.SetParameterValue("memo4", (object)_memo4);
+                _report.SetParameterValue("memo1", _memo1);
+                _report.SetParameterValue("memo2", _memo2);
+                _report.SetParameterValue("memo3", _memo3);
+                _report.SetParameterValue("memo4", _memo4);
             }
             catch (Exception ex)
             {
@@ -2172,7 +2172,7 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("SPAN", (object)_span);
+                _report.SetParameterValue("SPAN", _span);
             }
             catch (Exception ex)
             {
@@ -2192,24 +2192,24 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("TBAPTNAME", (object)IxveNix.Win.Constants.StDf.TBAPTNAME);
-                _report.SetParameterValue("TBAPTNAMEPRINTYN", (object)_printBaptName);
-                _report.SetParameterValue("CHADDR", (object)IxveNix.Win.Constants.Church.CHADDR);
-                _report.SetParameterValue("ESNAME", (object)IxveNix.Win.Constants.Church.ESNAME);
-                _report.SetParameterValue("CHNAME", (object)IxveNix.Win.Constants.Church.CHNAME);
-                _report.SetParameterValue("MAINP", (object)IxveNix.Win.Constants.Church.MAINP);
-                _report.SetParameterValue("TRANGE", (object)IxveNix.Win.Constants.StDf.TRANGENAME);
-                _report.SetParameterValue("TRANGEBOSS", (object)IxveNix.Win.Constants.StDf.TRANGEBOSS);
-                _report.SetParameterValue("TRANGEBOSS1", (object)IxveNix.Win.Constants.StDf.TRANGEBOSS1);
-                _report.SetParameterValue("TRANGE1", (object)IxveNix.Win.Constants.StDf.TRANGE1NAME);
-                _report.SetParameterValue("TRANGE1BOSS", (object)IxveNix.Win.Constants.StDf.TRANGE1BOSS);
-                _report.SetParameterValue("TRANGE2", (object)IxveNix.Win.Constants.StDf.TRANGE2NAME);
-                _report.SetParameterValue("TSCHOOLNAME", (object)IxveNix.Win.Constants.StDf.TSCHOOLNAME);
-                _report.SetParameterValue("TRANGE2BOSSNAME", (object)IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME);
-                _report.SetParameterValue("TRANGE2BOSSNAME1", (object)IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME1);
-                _report.SetParameterValue("TRANGE2BOSSNAME2", (object)IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME2);
-                _report.SetParameterValue("TRANGEDEPTH", (object)IxveNix.Win.Constants.StDf.RANGEDEPTH);
-                _report.SetParameterValue("TG", (object)IxveNix.Win.Constants.StDf.TG);
+                _report.SetParameterValue("TBAPTNAME", IxveNix.Win.Constants.StDf.TBAPTNAME);
+                _report.SetParameterValue("TBAPTNAMEPRINTYN", _printBaptName);
+                _report.SetParameterValue("CHADDR", IxveNix.Win.Constants.Church.CHADDR);
+                _report.SetParameterValue("ESNAME", IxveNix.Win.Constants.Church.ESNAME);
+                _report.SetParameterValue("CHNAME", IxveNix.Win.Constants.Church.CHNAME);
+                _report.SetParameterValue("MAINP", IxveNix.Win.Constants.Church.MAINP);
+                _report.SetParameterValue("TRANGE", IxveNix.Win.Constants.StDf.TRANGENAME);
+                _report.SetParameterValue("TRANGEBOSS", IxveNix.Win.Constants.StDf.TRANGEBOSS);
+                _report.SetParameterValue("TRANGEBOSS1", IxveNix.Win.Constants.StDf.TRANGEBOSS1);
+                _report.SetParameterValue("TRANGE1", IxveNix.Win.Constants.StDf.TRANGE1NAME);
+                _report.SetParameterValue("TRANGE1BOSS", IxveNix.Win.Constants.StDf.TRANGE1BOSS);
+                _report.SetParameterValue("TRANGE2", IxveNix.Win.Constants.StDf.TRANGE2NAME);
+                _report.SetParameterValue("TSCHOOLNAME", IxveNix.Win.Constants.StDf.TSCHOOLNAME);
+                _report.SetParameterValue("TRANGE2BOSSNAME", IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME);
+                _report.SetParameterValue("TRANGE2BOSSNAME1", IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME1);
+                _report.SetParameterValue("TRANGE2BOSSNAME2", IxveNix.Win.Constants.StDf.TRANGE2BOSSNAME2);
+                _report.SetParameterValue("TRANGEDEPTH", IxveNix.Win.Constants.StDf.RANGEDEPTH);
+                _report.SetParameterValue("TG", IxveNix.Win.Constants.StDf.TG);
 
                 // VMAXROWS and CELLPRAYMAXROWS are shared settings held as strings. A stored "0"
                 // is handed to the template as "-1" and put back straight after, so only the
@@ -2224,8 +2224,8 @@ namespace DimodeChurch.Forms.공통
                     IxveNix.Win.Constants.StDf.CELLPRAYMAXROWS = "-1";
                 }
 
-                _report.SetParameterValue("TVMAXROWS", (object)IxveNix.Win.Constants.StDf.VMAXROWS);
-                _report.SetParameterValue("TPRAYMAXROWS", (object)IxveNix.Win.Constants.StDf.CELLPRAYMAXROWS);
+                _report.SetParameterValue("TVMAXROWS", IxveNix.Win.Constants.StDf.VMAXROWS);
+                _report.SetParameterValue("TPRAYMAXROWS", IxveNix.Win.Constants.StDf.CELLPRAYMAXROWS);
 
                 // Once this block runs, neither shared value is left at "-1": a setting that
                 // already held "-1" before the call also ends up as "0".
@@ -2242,27 +2242,27 @@ namespace DimodeChurch.Forms.공통
                 // other value is passed through as given.
                 if (_printDate.Equals(""))
                 {
-                    _report.SetParameterValue("TPRINTDATE", (object)System.DateTime.Now.ToString("yyyy-MM-dd"));
+                    _report.SetParameterValue("TPRINTDATE", System.DateTime.Now.ToString("yyyy-MM-dd"));
                 }
                 else
                 {
-                    _report.SetParameterValue("TPRINTDATE", (object)_printDate);
+                    _report.SetParameterValue("TPRINTDATE", _printDate);
                 }
-                _report.SetParameterValue("TPRINTCV", (object)_printCv);
-                _report.SetParameterValue("juganstart", (object)_juganstart);
-                _report.SetParameterValue("juganend", (object)_juganend);
+                _report.SetParameterValue("TPRINTCV", _printCv);
+                _report.SetParameterValue("juganstart", _juganstart);
+                _report.SetParameterValue("juganend", _juganend);
                 // TITLE is set here and again in SetFormulaTitle, both times from _title, so the
                 // order of the two calls does not change it.
-                _report.SetParameterValue("TITLE", (object)_title);
-                _report.SetParameterValue("WEEKDATE", (object)_weekDate);
+                _report.SetParameterValue("TITLE", _title);
+                _report.SetParameterValue("WEEKDATE", _weekDate);
                 // The gold value goes out as "gold" here. SetFormulaGibugum sends the same
                 // _formulagold under the name "gum".
-                _report.SetParameterValue("gold", (object)_formulagold);
-                _report.SetParameterValue("goldtitle", (object)_formulagoldtitle);
-                _report.SetParameterValue("goldstringpum", (object)_formulagoldstringpum);
-                _report.SetParameterValue("goldstringnum", (object)_formulagoldstringnum);
-                _report.SetParameterValue("goldstringdan", (object)_formulagoldstringdan);
-                _report.SetParameterValue("TNOPICYN", (object)_tNoPicYn);
+                _report.SetParameterValue("gold", _formulagold);
+                _report.SetParameterValue("goldtitle", _formulagoldtitle);
+                _report.SetParameterValue("goldstringpum", _formulagoldstringpum);
+                _report.SetParameterValue("goldstringnum", _formulagoldstringnum);
+                _report.SetParameterValue("goldstringdan", _formulagoldstringdan);
+                _report.SetParameterValue("TNOPICYN", _tNoPicYn);
             }
             catch (Exception ex)
             {
@@ -2277,10 +2277,10 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("TVISIT1NAME", (object)IxveNix.Win.Constants.StDf.TVISIT1NAME);
-                _report.SetParameterValue("TVISIT2NAME", (object)IxveNix.Win.Constants.StDf.TVISIT2NAME);
-                _report.SetParameterValue("TVISIT3NAME", (object)IxveNix.Win.Constants.StDf.TVISIT3NAME);
-                _report.SetParameterValue("TFAMETCAUTOGROW", (object)IxveNix.Win.Constants.StDf.TFAMETCAUTOGROW);
+                _report.SetParameterValue("TVISIT1NAME", IxveNix.Win.Constants.StDf.TVISIT1NAME);
+                _report.SetParameterValue("TVISIT2NAME", IxveNix.Win.Constants.StDf.TVISIT2NAME);
+                _report.SetParameterValue("TVISIT3NAME", IxveNix.Win.Constants.StDf.TVISIT3NAME);
+                _report.SetParameterValue("TFAMETCAUTOGROW", IxveNix.Win.Constants.StDf.TFAMETCAUTOGROW);
             }
             catch (Exception ex)
             {
@@ -2297,29 +2297,29 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("TREPORTER", (object)_tReporter);
-                _report.SetParameterValue("TREPORTDAY", (object)_tReportDay);
-                _report.SetParameterValue("TSPAN", (object)_tSpan);
-                _report.SetParameterValue("F3", (object)_tF3);
-                _report.SetParameterValue("F4", (object)_tF4);
-                _report.SetParameterValue("F5", (object)_tF5);
-                _report.SetParameterValue("F6", (object)_tF6);
-                _report.SetParameterValue("F7", (object)_tF7);
-                _report.SetParameterValue("F8", (object)_tF8);
-                _report.SetParameterValue("F9", (object)_tF9);
-                _report.SetParameterValue("F10", (object)_tF10);
-                _report.SetParameterValue("F11", (object)_tF11);
-                _report.SetParameterValue("F12", (object)_tF12);
-                _report.SetParameterValue("F13", (object)_tF13);
-                _report.SetParameterValue("F14", (object)_tF14);
-                _report.SetParameterValue("F15", (object)_tF15);
-                _report.SetParameterValue("F16", (object)_tF16);
-                _report.SetParameterValue("F17", (object)_tF17);
-                _report.SetParameterValue("F18", (object)_tF18);
-                _report.SetParameterValue("F19", (object)_tF19);
-                _report.SetParameterValue("F20", (object)_tF20);
-                _report.SetParameterValue("F21", (object)_tF21);
-                _report.SetParameterValue("F22", (object)_tF22);
+                _report.SetParameterValue("TREPORTER", _tReporter);
+                _report.SetParameterValue("TREPORTDAY", _tReportDay);
+                _report.SetParameterValue("TSPAN", _tSpan);
+                _report.SetParameterValue("F3", _tF3);
+                _report.SetParameterValue("F4", _tF4);
+                _report.SetParameterValue("F5", _tF5);
+                _report.SetParameterValue("F6", _tF6);
+                _report.SetParameterValue("F7", _tF7);
+                _report.SetParameterValue("F8", _tF8);
+                _report.SetParameterValue("F9", _tF9);
+                _report.SetParameterValue("F10", _tF10);
+                _report.SetParameterValue("F11", _tF11);
+                _report.SetParameterValue("F12", _tF12);
+                _report.SetParameterValue("F13", _tF13);
+                _report.SetParameterValue("F14", _tF14);
+                _report.SetParameterValue("F15", _tF15);
+                _report.SetParameterValue("F16", _tF16);
+                _report.SetParameterValue("F17", _tF17);
+                _report.SetParameterValue("F18", _tF18);
+                _report.SetParameterValue("F19", _tF19);
+                _report.SetParameterValue("F20", _tF20);
+                _report.SetParameterValue("F21", _tF21);
+                _report.SetParameterValue("F22", _tF22);
             }
             catch (Exception ex)
             {
@@ -2333,11 +2333,11 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("TREPORTER", (object)_tReporter);
-                _report.SetParameterValue("TREPORTDAY", (object)_tReportDay);
-                _report.SetParameterValue("TBOSSSAY", (object)_tBossSay);
-                _report.SetParameterValue("TDAYPLAN", (object)_tDayPlan);
-                _report.SetParameterValue("TDAYRESULT", (object)_tDayResult);
+                _report.SetParameterValue("TREPORTER", _tReporter);
+                _report.SetParameterValue("TREPORTDAY", _tReportDay);
+                _report.SetParameterValue("TBOSSSAY", _tBossSay);
+                _report.SetParameterValue("TDAYPLAN", _tDayPlan);
+                _report.SetParameterValue("TDAYRESULT", _tDayResult);
             }
             catch (Exception ex)
             {
@@ -2489,7 +2489,7 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("TCOUNT", (object)_tCount);
+                _report.SetParameterValue("TCOUNT", _tCount);
             }
             catch (Exception ex)
             {
@@ -2507,7 +2507,7 @@ namespace DimodeChurch.Forms.공통
         private void SetFormulaAttReport()
         {
 
-            _report.SetParameterValue("WEEKDATE", (object)_weekDate);
+            _report.SetParameterValue("WEEKDATE", _weekDate);
         }
 
         /// <summary>
@@ -2542,9 +2542,9 @@ namespace DimodeChurch.Forms.공통
                     // ends the loop and leaves the later TA parameters unset; the error is shown
                     // by the catch below.
                     DateTime d1 = DateTime.Parse(sDate);
-                    _report.SetParameterValue("TA" + i.ToString(), (object)(string.Format("{0:D2}", d1.Month) + "-" + string.Format("{0:D2}", d1.Day)));
+                    _report.SetParameterValue("TA" + i.ToString(), (string.Format("{0:D2}", d1.Month) + "-" + string.Format("{0:D2}", d1.Day)));
                 }
-                _report.SetParameterValue("TAYEAR", (object)_formulaYear);
+                _report.SetParameterValue("TAYEAR", _formulaYear);
             }
             catch (Exception ex)
             {
@@ -2590,12 +2590,12 @@ namespace DimodeChurch.Forms.공통
         {
             try
             {
-                _report.SetParameterValue("TPNAME", (object)_tPName);
-                _report.SetParameterValue("TPJUMIN", (object)_tPJumin);
-                _report.SetParameterValue("TPADDR", (object)_tPAddr);
-                _report.SetParameterValue("TPOFFICE", (object)_tPOffiec);
-                _report.SetParameterValue("TPMONEY", (object)_tPMoney);
-                _report.SetParameterValue("TPRINTDETAIL", (object)_tPrintDetail);
+                _report.SetParameterValue("TPNAME", _tPName);
+                _report.SetParameterValue("TPJUMIN", _tPJumin);
+                _report.SetParameterValue("TPADDR", _tPAddr);
+                _report.SetParameterValue("TPOFFICE", _tPOffiec);
+                _report.SetParameterValue("TPMONEY", _tPMoney);
+                _report.SetParameterValue("TPRINTDETAIL", _tPrintDetail);
             }
             catch (Exception ex)
             {
