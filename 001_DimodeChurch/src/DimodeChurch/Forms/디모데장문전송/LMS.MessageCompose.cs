@@ -1005,7 +1005,7 @@ namespace DimodeChurch.Forms.디모데장문전송
         /// </summary>
         private void txtSendName_TextChanged(object sender, EventArgs e)
         {
-            memoMsg_TextChanged((object)null, (EventArgs)null);
+            memoMsg_TextChanged(null, null);
         }
 
         /// <summary>
