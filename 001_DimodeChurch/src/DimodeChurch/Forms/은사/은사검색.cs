@@ -78,9 +78,9 @@ namespace DimodeChurch.Forms.은사
                     // _htDockingFormsNew.
                     this._mdiForm.ShowResForm("검색결과");
 
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[(object)"검색결과"]).FillPerson(qryList, columns, SQLStringBuilder.AndOr.AndCondition);
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[(object)"검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sb.ToString());
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[(object)"검색결과"]).MainSelectStateData();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(qryList, columns, SQLStringBuilder.AndOr.AndCondition);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(_mdiForm._lastQry, sb.ToString());
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                 }
                 else
                 {
@@ -89,8 +89,8 @@ namespace DimodeChurch.Forms.은사
                     // list.
                     this._mdiForm.ShowResForm("검색결과");
 
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[(object)"검색결과"]).FillPerson(oData, columns, SQLStringBuilder.AndOr.OrCondition);
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew[(object)"검색결과"]).SetDataToDetailForm();
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(oData, columns, SQLStringBuilder.AndOr.OrCondition);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
 
 
