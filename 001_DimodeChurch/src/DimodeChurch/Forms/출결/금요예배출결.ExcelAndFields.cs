@@ -162,27 +162,27 @@ namespace DimodeChurch.Forms.출결
                 int ic = 1;
                 // The header order must match the cell order written for each data row below, 18
                 // columns in all.
-                worksheet.Cells[(object)iRow1, (object)ic++] = "교번";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "이름";
-                worksheet.Cells[(object)iRow1, (object)ic++] = " ";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "직분";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "관계";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "-5";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "-4";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "-3";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "-2";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "-1";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "금주";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "집전화";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "핸드폰";
-                worksheet.Cells[(object)iRow1, (object)ic++] = "결석사유";
+                worksheet.Cells[iRow1, ic++] = "교번";
+                worksheet.Cells[iRow1, ic++] = "이름";
+                worksheet.Cells[iRow1, ic++] = " ";
+                worksheet.Cells[iRow1, ic++] = "직분";
+                worksheet.Cells[iRow1, ic++] = "관계";
+                worksheet.Cells[iRow1, ic++] = "-5";
+                worksheet.Cells[iRow1, ic++] = "-4";
+                worksheet.Cells[iRow1, ic++] = "-3";
+                worksheet.Cells[iRow1, ic++] = "-2";
+                worksheet.Cells[iRow1, ic++] = "-1";
+                worksheet.Cells[iRow1, ic++] = "금주";
+                worksheet.Cells[iRow1, ic++] = "집전화";
+                worksheet.Cells[iRow1, ic++] = "핸드폰";
+                worksheet.Cells[iRow1, ic++] = "결석사유";
 
                 // The last four headers come from configurable range names and line up with
                 // RANGE..RANGE3.
-                worksheet.Cells[(object)iRow1, (object)ic++] = IxveNix.Win.Constants.StDf.TRANGENAME;
-                worksheet.Cells[(object)iRow1, (object)ic++] = IxveNix.Win.Constants.StDf.TRANGE1NAME;
-                worksheet.Cells[(object)iRow1, (object)ic++] = IxveNix.Win.Constants.StDf.TRANGE2NAME;
-                worksheet.Cells[(object)iRow1, (object)ic++] = IxveNix.Win.Constants.StDf.TRANGE3NAME;
+                worksheet.Cells[iRow1, ic++] = IxveNix.Win.Constants.StDf.TRANGENAME;
+                worksheet.Cells[iRow1, ic++] = IxveNix.Win.Constants.StDf.TRANGE1NAME;
+                worksheet.Cells[iRow1, ic++] = IxveNix.Win.Constants.StDf.TRANGE2NAME;
+                worksheet.Cells[iRow1, ic++] = IxveNix.Win.Constants.StDf.TRANGE3NAME;
                 
 
                 iRow1 = iRow1 + 1;
