@@ -5,8 +5,8 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
   {
     private void btnSave_Click(object sender, System.EventArgs e)
     {
-      string dbDate = (string) null;
-      string dbDateTime = (string) null;
+      string dbDate = null;
+      string dbDateTime = null;
       try
       {
         dbDate = IxveNix.Win.DimodeUtils.DimodeDate.GetServerYearMonthDay10();
@@ -22,7 +22,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
         System.Collections.ArrayList arrayList1 = new System.Collections.ArrayList();
         System.Collections.ArrayList arrayList2 = new System.Collections.ArrayList();
         System.Collections.ArrayList arrayList3 = new System.Collections.ArrayList();
-        string where = (string) null;
+        string where = null;
         int Changed = 0;
         if (!this.lblid1.Text.Equals(""))
         {
