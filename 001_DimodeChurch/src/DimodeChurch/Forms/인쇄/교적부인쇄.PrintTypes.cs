@@ -20,28 +20,28 @@ namespace DimodeChurch.Forms.인쇄
             // calling code rather than through DisplayError.
             try
             {
-                StringBuilder text1 = new StringBuilder();
+                StringBuilder query = new StringBuilder();
                 // An empty GROUPNO falls back to group 0. Any other value goes through
                 // Convert.ToInt32, which throws FormatException for non-numeric text. This method
                 // has no catch, so that exception reaches the caller.
                 if (Constants.Login.GROUPNO.Equals(""))
                 {
-                    text1.AppendLine(" SELECT * ");
-                    text1.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.MENUGROUPINFO);
-                    text1.AppendLine(" WHERE  GROUPNO = 0");
+                    query.AppendLine(" SELECT * ");
+                    query.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.MENUGROUPINFO);
+                    query.AppendLine(" WHERE  GROUPNO = 0");
                 }
                 else
                 {
-                    text1.AppendLine(" SELECT * ");
-                    text1.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.MENUGROUPINFO);
-                    text1.AppendLine(" WHERE  GROUPNO = " + Convert.ToInt32(Constants.Login.GROUPNO));
+                    query.AppendLine(" SELECT * ");
+                    query.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.MENUGROUPINFO);
+                    query.AppendLine(" WHERE  GROUPNO = " + Convert.ToInt32(Constants.Login.GROUPNO));
                 }
-                DataSet set1 = DataAccess.GetDataSet(text1.ToString());
+                DataSet groupInfo = DataAccess.GetDataSet(query.ToString());
                 // When no group row matches, _groupPermcode keeps whatever value it held before;
                 // it is not cleared.
-                if (set1.Tables[0].Rows.Count > 0)
+                if (groupInfo.Tables[0].Rows.Count > 0)
                 {
-                    this._groupPermcode = set1.Tables[0].Rows[0]["PERMCODE"].ToString();
+                    this._groupPermcode = groupInfo.Tables[0].Rows[0]["PERMCODE"].ToString();
                 }
             }
             finally
@@ -61,31 +61,31 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text1 = string.Empty;
+                    string pid = string.Empty;
                     // The profile names which person form is docked. An empty value means 개인신상2. A
                     // value other than 개인신상2 or 개인신상3 leaves text1 empty, and SetDataType1 is
                     // still called with it.
-                    string text2 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text2.Equals(""))
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text2 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text2.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
                         // The cast uses the docked 개인신상2 form. Getid reads the person currently
                         // shown there.
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                        text1 = form1.Getid();
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        pid = personForm2.Getid();
                     }
-                    else if (text2.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text1 = form2.Getid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
                     }
                     // Init must come before Set: Set adds rows to the table that Init has just
                     // rebuilt empty.
                     this.InitDataType1();
-                    this.SetDataType1(text1);
+                    this.SetDataType1(pid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
@@ -95,11 +95,11 @@ namespace DimodeChurch.Forms.인쇄
                     // The result form is brought up before its IDs are read, in both the search
                     // and the selected-rows modes.
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                     this.InitDataType1();
-                    foreach (string text3 in list1)
+                    foreach (string pid in searchedPids)
                     {
-                        this.SetDataType1(text3);
+                        this.SetDataType1(pid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
@@ -114,11 +114,11 @@ namespace DimodeChurch.Forms.인쇄
                     else
                     {
                         this._mdiForm.ShowResForm("검색결과");
-                        ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                        ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
                         this.InitDataType1();
-                        foreach (string text4 in list2)
+                        foreach (string pid in selectedPids)
                         {
-                            this.SetDataType1(text4);
+                            this.SetDataType1(pid);
                         }
                     }
                 }
@@ -142,8 +142,8 @@ namespace DimodeChurch.Forms.인쇄
                 // no search results.
                 if (!this.radioEmpty.Checked)
                 {
-                    bool flag1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
-                    if (!flag1)
+                    bool hasData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    if (!hasData)
                     {
                         this.InformationMessage("출력할 데이터가 존재하지 않습니다.");
                         return;
@@ -155,61 +155,61 @@ namespace DimodeChurch.Forms.인쇄
                     // DBNull rather than reading the person form. All other columns keep their
                     // defaults.
                     this.InitDataType2();
-                    DataRow row1 = this._printTable.NewRow();
-                    row1["ID"] = DBNull.Value;
-                    row1["AGE"] = DBNull.Value;
-                    this._printTable.Rows.Add(row1);
+                    DataRow blankRow = this._printTable.NewRow();
+                    blankRow["ID"] = DBNull.Value;
+                    blankRow["AGE"] = DBNull.Value;
+                    this._printTable.Rows.Add(blankRow);
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text3 = string.Empty;
-                    string text4 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text4.Equals(""))
+                    string pid = string.Empty;
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text4 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text4.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                        text3 = form1.Getid();
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        pid = personForm2.Getid();
                     }
-                    else if (text4.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text3 = form2.Getid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
                     }
                     this.InitDataType2();
-                    this.SetDataType2(text3);
+                    this.SetDataType2(pid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
                     this._seqNo = 1;
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                     // Init happens after the ID list is read, so a failure while reading the list
                     // leaves the previous print table in place.
                     this.InitDataType2();
-                    foreach (string text1 in list1)
+                    foreach (string pid in searchedPids)
                     {
-                        this.SetDataType2(text1);
+                        this.SetDataType2(pid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
                 {
                     this._seqNo = 1;
-                    bool flag2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
-                    if (!flag2)
+                    bool hasSelection = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    if (!hasSelection)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                     }
                     else
                     {
                         this._mdiForm.ShowResForm("검색결과");
-                        ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                        ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
                         this.InitDataType2();
-                        foreach (string text2 in list2)
+                        foreach (string pid in selectedPids)
                         {
-                            this.SetDataType2(text2);
+                            this.SetDataType2(pid);
                         }
                     }
                 }
@@ -233,76 +233,76 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text1 = string.Empty;
-                    string text2 = string.Empty;
-                    string text3 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text3.Equals(""))
+                    string pid = string.Empty;
+                    string hid = string.Empty;
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text3 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text3.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
                         // The person ID feeds the type-2 rows and the household ID feeds the
                         // type-3 rows. Both come from the same docked form.
-                        text1 = form1.Getid();
+                        pid = personForm2.Getid();
                         // GetHid gives the household of the person shown on that form.
-                        text2 = form1.GetHid();
+                        hid = personForm2.GetHid();
                     }
-                    else if (text3.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text1 = form2.Getid();
-                        text2 = form2.GetHid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
+                        hid = personForm3.GetHid();
                     }
                     // The type-2 fill runs fully before the type-3 init and fill; keep this order
                     // when adding sections.
                     this.InitDataType2();
-                    this.SetDataType2(text1);
+                    this.SetDataType2(pid);
                     this.InitDataType3();
-                    this.SetDataType3(text2);
+                    this.SetDataType3(hid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
                     this._seqNo = 1;
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                     // The person and household lists are read separately from the result form and
                     // are walked in separate loops. Their lengths need not match.
-                    ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                     this.InitDataType2();
-                    foreach (string text2 in list1)
+                    foreach (string pid in searchedPids)
                     {
-                        this.SetDataType2(text2);
+                        this.SetDataType2(pid);
                     }
                     this.InitDataType3();
-                    foreach (string text3 in list2)
+                    foreach (string hid in searchedHids)
                     {
-                        this.SetDataType3(text3);
+                        this.SetDataType3(hid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
                 {
                     this._seqNo = 1;
-                    bool flag1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
-                    if (!flag1)
+                    bool hasSelection = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    if (!hasSelection)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                     }
                     else
                     {
                         this._mdiForm.ShowResForm("검색결과");
-                        ArrayList list3 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                        ArrayList list4 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                        ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                        ArrayList selectedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                         this.InitDataType2();
-                        foreach (string text4 in list3)
+                        foreach (string pid in selectedPids)
                         {
-                            this.SetDataType2(text4);
+                            this.SetDataType2(pid);
                         }
                         this.InitDataType3();
-                        foreach (string text5 in list4)
+                        foreach (string hid in selectedHids)
                         {
-                            this.SetDataType3(text5);
+                            this.SetDataType3(hid);
                         }
                     }
                 }
@@ -326,36 +326,36 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text1 = string.Empty;
-                    string text2 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text2.Equals(""))
+                    string pid = string.Empty;
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text2 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text2.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                        text1 = form1.Getid();
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        pid = personForm2.Getid();
                     }
-                    else if (text2.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text1 = form2.Getid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
                     }
                     // The per-person print uses the New init and set pair, while the type-8 print
                     // uses InitDataType4 keyed by household.
                     this.InitDataType4New();
-                    this.SetDataType4New(text1);
+                    this.SetDataType4New(pid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
                     this._seqNo = 1;
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
                     this.InitDataType4New();
-                    foreach (string text3 in list1)
+                    foreach (string pid in searchedPids)
                     {
-                        this.SetDataType4New(text3);
+                        this.SetDataType4New(pid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
@@ -368,11 +368,11 @@ namespace DimodeChurch.Forms.인쇄
                     else
                     {
                         this._mdiForm.ShowResForm("검색결과");
-                        ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                        ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
                         this.InitDataType4New();
-                        foreach (string text4 in list2)
+                        foreach (string pid in selectedPids)
                         {
-                            this.SetDataType4New(text4);
+                            this.SetDataType4New(pid);
                         }
                     }
                 }
@@ -396,60 +396,60 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text1 = string.Empty;
-                    string text2 = string.Empty;
-                    string text3 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text3.Equals(""))
+                    string pid = string.Empty;
+                    string hid = string.Empty;
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text3 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text3.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                        text1 = form1.Getid();
-                        text2 = form1.GetHid();
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        pid = personForm2.Getid();
+                        hid = personForm2.GetHid();
                     }
-                    else if (text3.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text1 = form2.Getid();
-                        text2 = form2.GetHid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
+                        hid = personForm3.GetHid();
                     }
                     // Only the household ID is used here; the person ID read from the form goes
                     // unused in this branch.
                     this.InitDataType3();
-                    this.SetDataType3(text2);
+                    this.SetDataType3(hid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
                     this._seqNo = 1;
                     this._mdiForm.ShowResForm("검색결과");
                     // The person list is fetched, but only the household list drives the rows.
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                     this.InitDataType3();
-                    foreach (string text4 in list2)
+                    foreach (string hid in searchedHids)
                     {
-                        this.SetDataType3(text4);
+                        this.SetDataType3(hid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
                 {
                     this._seqNo = 1;
-                    bool flag1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
-                    if (!flag1)
+                    bool hasSelection = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    if (!hasSelection)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                     }
                     else
                     {
                         this._mdiForm.ShowResForm("검색결과");
-                        ArrayList list3 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                        ArrayList list4 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                        ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                        ArrayList selectedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                         this.InitDataType3();
-                        foreach (string text5 in list4)
+                        foreach (string hid in selectedHids)
                         {
-                            this.SetDataType3(text5);
+                            this.SetDataType3(hid);
                         }
                     }
                 }
@@ -473,58 +473,58 @@ namespace DimodeChurch.Forms.인쇄
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text1 = string.Empty;
-                    string text2 = string.Empty;
-                    string text3 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text3.Equals(""))
+                    string pid = string.Empty;
+                    string hid = string.Empty;
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text3 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text3.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                        text1 = form1.Getid();
-                        text2 = form1.GetHid();
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        pid = personForm2.Getid();
+                        hid = personForm2.GetHid();
                     }
-                    else if (text3.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text1 = form2.Getid();
-                        text2 = form2.GetHid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
+                        hid = personForm3.GetHid();
                     }
                     // Like the type-6 print, this fills only household rows from the household ID.
                     this.InitDataType3();
-                    this.SetDataType3(text2);
+                    this.SetDataType3(hid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
                     this._seqNo = 1;
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                     this.InitDataType3();
-                    foreach (string text4 in list2)
+                    foreach (string hid in searchedHids)
                     {
-                        this.SetDataType3(text4);
+                        this.SetDataType3(hid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
                 {
                     this._seqNo = 1;
-                    bool flag1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
-                    if (!flag1)
+                    bool hasSelection = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    if (!hasSelection)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                     }
                     else
                     {
                         this._mdiForm.ShowResForm("검색결과");
-                        ArrayList list3 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                        ArrayList list4 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                        ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                        ArrayList selectedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                         this.InitDataType3();
-                        foreach (string text5 in list4)
+                        foreach (string hid in selectedHids)
                         {
-                            this.SetDataType3(text5);
+                            this.SetDataType3(hid);
                         }
                     }
                 }
@@ -554,91 +554,91 @@ namespace DimodeChurch.Forms.인쇄
                     this.InitDataYouthca();
                     if (this.radioCURRENT.Checked)
                     {
-                        string text1 = string.Empty;
-                        string text2 = string.Empty;
-                        string text3 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                        if (text3.Equals(""))
+                        string pid = string.Empty;
+                        string hid = string.Empty;
+                        string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                        if (personFormName.Equals(""))
                         {
-                            text3 = "개인신상2";
+                            personFormName = "개인신상2";
                         }
-                        if (text3.Equals("개인신상2"))
+                        if (personFormName.Equals("개인신상2"))
                         {
-                            개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                            text1 = form1.Getid();
-                            text2 = form1.GetHid();
+                            개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                            pid = personForm2.Getid();
+                            hid = personForm2.GetHid();
                         }
-                        else if (text3.Equals("개인신상3"))
+                        else if (personFormName.Equals("개인신상3"))
                         {
-                            개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                            text1 = form2.Getid();
-                            text2 = form2.GetHid();
+                            개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                            pid = personForm3.Getid();
+                            hid = personForm3.GetHid();
                         }
                         this.InitDataType2();
-                        this.SetDataType2(text1);
+                        this.SetDataType2(pid);
                         this.InitDataType3();
-                        this.SetDataType3(text2);
+                        this.SetDataType3(hid);
                         this.InitDataEdu();
-                        this.SetDataE(text1);
+                        this.SetDataE(pid);
                         this.InitDataG();
-                        this.SetDataG(text1);
+                        this.SetDataG(pid);
                         // The ministry histories are added only when their boxes are checked; each
                         // uses the person ID.
                         if (this.chkShowSTCAHistory.Checked)
                         {
-                            this.SetDataSTCA(text1);
+                            this.SetDataSTCA(pid);
                         }
                         if (this.chkShowYouthcaHistory.Checked)
                         {
-                            this.SetDataYOUTHCA(text1);
+                            this.SetDataYOUTHCA(pid);
                         }
                     }
                     else if (this.radioSEARCH.Checked)
                     {
                         this._seqNo = 1;
                         this._mdiForm.ShowResForm("검색결과");
-                        ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                        ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                        ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                        ArrayList searchedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                         this.InitDataType2();
-                        foreach (string text2 in list1)
+                        foreach (string pid in searchedPids)
                         {
-                            this.SetDataType2(text2);
+                            this.SetDataType2(pid);
                         }
                         // The type-3 section is built after all type-2 rows are in.
                         this.InitDataType3();
-                        foreach (string text3 in list2)
+                        foreach (string hid in searchedHids)
                         {
-                            this.SetDataType3(text3);
+                            this.SetDataType3(hid);
                         }
                         // The type-4 rows are keyed by household ID, while the education, family
                         // and history rows below are keyed by person ID.
                         this.InitDataType4();
-                        foreach (string text4 in list2)
+                        foreach (string hid in searchedHids)
                         {
-                            this.SetDataType4(text4);
+                            this.SetDataType4(hid);
                         }
                         // The education rows come after the household sections and use the person
                         // list again.
                         this.InitDataEdu();
-                        foreach (string text5 in list1)
+                        foreach (string pid in searchedPids)
                         {
-                            this.SetDataE(text5);
+                            this.SetDataE(pid);
                         }
                         // The family rows follow education, one fill per person.
                         this.InitDataG();
-                        foreach (string text6 in list1)
+                        foreach (string pid in searchedPids)
                         {
-                            this.SetDataG(text6);
+                            this.SetDataG(pid);
                         }
                         if (this.chkShowSTCAHistory.Checked)
                         {
                             // One history fill per searched person, in search order.
-                            foreach(string text7 in list1)
-                                this.SetDataSTCA(text7);
+                            foreach(string pid in searchedPids)
+                                this.SetDataSTCA(pid);
                         }
                         if (this.chkShowYouthcaHistory.Checked)
                         {
-                            foreach (string text8 in list1)
-                                this.SetDataYOUTHCA(text8);
+                            foreach (string pid in searchedPids)
+                                this.SetDataYOUTHCA(pid);
                         }
                     }
                     else if (this.radioSELECT.Checked)
@@ -651,44 +651,44 @@ namespace DimodeChurch.Forms.인쇄
                         else
                         {
                             this._mdiForm.ShowResForm("검색결과");
-                            ArrayList list3 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                            ArrayList list4 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                            ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                            ArrayList selectedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                             this.InitDataType2();
-                            foreach (string text4 in list3)
+                            foreach (string pid in selectedPids)
                             {
-                                this.SetDataType2(text4);
+                                this.SetDataType2(pid);
                             }
                             this.InitDataType3();
-                            foreach (string text5 in list4)
+                            foreach (string hid in selectedHids)
                             {
-                                this.SetDataType3(text5);
+                                this.SetDataType3(hid);
                             }
                             this.InitDataType4();
-                            foreach (string text6 in list4)
+                            foreach (string hid in selectedHids)
                             {
-                                this.SetDataType4(text6);
+                                this.SetDataType4(hid);
                             }
                             this.InitDataEdu();
-                            foreach (string text7 in list3)
+                            foreach (string pid in selectedPids)
                             {
-                                this.SetDataE(text7);
+                                this.SetDataE(pid);
                             }
                             this.InitDataG();
-                            foreach (string text8 in list3)
+                            foreach (string pid in selectedPids)
                             {
-                                this.SetDataG(text8);
+                                this.SetDataG(pid);
                             }
                             if (this.chkShowSTCAHistory.Checked)
                             {
                                 // The same per-person history fills as the search mode, limited to
                                 // the selected rows.
-                                foreach (string text9 in list3)
-                                    this.SetDataSTCA(text9);
+                                foreach (string pid in selectedPids)
+                                    this.SetDataSTCA(pid);
                             }
                             if (this.chkShowYouthcaHistory.Checked)
                             {
-                                foreach (string text10 in list3)
-                                    this.SetDataYOUTHCA(text10);
+                                foreach (string pid in selectedPids)
+                                    this.SetDataYOUTHCA(pid);
                             }
                         }
                     }
@@ -710,8 +710,8 @@ namespace DimodeChurch.Forms.인쇄
                 // The blank-form choice bypasses the data check, matching the type-2 print.
                 if (!this.radioEmpty.Checked)
                 {
-                    bool flag1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
-                    if (!flag1)
+                    bool hasData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    if (!hasData)
                     {
                         this.InformationMessage("출력할 데이터가 존재하지 않습니다.");
                         return;
@@ -722,97 +722,97 @@ namespace DimodeChurch.Forms.인쇄
                     this.InitDataPicListFast();
                     // A blank form is a single row with ID and AGE set to DBNull on the freshly
                     // built table.
-                    DataRow row1 = this._printTable.NewRow();
-                    row1["ID"] = DBNull.Value;
-                    row1["AGE"] = DBNull.Value;
-                    this._printTable.Rows.Add(row1);
+                    DataRow blankRow = this._printTable.NewRow();
+                    blankRow["ID"] = DBNull.Value;
+                    blankRow["AGE"] = DBNull.Value;
+                    this._printTable.Rows.Add(blankRow);
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text1 = string.Empty;
-                    string text2 = string.Empty;
-                    string text4 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text4.Equals(""))
+                    string pid = string.Empty;
+                    string hid = string.Empty;
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text4 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text4.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                        text1 = form1.Getid();
-                        text2 = form1.GetHid();
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        pid = personForm2.Getid();
+                        hid = personForm2.GetHid();
                     }
-                    else if (text4.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text1 = form2.Getid();
-                        text2 = form2.GetHid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
+                        hid = personForm3.GetHid();
                     }
                     this.InitDataPicListFast();
                     // This photo list is filled by household ID.
-                    this.SetDataPicListFast(text2);
+                    this.SetDataPicListFast(hid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
                     this._seqNo = 1;
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                     this.InitDataPicListFast();
                     // One call per searched household ID; duplicates in the list produce repeated
                     // calls.
-                    foreach (string text5 in list2)
+                    foreach (string hid in searchedHids)
                     {
-                        this.SetDataPicListFast(text5);
+                        this.SetDataPicListFast(hid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
                 {
                     this._seqNo = 1;
-                    bool flag2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
-                    if (!flag2)
+                    bool hasSelection = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    if (!hasSelection)
                     {
                         // Returning here means no report window opens when nothing is selected.
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list3 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList list4 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList selectedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                     this.InitDataPicListFast();
-                    foreach (string text6 in list4)
+                    foreach (string hid in selectedHids)
                     {
-                        this.SetDataPicListFast(text6);
+                        this.SetDataPicListFast(hid);
                     }
                 }
                 // Every path that does not return early reaches this point and opens the report
                 // window, including the blank-form path.
-                새레포트출력 t1 = new 새레포트출력();
+                새레포트출력 reportForm = new 새레포트출력();
                 // The callback is attached before Show so the report window can send codes back to
                 // this form.
-                t1.FormSendEvent += new 새레포트출력.FormSendDataHandler(this.CallBackGetCode);
-                t1._reportName = this._reportName;
+                reportForm.FormSendEvent += new 새레포트출력.FormSendDataHandler(this.CallBackGetCode);
+                reportForm._reportName = this._reportName;
                 // The window gets the same DataTable instance, not a copy; changes made to
                 // _printTable after this line show up in the report.
-                t1._dataTable = this._printTable;
-                t1._printMode = printMode;
-                t1._title = this.txtTitle.Text;
+                reportForm._dataTable = this._printTable;
+                reportForm._printMode = printMode;
+                reportForm._title = this.txtTitle.Text;
                 // The window is kept open only in preview mode with the preview box checked.
                 // Printing never keeps it.
                 if (printMode)
                 {
-                    t1._screenKeep = false;
+                    reportForm._screenKeep = false;
                 }
                 else if (this.chkPreview.Checked)
                 {
-                    t1._screenKeep = true;
+                    reportForm._screenKeep = true;
                 }
                 else
                 {
-                    t1._screenKeep = false;
+                    reportForm._screenKeep = false;
                 }
-                t1._title = this.txtTitle.Text;
-                t1.Show();
+                reportForm._title = this.txtTitle.Text;
+                reportForm.Show();
             }
             catch (Exception exception)
             {
@@ -829,8 +829,8 @@ namespace DimodeChurch.Forms.인쇄
             {
                 if (!this.radioEmpty.Checked)
                 {
-                    bool flag1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
-                    if (!flag1)
+                    bool hasData = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistData();
+                    if (!hasData)
                     {
                         this.InformationMessage("출력할 데이터가 존재하지 않습니다.");
                         return;
@@ -840,92 +840,92 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     // The visit list reuses the photo-list table layout.
                     this.InitDataPicListFast();
-                    DataRow row1 = this._printTable.NewRow();
-                    row1["ID"] = DBNull.Value;
-                    row1["AGE"] = DBNull.Value;
-                    this._printTable.Rows.Add(row1);
+                    DataRow blankRow = this._printTable.NewRow();
+                    blankRow["ID"] = DBNull.Value;
+                    blankRow["AGE"] = DBNull.Value;
+                    this._printTable.Rows.Add(blankRow);
                 }
                 else if (this.radioCURRENT.Checked)
                 {
-                    string text1 = string.Empty;
-                    string text2 = string.Empty;
-                    string text4 = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
-                    if (text4.Equals(""))
+                    string pid = string.Empty;
+                    string hid = string.Empty;
+                    string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
+                    if (personFormName.Equals(""))
                     {
-                        text4 = "개인신상2";
+                        personFormName = "개인신상2";
                     }
-                    if (text4.Equals("개인신상2"))
+                    if (personFormName.Equals("개인신상2"))
                     {
-                        개인신상2 form1 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
-                        text1 = form1.Getid();
-                        text2 = form1.GetHid();
+                        개인신상2 personForm2 = (개인신상2)this._mdiForm._htDockingFormsNew["개인신상2"];
+                        pid = personForm2.Getid();
+                        hid = personForm2.GetHid();
                     }
-                    else if (text4.Equals("개인신상3"))
+                    else if (personFormName.Equals("개인신상3"))
                     {
-                        개인신상3 form2 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
-                        text1 = form2.Getid();
-                        text2 = form2.GetHid();
+                        개인신상3 personForm3 = (개인신상3)this._mdiForm._htDockingFormsNew["개인신상3"];
+                        pid = personForm3.Getid();
+                        hid = personForm3.GetHid();
                     }
                     this.InitDataPicListFast();
                     // The visit list is filled by person ID, unlike the photo list, which uses the
                     // household ID.
-                    this.SetDataPicListVisitFast(text1);
+                    this.SetDataPicListVisitFast(pid);
                 }
                 else if (this.radioSEARCH.Checked)
                 {
                     this._seqNo = 1;
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list1 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
-                    ArrayList list2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
+                    ArrayList searchedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedPIDs();
+                    ArrayList searchedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSearchedHIDs();
                     this.InitDataPicListFast();
                     // One call per searched person ID.
-                    foreach (string text5 in list1)
+                    foreach (string pid in searchedPids)
                     {
-                        this.SetDataPicListVisitFast(text5);
+                        this.SetDataPicListVisitFast(pid);
                     }
                 }
                 else if (this.radioSELECT.Checked)
                 {
                     this._seqNo = 1;
-                    bool flag2 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
-                    if (!flag2)
+                    bool hasSelection = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).IsExistSelectedData();
+                    if (!hasSelection)
                     {
                         this.InformationMessage("선택한 데이터가 존재하지 않습니다.");
                         return;
                     }
                     this._mdiForm.ShowResForm("검색결과");
-                    ArrayList list3 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
-                    ArrayList list4 = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
+                    ArrayList selectedPids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedPIDs();
+                    ArrayList selectedHids = ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).GetSelectedHIDs();
                     this.InitDataPicListFast();
                     // One call per selected person ID; the household list read above is not used.
-                    foreach (string text6 in list3)
+                    foreach (string pid in selectedPids)
                     {
-                        this.SetDataPicListVisitFast(text6);
+                        this.SetDataPicListVisitFast(pid);
                     }
                 }
                 // The same window setup as the photo list: report name, shared table, mode and
                 // title.
-                새레포트출력 t1 = new 새레포트출력();
-                t1.FormSendEvent += new 새레포트출력.FormSendDataHandler(this.CallBackGetCode);
-                t1._reportName = this._reportName;
-                t1._dataTable = this._printTable;
-                t1._printMode = printMode;
-                t1._title = this.txtTitle.Text;
+                새레포트출력 reportForm = new 새레포트출력();
+                reportForm.FormSendEvent += new 새레포트출력.FormSendDataHandler(this.CallBackGetCode);
+                reportForm._reportName = this._reportName;
+                reportForm._dataTable = this._printTable;
+                reportForm._printMode = printMode;
+                reportForm._title = this.txtTitle.Text;
                 // _screenKeep is true only for a preview with the preview box checked.
                 if (printMode)
                 {
-                    t1._screenKeep = false;
+                    reportForm._screenKeep = false;
                 }
                 else if (this.chkPreview.Checked)
                 {
-                    t1._screenKeep = true;
+                    reportForm._screenKeep = true;
                 }
                 else
                 {
-                    t1._screenKeep = false;
+                    reportForm._screenKeep = false;
                 }
-                t1._title = this.txtTitle.Text;
-                t1.Show();
+                reportForm._title = this.txtTitle.Text;
+                reportForm.Show();
             }
             catch (Exception exception)
             {
@@ -943,8 +943,8 @@ namespace DimodeChurch.Forms.인쇄
                 // The query is run only for its columns: Clone copies the table's structure and no
                 // rows, so the print table always starts empty with the person columns. The Set
                 // methods then add rows to it.
-                DataTable table1 = DataAccess.GetDataSet(PTable.GetPersonQueryType3("-1", false)).Tables[0];
-                this._printTable = table1.Clone();
+                DataTable schemaTable = DataAccess.GetDataSet(PTable.GetPersonQueryType3("-1", false)).Tables[0];
+                this._printTable = schemaTable.Clone();
             }
             catch (Exception exception)
             {
