@@ -324,33 +324,33 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     FileInfo file1 = new FileInfo(txtNewFile1.Text);
                     
 
-                    SqlParameter[] list1 = new SqlParameter[4];
+                    SqlParameter[] fileParameters = new SqlParameter[4];
                     // Sizes follow the columns: file name up to 50 characters (txtFile1.MaxLength
                     // is also 50), extension up to 5.
-                    list1[0] = new SqlParameter("@bapt_rfilename1", SqlDbType.NVarChar, 50);
-                    list1[0].Value = file1.Name;
+                    fileParameters[0] = new SqlParameter("@bapt_rfilename1", SqlDbType.NVarChar, 50);
+                    fileParameters[0].Value = file1.Name;
 
                     // The parameter size is the file length in bytes. Convert.ToInt32 throws for
                     // files larger than int.MaxValue bytes.
-                    list1[1] = new SqlParameter("@bapt_RIMAGE1", SqlDbType.Image, Convert.ToInt32(file1.Length));
-                    list1[1].Value = ExtUtil.ReadFile(file1);
+                    fileParameters[1] = new SqlParameter("@bapt_RIMAGE1", SqlDbType.Image, Convert.ToInt32(file1.Length));
+                    fileParameters[1].Value = ExtUtil.ReadFile(file1);
 
-                    list1[2] = new SqlParameter("@bapt_REXTENTION1", SqlDbType.NVarChar, 5);
+                    fileParameters[2] = new SqlParameter("@bapt_REXTENTION1", SqlDbType.NVarChar, 5);
                     // FileInfo.Extension keeps the leading dot, so ".jpg" is stored as "jpg".
-                    list1[2].Value = file1.Extension.Replace(".", "");
+                    fileParameters[2].Value = file1.Extension.Replace(".", "");
                     // The U of the new row is looked up only after the insert above has succeeded,
                     // so the insert must come first.
                     string uValue = PTable.GetMaxBaptU(_mdiForm.CurrentCellsNew["ID"].Value.ToString());
-                    list1[3] = new SqlParameter("@U", SqlDbType.NVarChar, 50);
+                    fileParameters[3] = new SqlParameter("@U", SqlDbType.NVarChar, 50);
                     // A null U is sent as DBNull. In SQL, "U = NULL" matches no row, so no file is
                     // stored.
-                    list1[3].Value = (object)uValue ?? DBNull.Value;
+                    fileParameters[3].Value = (object)uValue ?? DBNull.Value;
                     StringBuilder queryString = new StringBuilder();
                     queryString = new StringBuilder();
                     queryString.AppendLine(" UPDATE " + TblNm.BAPT);
                     queryString.AppendLine(" SET bapt_rfilename1 = @bapt_rfilename1, bapt_RIMAGE1 = @bapt_RIMAGE1, bapt_REXTENTION1 = @bapt_REXTENTION1  ");
                     queryString.AppendLine(" WHERE U = @U");
-                    result = DataAccess.Execute(queryString.ToString(), list1, this.Name, "파일첨부", "-1", "없음");
+                    result = DataAccess.Execute(queryString.ToString(), fileParameters, this.Name, "파일첨부", "-1", "없음");
 
                 }
 
@@ -423,25 +423,25 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 {
                     FileInfo file1 = new FileInfo(txtNewFile1.Text);
 
-                    SqlParameter[] list1 = new SqlParameter[4];
-                    list1[0] = new SqlParameter("@bapt_rfilename1", SqlDbType.NVarChar, 50);
-                    list1[0].Value = file1.Name;
+                    SqlParameter[] fileParameters = new SqlParameter[4];
+                    fileParameters[0] = new SqlParameter("@bapt_rfilename1", SqlDbType.NVarChar, 50);
+                    fileParameters[0].Value = file1.Name;
 
-                    list1[1] = new SqlParameter("@bapt_RIMAGE1", SqlDbType.Image, Convert.ToInt32(file1.Length));
-                    list1[1].Value = ExtUtil.ReadFile(file1);
+                    fileParameters[1] = new SqlParameter("@bapt_RIMAGE1", SqlDbType.Image, Convert.ToInt32(file1.Length));
+                    fileParameters[1].Value = ExtUtil.ReadFile(file1);
 
-                    list1[2] = new SqlParameter("@bapt_REXTENTION1", SqlDbType.NVarChar, 5);
-                    list1[2].Value = file1.Extension.Replace(".", "");
+                    fileParameters[2] = new SqlParameter("@bapt_REXTENTION1", SqlDbType.NVarChar, 5);
+                    fileParameters[2].Value = file1.Extension.Replace(".", "");
 
-                    list1[3] = new SqlParameter("@U", SqlDbType.NVarChar, 50);
-                    list1[3].Value = DvHistoryBapt.CurrentRow.Cells["U"].Value.ToString();
+                    fileParameters[3] = new SqlParameter("@U", SqlDbType.NVarChar, 50);
+                    fileParameters[3].Value = DvHistoryBapt.CurrentRow.Cells["U"].Value.ToString();
 
                     StringBuilder queryString = new StringBuilder();
                     queryString = new StringBuilder();
                     queryString.AppendLine(" UPDATE " + TblNm.BAPT);
                     queryString.AppendLine(" SET bapt_rfilename1 = @bapt_rfilename1, bapt_RIMAGE1 = @bapt_RIMAGE1, bapt_REXTENTION1 = @bapt_REXTENTION1  ");
                     queryString.AppendLine(" WHERE U = @U");
-                    count = DataAccess.Execute(queryString.ToString(), list1, this.Name, "파일첨부", "-1", "없음");
+                    count = DataAccess.Execute(queryString.ToString(), fileParameters, this.Name, "파일첨부", "-1", "없음");
                     Image resultImage = ExtUtil.FillBaptPicture(DvHistoryBapt.CurrentRow.Cells["U"].Value.ToString());
                     picPartner.Image = resultImage;
                 }
@@ -920,12 +920,12 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 string Path = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
 
 
-                Byte[] cm1 = (Byte[])dataTable.Rows[0]["BAPT_RIMAGE1"];
+                Byte[] imageBytes = (Byte[])dataTable.Rows[0]["BAPT_RIMAGE1"];
                 if (dataTable.Rows[0]["BAPT_RIMAGE1"] != DBNull.Value)
                 {
                     string fileName = _mdiForm.CurrentCellsNew["NAME"].Value.ToString() + "_증명서." + dataTable.Rows[0]["BAPT_REXTENTION1"].ToString();
                     FileStream fs = new FileStream(Path + "\\" + fileName, FileMode.Create);
-                    fs.Write(cm1, 0, cm1.Length); fs.Close();
+                    fs.Write(imageBytes, 0, imageBytes.Length); fs.Close();
                 }
             }
             catch (Exception ex) { DisplayError(Name, ex.Message, ex); }
