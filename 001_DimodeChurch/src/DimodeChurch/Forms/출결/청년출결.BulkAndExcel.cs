@@ -27,41 +27,41 @@ using Excel = Microsoft.Office.Interop.Excel;
                     tblCopy.DefaultView.Sort = "id";
                     foreach (DataRow row in tblCopy.Rows)
                     {
-                        DataRow row2 = this._printTable4.NewRow();
-                        row2["RANGETOTAL"] = row["RANGE"] + " " + row["RANGE1"] + " " + row["RANGE2"];
-                        row2["TEL"] = row["TEL"];
-                        row2["HANDPHONE"] = row["HANDPHONE"];
-                        row2["ID"] = row["ID"];
-                        row2["HID"] = row["HID"];
-                        row2["NAME"] = row["NAME"];
-                        row2["CVNAME"] = row["CVNAME"];
-                        row2["CVNAME1"] = row["CVNAME1"];
-                        row2["RVNAME"] = row["RVNAME"];
-                        row2["STATE"] = row["STATE"];
-                        row2["STATE1"] = row["STATE1"];
+                        DataRow printRow = this._printTable4.NewRow();
+                        printRow["RANGETOTAL"] = row["RANGE"] + " " + row["RANGE1"] + " " + row["RANGE2"];
+                        printRow["TEL"] = row["TEL"];
+                        printRow["HANDPHONE"] = row["HANDPHONE"];
+                        printRow["ID"] = row["ID"];
+                        printRow["HID"] = row["HID"];
+                        printRow["NAME"] = row["NAME"];
+                        printRow["CVNAME"] = row["CVNAME"];
+                        printRow["CVNAME1"] = row["CVNAME1"];
+                        printRow["RVNAME"] = row["RVNAME"];
+                        printRow["STATE"] = row["STATE"];
+                        printRow["STATE1"] = row["STATE1"];
                         if (row["RVORD"] == DBNull.Value)
                         {
-                            row2["RVORD"] = 999999;
+                            printRow["RVORD"] = 999999;
                         }
                         else
                         {
-                            row2["RVORD"] = row["RVORD"];
+                            printRow["RVORD"] = row["RVORD"];
                         }
-                        row2["M1"] = row["M1"];
-                        row2["M2"] = row["M2"];
-                        row2["M3"] = row["M3"];
-                        row2["M4"] = row["M4"];
-                        row2["M5"] = row["M5"];
-                        row2["C1"] = row["C1"];
-                        row2["R1"] = row["R1"];
-                        row2["RANGE2CODE"] = row["RANGE2CODE"];
-                        row2["RANGE2BOSS"] = row["RANGE2BOSS"];
-                        row2["RANGE2BOSS1"] = row["RANGE2BOSS1"];
-                        row2["YOUTH"] = row["YOUTH"];
-                        row2["YOUTH1"] = row["YOUTH1"];
-                        row2["YOUTH2"] = row["YOUTH2"];
-                        row2["YOUTH3"] = row["YOUTH3"];
-                        this._printTable4.Rows.Add(row2);
+                        printRow["M1"] = row["M1"];
+                        printRow["M2"] = row["M2"];
+                        printRow["M3"] = row["M3"];
+                        printRow["M4"] = row["M4"];
+                        printRow["M5"] = row["M5"];
+                        printRow["C1"] = row["C1"];
+                        printRow["R1"] = row["R1"];
+                        printRow["RANGE2CODE"] = row["RANGE2CODE"];
+                        printRow["RANGE2BOSS"] = row["RANGE2BOSS"];
+                        printRow["RANGE2BOSS1"] = row["RANGE2BOSS1"];
+                        printRow["YOUTH"] = row["YOUTH"];
+                        printRow["YOUTH1"] = row["YOUTH1"];
+                        printRow["YOUTH2"] = row["YOUTH2"];
+                        printRow["YOUTH3"] = row["YOUTH3"];
+                        this._printTable4.Rows.Add(printRow);
                     }
                 }
                 catch (Exception exception)
@@ -87,10 +87,10 @@ using Excel = Microsoft.Office.Interop.Excel;
                     // The attendance year comes from the session-year mapping of the picked date,
                     // not from the calendar year, so a date early in a calendar year can belong to
                     // the previous session year.
-                    int num = Convert.ToInt32(DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString()));
+                    int sessionYear = Convert.ToInt32(DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString()));
                     // The week column name is built from the week box, e.g. "7" becomes "W07"; a
                     // non-numeric or empty week box throws here and nothing is updated.
-                    string str = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
+                    string weekColumn = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
                     if (this._dataSetAttend != null)
                     {
                         DataTable table = this._dataSetAttend.Tables[0];
@@ -103,28 +103,28 @@ using Excel = Microsoft.Office.Interop.Excel;
                             // "O" is the present mark; the absence handler writes an empty string
                             // instead, and the export filters rely on exactly these two values in
                             // C1.
-                            al.Add(new DictionaryEntry(str, "O"));
+                            al.Add(new DictionaryEntry(weekColumn, "O"));
                             ArrayList wheres = new ArrayList();
                             wheres.Add(new DictionaryEntry("ID", Convert.ToDecimal(row["ID"])));
                             // The row is matched on both ID and session year, so a member with no
                             // attendance row for that year is silently not updated, though a log
                             // entry is still written.
-                            wheres.Add(new DictionaryEntry("YEAR", num));
+                            wheres.Add(new DictionaryEntry("YEAR", sessionYear));
                             string sql = SQLStringBuilder.GetUpdateClause(TblNm.ATT, al, wheres);
                             DataAccess.Execute(sql, this.Name, ((Control)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
-                            ArrayList list3 = new ArrayList();
-                            list3.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
-                            list3.Add(new DictionaryEntry("ID1", Convert.ToDecimal(row["ID"])));
-                            list3.Add(new DictionaryEntry("NAME1", row["NAME"].ToString()));
-                            list3.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
-                            list3.Add(new DictionaryEntry("ATTN_YEAR", num));
-                            list3.Add(new DictionaryEntry("ATTN_WEEK", str));
-                            list3.Add(new DictionaryEntry("ATT", "O"));
-                            list3.Add(new DictionaryEntry("ATTGBN", "주일출결"));
-                            string str2 = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, list3);
+                            ArrayList logColumns = new ArrayList();
+                            logColumns.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
+                            logColumns.Add(new DictionaryEntry("ID1", Convert.ToDecimal(row["ID"])));
+                            logColumns.Add(new DictionaryEntry("NAME1", row["NAME"].ToString()));
+                            logColumns.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
+                            logColumns.Add(new DictionaryEntry("ATTN_YEAR", sessionYear));
+                            logColumns.Add(new DictionaryEntry("ATTN_WEEK", weekColumn));
+                            logColumns.Add(new DictionaryEntry("ATT", "O"));
+                            logColumns.Add(new DictionaryEntry("ATTGBN", "주일출결"));
+                            string logSql = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, logColumns);
                             // The log insert is tagged with "-1" and "없음" rather than the member's
                             // ID and name, unlike the update call above it.
-                            int num2 = DataAccess.Execute(str2, this.Name, "전체출석", "-1", "없음");
+                            int logResult = DataAccess.Execute(logSql, this.Name, "전체출석", "-1", "없음");
                         }
                         // Reloaded after the loop so the grid shows the values just written, not
                         // the pre-loop snapshot.
@@ -153,8 +153,8 @@ using Excel = Microsoft.Office.Interop.Excel;
                     }
                     // Same session-year and week-column derivation as the attendance handler; both
                     // must stay in step or the two buttons would write different columns.
-                    int num = Convert.ToInt32(DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString()));
-                    string str = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
+                    int sessionYear = Convert.ToInt32(DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString()));
+                    string weekColumn = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
                     if (this._dataSetAttend != null)
                     {
                         DataTable table = this._dataSetAttend.Tables[0];
@@ -163,25 +163,25 @@ using Excel = Microsoft.Office.Interop.Excel;
                             ArrayList al = new ArrayList();
                             // Absence is stored as an empty string, not NULL, which is what the
                             // "not attended" export filter compares against.
-                            al.Add(new DictionaryEntry(str, ""));
+                            al.Add(new DictionaryEntry(weekColumn, ""));
                             ArrayList wheres = new ArrayList();
                             wheres.Add(new DictionaryEntry("ID", Convert.ToDecimal(row["ID"])));
-                            wheres.Add(new DictionaryEntry("YEAR", num));
+                            wheres.Add(new DictionaryEntry("YEAR", sessionYear));
                             string sql = SQLStringBuilder.GetUpdateClause(TblNm.ATT, al, wheres);
                             DataAccess.Execute(sql, this.Name, ((Control)sender).Text, row["ID"].ToString(), row["NAME"].ToString());
-                            ArrayList list3 = new ArrayList();
-                            list3.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
-                            list3.Add(new DictionaryEntry("ID1", Convert.ToDecimal(row["ID"])));
-                            list3.Add(new DictionaryEntry("NAME1", row["NAME"].ToString()));
-                            list3.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
-                            list3.Add(new DictionaryEntry("ATTN_YEAR", num));
-                            list3.Add(new DictionaryEntry("ATTN_WEEK", str));
-                            list3.Add(new DictionaryEntry("ATT", ""));
-                            list3.Add(new DictionaryEntry("ATTGBN", "주일출결"));
-                            string str2 = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, list3);
+                            ArrayList logColumns = new ArrayList();
+                            logColumns.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
+                            logColumns.Add(new DictionaryEntry("ID1", Convert.ToDecimal(row["ID"])));
+                            logColumns.Add(new DictionaryEntry("NAME1", row["NAME"].ToString()));
+                            logColumns.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
+                            logColumns.Add(new DictionaryEntry("ATTN_YEAR", sessionYear));
+                            logColumns.Add(new DictionaryEntry("ATTN_WEEK", weekColumn));
+                            logColumns.Add(new DictionaryEntry("ATT", ""));
+                            logColumns.Add(new DictionaryEntry("ATTGBN", "주일출결"));
+                            string logSql = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, logColumns);
                             // As with the attendance handler, each member gets one update and one
                             // log row with no enclosing transaction.
-                            int num2 = DataAccess.Execute(str2, this.Name, "전체결석", "-1", "없음");
+                            int logResult = DataAccess.Execute(logSql, this.Name, "전체결석", "-1", "없음");
                         }
                         this.FillAttendInfo();
                     }
@@ -243,56 +243,56 @@ using Excel = Microsoft.Office.Interop.Excel;
                 {
                     // The header dates and the filter both use the session year of the picked date,
                     // so they stay in step near a year boundary.
-                    string str = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
-                    string str2 = DimodeAtt.Instance.GetYearBySessionLastSortDatetime(this.monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString());
-                    string str3 = DimodeAtt.Instance.GetDateBySesstionYear(str2);
-                    string str4 = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
-                    StringBuilder builder = new StringBuilder();
-                    builder.AppendLine(" SELECT COUNT(*) ");
-                    builder.AppendLine(" FROM " + TblNm.TBLDATENEW);
+                    string sessionYear = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
+                    string priorYearLastDate = DimodeAtt.Instance.GetYearBySessionLastSortDatetime(this.monthWeekPicker.SelectionStart.AddYears(-1).Year.ToString());
+                    string priorSessionYear = DimodeAtt.Instance.GetDateBySesstionYear(priorYearLastDate);
+                    string attendYear = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
+                    StringBuilder week53CountSql = new StringBuilder();
+                    week53CountSql.AppendLine(" SELECT COUNT(*) ");
+                    week53CountSql.AppendLine(" FROM " + TblNm.TBLDATENEW);
                     // A W53 entry in the date table for this session year decides whether the year
                     // has 53 or 52 weeks.
-                    builder.AppendLine(" WHERE WETC = 'W53' AND [YEAR] = '" + str4 + "' ");
-                    int numberFromDataBaseType = Code.GetNumberFromDataBaseType2(builder.ToString());
-                    StringBuilder builder2 = new StringBuilder();
+                    week53CountSql.AppendLine(" WHERE WETC = 'W53' AND [YEAR] = '" + attendYear + "' ");
+                    int week53Count = Code.GetNumberFromDataBaseType2(week53CountSql.ToString());
+                    StringBuilder selectSql = new StringBuilder();
                     // With exactly one W53 row, 53 week columns are selected; otherwise 52.
                     // Selecting W53 in a 52-week year would ask for a week with no date.
-                    if (numberFromDataBaseType == 1)
+                    if (week53Count == 1)
                     {
-                        builder2.AppendLine(" SELECT [ID] , NAME ");
+                        selectSql.AppendLine(" SELECT [ID] , NAME ");
                         // 0x35 is 53, giving columns W01 to W53.
-                        for (int i = 1; i <= 0x35; i++)
+                        for (int week = 1; week <= 0x35; week++)
                         {
-                            string str6 = "W" + string.Format("{0:D2}", i);
+                            string weekColumn = "W" + string.Format("{0:D2}", week);
                             // Each week column is aliased to its date as "MM-dd", e.g. a week
                             // dated 2 March shows as [03-02]; DateTime.Parse throws if the date
                             // table has no usable value.
-                            string date1FromTBLDATENEW = ExtUtil.GetDate1FromTBLDATENEW(str, str6);
-                            DateTime time = DateTime.Parse(date1FromTBLDATENEW);
-                            builder2.AppendLine(" , " + str6 + " AS [" + string.Format("{0:D2}", time.Month) + "-" + string.Format("{0:D2}", time.Day) + "]");
+                            string weekDateText = ExtUtil.GetDate1FromTBLDATENEW(sessionYear, weekColumn);
+                            DateTime weekDate = DateTime.Parse(weekDateText);
+                            selectSql.AppendLine(" , " + weekColumn + " AS [" + string.Format("{0:D2}", weekDate.Month) + "-" + string.Format("{0:D2}", weekDate.Day) + "]");
                         }
-                        builder2.AppendLine(" FROM " + TblNm.ATT);
-                        builder2.AppendLine(" WHERE [YEAR]  = " + str4);
+                        selectSql.AppendLine(" FROM " + TblNm.ATT);
+                        selectSql.AppendLine(" WHERE [YEAR]  = " + attendYear);
                         // The target ID is concatenated into the SQL unquoted, so it must be
                         // numeric; "-1" yields an empty result used to clear the grid.
-                        builder2.AppendLine(" AND [ID]  = " + strTargetId);
+                        selectSql.AppendLine(" AND [ID]  = " + strTargetId);
                     }
                     else
                     {
-                        builder2.AppendLine(" SELECT [ID] , NAME ");
+                        selectSql.AppendLine(" SELECT [ID] , NAME ");
                         // 0x34 is 52, giving columns W01 to W52.
-                        for (int j = 1; j <= 0x34; j++)
+                        for (int week = 1; week <= 0x34; week++)
                         {
-                            string str8 = "W" + string.Format("{0:D2}", j);
-                            string str9 = ExtUtil.GetDate1FromTBLDATENEW(str, str8);
-                            DateTime time2 = DateTime.Parse(str9);
-                            builder2.AppendLine(" , " + str8 + " AS [" + string.Format("{0:D2}", time2.Month) + "-" + string.Format("{0:D2}", time2.Day) + "]");
+                            string weekColumn = "W" + string.Format("{0:D2}", week);
+                            string weekDateText = ExtUtil.GetDate1FromTBLDATENEW(sessionYear, weekColumn);
+                            DateTime weekDate = DateTime.Parse(weekDateText);
+                            selectSql.AppendLine(" , " + weekColumn + " AS [" + string.Format("{0:D2}", weekDate.Month) + "-" + string.Format("{0:D2}", weekDate.Day) + "]");
                         }
-                        builder2.AppendLine(" FROM " + TblNm.ATT);
-                        builder2.AppendLine(" WHERE [YEAR]  = " + str4);
-                        builder2.AppendLine(" AND [ID]  = " + strTargetId);
+                        selectSql.AppendLine(" FROM " + TblNm.ATT);
+                        selectSql.AppendLine(" WHERE [YEAR]  = " + attendYear);
+                        selectSql.AppendLine(" AND [ID]  = " + strTargetId);
                     }
-                    this._dataSetPersonAtt = DataAccess.GetDataSet(builder2.ToString());
+                    this._dataSetPersonAtt = DataAccess.GetDataSet(selectSql.ToString());
                     this.dimodeDataGridViewPersonAtt.DataSource = this._dataSetPersonAtt.Tables[0];
                     this.ApplyStylePersonAtt();
                 }
@@ -320,107 +320,107 @@ using Excel = Microsoft.Office.Interop.Excel;
                     Excel.Application application = new Excel.ApplicationClass();
                     Excel._Workbook workbook = ((Excel._Application)application).Workbooks.Add(Missing.Value);
                     Excel._Worksheet activeSheet = (Excel._Worksheet)workbook.ActiveSheet;
-                    int num = 1;
-                    int num2 = 1;
+                    int sheetRow = 1;
+                    int sheetColumn = 1;
                     // Header columns must stay in the same order as the 18 values written per data
                     // row below.
-                    activeSheet.Cells[num, num2++] = "교번";
-                    activeSheet.Cells[num, num2++] = "이름";
-                    activeSheet.Cells[num, num2++] = " ";
-                    activeSheet.Cells[num, num2++] = "직분";
-                    activeSheet.Cells[num, num2++] = "관계";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "교번";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "이름";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = " ";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "직분";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "관계";
                     // The -5 to -1 headers label the five previous weeks, read from M5 down to M1,
                     // and "금주" is the current week, read from C1.
-                    activeSheet.Cells[num, num2++] = "-5";
-                    activeSheet.Cells[num, num2++] = "-4";
-                    activeSheet.Cells[num, num2++] = "-3";
-                    activeSheet.Cells[num, num2++] = "-2";
-                    activeSheet.Cells[num, num2++] = "-1";
-                    activeSheet.Cells[num, num2++] = "금주";
-                    activeSheet.Cells[num, num2++] = "집전화";
-                    activeSheet.Cells[num, num2++] = "핸드폰";
-                    activeSheet.Cells[num, num2++] = "결석사유";
-                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTHNAME;
-                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTH1NAME;
-                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTH2NAME;
-                    activeSheet.Cells[num, num2++] = StDf.TRANGEYOUTH3NAME;
-                    num++;
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "-5";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "-4";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "-3";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "-2";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "-1";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "금주";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "집전화";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "핸드폰";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = "결석사유";
+                    activeSheet.Cells[sheetRow, sheetColumn++] = StDf.TRANGEYOUTHNAME;
+                    activeSheet.Cells[sheetRow, sheetColumn++] = StDf.TRANGEYOUTH1NAME;
+                    activeSheet.Cells[sheetRow, sheetColumn++] = StDf.TRANGEYOUTH2NAME;
+                    activeSheet.Cells[sheetRow, sheetColumn++] = StDf.TRANGEYOUTH3NAME;
+                    sheetRow++;
                     // Each data row writes 18 cells, and num advances only when a row is written,
                     // so filtered-out rows leave no gaps.
                     foreach (DataGridViewRow row in this.DvAttend.Rows)
                     {
-                        num2 = 1;
+                        sheetColumn = 1;
                         // All: every grid row is exported.
                         if (this.radioAll.Checked)
                         {
                             // Value.ToString() throws on a null cell, which aborts the export
                             // through the catch below.
-                            activeSheet.Cells[num, num2++] = row.Cells["ID"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["NAME"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["NAMEDISTINCT"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["CVNAME"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["RELATIVE"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M5"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M4"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M3"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M2"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["C1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["TEL"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["HANDPHONE"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["R1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH2"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH3"].Value.ToString();
-                            num++;
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["ID"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["NAME"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["NAMEDISTINCT"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["CVNAME"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["RELATIVE"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M5"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M4"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M3"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M2"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["C1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["TEL"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["HANDPHONE"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["R1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH2"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH3"].Value.ToString();
+                            sheetRow++;
                         }
                         else if (this.radioChul.Checked)
                         {
                             if (row.Cells["C1"].Value.ToString().Equals("O"))
                             {
-                                activeSheet.Cells[num, num2++] = row.Cells["ID"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["NAME"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["NAMEDISTINCT"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["CVNAME"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["RELATIVE"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["M5"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["M4"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["M3"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["M2"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["M1"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["C1"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["TEL"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["HANDPHONE"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["R1"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH1"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH2"].Value.ToString();
-                                activeSheet.Cells[num, num2++] = row.Cells["YOUTH3"].Value.ToString();
-                                num++;
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["ID"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["NAME"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["NAMEDISTINCT"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["CVNAME"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["RELATIVE"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M5"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M4"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M3"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M2"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M1"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["C1"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["TEL"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["HANDPHONE"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["R1"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH1"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH2"].Value.ToString();
+                                activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH3"].Value.ToString();
+                                sheetRow++;
                             }
                         }
                         else if (this.radioNoChul.Checked && row.Cells["C1"].Value.ToString().Equals(""))
                         {
-                            activeSheet.Cells[num, num2++] = row.Cells["ID"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["NAME"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["NAMEDISTINCT"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["CVNAME"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["RELATIVE"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M5"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M4"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M3"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M2"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["M1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["C1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["TEL"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["HANDPHONE"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["R1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH1"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH2"].Value.ToString();
-                            activeSheet.Cells[num, num2++] = row.Cells["YOUTH3"].Value.ToString();
-                            num++;
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["ID"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["NAME"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["NAMEDISTINCT"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["CVNAME"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["RELATIVE"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M5"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M4"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M3"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M2"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["M1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["C1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["TEL"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["HANDPHONE"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["R1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH1"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH2"].Value.ToString();
+                            activeSheet.Cells[sheetRow, sheetColumn++] = row.Cells["YOUTH3"].Value.ToString();
+                            sheetRow++;
                         }
                     }
                     ((Excel._Application)application).Visible = true;
@@ -445,31 +445,31 @@ using Excel = Microsoft.Office.Interop.Excel;
                     // Marks present every member who has an offering record on the date in
                     // timeWeek; the column is the week typed in the week box, so the two must
                     // refer to the same week.
-                    string str = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
-                    string str2 = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
+                    string weekColumn = "W" + string.Format("{0:D2}", int.Parse(this.txtWeek.Text));
+                    string sessionYear = DimodeAtt.Instance.GetDateBySesstionYear(this.monthWeekPicker.SelectionStart.ToShortDateString());
                     // The timeWeek value with dashes removed must parse as an integer date key;
                     // any other format makes Convert.ToInt32 throw before the update runs.
-                    string str3 = this.timeWeek.Value.ToString().Replace("-", "");
-                    StringBuilder builder = new StringBuilder();
-                    builder.AppendLine(" UPDATE " + TblNm.ATT);
+                    string offeringDate = this.timeWeek.Value.ToString().Replace("-", "");
+                    StringBuilder updateSql = new StringBuilder();
+                    updateSql.AppendLine(" UPDATE " + TblNm.ATT);
                     // Members are only ever set to "O" here; nobody is cleared, so running it
                     // twice has no further effect.
-                    builder.AppendLine(" SET " + str + " = 'O' ");
-                    builder.AppendLine(" WHERE [YEAR] = '" + str2 + "' ");
-                    builder.AppendLine(" AND [ID] IN ");
-                    builder.AppendLine("              ( ");
-                    builder.AppendLine("                  SELECT DISTINCT IOPERSID ");
-                    builder.AppendLine("                  FROM " + TblNm.IODETAIL1D);
-                    builder.AppendLine("                  WHERE IODATE1 = " + Convert.ToInt32(str3));
+                    updateSql.AppendLine(" SET " + weekColumn + " = 'O' ");
+                    updateSql.AppendLine(" WHERE [YEAR] = '" + sessionYear + "' ");
+                    updateSql.AppendLine(" AND [ID] IN ");
+                    updateSql.AppendLine("              ( ");
+                    updateSql.AppendLine("                  SELECT DISTINCT IOPERSID ");
+                    updateSql.AppendLine("                  FROM " + TblNm.IODETAIL1D);
+                    updateSql.AppendLine("                  WHERE IODATE1 = " + Convert.ToInt32(offeringDate));
                     // IOPERSID values of zero or less are excluded, so offering records with no
                     // linked member set no attendance.
-                    builder.AppendLine("                  AND IOPERSID > 0 ");
-                    builder.AppendLine("              ) ");
+                    updateSql.AppendLine("                  AND IOPERSID > 0 ");
+                    updateSql.AppendLine("              ) ");
                     // Applied as one set-based UPDATE and logged once, not once per member as in
                     // the bulk buttons.
-                    DataAccess.Execute(builder.ToString(), this.Name, "헌금출결반영", "-1", "없음");
+                    DataAccess.Execute(updateSql.ToString(), this.Name, "헌금출결반영", "-1", "없음");
                     this.FillAttendInfo();
-                    InformationMessage(DimodeDate.GetTimeType1(str3) + " 헌금 데이터 기준으로 출결 작업을 완료하였습니다. ");
+                    InformationMessage(DimodeDate.GetTimeType1(offeringDate) + " 헌금 데이터 기준으로 출결 작업을 완료하였습니다. ");
                 }
                 catch (Exception exception)
                 {
@@ -491,40 +491,40 @@ using Excel = Microsoft.Office.Interop.Excel;
                     {
                         return;
                     }
-                    string str = this.DvAttend.CurrentRow.Cells["ID"].Value.ToString();
+                    string memberId = this.DvAttend.CurrentRow.Cells["ID"].Value.ToString();
                     // An empty ID cell means no member to show, so the main view is left
                     // unchanged.
-                    if (!str.Equals(""))
+                    if (!memberId.Equals(""))
                     {
                         ArrayList wheres = new ArrayList();
-                        wheres.Add(new DictionaryEntry("ID", str));
+                        wheres.Add(new DictionaryEntry("ID", memberId));
                         ArrayList order = new ArrayList();
                         order.Add(new DictionaryEntry("NAME", "ASC"));
                         // This option switches between the shared result pane with state counts
                         // and a plain person list on the main form.
                         if (StDf.MAINNEWSTATESHOW.Equals("Y"))
                         {
-                            ArrayList list3 = new ArrayList();
+                            ArrayList conditions = new ArrayList();
                             // The IN condition is built as a WHERE clause, and the keyword is
                             // stripped so it can be combined with the other conditions.
-                            list3.Add(new DictionaryEntry("", SQLStringBuilder.GetInCondition("ID", wheres).Replace("WHERE", "")));
+                            conditions.Add(new DictionaryEntry("", SQLStringBuilder.GetInCondition("ID", wheres).Replace("WHERE", "")));
                             // The placeholders 3=3 to 6=6 are always true and do not narrow the
                             // result.
-                            list3.Add(new DictionaryEntry("", "3=3"));
-                            list3.Add(new DictionaryEntry("", "4=4"));
-                            list3.Add(new DictionaryEntry("", "5=5"));
-                            list3.Add(new DictionaryEntry("", "6=6"));
-                            StringBuilder builder = new StringBuilder();
-                            builder.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
-                            builder.AppendLine(" FROM [" + TblNm.PTABLE + "]");
-                            builder.AppendLine(SQLStringBuilder.GetWhere(list3, SQLStringBuilder.AndOr.And));
-                            builder.AppendLine(" GROUP BY STATE ");
+                            conditions.Add(new DictionaryEntry("", "3=3"));
+                            conditions.Add(new DictionaryEntry("", "4=4"));
+                            conditions.Add(new DictionaryEntry("", "5=5"));
+                            conditions.Add(new DictionaryEntry("", "6=6"));
+                            StringBuilder stateCountSql = new StringBuilder();
+                            stateCountSql.AppendLine(" SELECT STATE, COUNT(*) STATECNT ");
+                            stateCountSql.AppendLine(" FROM [" + TblNm.PTABLE + "]");
+                            stateCountSql.AppendLine(SQLStringBuilder.GetWhere(conditions, SQLStringBuilder.AndOr.And));
+                            stateCountSql.AppendLine(" GROUP BY STATE ");
                             // _lastQry is cleared before FillPerson so the state-count query that
                             // follows receives the query FillPerson has just run.
                             this._mdiForm._lastQry = "";
                             this._mdiForm.ShowResForm("검색결과");
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(list3, order, SQLStringBuilder.AndOr.And);
-                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(this._mdiForm._lastQry, builder.ToString());
+                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillPerson(conditions, order, SQLStringBuilder.AndOr.And);
+                            ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).FillMainStateCountNewNew(this._mdiForm._lastQry, stateCountSql.ToString());
                             ((검색결과)this._mdiForm._htDockingFormsNew["검색결과"]).MainSelectStateData();
                         }
                         else
