@@ -166,23 +166,23 @@ namespace DimodeChurch.Forms.출결
                 // An empty grid sends nothing and writes no history entry.
                 if (DvAttend.Rows.Count == 0) return;
 
-                ArrayList arrayList = new ArrayList();
+                ArrayList idConditions = new ArrayList();
 
                 foreach (DataGridViewRow dataGridViewRow in DvAttend.Rows)
                 {
                     if (radioAll.Checked)
                     {
-                        arrayList.Add(new DictionaryEntry("ID", dataGridViewRow.Cells["ID"].Value.ToString()));
+                        idConditions.Add(new DictionaryEntry("ID", dataGridViewRow.Cells["ID"].Value.ToString()));
                     }
                     if (radioChul.Checked)
                     {
                         // Only a C1 value of exactly "O" counts as present; the comparison is
                         // case-sensitive and ignores nothing around the letter.
-                        if (dataGridViewRow.Cells["C1"].Value.ToString().Equals("O")) arrayList.Add(new DictionaryEntry("ID", dataGridViewRow.Cells["ID"].Value.ToString()));
+                        if (dataGridViewRow.Cells["C1"].Value.ToString().Equals("O")) idConditions.Add(new DictionaryEntry("ID", dataGridViewRow.Cells["ID"].Value.ToString()));
                     }
                     if (radioNoChul.Checked)
                     {
-                        if (!dataGridViewRow.Cells["C1"].Value.ToString().Equals("O")) arrayList.Add(new DictionaryEntry("ID", dataGridViewRow.Cells["ID"].Value.ToString()));
+                        if (!dataGridViewRow.Cells["C1"].Value.ToString().Equals("O")) idConditions.Add(new DictionaryEntry("ID", dataGridViewRow.Cells["ID"].Value.ToString()));
                     }
                 }
 
@@ -191,7 +191,7 @@ namespace DimodeChurch.Forms.출결
 
                 // When no row matches the chosen filter, the user is told and no search or history
                 // entry is made.
-                if (arrayList.Count == 0)
+                if (idConditions.Count == 0)
                 {
                     InformationMessage("조건에 해당하는 분이 없습니다.");
                     return;
@@ -203,7 +203,7 @@ namespace DimodeChurch.Forms.출결
                 if (StDf.MAINNEWSTATESHOW.Equals("Y"))
                 {
                     ArrayList alParameterNew = new ArrayList();
-                    alParameterNew.Add(new DictionaryEntry("", SQLStringBuilder.GetInCondition("ID", arrayList).Replace("WHERE", "")));
+                    alParameterNew.Add(new DictionaryEntry("", SQLStringBuilder.GetInCondition("ID", idConditions).Replace("WHERE", "")));
                     alParameterNew.Add(new DictionaryEntry("", "3=3"));
                     alParameterNew.Add(new DictionaryEntry("", "4=4"));
                     alParameterNew.Add(new DictionaryEntry("", "5=5"));
@@ -229,7 +229,7 @@ namespace DimodeChurch.Forms.출결
                 {
                     // In the other mode each ID is a separate condition joined with OR.
                     _mdiForm.ShowResForm("검색결과");
-                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(arrayList, alHeaderC, SQLStringBuilder.AndOr.Or);
+                    ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).FillPerson(idConditions, alHeaderC, SQLStringBuilder.AndOr.Or);
                     ((보기.검색결과)_mdiForm._htDockingFormsNew["검색결과"]).SetDataToDetailForm();
                 }
 
@@ -239,7 +239,7 @@ namespace DimodeChurch.Forms.출결
                 logHCVKEY.Add(new DictionaryEntry("-1", "없음"));
                 // The history text joins the ID conditions with AND, so it records the IDs sent,
                 // not the exact condition used by the OR search.
-                string contents = "다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(arrayList, SQLStringBuilder.AndOr.And).Replace("WHERE", "");
+                string contents = "다음 조건으로 검색합니다. " + SQLStringBuilder.GetWhere(idConditions, SQLStringBuilder.AndOr.And).Replace("WHERE", "");
                 DataAccess.WriteHistory(contents, Name, "검색", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, logHCVKEY, LogYEARMONTHDAY, LogTIMESECOND);
             }
             catch (Exception err)
@@ -307,8 +307,8 @@ namespace DimodeChurch.Forms.출결
         {
             try
             {
-                DataSet dataSet1 = DataAccess.GetDataSet(PTable.GetSampleAttQuery());
-                DataTable tableDefinition = dataSet1.Tables[0];
+                DataSet sampleDataSet = DataAccess.GetDataSet(PTable.GetSampleAttQuery());
+                DataTable tableDefinition = sampleDataSet.Tables[0];
                 _printTable1 = tableDefinition.Clone();
 
             }
@@ -326,39 +326,39 @@ namespace DimodeChurch.Forms.출결
             {
                 // U is a running number starting at 1, counted only over the rows actually added.
                 int count = 1;
-                DataTable dataSet1 = _dataSetAttend.Tables[0];
+                DataTable attendTable = _dataSetAttend.Tables[0];
 
-                foreach (DataRow dataRow1 in dataSet1.Rows)
+                foreach (DataRow attendRow in attendTable.Rows)
                 {
-                    DataRow DataRow = _printTable1.NewRow();
+                    DataRow printRow = _printTable1.NewRow();
 
-                    DataRow["U"] = count;
+                    printRow["U"] = count;
                     // The four range levels are joined with single spaces. A null level becomes an
                     // empty string, leaving a double space.
-                    DataRow["RANGETOTAL"] = dataRow1["RANGE"] + " " + dataRow1["RANGE1"] + " " + dataRow1["RANGE2"] + " " + dataRow1["RANGE3"];
-                    DataRow["TEL"] = dataRow1["TEL"];
-                    DataRow["HANDPHONE"] = dataRow1["HANDPHONE"];
-                    DataRow["ID"] = dataRow1["ID"];
-                    DataRow["HID"] = dataRow1["HID"];
-                    DataRow["NAME"] = dataRow1["NAME"];
-                    DataRow["CVNAME"] = dataRow1["CVNAME"];
-                    DataRow["CVNAME1"] = dataRow1["CVNAME1"];
-                    DataRow["STATE"] = dataRow1["STATE"];
-                    DataRow["STATE1"] = dataRow1["STATE1"];
-                    DataRow["M1"] = dataRow1["M1"];
-                    DataRow["M2"] = dataRow1["M2"];
-                    DataRow["M3"] = dataRow1["M3"];
-                    DataRow["M4"] = dataRow1["M4"];
-                    DataRow["M5"] = dataRow1["M5"];
-                    DataRow["C1"] = dataRow1["C1"];
-                    DataRow["R1"] = dataRow1["R1"];
-                    DataRow["RANGE2BOSS"] = dataRow1["RANGE2BOSS"];
-                    DataRow["RANGE2BOSS1"] = dataRow1["RANGE2BOSS1"];
-                    DataRow["RANGE2CODE"] = dataRow1["RANGE2CODE"];
-                    DataRow["RANGE3CODE"] = dataRow1["RANGE3CODE"];
+                    printRow["RANGETOTAL"] = attendRow["RANGE"] + " " + attendRow["RANGE1"] + " " + attendRow["RANGE2"] + " " + attendRow["RANGE3"];
+                    printRow["TEL"] = attendRow["TEL"];
+                    printRow["HANDPHONE"] = attendRow["HANDPHONE"];
+                    printRow["ID"] = attendRow["ID"];
+                    printRow["HID"] = attendRow["HID"];
+                    printRow["NAME"] = attendRow["NAME"];
+                    printRow["CVNAME"] = attendRow["CVNAME"];
+                    printRow["CVNAME1"] = attendRow["CVNAME1"];
+                    printRow["STATE"] = attendRow["STATE"];
+                    printRow["STATE1"] = attendRow["STATE1"];
+                    printRow["M1"] = attendRow["M1"];
+                    printRow["M2"] = attendRow["M2"];
+                    printRow["M3"] = attendRow["M3"];
+                    printRow["M4"] = attendRow["M4"];
+                    printRow["M5"] = attendRow["M5"];
+                    printRow["C1"] = attendRow["C1"];
+                    printRow["R1"] = attendRow["R1"];
+                    printRow["RANGE2BOSS"] = attendRow["RANGE2BOSS"];
+                    printRow["RANGE2BOSS1"] = attendRow["RANGE2BOSS1"];
+                    printRow["RANGE2CODE"] = attendRow["RANGE2CODE"];
+                    printRow["RANGE3CODE"] = attendRow["RANGE3CODE"];
 
                     count = count + 1;
-                    _printTable1.Rows.Add(DataRow);
+                    _printTable1.Rows.Add(printRow);
                 }
             }
             catch (Exception err)
@@ -374,8 +374,8 @@ namespace DimodeChurch.Forms.출결
         {
             try
             {
-                DataSet dataSet1 = DataAccess.GetDataSet(PTable.GetSampleAttQuery());
-                DataTable tableDefinition = dataSet1.Tables[0];
+                DataSet sampleDataSet = DataAccess.GetDataSet(PTable.GetSampleAttQuery());
+                DataTable tableDefinition = sampleDataSet.Tables[0];
                 _printTable2 = tableDefinition.Clone();
             }
             catch (Exception err)
@@ -394,41 +394,41 @@ namespace DimodeChurch.Forms.출결
                 DataTable dtAttend = _dataSetAttend.Tables[0];
 
                 int count = 1;
-                foreach (DataRow dataRow1 in dtAttend.Rows)
+                foreach (DataRow attendRow in dtAttend.Rows)
                 {
                     // Only rows whose C1 is the empty string go to the absent list. A row with any
                     // other non-"O" value appears in neither this list nor the present count, so
                     // this filter and the search-result filter can disagree.
-                    if (dataRow1["C1"].ToString().Equals(""))
+                    if (attendRow["C1"].ToString().Equals(""))
                     {
-                        DataRow DataRow = _printTable2.NewRow();
+                        DataRow printRow = _printTable2.NewRow();
 
-                        DataRow["U"] = count;
-                        DataRow["RANGETOTAL"] = dataRow1["RANGE"] + " " + dataRow1["RANGE1"] + " " + dataRow1["RANGE2"] + " " + dataRow1["RANGE3"];
-                        DataRow["TEL"] = dataRow1["TEL"];
-                        DataRow["HANDPHONE"] = dataRow1["HANDPHONE"];
-                        DataRow["ID"] = dataRow1["ID"];
-                        DataRow["HID"] = dataRow1["HID"];
-                        DataRow["NAME"] = dataRow1["NAME"];
-                        DataRow["CVNAME"] = dataRow1["CVNAME"];
-                        DataRow["STATE"] = dataRow1["STATE"];
-                        DataRow["CVNAME1"] = dataRow1["CVNAME1"];
-                        DataRow["STATE1"] = dataRow1["STATE1"];
-                        DataRow["M1"] = dataRow1["M1"];
-                        DataRow["M2"] = dataRow1["M2"];
-                        DataRow["M3"] = dataRow1["M3"];
-                        DataRow["M4"] = dataRow1["M4"];
-                        DataRow["M5"] = dataRow1["M5"];
-                        DataRow["C1"] = dataRow1["C1"];
-                        DataRow["R1"] = dataRow1["R1"];
-                        DataRow["RANGE2BOSS"] = dataRow1["RANGE2BOSS"];
-                        DataRow["RANGE2BOSS1"] = dataRow1["RANGE2BOSS1"];
-                        DataRow["RANGE2CODE"] = dataRow1["RANGE2CODE"];
-                        DataRow["RANGE3CODE"] = dataRow1["RANGE3CODE"];
+                        printRow["U"] = count;
+                        printRow["RANGETOTAL"] = attendRow["RANGE"] + " " + attendRow["RANGE1"] + " " + attendRow["RANGE2"] + " " + attendRow["RANGE3"];
+                        printRow["TEL"] = attendRow["TEL"];
+                        printRow["HANDPHONE"] = attendRow["HANDPHONE"];
+                        printRow["ID"] = attendRow["ID"];
+                        printRow["HID"] = attendRow["HID"];
+                        printRow["NAME"] = attendRow["NAME"];
+                        printRow["CVNAME"] = attendRow["CVNAME"];
+                        printRow["STATE"] = attendRow["STATE"];
+                        printRow["CVNAME1"] = attendRow["CVNAME1"];
+                        printRow["STATE1"] = attendRow["STATE1"];
+                        printRow["M1"] = attendRow["M1"];
+                        printRow["M2"] = attendRow["M2"];
+                        printRow["M3"] = attendRow["M3"];
+                        printRow["M4"] = attendRow["M4"];
+                        printRow["M5"] = attendRow["M5"];
+                        printRow["C1"] = attendRow["C1"];
+                        printRow["R1"] = attendRow["R1"];
+                        printRow["RANGE2BOSS"] = attendRow["RANGE2BOSS"];
+                        printRow["RANGE2BOSS1"] = attendRow["RANGE2BOSS1"];
+                        printRow["RANGE2CODE"] = attendRow["RANGE2CODE"];
+                        printRow["RANGE3CODE"] = attendRow["RANGE3CODE"];
 
                         count = count + 1;
 
-                        _printTable2.Rows.Add(DataRow);
+                        _printTable2.Rows.Add(printRow);
                     }
                 }
             }
@@ -448,8 +448,8 @@ namespace DimodeChurch.Forms.출결
         {
             try
             {
-                DataSet dataSet1 = DataAccess.GetDataSet(PTable.GetSampleAttStatisticQuery());
-                DataTable tableDefinition = dataSet1.Tables[0];
+                DataSet sampleDataSet = DataAccess.GetDataSet(PTable.GetSampleAttStatisticQuery());
+                DataTable tableDefinition = sampleDataSet.Tables[0];
                 _printTable3 = tableDefinition.Clone();
             }
             catch (Exception err)
@@ -529,11 +529,11 @@ namespace DimodeChurch.Forms.출결
                 // 조회된 수 만큼 
                 foreach (DataRow databaseRow in recordSet.Tables[0].Rows)
                 {
-                    DataRow DataRow = _printTable3.NewRow();
-                    DataRow["SEQNO"] = countX;
-                    DataRow["DEPTH"] = 1;
-                    DataRow["ID"] = Convert.ToDecimal(Code.GetZero(databaseRow["ID"].ToString()));
-                    DataRow["RANGE"] = databaseRow["SECTION"].ToString();
+                    DataRow printRow = _printTable3.NewRow();
+                    printRow["SEQNO"] = countX;
+                    printRow["DEPTH"] = 1;
+                    printRow["ID"] = Convert.ToDecimal(Code.GetZero(databaseRow["ID"].ToString()));
+                    printRow["RANGE"] = databaseRow["SECTION"].ToString();
 
                     string _strConditionSection = string.Empty;
                     // A district matches on either RANGE or SRANGE. Single quotes in the section
@@ -544,7 +544,7 @@ namespace DimodeChurch.Forms.출결
                     execute = " SELECT COUNT(*) ";
                     execute = execute + " FROM " + TblNm.P;
                     execute = execute + " WHERE " + _strConditionSection + _strState + _strState1 + _strState3;
-                    DataRow["POPULATION"] = Code.GetNumberFromDataBase(execute);
+                    printRow["POPULATION"] = Code.GetNumberFromDataBase(execute);
 
                     // 지난주 출석자
                     execute = " SELECT COUNT(*) ";
@@ -557,7 +557,7 @@ namespace DimodeChurch.Forms.출결
                     // The previous week's column is read with the current session year
                     // (_strDLYear2), or with the prior session year (_strDLYear1) for week 1.
                     execute = execute + " AND W" + String.Format("{0:D2}", formerWeek) + " = 'O' AND YEAR = " + (intWeek == 1 ? _strDLYear1 : _strDLYear2);
-                    DataRow["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(execute);
+                    printRow["LASTWEEK_ATTN"] = Code.GetNumberFromDataBase(execute);
 
 
                     // 남성 
@@ -572,7 +572,7 @@ namespace DimodeChurch.Forms.출결
                     // The weekly attendance columns are named W plus a two-digit week. For
                     // example, week 7 reads column W07 and only rows marked 'O' are counted.
                     execute = execute + " AND W" + String.Format("{0:D2}", intWeek) + " = 'O' AND YEAR = " + _strDLYear2;
-                    DataRow["NUM_OF_MALE"] = Code.GetNumberFromDataBase(execute);
+                    printRow["NUM_OF_MALE"] = Code.GetNumberFromDataBase(execute);
 
                     // 여성 
                     execute = " SELECT COUNT(*) ";
@@ -584,22 +584,22 @@ namespace DimodeChurch.Forms.출결
                     execute = execute + "                AND SEX = '여' ";
                     execute = execute + "             )";
                     execute = execute + " AND W" + String.Format("{0:D2}", intWeek) + " = 'O' AND YEAR = " + _strDLYear2;
-                    DataRow["NUM_OF_FEMALE"] = Code.GetNumberFromDataBase(execute);
+                    printRow["NUM_OF_FEMALE"] = Code.GetNumberFromDataBase(execute);
 
                     //total
-                    DataRow["TOTAL"] = Convert.ToDouble(DataRow["NUM_OF_MALE"]) + Convert.ToDouble(DataRow["NUM_OF_FEMALE"]);
+                    printRow["TOTAL"] = Convert.ToDouble(printRow["NUM_OF_MALE"]) + Convert.ToDouble(printRow["NUM_OF_FEMALE"]);
 
                     // attendance rate
-                    if (DataRow["POPULATION"] != System.DBNull.Value && !DataRow["POPULATION"].ToString().Equals("0"))
-                        DataRow["ATTN_RATE"] = (double)Convert.ToDouble(DataRow["TOTAL"]) / Convert.ToDouble(DataRow["POPULATION"]) * 100;
+                    if (printRow["POPULATION"] != System.DBNull.Value && !printRow["POPULATION"].ToString().Equals("0"))
+                        printRow["ATTN_RATE"] = (double)Convert.ToDouble(printRow["TOTAL"]) / Convert.ToDouble(printRow["POPULATION"]) * 100;
                     else
-                        DataRow["ATTN_RATE"] = 0;
+                        printRow["ATTN_RATE"] = 0;
 
                     // ratio to last week
-                    DataRow["RATIO2LAST_WEEK"] = Convert.ToDouble(DataRow["TOTAL"]) - Convert.ToDouble(DataRow["LASTWEEK_ATTN"]);
+                    printRow["RATIO2LAST_WEEK"] = Convert.ToDouble(printRow["TOTAL"]) - Convert.ToDouble(printRow["LASTWEEK_ATTN"]);
 
 
-                    _printTable3.Rows.Add(DataRow);
+                    _printTable3.Rows.Add(printRow);
                     countX++;
                 }
             }
@@ -616,8 +616,8 @@ namespace DimodeChurch.Forms.출결
         {
             try
             {
-                DataSet dataSet1 = DataAccess.GetDataSet(PTable.GetSampleAttQuery());
-                DataTable tableDefinition = dataSet1.Tables[0];
+                DataSet sampleDataSet = DataAccess.GetDataSet(PTable.GetSampleAttQuery());
+                DataTable tableDefinition = sampleDataSet.Tables[0];
                 _printTable4 = tableDefinition.Clone();
             }
             catch (Exception err)
@@ -728,18 +728,18 @@ namespace DimodeChurch.Forms.출결
                     // works when wired to that button type.
                     int retVal = DataAccess.Execute(query, Name, ((DimodeFlatButton)sender).Text, databaseRow["ID"].ToString(), databaseRow["NAME"].ToString());
 
-                    ArrayList aa12 = new ArrayList();
-                    aa12.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
-                    aa12.Add(new DictionaryEntry("ID1", Convert.ToDecimal(databaseRow["ID"])));
-                    aa12.Add(new DictionaryEntry("NAME1", databaseRow["NAME"].ToString()));
-                    aa12.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
-                    aa12.Add(new DictionaryEntry("ATTN_YEAR", year));
-                    aa12.Add(new DictionaryEntry("ATTN_WEEK", colname));
-                    aa12.Add(new DictionaryEntry("ATT", "O"));
-                    aa12.Add(new DictionaryEntry("ATTGBN", "금요출결"));
+                    ArrayList logColumns = new ArrayList();
+                    logColumns.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
+                    logColumns.Add(new DictionaryEntry("ID1", Convert.ToDecimal(databaseRow["ID"])));
+                    logColumns.Add(new DictionaryEntry("NAME1", databaseRow["NAME"].ToString()));
+                    logColumns.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
+                    logColumns.Add(new DictionaryEntry("ATTN_YEAR", year));
+                    logColumns.Add(new DictionaryEntry("ATTN_WEEK", colname));
+                    logColumns.Add(new DictionaryEntry("ATT", "O"));
+                    logColumns.Add(new DictionaryEntry("ATTGBN", "금요출결"));
 
-                    string query12 = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, aa12);
-                    int retVal12 = DataAccess.Execute(query12, Name, "전체출석", "-1", "없음");
+                    string logQuery = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, logColumns);
+                    int logRetVal = DataAccess.Execute(logQuery, Name, "전체출석", "-1", "없음");
                 }
 
                 // The grid is reloaded from the database so it shows the values just written.
@@ -787,18 +787,18 @@ namespace DimodeChurch.Forms.출결
                     string query = SQLStringBuilder.GetUpdateClause(TblNm.ATT_F, fds, wds);
                     int retVal = DataAccess.Execute(query, Name, ((DimodeFlatButton)sender).Text, databaseRow["ID"].ToString(), databaseRow["NAME"].ToString());
 
-                    ArrayList aa12 = new ArrayList();
-                    aa12.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
-                    aa12.Add(new DictionaryEntry("ID1", Convert.ToDecimal(databaseRow["ID"])));
-                    aa12.Add(new DictionaryEntry("NAME1", databaseRow["NAME"].ToString()));
-                    aa12.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
-                    aa12.Add(new DictionaryEntry("ATTN_YEAR", year));
-                    aa12.Add(new DictionaryEntry("ATTN_WEEK", colname));
-                    aa12.Add(new DictionaryEntry("ATT", ""));
-                    aa12.Add(new DictionaryEntry("ATTGBN", "금요출결"));
+                    ArrayList logColumns = new ArrayList();
+                    logColumns.Add(new DictionaryEntry("DATETIME1", DimodeDate.GetCurrentDateTimeType1()));
+                    logColumns.Add(new DictionaryEntry("ID1", Convert.ToDecimal(databaseRow["ID"])));
+                    logColumns.Add(new DictionaryEntry("NAME1", databaseRow["NAME"].ToString()));
+                    logColumns.Add(new DictionaryEntry("USER", Constants.Login.USERNAME));
+                    logColumns.Add(new DictionaryEntry("ATTN_YEAR", year));
+                    logColumns.Add(new DictionaryEntry("ATTN_WEEK", colname));
+                    logColumns.Add(new DictionaryEntry("ATT", ""));
+                    logColumns.Add(new DictionaryEntry("ATTGBN", "금요출결"));
 
-                    string query12 = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, aa12);
-                    int retVal12 = DataAccess.Execute(query12, Name, "전체결석", "-1", "없음");
+                    string logQuery = SQLStringBuilder.GetInsertClause(TblNm.ATTN_LOG, logColumns);
+                    int logRetVal = DataAccess.Execute(logQuery, Name, "전체결석", "-1", "없음");
                 }
 
                 // The grid is reloaded so the cleared marks are shown.
