@@ -51,43 +51,43 @@ namespace DimodeChurch.Forms.보기 {
                     // num2 is the running DisplayIndex. Each block takes the next slot, so the
                     // order of the blocks below is the left-to-right order on screen. For example,
                     // DAY is 0, NAME 1, P1 2, and so on.
-                    int num2 = 0;
+                    int displayIndex = 0;
                     // U stays bound to the grid but is never shown here.
                     this.DvHistory.Columns["U"].Visible = false;
                     this.DvHistory.Columns["DAY"].HeaderText = "심방일";
                     this.DvHistory.Columns["DAY"].Width = 70;
-                    this.DvHistory.Columns["DAY"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["DAY"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     this.DvHistory.Columns["NAME"].HeaderText = "대상자";
                     this.DvHistory.Columns["NAME"].Width = 55;
-                    this.DvHistory.Columns["NAME"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["NAME"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     // The P1 and P2 headers come from site settings rather than fixed text, so
                     // their wording changes with the installation.
                     this.DvHistory.Columns["P1"].HeaderText = StDf.TVISIT1NAME;
                     this.DvHistory.Columns["P1"].Width = 55;
-                    this.DvHistory.Columns["P1"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["P1"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     this.DvHistory.Columns["P2"].HeaderText = StDf.TVISIT2NAME;
                     this.DvHistory.Columns["P2"].Width = 55;
-                    this.DvHistory.Columns["P2"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["P2"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     this.DvHistory.Columns["P3"].HeaderText = "성경말씀";
                     this.DvHistory.Columns["P3"].Width = 75;
-                    this.DvHistory.Columns["P3"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["P3"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     this.DvHistory.Columns["P4"].HeaderText = "찬송가";
                     this.DvHistory.Columns["P4"].Width = 65;
-                    this.DvHistory.Columns["P4"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["P4"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     this.DvHistory.Columns["SEC"].HeaderText = "심방구분1";
                     this.DvHistory.Columns["SEC"].Width = 75;
-                    this.DvHistory.Columns["SEC"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["SEC"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     this.DvHistory.Columns["SEC1"].HeaderText = "심방구분2";
                     this.DvHistory.Columns["SEC1"].Width = 75;
-                    this.DvHistory.Columns["SEC1"].DisplayIndex = num2;
-                    num2++;
+                    this.DvHistory.Columns["SEC1"].DisplayIndex = displayIndex;
+                    displayIndex++;
                     // VGUBUN is configured in both branches, and only Visible differs. Its slot is
                     // taken either way, so CONT keeps the same DisplayIndex whether or not
                     // SHOWVGUBUN is "Y".
@@ -95,17 +95,17 @@ namespace DimodeChurch.Forms.보기 {
                         
                         this.DvHistory.Columns["VGUBUN"].HeaderText = "프로그램";
                         this.DvHistory.Columns["VGUBUN"].Width = 70;
-                        this.DvHistory.Columns["VGUBUN"].DisplayIndex = num2;
+                        this.DvHistory.Columns["VGUBUN"].DisplayIndex = displayIndex;
                         this.DvHistory.Columns["VGUBUN"].Visible = true;
-                        num2++;
+                        displayIndex++;
                     }
                     else
                     {
                         this.DvHistory.Columns["VGUBUN"].HeaderText = "프로그램";
                         this.DvHistory.Columns["VGUBUN"].Width = 70;
-                        this.DvHistory.Columns["VGUBUN"].DisplayIndex = num2;
+                        this.DvHistory.Columns["VGUBUN"].DisplayIndex = displayIndex;
                         this.DvHistory.Columns["VGUBUN"].Visible = false;
-                        num2++;
+                        displayIndex++;
                     }
                     // On "landerel" the content column is wider (400 instead of 380) and is hidden
                     // from IS_DANGHOI users. On other sites it is always visible.
@@ -113,8 +113,8 @@ namespace DimodeChurch.Forms.보기 {
                     {
                         this.DvHistory.Columns["CONT"].HeaderText = "심방내역";
                         this.DvHistory.Columns["CONT"].Width = 400;
-                        this.DvHistory.Columns["CONT"].DisplayIndex = num2;
-                        num2++;
+                        this.DvHistory.Columns["CONT"].DisplayIndex = displayIndex;
+                        displayIndex++;
                         if (Constants.Login.IS_DANGHOI)
                             this.DvHistory.Columns["CONT"].Visible = false;
                         else
@@ -124,83 +124,83 @@ namespace DimodeChurch.Forms.보기 {
                     {
                         this.DvHistory.Columns["CONT"].HeaderText = "심방내역";
                         this.DvHistory.Columns["CONT"].Width = 380;
-                        this.DvHistory.Columns["CONT"].DisplayIndex = num2;
-                        num2++;
+                        this.DvHistory.Columns["CONT"].DisplayIndex = displayIndex;
+                        displayIndex++;
                     }
                     // These DvVisit columns continue the same num2 counter and are all set hidden.
                     this.DvVisit.Columns["P1"].HeaderText = StDf.TVISIT1NAME;
                     this.DvVisit.Columns["P1"].Width = 30;
-                    this.DvVisit.Columns["P1"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P1"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P1"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P1ID"].HeaderText = StDf.TVISIT1NAME + "ID";
                     this.DvVisit.Columns["P1ID"].Width = 30;
-                    this.DvVisit.Columns["P1ID"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P1ID"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P1ID"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P2"].HeaderText = StDf.TVISIT2NAME;
                     this.DvVisit.Columns["P2"].Width = 30;
-                    this.DvVisit.Columns["P2"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P2"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P2"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P2ID"].HeaderText = StDf.TVISIT2NAME + "ID";
                     this.DvVisit.Columns["P2ID"].Width = 30;
-                    this.DvVisit.Columns["P2ID"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P2ID"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P2ID"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P5"].HeaderText = StDf.TVISIT3NAME;
                     this.DvVisit.Columns["P5"].Width = 30;
-                    this.DvVisit.Columns["P5"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P5"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P5"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P5ID"].HeaderText = StDf.TVISIT3NAME + "ID";
                     this.DvVisit.Columns["P5ID"].Width = 30;
-                    this.DvVisit.Columns["P5ID"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P5ID"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P5ID"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P3"].HeaderText = "성경말씀";
                     this.DvVisit.Columns["P3"].Width = 30;
-                    this.DvVisit.Columns["P3"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P3"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P3"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P4"].HeaderText = "찬송";
                     this.DvVisit.Columns["P4"].Width = 30;
-                    this.DvVisit.Columns["P4"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P4"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P4"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["SEC"].HeaderText = "심방구분1";
                     this.DvVisit.Columns["SEC"].Width = 30;
-                    this.DvVisit.Columns["SEC"].DisplayIndex = num2;
+                    this.DvVisit.Columns["SEC"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["SEC"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["SEC1"].HeaderText = "심방구분2";
                     this.DvVisit.Columns["SEC1"].Width = 30;
-                    this.DvVisit.Columns["SEC1"].DisplayIndex = num2;
+                    this.DvVisit.Columns["SEC1"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["SEC1"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["CONT"].HeaderText = "심방내역";
                     this.DvVisit.Columns["CONT"].Width = 30;
-                    this.DvVisit.Columns["CONT"].DisplayIndex = num2;
+                    this.DvVisit.Columns["CONT"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["CONT"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["ID"].HeaderText = "교번";
                     this.DvVisit.Columns["ID"].Width = 30;
-                    this.DvVisit.Columns["ID"].DisplayIndex = num2;
+                    this.DvVisit.Columns["ID"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["ID"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["Follow"].HeaderText = "Follow";
                     this.DvVisit.Columns["Follow"].Width = 30;
-                    this.DvVisit.Columns["Follow"].DisplayIndex = num2;
+                    this.DvVisit.Columns["Follow"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["Follow"].Visible = false;
                     // Follow, VPlace and ILEVEL are given the DisplayIndex num2 holds after ID's
                     // increment.
                     this.DvVisit.Columns["VPlace"].HeaderText = "VPlace";
                     this.DvVisit.Columns["VPlace"].Width = 30;
-                    this.DvVisit.Columns["VPlace"].DisplayIndex = num2;
+                    this.DvVisit.Columns["VPlace"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["VPlace"].Visible = false;
                     this.DvVisit.Columns["ILEVEL"].HeaderText = "ILEVEL";
                     this.DvVisit.Columns["ILEVEL"].Width = 30;
-                    this.DvVisit.Columns["ILEVEL"].DisplayIndex = num2;
+                    this.DvVisit.Columns["ILEVEL"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["ILEVEL"].Visible = false;
                     // Matches the SuspendLayout above so the grid lays out once after all column
                     // changes.
@@ -242,29 +242,29 @@ namespace DimodeChurch.Forms.보기 {
                     this.DvVisit.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
                     // 38 pixels of header height leaves room for the two-line AA header set below.
                     this.DvVisit.ColumnHeadersHeight = 38;
-                    int num2 = 0;
+                    int displayIndex = 0;
 
                     // The header is two lines joined by Environment.NewLine and shows only because
                     // the header height above allows it.
                     this.DvVisit.Columns["AA"].HeaderText = "심방일" + Environment.NewLine + "대상자";
                     this.DvVisit.Columns["AA"].Width = 70;
-                    this.DvVisit.Columns["AA"].DisplayIndex = num2;
+                    this.DvVisit.Columns["AA"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["AA"].Visible = true;
                     this.DvVisit.Columns["AA"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["BB"].HeaderText = "구분";
                     this.DvVisit.Columns["BB"].Width = 200;
-                    this.DvVisit.Columns["BB"].DisplayIndex = num2;
+                    this.DvVisit.Columns["BB"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["BB"].Visible = true;
                     this.DvVisit.Columns["BB"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                    num2++;
+                    displayIndex++;
                     // On "landerel" CC is hidden for IS_DANGHOI users. On other sites it keeps the
                     // default visibility. The width is 440 in both branches.
                     if (StDf.C_ENV.Trim().ToLower().Equals("landerel")) {
                         this.DvVisit.Columns["CC"].HeaderText = "심방내역";
                         this.DvVisit.Columns["CC"].Width = 440;
-                        this.DvVisit.Columns["CC"].DisplayIndex = num2;
-                        num2++;
+                        this.DvVisit.Columns["CC"].DisplayIndex = displayIndex;
+                        displayIndex++;
                         if (Constants.Login.IS_DANGHOI)
                             this.DvVisit.Columns["CC"].Visible = false;
                         else
@@ -274,8 +274,8 @@ namespace DimodeChurch.Forms.보기 {
                     {
                         this.DvVisit.Columns["CC"].HeaderText = "심방내역";
                         this.DvVisit.Columns["CC"].Width = 440;
-                        this.DvVisit.Columns["CC"].DisplayIndex = num2;
-                        num2++;
+                        this.DvVisit.Columns["CC"].DisplayIndex = displayIndex;
+                        displayIndex++;
                     }
                     
                     // VGUBUN always consumes a slot, so later columns keep their DisplayIndex
@@ -284,70 +284,70 @@ namespace DimodeChurch.Forms.보기 {
                         
                         this.DvVisit.Columns["VGUBUN"].HeaderText = "프로그램";
                         this.DvVisit.Columns["VGUBUN"].Width = 70;
-                        this.DvVisit.Columns["VGUBUN"].DisplayIndex = num2;
+                        this.DvVisit.Columns["VGUBUN"].DisplayIndex = displayIndex;
                         this.DvVisit.Columns["VGUBUN"].Visible = true;
-                        num2++;
+                        displayIndex++;
                     }
                     else
                     {
                         this.DvVisit.Columns["VGUBUN"].HeaderText = "프로그램";
                         this.DvVisit.Columns["VGUBUN"].Width = 70;
-                        this.DvVisit.Columns["VGUBUN"].DisplayIndex = num2;
+                        this.DvVisit.Columns["VGUBUN"].DisplayIndex = displayIndex;
                         this.DvVisit.Columns["VGUBUN"].Visible = false;
-                        num2++;
+                        displayIndex++;
                     }
                     // From here on every column stays bound but hidden. num2 still advances so
                     // they sit after the visible ones.
                     this.DvVisit.Columns["DAY"].HeaderText = "일자";
                     this.DvVisit.Columns["DAY"].Width = 70;
-                    this.DvVisit.Columns["DAY"].DisplayIndex = num2;
+                    this.DvVisit.Columns["DAY"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["DAY"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["U"].HeaderText = "일련번호";
                     this.DvVisit.Columns["U"].Width = 30;
-                    this.DvVisit.Columns["U"].DisplayIndex = num2;
+                    this.DvVisit.Columns["U"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["U"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["NAME"].HeaderText = "대상자";
                     this.DvVisit.Columns["NAME"].Width = 30;
-                    this.DvVisit.Columns["NAME"].DisplayIndex = num2;
+                    this.DvVisit.Columns["NAME"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["NAME"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P1"].HeaderText = StDf.TVISIT1NAME;
                     this.DvVisit.Columns["P1"].Width = 30;
-                    this.DvVisit.Columns["P1"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P1"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P1"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P2"].HeaderText = StDf.TVISIT1NAME;
                     this.DvVisit.Columns["P2"].Width = 30;
-                    this.DvVisit.Columns["P2"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P2"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P2"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P3"].HeaderText = "성경말씀";
                     this.DvVisit.Columns["P3"].Width = 30;
-                    this.DvVisit.Columns["P3"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P3"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P3"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["P4"].HeaderText = "찬송";
                     this.DvVisit.Columns["P4"].Width = 30;
-                    this.DvVisit.Columns["P4"].DisplayIndex = num2;
+                    this.DvVisit.Columns["P4"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["P4"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["SEC"].HeaderText = "심방구분1";
                     this.DvVisit.Columns["SEC"].Width = 30;
-                    this.DvVisit.Columns["SEC"].DisplayIndex = num2;
+                    this.DvVisit.Columns["SEC"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["SEC"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["SEC1"].HeaderText = "심방구분2";
                     this.DvVisit.Columns["SEC1"].Width = 30;
-                    this.DvVisit.Columns["SEC1"].DisplayIndex = num2;
+                    this.DvVisit.Columns["SEC1"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["SEC1"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     this.DvVisit.Columns["CONT"].HeaderText = "심방내역";
                     this.DvVisit.Columns["CONT"].Width = 30;
-                    this.DvVisit.Columns["CONT"].DisplayIndex = num2;
+                    this.DvVisit.Columns["CONT"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["CONT"].Visible = false;
-                    num2++;
+                    displayIndex++;
                     // Matches the SuspendLayout above.
                     this.DvVisit.ResumeLayout();
                     this.DvVisit.SortDisable();
