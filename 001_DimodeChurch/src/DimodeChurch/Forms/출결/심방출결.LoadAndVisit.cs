@@ -25,51 +25,51 @@ namespace DimodeChurch.Forms.출결
 			{
 				string SelectYear = _mdiForm.cboYear.Text;
 
-				ArrayList arrayList1 = DefineLists.FillGroup1Type4(SelectYear,
+				ArrayList level1Groups = DefineLists.FillGroup1Type4(SelectYear,
 																   StDf.TRANGECODEFROM,
 																   StDf.TRANGECODETO,
 																   "", "", "", "", 1);
-				foreach (DictionaryEntryPair _pair in arrayList1)
+				foreach (DictionaryEntryPair _pair in level1Groups)
 				{
 					TreeNode tn = new TreeNode();
 					tn.Text = _pair.Value.ToString();
 					tn.Name = _pair.Key;
 					treeArea.Nodes.Add(tn);
 
-					ArrayList arrayList2 = DefineLists.FillGroup1Type4(SelectYear,
+					ArrayList level2Groups = DefineLists.FillGroup1Type4(SelectYear,
 																	   "",
 																	   "",
 																	   _pair.Value.ToString(),
 																	   "",
 																	   "", "", 2);
-					foreach (DictionaryEntryPair _pair2 in arrayList2)
+					foreach (DictionaryEntryPair _pair2 in level2Groups)
 					{
 						TreeNode tn2 = new TreeNode();
 						tn2.Text = _pair2.Value.ToString();
 						tn2.Name = _pair2.Key;
 						tn.Nodes.Add(tn2);
 
-						ArrayList arrayList3 = DefineLists.FillGroup1Type4(SelectYear,
+						ArrayList level3Groups = DefineLists.FillGroup1Type4(SelectYear,
 																		   "",
 																		   "",
 																		   _pair.Value.ToString(),
 																		   _pair2.Value.ToString(),
 																		   "", "", 3);
-						foreach (DictionaryEntryPair _pair3 in arrayList3)
+						foreach (DictionaryEntryPair _pair3 in level3Groups)
 						{
 							TreeNode tn3 = new TreeNode();
 							tn3.Text = _pair3.Value.ToString();
 							tn3.Name = _pair3.Key;
 							tn2.Nodes.Add(tn3);
 
-							ArrayList arrayList4 = DefineLists.FillGroup1Type4(SelectYear,
+							ArrayList level4Groups = DefineLists.FillGroup1Type4(SelectYear,
 																			   "",
 																			   "",
 																			   _pair.Value.ToString(),
 																			   _pair2.Value.ToString(),
 																			   _pair3.Value.ToString(),
 																			   "", 4);
-							foreach (DictionaryEntryPair _pair4 in arrayList4)
+							foreach (DictionaryEntryPair _pair4 in level4Groups)
 							{
 								TreeNode tn4 = new TreeNode();
 								tn4.Text = _pair4.Value.ToString();
@@ -203,20 +203,20 @@ namespace DimodeChurch.Forms.출결
 
 				if (Value.ToString().Contains(","))
 				{
-					ArrayList arrayList1 = new ArrayList(Value.Split(new char[] { ',' }));
+					ArrayList splitValues = new ArrayList(Value.Split(new char[] { ',' }));
 
-					ArrayList arrayList2 = new ArrayList();
-					for (int i = 0; i < arrayList1.Count; i++)
+					ArrayList inConds = new ArrayList();
+					for (int i = 0; i < splitValues.Count; i++)
 					{
-						arrayList2.Add(new System.Collections.DictionaryEntry(FieldName, arrayList1[i]));
+						inConds.Add(new System.Collections.DictionaryEntry(FieldName, splitValues[i]));
 					}
 					if (isNot)
 					{
-						_whereCond.Add(new System.Collections.DictionaryEntry("", SQLStringBuilder.GetNotInCondition(FieldName.ToString(), arrayList2).Replace("WHERE", "")));
+						_whereCond.Add(new System.Collections.DictionaryEntry("", SQLStringBuilder.GetNotInCondition(FieldName.ToString(), inConds).Replace("WHERE", "")));
 					}
 					else
 					{
-						_whereCond.Add(new System.Collections.DictionaryEntry("", SQLStringBuilder.GetInCondition(FieldName.ToString(), arrayList2).Replace("WHERE", "")));
+						_whereCond.Add(new System.Collections.DictionaryEntry("", SQLStringBuilder.GetInCondition(FieldName.ToString(), inConds).Replace("WHERE", "")));
 					}
 				}
 				else
@@ -267,7 +267,7 @@ namespace DimodeChurch.Forms.출결
 		private void FillVisitInfo(string ID)
 		{
 			//심방내역 쿼리
-			DataSet ds1 = null;
+			DataSet dsVisit = null;
 
 			string vSId = string.Empty;
 			try
@@ -427,15 +427,15 @@ namespace DimodeChurch.Forms.출결
 				arrayOrderBy.Add(new System.Collections.DictionaryEntry("DAY", "DESC"));
 
 				string strSQL = SQLStringBuilder.GetSelectClause(arrayColumns, TblNm.V, arrayWhere, arrayOrderBy);
-				ds1 = DataAccess.GetDataSet(strSQL);
+				dsVisit = DataAccess.GetDataSet(strSQL);
 
 
 				DvVisit.CurrentCellChanged -= new System.EventHandler(DvVisit_CurrentCellChanged);
-				DvVisit.DataSource = ds1.Tables[0];
+				DvVisit.DataSource = dsVisit.Tables[0];
 				DvVisit.CurrentCellChanged += new System.EventHandler(DvVisit_CurrentCellChanged);
 
 
-				if (ds1.Tables[0].Rows.Count != 0)
+				if (dsVisit.Tables[0].Rows.Count != 0)
 				{
 					DvVisit.CurrentCell = DvVisit.Rows[0].Cells["CONT"];
 				}
@@ -443,7 +443,7 @@ namespace DimodeChurch.Forms.출결
 			}
 			finally
 			{
-				if (ds1 != null) ds1.Dispose();
+				if (dsVisit != null) dsVisit.Dispose();
 			}
 		}
 		/// <summary>
