@@ -390,11 +390,11 @@ namespace DimodeChurch.Forms.디모데장문전송
                 // are out of scope in this handler.
                 string date = DimodeDate.GetServerYearMonthDay10();
                 string time = DimodeDate.GetCurrentDateTimeType5();
-                ArrayList arraySMS1 = new ArrayList();
-                arraySMS1.Add(new DictionaryEntry((string)("-1"), (string)("없음")));
+                ArrayList arraySMS = new ArrayList();
+                arraySMS.Add(new DictionaryEntry((string)("-1"), (string)("없음")));
                 // The exception message is logged and shown to the user. Members processed before
                 // the failure stay queued, and the rest of the rows are skipped.
-                IxveNix.Win.DataAccess.WriteHistory(exp.Message, this.Name, "발송", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arraySMS1, date, time);
+                IxveNix.Win.DataAccess.WriteHistory(exp.Message, this.Name, "발송", Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME, arraySMS, date, time);
                 this.DisplayError(this.Name, exp.Message, exp);
             }
             finally
