@@ -972,103 +972,103 @@ namespace DimodeChurch.Forms.문자전송
 
         private void dimodeButton_Click(object sender, EventArgs e)
         {
-            string str = "";
-            string str1 = "";
+            string textBeforeCursor = "";
+            string textAfterCursor = "";
 
-            str = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
-            str1 = memoMsg.Text.Substring(memoMsg.SelectionStart, memoMsg.Text.Length - memoMsg.SelectionStart);
+            textBeforeCursor = memoMsg.Text.Substring(0, memoMsg.SelectionStart);
+            textAfterCursor = memoMsg.Text.Substring(memoMsg.SelectionStart, memoMsg.Text.Length - memoMsg.SelectionStart);
 
             switch (((DimodeButton)sender).Name)
             {
                 case "btnEtcChar1":
-                    memoMsg.Text = str + "▥" + str1;
+                    memoMsg.Text = textBeforeCursor + "▥" + textAfterCursor;
                     break;
                 case "btnEtcChar2":
-                    memoMsg.Text = str + "▨" + str1;
+                    memoMsg.Text = textBeforeCursor + "▨" + textAfterCursor;
                     break;
                 case "btnEtcChar3":
-                    memoMsg.Text = str + "▧" + str1;
+                    memoMsg.Text = textBeforeCursor + "▧" + textAfterCursor;
                     break;
                 case "btnEtcChar4":
-                    memoMsg.Text = str + "▦" + str1;
+                    memoMsg.Text = textBeforeCursor + "▦" + textAfterCursor;
                     break;
                 case "btnEtcChar5":
-                    memoMsg.Text = str + "♥" + str1;
+                    memoMsg.Text = textBeforeCursor + "♥" + textAfterCursor;
                     break;
                 case "btnEtcChar6":
-                    memoMsg.Text = str + "◑" + str1;
+                    memoMsg.Text = textBeforeCursor + "◑" + textAfterCursor;
                     break;
                 case "btnEtcChar7":
-                    memoMsg.Text = str + "♪" + str1;
+                    memoMsg.Text = textBeforeCursor + "♪" + textAfterCursor;
                     break;
                 case "btnEtcChar8":
-                    memoMsg.Text = str + "♬" + str1;
+                    memoMsg.Text = textBeforeCursor + "♬" + textAfterCursor;
                     break;
                 case "btnEtcChar9":
-                    memoMsg.Text = str + "♡" + str1;
+                    memoMsg.Text = textBeforeCursor + "♡" + textAfterCursor;
                     break;
                 case "btnEtcChar10":
-                    memoMsg.Text = str + "★" + str1;
+                    memoMsg.Text = textBeforeCursor + "★" + textAfterCursor;
                     break;
                 case "btnEtcChar11":
-                    memoMsg.Text = str + "☆" + str1;
+                    memoMsg.Text = textBeforeCursor + "☆" + textAfterCursor;
                     break;
                 case "btnEtcChar12":
-                    memoMsg.Text = str + "♠" + str1;
+                    memoMsg.Text = textBeforeCursor + "♠" + textAfterCursor;
                     break;
                 case "btnEtcChar13":
-                    memoMsg.Text = str + "◎" + str1;
+                    memoMsg.Text = textBeforeCursor + "◎" + textAfterCursor;
                     break;
                 case "btnEtcChar14":
-                    memoMsg.Text = str + "▶" + str1;
+                    memoMsg.Text = textBeforeCursor + "▶" + textAfterCursor;
                     break;
                 case "btnEtcChar15":
-                    memoMsg.Text = str + "▷" + str1;
+                    memoMsg.Text = textBeforeCursor + "▷" + textAfterCursor;
                     break;
                 case "btnEtcChar16":
-                    memoMsg.Text = str + "◀" + str1;
+                    memoMsg.Text = textBeforeCursor + "◀" + textAfterCursor;
                     break;
                 case "btnEtcChar17":
-                    memoMsg.Text = str + "◁" + str1;
+                    memoMsg.Text = textBeforeCursor + "◁" + textAfterCursor;
                     break;
                 case "btnEtcChar18":
-                    memoMsg.Text = str + "▲" + str1;
+                    memoMsg.Text = textBeforeCursor + "▲" + textAfterCursor;
                     break;
                 case "btnEtcChar19":
-                    memoMsg.Text = str + "♣" + str1;
+                    memoMsg.Text = textBeforeCursor + "♣" + textAfterCursor;
                     break;
                 case "btnEtcChar20":
-                    memoMsg.Text = str + "♧" + str1;
+                    memoMsg.Text = textBeforeCursor + "♧" + textAfterCursor;
                     break;
                 case "btnEtcChar21":
-                    memoMsg.Text = str + "◈" + str1;
+                    memoMsg.Text = textBeforeCursor + "◈" + textAfterCursor;
                     break;
                 case "btnEtcChar22":
-                    memoMsg.Text = str + "⊙" + str1;
+                    memoMsg.Text = textBeforeCursor + "⊙" + textAfterCursor;
                     break;
                 case "btnEtcChar23":
-                    memoMsg.Text = str + "♂" + str1;
+                    memoMsg.Text = textBeforeCursor + "♂" + textAfterCursor;
                     break;
                 case "btnEtcChar24":
-                    memoMsg.Text = str + "♀" + str1;
+                    memoMsg.Text = textBeforeCursor + "♀" + textAfterCursor;
                     break;
                 case "btnEtcChar25":
-                    memoMsg.Text = str + "▒" + str1;
+                    memoMsg.Text = textBeforeCursor + "▒" + textAfterCursor;
                     break;
                 case "btnEtcChar26":
-                    memoMsg.Text = str + "♨" + str1;
+                    memoMsg.Text = textBeforeCursor + "♨" + textAfterCursor;
                     break;
                 case "btnEtcChar27":
-                    memoMsg.Text = str + "■" + str1;
+                    memoMsg.Text = textBeforeCursor + "■" + textAfterCursor;
                     break;
                 case "btnEtcChar28":
-                    memoMsg.Text = str + "＼" + str1;
+                    memoMsg.Text = textBeforeCursor + "＼" + textAfterCursor;
                     break;
                 case "btnEtcChar29":
-                    memoMsg.Text = str + "＠" + str1;
+                    memoMsg.Text = textBeforeCursor + "＠" + textAfterCursor;
                     break;
                 case "btnEtcChar30":
-                    memoMsg.Text = str + "☎" + str1;
+                    memoMsg.Text = textBeforeCursor + "☎" + textAfterCursor;
                     break;
             }
         }
