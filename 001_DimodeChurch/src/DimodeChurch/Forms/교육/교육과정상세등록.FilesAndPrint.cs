@@ -31,14 +31,14 @@ namespace DimodeChurch.Forms.교육
                 {
                     return;
                 }
-                FileInfo info = new FileInfo(this.openFileDialog.FileName);
+                FileInfo fileInfo = new FileInfo(this.openFileDialog.FileName);
                 // The size in KB is computed but not used.
-                double num = Convert.ToDouble(info.Length) / 1024.0;
+                double fileSizeKb = Convert.ToDouble(fileInfo.Length) / 1024.0;
                 // Guards against a path that no longer exists between the dialog and this point;
                 // in that case the fields are left unchanged.
                 if (File.Exists(this.openFileDialog.FileName))
                 {
-                    this.txtFile2.Text = info.Name;
+                    this.txtFile2.Text = fileInfo.Name;
                     this.txtNewFile2.Text = this.openFileDialog.FileName;
                 }
             }
@@ -64,11 +64,11 @@ namespace DimodeChurch.Forms.교육
                 {
                     return;
                 }
-                FileInfo info = new FileInfo(this.openFileDialog.FileName);
-                double num = Convert.ToDouble(info.Length) / 1024.0;
+                FileInfo fileInfo = new FileInfo(this.openFileDialog.FileName);
+                double fileSizeKb = Convert.ToDouble(fileInfo.Length) / 1024.0;
                 if (File.Exists(this.openFileDialog.FileName))
                 {
-                    this.txtFile3.Text = info.Name;
+                    this.txtFile3.Text = fileInfo.Name;
                     this.txtNewFile3.Text = this.openFileDialog.FileName;
                 }
             }
@@ -90,7 +90,7 @@ namespace DimodeChurch.Forms.교육
         {
             try
             {
-                ArrayList list;
+                ArrayList whereItems;
                 StringBuilder strSql;
                 DataSet dataSet;
                 if (this.DvHistoryPray.CurrentRow == null)
@@ -99,24 +99,24 @@ namespace DimodeChurch.Forms.교육
                 }
                 else
                 {
-                    list = new ArrayList();
-                    list.Add(new DictionaryEntry("E_ID", this.DvHistoryPray.CurrentRow.Cells["E_ID"].Value.ToString()));
-                    if (list.Count > 0)
+                    whereItems = new ArrayList();
+                    whereItems.Add(new DictionaryEntry("E_ID", this.DvHistoryPray.CurrentRow.Cells["E_ID"].Value.ToString()));
+                    if (whereItems.Count > 0)
                     {
                         strSql = new StringBuilder();
                         strSql.AppendLine(" SELECT RIMAGE1, rfilename1 FROM " + TblNm.ERECEIPT);
-                        strSql.AppendLine(SQLStringBuilder.GetWhere(list, SQLStringBuilder.AndOr.AND));
+                        strSql.AppendLine(SQLStringBuilder.GetWhere(whereItems, SQLStringBuilder.AndOr.AND));
                         dataSet = DataAccess.GetDataSet(strSql.ToString());
-                        string s = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                        string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                         // Rows[0] assumes the E_ID still exists; if it does not, the
                         // IndexOutOfRange exception is reported through DisplayError.
                         if ((dataSet.Tables[0].Rows[0]["RIMAGE1"] != DBNull.Value) && !dataSet.Tables[0].Rows[0]["rfilename1"].ToString().Equals(""))
                         {
                             byte[] buffer = (byte[]) dataSet.Tables[0].Rows[0]["RIMAGE1"];
-                            string path = dataSet.Tables[0].Rows[0]["rfilename1"].ToString();
+                            string fileName = dataSet.Tables[0].Rows[0]["rfilename1"].ToString();
                             // The stored name is joined directly to the desktop path, so it must
                             // be a bare file name without directory parts.
-                            FileStream stream = new FileStream(s + @"\" + path, FileMode.Create);
+                            FileStream stream = new FileStream(desktopPath + @"\" + fileName, FileMode.Create);
                             stream.Write(buffer, 0, buffer.Length);
                             stream.Close();
                             base.InformationMessage("바탕화면으로 다운로드 완료하였습니다.");
@@ -137,7 +137,7 @@ namespace DimodeChurch.Forms.교육
         {
             try
             {
-                ArrayList list;
+                ArrayList whereItems;
                 StringBuilder strSql;
                 DataSet dataSet;
                 if (this.DvHistoryPray.CurrentRow == null)
@@ -146,20 +146,20 @@ namespace DimodeChurch.Forms.교육
                 }
                 else
                 {
-                    list = new ArrayList();
-                    list.Add(new DictionaryEntry("E_ID", this.DvHistoryPray.CurrentRow.Cells["E_ID"].Value.ToString()));
-                    if (list.Count > 0)
+                    whereItems = new ArrayList();
+                    whereItems.Add(new DictionaryEntry("E_ID", this.DvHistoryPray.CurrentRow.Cells["E_ID"].Value.ToString()));
+                    if (whereItems.Count > 0)
                     {
                         strSql = new StringBuilder();
                         strSql.AppendLine(" SELECT RIMAGE2, rfilename2 FROM " + TblNm.ERECEIPT);
-                        strSql.AppendLine(SQLStringBuilder.GetWhere(list, SQLStringBuilder.AndOr.AND));
+                        strSql.AppendLine(SQLStringBuilder.GetWhere(whereItems, SQLStringBuilder.AndOr.AND));
                         dataSet = DataAccess.GetDataSet(strSql.ToString());
-                        string s = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                        string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                         if ((dataSet.Tables[0].Rows[0]["RIMAGE2"] != DBNull.Value) && !dataSet.Tables[0].Rows[0]["rfilename2"].ToString().Equals(""))
                         {
                             byte[] buffer = (byte[]) dataSet.Tables[0].Rows[0]["RIMAGE2"];
-                            string path = dataSet.Tables[0].Rows[0]["rfilename2"].ToString();
-                            FileStream stream = new FileStream(s + @"\" + path, FileMode.Create);
+                            string fileName = dataSet.Tables[0].Rows[0]["rfilename2"].ToString();
+                            FileStream stream = new FileStream(desktopPath + @"\" + fileName, FileMode.Create);
                             stream.Write(buffer, 0, buffer.Length);
                             stream.Close();
                             base.InformationMessage("바탕화면으로 다운로드 완료하였습니다.");
@@ -180,7 +180,7 @@ namespace DimodeChurch.Forms.교육
         {
             try
             {
-                ArrayList list;
+                ArrayList whereItems;
                 StringBuilder strSql;
                 DataSet dataSet;
                 if (this.DvHistoryPray.CurrentRow == null)
@@ -189,20 +189,20 @@ namespace DimodeChurch.Forms.교육
                 }
                 else
                 {
-                    list = new ArrayList();
-                    list.Add(new DictionaryEntry("E_ID", this.DvHistoryPray.CurrentRow.Cells["E_ID"].Value.ToString()));
-                    if (list.Count > 0)
+                    whereItems = new ArrayList();
+                    whereItems.Add(new DictionaryEntry("E_ID", this.DvHistoryPray.CurrentRow.Cells["E_ID"].Value.ToString()));
+                    if (whereItems.Count > 0)
                     {
                         strSql = new StringBuilder();
                         strSql.AppendLine(" SELECT RIMAGE3, rfilename3 FROM " + TblNm.ERECEIPT);
-                        strSql.AppendLine(SQLStringBuilder.GetWhere(list, SQLStringBuilder.AndOr.AND));
+                        strSql.AppendLine(SQLStringBuilder.GetWhere(whereItems, SQLStringBuilder.AndOr.AND));
                         dataSet = DataAccess.GetDataSet(strSql.ToString());
-                        string s = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                        string desktopPath = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
                         if ((dataSet.Tables[0].Rows[0]["RIMAGE3"] != DBNull.Value) && !dataSet.Tables[0].Rows[0]["rfilename3"].ToString().Equals(""))
                         {
                             byte[] buffer = (byte[]) dataSet.Tables[0].Rows[0]["RIMAGE3"];
-                            string path = dataSet.Tables[0].Rows[0]["rfilename3"].ToString();
-                            FileStream stream = new FileStream(s + @"\" + path, FileMode.Create);
+                            string fileName = dataSet.Tables[0].Rows[0]["rfilename3"].ToString();
+                            FileStream stream = new FileStream(desktopPath + @"\" + fileName, FileMode.Create);
                             stream.Write(buffer, 0, buffer.Length);
                             stream.Close();
                             base.InformationMessage("바탕화면으로 다운로드 완료하였습니다.");
@@ -234,8 +234,8 @@ namespace DimodeChurch.Forms.교육
                 if (dataTable.Rows[0]["PIMAGE"] != DBNull.Value)
                 {
                     buffer = (byte[]) dataTable.Rows[0]["PIMAGE"];
-                    string path = dataTable.Rows[0]["NAME"].ToString() + dataTable.Rows[0]["ID"].ToString() + "." + dataTable.Rows[0]["EXTENTION"].ToString();
-                    FileStream stream = new FileStream(folderPath + @"\" + path, FileMode.Create);
+                    string fileName = dataTable.Rows[0]["NAME"].ToString() + dataTable.Rows[0]["ID"].ToString() + "." + dataTable.Rows[0]["EXTENTION"].ToString();
+                    FileStream stream = new FileStream(folderPath + @"\" + fileName, FileMode.Create);
                     stream.Write(buffer, 0, buffer.Length);
                     stream.Close();
                 }
@@ -470,15 +470,15 @@ namespace DimodeChurch.Forms.교육
         {
             try
             {
-                bool flag = false;
+                bool hasPermission = false;
                 // The setup screen opens only with the CSMNUUSE permission for the login group.
                 // This screen closes once the other one is shown.
-                flag = ExtUtil.isPerm("SetEducationCourse", Constants.Login.GROUPNO, StDf.CSMNUUSE);
-                if (flag)
+                hasPermission = ExtUtil.isPerm("SetEducationCourse", Constants.Login.GROUPNO, StDf.CSMNUUSE);
+                if (hasPermission)
                 {
-                    교육과정설정 t_ = new 교육과정설정();
-                    t_.Owner = this._mdiForm;
-                    t_.Show();
+                    교육과정설정 courseSetupForm = new 교육과정설정();
+                    courseSetupForm.Owner = this._mdiForm;
+                    courseSetupForm.Show();
                     base.Close();
                 }
                 else
@@ -499,15 +499,15 @@ namespace DimodeChurch.Forms.교육
         {
             try
             {
-                bool flag = false;
+                bool hasPermission = false;
                 // The same permission rule applies as for the course setup button, but it is
                 // checked against the completion entry screen.
-                flag = ExtUtil.isPerm("InsertEducation", Constants.Login.GROUPNO, StDf.CSMNUUSE);
-                if (flag)
+                hasPermission = ExtUtil.isPerm("InsertEducation", Constants.Login.GROUPNO, StDf.CSMNUUSE);
+                if (hasPermission)
                 {
-                    교육이수자입력 t_ = new 교육이수자입력();
-                    t_.Owner = this._mdiForm;
-                    t_.Show();
+                    교육이수자입력 completionEntryForm = new 교육이수자입력();
+                    completionEntryForm.Owner = this._mdiForm;
+                    completionEntryForm.Show();
                     base.Close();
                 }
                 else
@@ -531,57 +531,57 @@ namespace DimodeChurch.Forms.교육
                 // The sample query is run only to get the report's column schema. Clone copies
                 // those columns without any rows.
                 DataSet dataSet = DataAccess.GetDataSet(PTable.GetSampleEreceipt());
-                DataTable dataTable = dataSet.Tables[0];
-                DataTable table3 = dataTable.Clone();
-                int num = 1;
+                DataTable sampleTable = dataSet.Tables[0];
+                DataTable reportTable = sampleTable.Clone();
+                int rowNumber = 1;
                 // Only selected grid rows are printed, in SelectedRows order, and IDX numbers them
                 // from 1. No selection yields an empty report.
-                foreach (DataGridViewRow row in this.DvHistoryPray.SelectedRows)
+                foreach (DataGridViewRow gridRow in this.DvHistoryPray.SelectedRows)
                 {
-                    DataRow row2 = table3.NewRow();
-                    row2["IDX"] = num;
-                    row2["TITLE"] = row.Cells["TITLE"].Value.ToString();
-                    row2["EDTEACHER"] = row.Cells["EDTEACHER"].Value.ToString();
-                    row2["ManCount"] = Convert.ToInt32(Code.GetZero(row.Cells["ManCount"].Value.ToString()));
-                    row2["ETotalCnt"] = Convert.ToInt32(Code.GetZero(row.Cells["ETotalCnt"].Value.ToString()));
-                    row2["ELocation"] = row.Cells["ELocation"].Value.ToString();
-                    row2["ETC"] = row.Cells["ETC"].Value.ToString();
-                    row2["EBogo1"] = row.Cells["EBogo1"].Value.ToString();
-                    row2["ETEL"] = row.Cells["ETEL"].Value.ToString();
-                    row2["ESTANDARD"] = Convert.ToInt32(Code.GetZero(row.Cells["ESTANDARD"].Value.ToString()));
+                    DataRow reportRow = reportTable.NewRow();
+                    reportRow["IDX"] = rowNumber;
+                    reportRow["TITLE"] = gridRow.Cells["TITLE"].Value.ToString();
+                    reportRow["EDTEACHER"] = gridRow.Cells["EDTEACHER"].Value.ToString();
+                    reportRow["ManCount"] = Convert.ToInt32(Code.GetZero(gridRow.Cells["ManCount"].Value.ToString()));
+                    reportRow["ETotalCnt"] = Convert.ToInt32(Code.GetZero(gridRow.Cells["ETotalCnt"].Value.ToString()));
+                    reportRow["ELocation"] = gridRow.Cells["ELocation"].Value.ToString();
+                    reportRow["ETC"] = gridRow.Cells["ETC"].Value.ToString();
+                    reportRow["EBogo1"] = gridRow.Cells["EBogo1"].Value.ToString();
+                    reportRow["ETEL"] = gridRow.Cells["ETEL"].Value.ToString();
+                    reportRow["ESTANDARD"] = Convert.ToInt32(Code.GetZero(gridRow.Cells["ESTANDARD"].Value.ToString()));
                     // The label joins the non-empty name levels with " - ". The three branches
                     // cover all three set, only the first two set, or only the first set. Any
                     // other combination, for example an empty NAME, leaves ETC1 unset.
-                    if (!(row.Cells["NAME"].Value.ToString().Equals("") || (row.Cells["NAME1"].Value.ToString().Equals("") || row.Cells["NAME2"].Value.ToString().Equals(""))))
+                    if (!(gridRow.Cells["NAME"].Value.ToString().Equals("") || (gridRow.Cells["NAME1"].Value.ToString().Equals("") || gridRow.Cells["NAME2"].Value.ToString().Equals(""))))
                     {
-                        row2["ETC1"] = ((row.Cells["NAME"].Value.ToString() + " - ") + row.Cells["NAME1"].Value.ToString() + " - ") + row.Cells["NAME2"].Value.ToString();
+                        reportRow["ETC1"] = ((gridRow.Cells["NAME"].Value.ToString() + " - ") + gridRow.Cells["NAME1"].Value.ToString() + " - ") + gridRow.Cells["NAME2"].Value.ToString();
                     }
-                    else if (!(row.Cells["NAME"].Value.ToString().Equals("") || (row.Cells["NAME1"].Value.ToString().Equals("") || !row.Cells["NAME2"].Value.ToString().Equals(""))))
+                    else if (!(gridRow.Cells["NAME"].Value.ToString().Equals("") || (gridRow.Cells["NAME1"].Value.ToString().Equals("") || !gridRow.Cells["NAME2"].Value.ToString().Equals(""))))
                     {
-                        row2["ETC1"] = row.Cells["NAME"].Value.ToString() + " - " + row.Cells["NAME1"].Value.ToString();
+                        reportRow["ETC1"] = gridRow.Cells["NAME"].Value.ToString() + " - " + gridRow.Cells["NAME1"].Value.ToString();
                     }
-                    else if (!(row.Cells["NAME"].Value.ToString().Equals("") || (!row.Cells["NAME1"].Value.ToString().Equals("") || !row.Cells["NAME2"].Value.ToString().Equals(""))))
+                    else if (!(gridRow.Cells["NAME"].Value.ToString().Equals("") || (!gridRow.Cells["NAME1"].Value.ToString().Equals("") || !gridRow.Cells["NAME2"].Value.ToString().Equals(""))))
                     {
-                        row2["ETC1"] = row.Cells["NAME"].Value.ToString();
+                        reportRow["ETC1"] = gridRow.Cells["NAME"].Value.ToString();
                     }
                     // The date range comes from the form's date pickers, not from each row, so
                     // every printed row shares the same period. Equal start and end dates print as
                     // a single date.
                     if (this.timeEdsDay.Text.ToString().Equals(this.timeEdeDay.Text.ToString()))
                     {
-                        row2["ETC2"] = DimodeDate.GetTimeType2(this.timeEdsDay.Text.ToString());
+                        reportRow["ETC2"] = DimodeDate.GetTimeType2(this.timeEdsDay.Text.ToString());
                     }
                     else
                     {
-                        row2["ETC2"] = DimodeDate.GetTimeType2(this.timeEdsDay.Text.ToString()) + " ~ " + DimodeDate.GetTimeType2(this.timeEdeDay.Text.ToString());
+                        reportRow["ETC2"] = DimodeDate.GetTimeType2(this.timeEdsDay.Text.ToString()) + " ~ " + DimodeDate.GetTimeType2(this.timeEdeDay.Text.ToString());
                     }
-                    row2["ETC3"] = this.GetEContent(row.Cells["NAME"].Value.ToString(), row.Cells["NAME1"].Value.ToString(), row.Cells["NAME2"].Value.ToString());
-                    table3.Rows.Add(row2);
-                    num++;
+                    reportRow["ETC3"] = this.GetEContent(gridRow.Cells["NAME"].Value.ToString(), gridRow.Cells["NAME1"].Value.ToString(), gridRow.Cells["NAME2"].Value.ToString());
+                    reportTable.Rows.Add(reportRow);
+                    rowNumber++;
                 }
                 새레포트출력 reportingBasic = new 새레포트출력();
                 reportingBasic._reportName = @"ereceipt.frx";
-                reportingBasic._dataTable = table3;
+                reportingBasic._dataTable = reportTable;
                 reportingBasic._printMode = false;
                 reportingBasic.Show();
             }
@@ -601,13 +601,13 @@ namespace DimodeChurch.Forms.교육
         /// </summary>
         private StringBuilder GetEContent(string name, string name1, string name2)
         {
-            StringBuilder builder = new StringBuilder();
+            StringBuilder summary = new StringBuilder();
             try
             {
                 int rowCount;
-                int num;
-                int num2;
-                StringBuilder builder2 = new StringBuilder();
+                int completedCount;
+                int maleCompletedCount;
+                StringBuilder strSql = new StringBuilder();
                 ArrayList whereItems = new ArrayList();
                 whereItems.Add(new DictionaryEntry("EDNAME", name));
                 whereItems.Add(new DictionaryEntry("EDNAME1", name1));
@@ -615,28 +615,28 @@ namespace DimodeChurch.Forms.교육
                 // The left join keeps attendees with no matching p row. Their sex is null, so they
                 // are counted in the total and in the completion count but in neither the male nor
                 // the female count.
-                builder2.AppendLine(" select e.id, e.name, e.oknok oknok, p.sex, p.range, p.range1, p.range2, e.edname, e.edname1, e.edname2 from e ");
-                builder2.AppendLine(" left join p ");
-                builder2.AppendLine("on e.id = p.id ");
-                builder2.AppendLine(SQLStringBuilder.GetWhere(whereItems, SQLStringBuilder.AndOr.AND));
-                DataSet dataSet = DataAccess.GetDataSet(builder2.ToString());
+                strSql.AppendLine(" select e.id, e.name, e.oknok oknok, p.sex, p.range, p.range1, p.range2, e.edname, e.edname1, e.edname2 from e ");
+                strSql.AppendLine(" left join p ");
+                strSql.AppendLine("on e.id = p.id ");
+                strSql.AppendLine(SQLStringBuilder.GetWhere(whereItems, SQLStringBuilder.AndOr.AND));
+                DataSet dataSet = DataAccess.GetDataSet(strSql.ToString());
                 if (dataSet.Tables[0].Rows.Count > 0)
                 {
                     rowCount = dataSet.Tables[0].Rows.Count;
                     // oknok is compared with the literal completion label, so any other value,
                     // including null, counts as not completed. Example: 10 rows with 6 completed,
                     // 4 male and 2 female, gives "총 참석자 10명 중 6명 수료" and "남 4, 여2".
-                    num = Convert.ToInt32(dataSet.Tables[0].Compute("COUNT(ID)", "oknok = '수료'"));
-                    num2 = Convert.ToInt32(dataSet.Tables[0].Compute("COUNT(ID)", "oknok = '수료' and SEX = '남'"));
-                    int num4 = Convert.ToInt32(dataSet.Tables[0].Compute("COUNT(ID)", "oknok = '수료' and SEX = '여'"));
-                    builder.AppendLine("총 참석자 " + rowCount + "명 중 " + num + "명 수료");
-                    builder.AppendLine("남 " + num2 + ", 여" + num4);
+                    completedCount = Convert.ToInt32(dataSet.Tables[0].Compute("COUNT(ID)", "oknok = '수료'"));
+                    maleCompletedCount = Convert.ToInt32(dataSet.Tables[0].Compute("COUNT(ID)", "oknok = '수료' and SEX = '남'"));
+                    int femaleCompletedCount = Convert.ToInt32(dataSet.Tables[0].Compute("COUNT(ID)", "oknok = '수료' and SEX = '여'"));
+                    summary.AppendLine("총 참석자 " + rowCount + "명 중 " + completedCount + "명 수료");
+                    summary.AppendLine("남 " + maleCompletedCount + ", 여" + femaleCompletedCount);
                 }
             }
             finally
             {
             }
-            return builder;
+            return summary;
         }
 
         private void btnSetupSuryo_Click(object sender, EventArgs e)
@@ -644,10 +644,10 @@ namespace DimodeChurch.Forms.교육
             try
             {
                 DialogResult result;
-                string text;
-                bool flag;
-                string str2;
-                DataSet set;
+                string totalCnt;
+                bool isParentGroup;
+                string groupDefid;
+                DataSet childSet;
                 if (this.DvHistoryPray.CurrentRow == null)
                 {
                     return;
@@ -674,34 +674,34 @@ namespace DimodeChurch.Forms.교육
                 // When the selected group is a parent, each child row under it is processed
                 // instead of the group itself. Only children with useattspecial = 1 are included,
                 // in ascending U order.
-                flag = GroupAtt.isParent(this.txtDefid.Text.Trim());
-                text = this.DvHistoryPray.CurrentRow.Cells["ETOTALCNT"].Value.ToString();
-                str2 = "";
-                if (flag)
+                isParentGroup = GroupAtt.isParent(this.txtDefid.Text.Trim());
+                totalCnt = this.DvHistoryPray.CurrentRow.Cells["ETOTALCNT"].Value.ToString();
+                groupDefid = "";
+                if (isParentGroup)
                 {
-                    str2 = this.txtDefid.Text.ToString();
+                    groupDefid = this.txtDefid.Text.ToString();
                     ArrayList whereItems = new ArrayList();
-                    whereItems.Add(new DictionaryEntry("PARENTU", str2));
+                    whereItems.Add(new DictionaryEntry("PARENTU", groupDefid));
                     whereItems.Add(new DictionaryEntry("useattspecial", 1));
                     StringBuilder strSql = new StringBuilder();
                     strSql.AppendLine(" SELECT U, NAME , NAME1 ,PARENTU, HASCHILD ");
                     strSql.AppendLine(" FROM " + TblNm.MULTI_SEEK_DEF);
                     strSql.Append(SQLStringBuilder.GetWhere(whereItems, SQLStringBuilder.AndOr.AND));
                     strSql.AppendLine(" ORDER BY U ");
-                    set = DataAccess.GetDataSet(strSql.ToString());
+                    childSet = DataAccess.GetDataSet(strSql.ToString());
                     // Suryo shows its own errors and does not rethrow, so one failing child does
                     // not stop the loop. The completion message still appears afterwards.
-                    foreach (DataRow row in set.Tables[0].Rows)
+                    foreach (DataRow row in childSet.Tables[0].Rows)
                     {
                         string defid = row["U"].ToString();
-                        this.Suryo(defid, text, this.cboEStandard.Text);
+                        this.Suryo(defid, totalCnt, this.cboEStandard.Text);
                     }
                     base.InformationMessage("일괄 수료처리 작업을 완료하였습니다.");
                 }
                 else
                 {
-                    str2 = this.txtDefid.Text.ToString();
-                    this.Suryo(str2, text, this.cboEStandard.Text);
+                    groupDefid = this.txtDefid.Text.ToString();
+                    this.Suryo(groupDefid, totalCnt, this.cboEStandard.Text);
                     base.InformationMessage("일괄 수료처리 작업을 완료하였습니다.");
                 }
             }
@@ -725,8 +725,8 @@ namespace DimodeChurch.Forms.교육
         {
             try
             {
-                StringBuilder builder;
-                int num;
+                StringBuilder strSql;
+                int affectedCount;
                 if (defid.Equals(""))
                 {
                     // An empty group id is replaced with a placeholder number so the Int64
@@ -734,35 +734,35 @@ namespace DimodeChurch.Forms.교육
                     defid = "-998877";
                 }
                 long defidNo = Convert.ToInt64(defid.Trim());
-                builder = new StringBuilder();
+                strSql = new StringBuilder();
                 // Clears the flag first, so members who no longer meet the threshold lose
                 // completion. The second update only sets flags to 1 and never clears them.
-                builder.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 0 ");
-                builder.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defidNo);
-                num = DataAccess.Execute(builder.ToString(), base.Name, "수료처리", "-1", "없음");
+                strSql.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 0 ");
+                strSql.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defidNo);
+                affectedCount = DataAccess.Execute(strSql.ToString(), base.Name, "수료처리", "-1", "없음");
                 // A total count of 0 makes the attper expression divide by zero in SQL. That
                 // throws even though attper is never used in the filter.
                 long totalCount = Convert.ToInt64(totalCnt.Trim());
                 long standardCount = Convert.ToInt64(standard.Trim());
-                builder = new StringBuilder();
-                builder.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 1 ");
-                builder.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defidNo + " and ID in ( ");
-                builder.AppendLine("  select id  from ( ");
+                strSql = new StringBuilder();
+                strSql.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 1 ");
+                strSql.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defidNo + " and ID in ( ");
+                strSql.AppendLine("  select id  from ( ");
                 // Only attcnt decides completion; attper is computed but not compared. The
                 // percentage uses integer division, for example 7 attendances of 12 sessions gives
                 // 7 * 100 / 12 = 58.
-                builder.AppendLine("  select id,  count(*) attcnt, count(*) * 100 / " + totalCount + "  as attper from ");
-                builder.AppendLine("  att_special where defid = " + defidNo);
-                builder.AppendLine("  AND attendance = 1  ");
-                builder.AppendLine("  group by id   ");
+                strSql.AppendLine("  select id,  count(*) attcnt, count(*) * 100 / " + totalCount + "  as attper from ");
+                strSql.AppendLine("  att_special where defid = " + defidNo);
+                strSql.AppendLine("  AND attendance = 1  ");
+                strSql.AppendLine("  group by id   ");
                 // This having clause is always true, so every member with at least one recorded
                 // attendance reaches the outer filter.
-                builder.AppendLine("  having count(*) >= 0   ");
-                builder.AppendLine("  ) aa ");
+                strSql.AppendLine("  having count(*) >= 0   ");
+                strSql.AppendLine("  ) aa ");
                 // The threshold is an absolute session count, not a percentage. With standard 8, a
                 // member needs 8 or more rows with attendance = 1 in att_special.
-                builder.AppendLine("  where attcnt >= " + standardCount + " ) ");
-                num = DataAccess.Execute(builder.ToString(), base.Name, "수료처리", "-1", "없음");
+                strSql.AppendLine("  where attcnt >= " + standardCount + " ) ");
+                affectedCount = DataAccess.Execute(strSql.ToString(), base.Name, "수료처리", "-1", "없음");
             }
             catch (Exception exception)
             {
