@@ -70,12 +70,12 @@ namespace DimodeChurch.Forms.디모데장문전송
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
                     // The text is rebuilt from the memo for every row, because the Replace calls
-                    // below change text2 for that one member.
-                    string text2 = memoMsg.Text;
+                    // below change messageText for that one member.
+                    string messageText = memoMsg.Text;
                     string subject = txtSubject.Text.Trim();
                     if (chkSendName.Checked)
                     {
-                        text2 = text2 + Environment.NewLine + txtSendName.Text;
+                        messageText = messageText + Environment.NewLine + txtSendName.Text;
                     }
                     string sname = dr["NAME"].ToString();
                     status = dr["state"].ToString();
@@ -94,24 +94,24 @@ namespace DimodeChurch.Forms.디모데장문전송
                             if (Code.IsHangul(nm[0]))
                             {
                                 sname = Code.GetSmsNameOnly(sname);
-                                text2 = text2.Replace("[NAME]", sname);
+                                messageText = messageText.Replace("[NAME]", sname);
 
                             }
                             else
                             {
-                                text2 = text2.Replace("[NAME]", sname);
+                                messageText = messageText.Replace("[NAME]", sname);
                             }
                             
                         }
                         else
                         {
-                            text2 = text2.Replace("[NAME]", sname);
+                            messageText = messageText.Replace("[NAME]", sname);
                         }
 
                     }
                     else
                     {
-                        text2 = text2.Replace("[NAME]", sname);
+                        messageText = messageText.Replace("[NAME]", sname);
                     }
 
                     // Titles containing one of these clergy or elder words are inserted whole. Any
@@ -123,30 +123,30 @@ namespace DimodeChurch.Forms.디모데장문전송
                         || dr["CVNAME"].ToString().Contains("선교사")
                         || dr["CVNAME"].ToString().Contains("장로")) || dr["CVNAME"].ToString().Contains("목사"))
                     {
-                        text2 = text2.Replace("[CV]", dr["CVNAME"].ToString());
+                        messageText = messageText.Replace("[CV]", dr["CVNAME"].ToString());
                     }
                     else
                     {
-                        text2 = text2.Replace("[CV]", Code.GetRight(dr["CVNAME"].ToString(), 2));
+                        messageText = messageText.Replace("[CV]", Code.GetRight(dr["CVNAME"].ToString(), 2));
                     }
-                    text2 = text2.Replace("[ND]", dr["NAMEDISTINCT"].ToString());
-                    text2 = text2.Replace("[ID]", dr["ID"].ToString());
-                    text2 = text2.Replace("[RANGE]", dr["RANGE"].ToString());
-                    text2 = text2.Replace("[RANGE1]", dr["RANGE1"].ToString());
-                    text2 = text2.Replace("[RANGE2]", dr["RANGE2"].ToString());
-                    text2 = text2.Replace("[RANGE3]", dr["RANGE3"].ToString());
-                    text2 = text2.Replace("[CARNUM]", dr["CARNUM"].ToString());
+                    messageText = messageText.Replace("[ND]", dr["NAMEDISTINCT"].ToString());
+                    messageText = messageText.Replace("[ID]", dr["ID"].ToString());
+                    messageText = messageText.Replace("[RANGE]", dr["RANGE"].ToString());
+                    messageText = messageText.Replace("[RANGE1]", dr["RANGE1"].ToString());
+                    messageText = messageText.Replace("[RANGE2]", dr["RANGE2"].ToString());
+                    messageText = messageText.Replace("[RANGE3]", dr["RANGE3"].ToString());
+                    messageText = messageText.Replace("[CARNUM]", dr["CARNUM"].ToString());
                     // [FREE] is replaced only when a column is chosen in comboFREE. The chosen
                     // text is used as the column name in dr and must match a selected column
                     // (FREE1 to FREE6 and so on), or the indexer throws. Only the rightmost three
                     // characters are inserted.
                     if (!comboFREE.Text.Equals(""))
-                        text2 = text2.Replace("[FREE]", Code.GetRight(dr[comboFREE.Text].ToString(), 3));
+                        messageText = messageText.Replace("[FREE]", Code.GetRight(dr[comboFREE.Text].ToString(), 3));
  
                     // The byte length is measured in the system default encoding after all
                     // substitutions. It drives both the 2000-byte limit and the 90-byte split
                     // between short and long tables.
-                    byte[] textSizeChk = System.Text.Encoding.Default.GetBytes(text2);
+                    byte[] textSizeChk = System.Text.Encoding.Default.GetBytes(messageText);
                     string errorMessage = string.Empty;
                     // Checks run in this order: short phone, oversize text, refusal, deceased. The
                     // first match decides the single reason logged, and any match means nothing is
@@ -205,7 +205,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                                 // SQL function or literal text depends on GetInsertClause.
                                 arryLgSmsHistory.Add(new DictionaryEntry("reqdate", "getdate()"));
                             }
-                            arryLgSmsHistory.Add(new DictionaryEntry("MSG", text2));
+                            arryLgSmsHistory.Add(new DictionaryEntry("MSG", messageText));
                             arryLgSmsHistory.Add(new DictionaryEntry("ID", Constants.Login.USERPID));
                             arryLgSmsHistory.Add(new DictionaryEntry("ETC1", Constants.Login.USERPID));
                             arryLgSmsHistory.Add(new DictionaryEntry("ETC2", dr["NAME"].ToString() + dr["ID"].ToString()));
@@ -225,7 +225,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                                 // With no subject given, the first 6 characters of the text become
                                 // the subject, with newlines removed. Substring(0, 6) needs at
                                 // least 6 characters, but anything past 90 bytes always has them.
-                                arryLgSms.Add(new DictionaryEntry("subject", text2.Substring(0, 6).Replace(Environment.NewLine, "")));
+                                arryLgSms.Add(new DictionaryEntry("subject", messageText.Substring(0, 6).Replace(Environment.NewLine, "")));
                             }
                             else
                             {
@@ -233,7 +233,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                                 // newlines are removed.
                                 arryLgSms.Add(new DictionaryEntry("subject", Code.GetLeft(subject.Replace(Environment.NewLine, ""), 6)));
                             }
-                            arryLgSms.Add(new DictionaryEntry("msg", text2));
+                            arryLgSms.Add(new DictionaryEntry("msg", messageText));
                             arryLgSms.Add(new DictionaryEntry("callback", txtCallbackNum.Text));
                             arryLgSms.Add(new DictionaryEntry("etc1", Constants.Login.USERPID));
                             arryLgSms.Add(new DictionaryEntry("etc2", dr["NAME"].ToString() + dr["ID"].ToString()));
@@ -258,7 +258,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                                 // txtReservationDate, is logged as a duplicate and not inserted.
                                 if (StDf.MSGDUPLICATEYN.Equals("Y"))
                                 {
-                                    if (IsLgLmsMessage(Code.ChangeCellPhoneToNumber(dr["HANDPHONE"].ToString()), text2, txtReservationDate.Text))
+                                    if (IsLgLmsMessage(Code.ChangeCellPhoneToNumber(dr["HANDPHONE"].ToString()), messageText, txtReservationDate.Text))
                                     {
                                         errorMessage = dr["ID"].ToString() + dr["NAME"].ToString() + "[중복 메세지]";
                                         DvSMS.Rows.Add(new object[] { errorMessage });
@@ -305,7 +305,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                             {
                                 arryLgSmsHistory.Add(new DictionaryEntry("reqdate", "getdate()"));
                             }
-                            arryLgSmsHistory.Add(new DictionaryEntry("MSG", text2));
+                            arryLgSmsHistory.Add(new DictionaryEntry("MSG", messageText));
                             arryLgSmsHistory.Add(new DictionaryEntry("ID", Constants.Login.USERPID));
                             arryLgSmsHistory.Add(new DictionaryEntry("ETC1", Constants.Login.USERPID));
                             arryLgSmsHistory.Add(new DictionaryEntry("ETC2", dr["NAME"].ToString() + dr["ID"].ToString()));
@@ -322,7 +322,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                             //문장과 상대방 정보를 SC_TRAN 테이블로 보냄 
                             arryLgSms.Add(new DictionaryEntry("TR_PHONE", Code.ChangeCellPhoneToNumber(dr["HANDPHONE"].ToString())));
                             arryLgSms.Add(new DictionaryEntry("TR_CALLBACK", txtCallbackNum.Text));
-                            arryLgSms.Add(new DictionaryEntry("TR_MSG", text2));
+                            arryLgSms.Add(new DictionaryEntry("TR_MSG", messageText));
                             arryLgSms.Add(new DictionaryEntry("TR_SENDSTAT", "0"));
                             // Short messages start with send status "0" and result status "00" in
                             // the gateway table.
@@ -347,7 +347,7 @@ namespace DimodeChurch.Forms.디모데장문전송
                                 // The short-message duplicate check uses the shared SMS form's
                                 // IsLgSmsMessage, the counterpart of the LMS check used for long
                                 // messages.
-                                if (디모데문자전송.SMS.IsLgSmsMessage(Code.ChangeCellPhoneToNumber(dr["HANDPHONE"].ToString()), text2, txtReservationDate.Text))
+                                if (디모데문자전송.SMS.IsLgSmsMessage(Code.ChangeCellPhoneToNumber(dr["HANDPHONE"].ToString()), messageText, txtReservationDate.Text))
                                 {
                                     errorMessage = dr["NAME"].ToString() + dr["ID"].ToString() + "[중복 메세지]";
                                     DvSMS.Rows.Add(new object[] { errorMessage });
