@@ -48,7 +48,7 @@ namespace DimodeChurch.Forms.보기 {
                 if ((this._dataSetHistory != null) && (this._dataSetHistory.Tables.Count != 0)) {
                     this.DvHistory.SuspendLayout();
                     this.DvHistory.DataSource = this._dataSetHistory.Tables[0];
-                    // num2 is the running DisplayIndex. Each block takes the next slot, so the
+                    // displayIndex is the running DisplayIndex. Each block takes the next slot, so the
                     // order of the blocks below is the left-to-right order on screen. For example,
                     // DAY is 0, NAME 1, P1 2, and so on.
                     int displayIndex = 0;
@@ -127,7 +127,7 @@ namespace DimodeChurch.Forms.보기 {
                         this.DvHistory.Columns["CONT"].DisplayIndex = displayIndex;
                         displayIndex++;
                     }
-                    // These DvVisit columns continue the same num2 counter and are all set hidden.
+                    // These DvVisit columns continue the same displayIndex counter and are all set hidden.
                     this.DvVisit.Columns["P1"].HeaderText = StDf.TVISIT1NAME;
                     this.DvVisit.Columns["P1"].Width = 30;
                     this.DvVisit.Columns["P1"].DisplayIndex = displayIndex;
@@ -192,7 +192,7 @@ namespace DimodeChurch.Forms.보기 {
                     this.DvVisit.Columns["Follow"].Width = 30;
                     this.DvVisit.Columns["Follow"].DisplayIndex = displayIndex;
                     this.DvVisit.Columns["Follow"].Visible = false;
-                    // Follow, VPlace and ILEVEL are given the DisplayIndex num2 holds after ID's
+                    // Follow, VPlace and ILEVEL are given the DisplayIndex displayIndex holds after ID's
                     // increment.
                     this.DvVisit.Columns["VPlace"].HeaderText = "VPlace";
                     this.DvVisit.Columns["VPlace"].Width = 30;
@@ -296,7 +296,7 @@ namespace DimodeChurch.Forms.보기 {
                         this.DvVisit.Columns["VGUBUN"].Visible = false;
                         displayIndex++;
                     }
-                    // From here on every column stays bound but hidden. num2 still advances so
+                    // From here on every column stays bound but hidden. displayIndex still advances so
                     // they sit after the visible ones.
                     this.DvVisit.Columns["DAY"].HeaderText = "일자";
                     this.DvVisit.Columns["DAY"].Width = 70;

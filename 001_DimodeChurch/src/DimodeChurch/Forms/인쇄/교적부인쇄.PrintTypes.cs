@@ -63,7 +63,7 @@ namespace DimodeChurch.Forms.인쇄
                 {
                     string pid = string.Empty;
                     // The profile names which person form is docked. An empty value means 개인신상2. A
-                    // value other than 개인신상2 or 개인신상3 leaves text1 empty, and SetDataType1 is
+                    // value other than 개인신상2 or 개인신상3 leaves pid empty, and SetDataType1 is
                     // still called with it.
                     string personFormName = DimodeRegistry.GetRigistryProfile("MDIFORM", "PERSMFRM").ToString();
                     if (personFormName.Equals(""))

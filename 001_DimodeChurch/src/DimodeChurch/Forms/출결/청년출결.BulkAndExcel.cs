@@ -345,7 +345,7 @@ using Excel = Microsoft.Office.Interop.Excel;
                     activeSheet.Cells[sheetRow, sheetColumn++] = StDf.TRANGEYOUTH2NAME;
                     activeSheet.Cells[sheetRow, sheetColumn++] = StDf.TRANGEYOUTH3NAME;
                     sheetRow++;
-                    // Each data row writes 18 cells, and num advances only when a row is written,
+                    // Each data row writes 18 cells, and sheetRow advances only when a row is written,
                     // so filtered-out rows leave no gaps.
                     foreach (DataGridViewRow row in this.DvAttend.Rows)
                     {
