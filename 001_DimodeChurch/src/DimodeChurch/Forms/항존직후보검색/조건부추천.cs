@@ -1020,19 +1020,19 @@ namespace DimodeChurch.Forms.항존직후보검색
                         int _colMax = 27;
 
                         DataSet _rSet1 = DataAccess.GetDataSet(_ss.ToString());
-                        foreach (DataRow dataRow1 in _rSet1.Tables[0].Rows)
+                        foreach (DataRow groupRow in _rSet1.Tables[0].Rows)
                         {
                             // Entries whose first group name contains "교구" are written as that
                             // name with the role in parentheses. Otherwise the second group name
                             // is written.
-                            if (dataRow1["CGNAME1"].ToString().Contains("교구"))
+                            if (groupRow["CGNAME1"].ToString().Contains("교구"))
                             {
-                                _wrkSheet.Cells[_rCount, _colMax] = dataRow1["CGNAME1"].ToString() + "(" + dataRow1["SRVNAME"].ToString() + ")";
+                                _wrkSheet.Cells[_rCount, _colMax] = groupRow["CGNAME1"].ToString() + "(" + groupRow["SRVNAME"].ToString() + ")";
                                 _colMax++;
                             }
                             else
                             {
-                                _wrkSheet.Cells[_rCount, _colMax] = dataRow1["CGNAME2"].ToString();
+                                _wrkSheet.Cells[_rCount, _colMax] = groupRow["CGNAME2"].ToString();
                                 _colMax++;
                             }
                         }
@@ -1055,16 +1055,16 @@ namespace DimodeChurch.Forms.항존직후보검색
                         int _colMax = 27;
 
                         DataSet _rSet1 = DataAccess.GetDataSet(_ss.ToString());
-                        foreach (DataRow dataRow1 in _rSet1.Tables[0].Rows)
+                        foreach (DataRow groupRow in _rSet1.Tables[0].Rows)
                         {
-                            if (dataRow1["CGNAME1"].ToString().Contains("교구"))
+                            if (groupRow["CGNAME1"].ToString().Contains("교구"))
                             {
-                                _wrkSheet.Cells[_rCount, _colMax] = dataRow1["CGNAME1"].ToString() + "(" + dataRow1["SRVNAME"].ToString() + ")";
+                                _wrkSheet.Cells[_rCount, _colMax] = groupRow["CGNAME1"].ToString() + "(" + groupRow["SRVNAME"].ToString() + ")";
                                 _colMax++;
                             }
                             else
                             {
-                                _wrkSheet.Cells[_rCount, _colMax] = dataRow1["CGNAME2"].ToString();
+                                _wrkSheet.Cells[_rCount, _colMax] = groupRow["CGNAME2"].ToString();
                                 _colMax++;
                             }
                         }
