@@ -282,12 +282,12 @@ namespace DimodeChurch.Forms.통계
 
                 string StrFromYear = cboYear.Text.ToString().Replace("'", "''");
 
-                StringBuilder str2 = new StringBuilder();
+                StringBuilder weekColumns = new StringBuilder();
                 // Builds one column for each week, 1 through 53. Week i reads column Wnn,
                 // zero-padded (W01 to W53), and counts the rows marked 'O'.
                 for (int i = 1; i < 54; i++)
                 {
-                    str2.AppendLine(" , SUM(ISNULL(CASE WHEN W" + string.Format("{0:D2}", i) + " = 'O' then 1 end, 0 )) AS [" + i.ToString() + "]");
+                    weekColumns.AppendLine(" , SUM(ISNULL(CASE WHEN W" + string.Format("{0:D2}", i) + " = 'O' then 1 end, 0 )) AS [" + i.ToString() + "]");
                 }
 
                 StringBuilder str = new StringBuilder(); 
@@ -299,7 +299,7 @@ namespace DimodeChurch.Forms.통계
                 else
                 str.AppendLine(" ,sum(case when "+StDf.CMEMBERSQL+" then 1 ELSE 0 end) as 교인수");
 
-                str.AppendLine(str2.ToString());
+                str.AppendLine(weekColumns.ToString());
 
                 str.AppendLine(" FROM " + TblNm.P_ATT);
                 str.AppendLine(" WHERE [year] = '" + StrFromYear + "'");
@@ -332,7 +332,7 @@ namespace DimodeChurch.Forms.통계
         {
             try
             {
-                StringBuilder str2 = new StringBuilder();
+                StringBuilder groupColumns = new StringBuilder();
                 StringBuilder str = new StringBuilder();
 
                 string StrFromYear = cboYear.Text.ToString().Replace("'", "''");
@@ -340,28 +340,28 @@ namespace DimodeChurch.Forms.통계
                 // Each first-level group defined for the year becomes one count column in the
                 // volunteer table. The query needs at least one such group to produce group
                 // columns.
-                DataSet ds1 = DataAccess.GetDataSet("select [section1] from " + TblNm.GROUP1 + " where depth = 1 and [year] = '" + StrFromYear + "' ");
-                if (ds1.Tables.Count == 0)
+                DataSet dsGroups = DataAccess.GetDataSet("select [section1] from " + TblNm.GROUP1 + " where depth = 1 and [year] = '" + StrFromYear + "' ");
+                if (dsGroups.Tables.Count == 0)
                 {
                     InformationMessage(StrFromYear + "년도 코드가 설정되어 있지 않습니다.");
                     return;
                 }
 
-                foreach (DataRow row in ds1.Tables[0].Rows)
+                foreach (DataRow row in dsGroups.Tables[0].Rows)
                 {
 
                     string section1 = row["SECTION1"].ToString();
                     // Group names are placed in SQL in two ways: quotes are doubled for the string
                     // literal, and ] is doubled for the bracketed column alias. Both are needed so
                     // that a name containing either character still builds a valid query.
-                    str2.AppendLine(" ,SUM(ISNULL((case when CGNAME1 = '" + section1.Replace("'", "''") + "' then 1 else 0 end),0)) as [" + section1.Replace("]", "]]") + "]");
+                    groupColumns.AppendLine(" ,SUM(ISNULL((case when CGNAME1 = '" + section1.Replace("'", "''") + "' then 1 else 0 end),0)) as [" + section1.Replace("]", "]]") + "]");
                 }
 
                 str.AppendLine(" SELECT RANGE AS [" + StDf.TRANGENAME + "]");
                 // 봉사자수 counts joined rows, so a person who belongs to several groups in that year
                 // is counted once for each group.
                 str.AppendLine(" ,isnull(count(*),0) as [봉사자수]");
-                str.AppendLine(str2.ToString());
+                str.AppendLine(groupColumns.ToString());
                 str.AppendLine(" FROM ");
                 str.AppendLine(" ( ");
                 str.AppendLine("    SELECT range, p.[id], g.cgname1  ");
@@ -618,21 +618,21 @@ namespace DimodeChurch.Forms.통계
 
                 // The sub-state names for the chosen state are read in [ord] order. That order
                 // sets the order of the count columns that follow.
-                DataSet ds1 = DataAccess.GetDataSet("select [name1] from " + TblNm.STATE + " where depth = 2 and [name] = '" + cboState.Text.Replace("'", "''") + "' ORDER BY [ord] ");
-                if (ds1.Tables.Count == 0)
+                DataSet dsSubStates = DataAccess.GetDataSet("select [name1] from " + TblNm.STATE + " where depth = 2 and [name] = '" + cboState.Text.Replace("'", "''") + "' ORDER BY [ord] ");
+                if (dsSubStates.Tables.Count == 0)
                 {
                     InformationMessage("교인구분정의가 존재하지 않습니다.");
                     return;
                 }
 
-                StringBuilder str2 = new StringBuilder();
-                foreach (DataRow row in ds1.Tables[0].Rows)
+                StringBuilder subStateColumns = new StringBuilder();
+                foreach (DataRow row in dsSubStates.Tables[0].Rows)
                 {
                     string name1 = row["NAME1"].ToString();
                     // Each sub-state name becomes one count column. Quotes are doubled for the
                     // literal and ] is doubled for the alias, so names containing those characters
                     // still form a valid query.
-                    str2.AppendLine(",sum(isnull((case when state1 = '" + name1.Replace("'", "''") + "' then 1 else 0 end),0)) as [" + name1.Replace("]", "]]") + "]");
+                    subStateColumns.AppendLine(",sum(isnull((case when state1 = '" + name1.Replace("'", "''") + "' then 1 else 0 end),0)) as [" + name1.Replace("]", "]]") + "]");
                 }
 
                 ArrayList araBetween = new ArrayList();//배열
@@ -643,7 +643,7 @@ namespace DimodeChurch.Forms.통계
                 StringBuilder str = new StringBuilder();
                 str.AppendLine(" SELECT RANGE AS [" + StDf.TRANGENAME + "]");
                 str.AppendLine("  ,isnull(count(*),0) as [인원수]");
-                str.AppendLine(str2.ToString());
+                str.AppendLine(subStateColumns.ToString());
                 str.AppendLine(" FROM " + TblNm.PTABLE);
                 str.AppendLine(SQLStringBuilder.GetWhere(araBetween, SQLStringBuilder.AndOr.And));
                 str.AppendLine(" GROUP BY RANGE ");
