@@ -228,16 +228,16 @@ namespace DimodeChurch.Forms.보기
                 // indexer throw, which the catch below reports.
                 for (int i = 1; i < 13; i++)
                 {
-                    string str1 = i.ToString();
-                    if (str1.Length == 1)
+                    string monthColumn = i.ToString();
+                    if (monthColumn.Length == 1)
                     {
-                        str1 = "0" + str1;
+                        monthColumn = "0" + monthColumn;
                     }
-                    DvCashCnt.Columns[str1].HeaderText = DvCashCnt.Columns[str1].Name + "월";
-                    DvCashCnt.Columns[str1].Width = 55;
+                    DvCashCnt.Columns[monthColumn].HeaderText = DvCashCnt.Columns[monthColumn].Name + "월";
+                    DvCashCnt.Columns[monthColumn].Width = 55;
                     // idx keeps counting from the four fixed columns, so months take display
                     // positions 4 to 15 in calendar order.
-                    DvCashCnt.Columns[str1].DisplayIndex = idx++;
+                    DvCashCnt.Columns[monthColumn].DisplayIndex = idx++;
                 }
                 DvCashCnt.ResumeLayout();
                 DvCashCnt.SortDisable();
@@ -254,16 +254,16 @@ namespace DimodeChurch.Forms.보기
         /// </summary>
         private bool IsTheSameCellValue(DataGridView grd, int column, int row)
         {
-            DataGridViewCell cell1 = grd[column, row];
-            DataGridViewCell cell2 = grd[column, row - 1];
+            DataGridViewCell cell = grd[column, row];
+            DataGridViewCell cellAbove = grd[column, row - 1];
             // A null on either side counts as different, so empty cells are never treated as
             // equal.
-            if (cell1.Value == null || cell2.Value == null)
+            if (cell.Value == null || cellAbove.Value == null)
             {
                 return false;
             }
             // Values are compared as strings, so 1 and "1" count as equal.
-            return cell1.Value.ToString() == cell2.Value.ToString();
+            return cell.Value.ToString() == cellAbove.Value.ToString();
         }
 
         private void FillETC()
