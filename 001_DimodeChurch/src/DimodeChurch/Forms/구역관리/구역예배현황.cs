@@ -205,16 +205,16 @@ namespace DimodeChurch.Forms.구역관리
                 }
                 // Added after the loop so the total row is never part of its own sums; it stays
                 // the last row.
-                DataRow row2 = ds.Tables[0].NewRow();
-                row2["section"] = "총계" + Environment.NewLine + "평균";
-                row2["rangeCount"] = rangeCount;
-                row2["rAttCount"] = rAttCount;
-                row2["attper"] = ExtUtil.MakePercent(rAttCount, rangeCount, 1);
+                DataRow totalRow = ds.Tables[0].NewRow();
+                totalRow["section"] = "총계" + Environment.NewLine + "평균";
+                totalRow["rangeCount"] = rangeCount;
+                totalRow["rAttCount"] = rAttCount;
+                totalRow["attper"] = ExtUtil.MakePercent(rAttCount, rangeCount, 1);
                 // DataTable column lookup ignores case, so "attcount" resolves to the attCount
                 // column.
-                row2["attcount"] = attCount;
-                row2["attRangeMemberCnt"] = attPer;
-                ds.Tables[0].Rows.Add(row2);
+                totalRow["attcount"] = attCount;
+                totalRow["attRangeMemberCnt"] = attPer;
+                ds.Tables[0].Rows.Add(totalRow);
                 DvLevel1.DataSource = ds.Tables[0];
                 // Together with ClearSelection on binding, no row starts out selected.
                 DvLevel1.CurrentCell = null;
