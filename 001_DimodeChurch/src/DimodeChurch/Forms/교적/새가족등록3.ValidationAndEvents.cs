@@ -238,34 +238,34 @@ namespace DimodeChurch.Forms.교적
                 }
                 else
                 {
-                    System.Data.DataTable dt10 = new DataTable();
-                    dt10 = Win.DimodeUtils.PTable.GetPinfoByid(Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtHID.Text);
+                    System.Data.DataTable coreInfo = new DataTable();
+                    coreInfo = Win.DimodeUtils.PTable.GetPinfoByid(Win.Constants.StDf.USEENCYPTOPT, Constants.EVNKEY, this.txtHID.Text);
 
-                    if (dt10.Rows.Count == 1)
+                    if (coreInfo.Rows.Count == 1)
                     {
-                        this.txtHID.Text = dt10.Rows[0]["HID"].ToString();
-                        this.txtCore.Text = dt10.Rows[0]["CORE"].ToString();
-                        this.txtSido.Text = dt10.Rows[0]["SIDO"].ToString();
-                        this.txtGugun.Text = dt10.Rows[0]["GUGUN"].ToString();
-                        this.txtDong.Text = dt10.Rows[0]["DONG"].ToString();
-                        this.txtBunji.Text = dt10.Rows[0]["BUNJI"].ToString();
-                        this.txtTel.Text = dt10.Rows[0]["TEL"].ToString();
-                        this.txtZipCode.Text = dt10.Rows[0]["ZIPCODE"].ToString();
-                        this.timeFIRSTINPUTDAY.timeDateValue = dt10.Rows[0]["FIRSTINPUTDAY"].ToString();
+                        this.txtHID.Text = coreInfo.Rows[0]["HID"].ToString();
+                        this.txtCore.Text = coreInfo.Rows[0]["CORE"].ToString();
+                        this.txtSido.Text = coreInfo.Rows[0]["SIDO"].ToString();
+                        this.txtGugun.Text = coreInfo.Rows[0]["GUGUN"].ToString();
+                        this.txtDong.Text = coreInfo.Rows[0]["DONG"].ToString();
+                        this.txtBunji.Text = coreInfo.Rows[0]["BUNJI"].ToString();
+                        this.txtTel.Text = coreInfo.Rows[0]["TEL"].ToString();
+                        this.txtZipCode.Text = coreInfo.Rows[0]["ZIPCODE"].ToString();
+                        this.timeFIRSTINPUTDAY.timeDateValue = coreInfo.Rows[0]["FIRSTINPUTDAY"].ToString();
                         if(Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("landerel")
                             || Win.Constants.StDf.C_ENV.Trim().ToLower().Equals("imc"))
                         {
-                            this.cboRange.Text = dt10.Rows[0]["RANGE"].ToString();
-                            this.cboRange1.Text = dt10.Rows[0]["RANGE1"].ToString();
-                            this.cboRange2.Text = dt10.Rows[0]["RANGE2"].ToString();
-                            this.cboRange3.Text = dt10.Rows[0]["RANGE3"].ToString();
+                            this.cboRange.Text = coreInfo.Rows[0]["RANGE"].ToString();
+                            this.cboRange1.Text = coreInfo.Rows[0]["RANGE1"].ToString();
+                            this.cboRange2.Text = coreInfo.Rows[0]["RANGE2"].ToString();
+                            this.cboRange3.Text = coreInfo.Rows[0]["RANGE3"].ToString();
                         }
-                        this.txtLeader.Text = dt10.Rows[0]["LEADER"].ToString();
-                        this.txtLEADERID.Text = dt10.Rows[0]["LEADERID"].ToString();
-                        this.txtLeader1.Text = dt10.Rows[0]["LEADER1"].ToString();
-                        this.txtLEADER1ID.Text = dt10.Rows[0]["LEADER1ID"].ToString();
-                        this.txtLeader2.Text = dt10.Rows[0]["LEADER2"].ToString();
-                        this.txtLEADER2ID.Text = dt10.Rows[0]["LEADER2ID"].ToString();
+                        this.txtLeader.Text = coreInfo.Rows[0]["LEADER"].ToString();
+                        this.txtLEADERID.Text = coreInfo.Rows[0]["LEADERID"].ToString();
+                        this.txtLeader1.Text = coreInfo.Rows[0]["LEADER1"].ToString();
+                        this.txtLEADER1ID.Text = coreInfo.Rows[0]["LEADER1ID"].ToString();
+                        this.txtLeader2.Text = coreInfo.Rows[0]["LEADER2"].ToString();
+                        this.txtLEADER2ID.Text = coreInfo.Rows[0]["LEADER2ID"].ToString();
                     }
                 }
             }
@@ -770,14 +770,14 @@ namespace DimodeChurch.Forms.교적
 
                         if (cnt1000 > 1001)
                         {
-                            StringBuilder str10 = new StringBuilder();
-                            str10.AppendLine("귀 교회의 등록인원이 1000명이 넘는 교회로 성장한 것을 축하드립니다.");
-                            str10.AppendLine("이 버전은 1000명까지만 사용가능한 버전입니다. ");
-                            str10.AppendLine("더 이상의 추가등록이 불가하니 정식 버전 사용을 부탁드립니다. ");
-                            str10.AppendLine("");
-                            str10.AppendLine("(주)drasavo 02-000-0000 ");
-                            str10.AppendLine("http://www.church-software.example");
-                            System.Windows.Forms.MessageBox.Show(str10.ToString());
+                            StringBuilder limitMessage = new StringBuilder();
+                            limitMessage.AppendLine("귀 교회의 등록인원이 1000명이 넘는 교회로 성장한 것을 축하드립니다.");
+                            limitMessage.AppendLine("이 버전은 1000명까지만 사용가능한 버전입니다. ");
+                            limitMessage.AppendLine("더 이상의 추가등록이 불가하니 정식 버전 사용을 부탁드립니다. ");
+                            limitMessage.AppendLine("");
+                            limitMessage.AppendLine("(주)drasavo 02-000-0000 ");
+                            limitMessage.AppendLine("http://www.church-software.example");
+                            System.Windows.Forms.MessageBox.Show(limitMessage.ToString());
 
                             btnSaveAndContinue.Visible = false;
                             btnSaveAndClose.Visible = false;
