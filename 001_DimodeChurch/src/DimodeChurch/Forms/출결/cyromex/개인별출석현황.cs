@@ -165,15 +165,15 @@ namespace DimodeChurch.Forms.출결.cyromex
                 if (!_rangecond3.Equals("")) _pWhereCond.Add(new DictionaryEntry("", _rangecond3));
 
 
-                System.Collections.Generic.List<string> list1 = new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> checkedOffices = new System.Collections.Generic.List<string>();
 
-                if (chkJang.Checked) list1.Add("'장로'");
-                if (chkAn.Checked) list1.Add("'안수집사'");
-                if (chkGeon.Checked) list1.Add("'권사'");
-                if (chkJip.Checked) list1.Add("'서리집사'");
-                if (chkSeong.Checked) list1.Add("''");
+                if (chkJang.Checked) checkedOffices.Add("'장로'");
+                if (chkAn.Checked) checkedOffices.Add("'안수집사'");
+                if (chkGeon.Checked) checkedOffices.Add("'권사'");
+                if (chkJip.Checked) checkedOffices.Add("'서리집사'");
+                if (chkSeong.Checked) checkedOffices.Add("''");
 
-                string cvnames = string.Join(",", list1.ToArray());
+                string cvnames = string.Join(",", checkedOffices.ToArray());
 
                 // With no office box checked, cvnames is empty and no office filter is added, so
                 // every office is returned. Checking all five is different: it still limits the
