@@ -301,16 +301,16 @@ namespace DimodeChurch.Forms.보기
                 }
                 // Unlike yoramAuth, this value has no fallback. A value other than "0", "1" or "2"
                 // leaves the flag radios as they were for the previously shown member.
-                string str4 = Code.GetFd(Cells["yoramFlag"].Value);
-                if (str4.Equals("1"))
+                string yoramFlag = Code.GetFd(Cells["yoramFlag"].Value);
+                if (yoramFlag.Equals("1"))
                 {
                     this.rdoYoramFlag_Apply.Checked = true;
                 }
-                else if (str4.Equals("2"))
+                else if (yoramFlag.Equals("2"))
                 {
                     this.rdoYoramFlag_NoApply.Checked = true;
                 }
-                else if (str4.Equals("0"))
+                else if (yoramFlag.Equals("0"))
                 {
                     this.rdoYoramFlag_NoChecked.Checked = true;
                 }
@@ -318,8 +318,8 @@ namespace DimodeChurch.Forms.보기
                 // drives chkVIEWPi. For example, "101" checks chkVIEWP1, unchecks chkVIEWP2 and
                 // checks chkVIEWP3. Boxes past the end of the string keep whatever state the
                 // previous member left.
-                string str5 = Code.GetFd(PTable.GetViewP(Cells["ID"].Value.ToString()));
-                for (int i = 1; i <= str5.Length; i++)
+                string viewPermissions = Code.GetFd(PTable.GetViewP(Cells["ID"].Value.ToString()));
+                for (int i = 1; i <= viewPermissions.Length; i++)
                 {
                     Control[] controlArray = this.tabPage5.Controls.Find("chkVIEWP" + i.ToString(), true);
                     // A position with no matching checkbox on tabPage5 is skipped, so a string
@@ -331,7 +331,7 @@ namespace DimodeChurch.Forms.보기
                         {
                             // Only the character '1' checks a box; any other character unchecks
                             // it.
-                            box.Checked = str5[i - 1].Equals('1');
+                            box.Checked = viewPermissions[i - 1].Equals('1');
                         }
                     }
                 }
