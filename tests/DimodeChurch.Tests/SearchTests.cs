@@ -891,7 +891,7 @@ namespace DimodeChurch.Tests
             AddMember(94903, "이동다");
             string today = DateTime.Now.ToString("yyyy-MM-dd");
             Sql("DELETE FROM G WHERE ID BETWEEN 94901 AND 94903; DELETE FROM GROUP1 WHERE ID = 949000; "
-                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (949000, 2018, '이동시험교구', 1, 1); "
+                + "INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES (949000, " + DateTime.Now.Year + ", '이동시험교구', 1, 1); "
                 + "INSERT INTO G (ID, NAME, CGNAME1, MOVEDDAY, PRGGBN, OLD_RANGE) VALUES (94901, '이동가', '이동시험교구', '" + today + "', '1', '옛교구'), "
                 + "(94902, '이동나', '이동시험교구', '" + today + "', '1', '옛교구'), (94903, '이동다', '이동시험교구', '2001-01-01', '1', '옛교구')");
             List<string> boxes;
@@ -906,6 +906,26 @@ namespace DimodeChurch.Tests
                 Application.DoEvents();
                 NoErrors(main, boxes);
                 Assert.Equal(new[] { "이동가", "이동나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+            }
+        }
+
+        [Fact]
+        public void ParishMoveSearchOffersThisYearsParishesAndLastYearsAsThePrevious()
+        {
+            int year = DateTime.Now.Year;
+            Sql("DELETE FROM GROUP1 WHERE ID IN (949100, 949101, 949102); INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES "
+                + "(949100, " + year + ", '올해이동교구', 1, 1), (949101, " + (year - 1) + ", '작년이동교구', 1, 1), (949102, 2018, '옛해이동교구', 1, 1)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "교구이동검색");
+                Form moves = Opened("교구이동검색");
+                ComboBox parish = (ComboBox)moves.Controls.Find("cboRange", true)[0];
+                ComboBox oldParish = (ComboBox)moves.Controls.Find("comboOldRange", true)[0];
+                NoErrors(main, boxes);
+                Assert.NotEqual(-1, parish.FindStringExact("올해이동교구"));
+                Assert.Equal(-1, parish.FindStringExact("옛해이동교구"));
+                Assert.NotEqual(-1, oldParish.FindStringExact("작년이동교구"));
             }
         }
             [Fact]

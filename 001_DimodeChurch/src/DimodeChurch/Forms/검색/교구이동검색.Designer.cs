@@ -147,10 +147,9 @@ namespace DimodeChurch.Forms.검색
             try
             {
                 _mdiForm = (MDIForm)this.Owner;
-                this.FillComboBox();
-
                 this.monthRange2ConvDay.comboYearSelectedItem = DateTime.Now.Year;
                 this.monthRange2ConvDay.comboMonthSelectedItem = DateTime.Now.Month;
+                this.FillComboBox();
 
                 this.DvHistoryArea.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 
