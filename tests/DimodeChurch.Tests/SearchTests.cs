@@ -537,6 +537,22 @@ namespace DimodeChurch.Tests
                 Assert.DoesNotContain("구분검색다", names);
             }
         }
+
+        [Fact]
+        public void MemberKindSearchOffersThisYearsParishes()
+        {
+            Sql("DELETE FROM GROUP1 WHERE ID IN (934100, 934101); INSERT INTO GROUP1 (ID, YEAR, SECTION1, DEPTH, ORD) VALUES "
+                + "(934100, " + DateTime.Now.Year + ", '올해구분교구', 1, 1), (934101, 2018, '옛해구분교구', 1, 1)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "교인구분검색");
+                ComboBox parish = (ComboBox)Opened("교인구분검색").Controls.Find("cboRange", true)[0];
+                NoErrors(main, boxes);
+                Assert.NotEqual(-1, parish.FindStringExact("올해구분교구"));
+                Assert.Equal(-1, parish.FindStringExact("옛해구분교구"));
+            }
+        }
             [Fact]
         public void AbsenteeSearchListsTheMembersAbsentEveryWeekOfTheSpan()
         {

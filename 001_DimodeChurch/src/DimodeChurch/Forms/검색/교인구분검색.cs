@@ -157,9 +157,9 @@ namespace DimodeChurch.Forms.검색
                 // The owner must be an MDIForm. A different owner type throws here and is
                 // reported, and btnSearchRes_Click sends its results through this reference.
                 this._mdiForm = (MDIForm)base.Owner;
-                this.FillComboBox();
                 this.monthState2ConvDay.comboYearSelectedItem = DateTime.Now.Year;
                 this.monthState2ConvDay.comboMonthSelectedItem = DateTime.Now.Month;
+                this.FillComboBox();
                 // This replaces the designer's AutoSize header mode.
                 this.DvHistoryState.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
                 this.lblRangeName.Text = IxveNix.Win.Constants.StDf.TRANGENAME;
