@@ -231,6 +231,8 @@ namespace DimodeChurch.Forms.인쇄
                 if (txtNUMBER.Text.Equals("") || txtNUMBER.Text.Equals("0"))
                 {
                     InformationMessage("발행호수를 입력해 주세요.");
+                    btn_Preview.Enabled = true;
+                    btnPrint.Enabled = true;
                     return;
                 }
 
