@@ -1302,6 +1302,51 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void FaithGradePrintOfAnEntryWithoutCertificateFileCarriesNoOtherEntrysImage()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "증명92196.png");
+            using (System.Drawing.Bitmap png = new System.Drawing.Bitmap(4, 4)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            DataAccess.Execute("DELETE FROM BAPT WHERE ID = 92196; DELETE FROM P WHERE ID = 92196; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92196, 92196, N'증명나', N'등록')");
+            using (Window main = Started())
+            using (CertifiedGrade form = new CertifiedGrade { _mdiForm = main })
+            {
+                Current(main, "92196", "92196", "증명나");
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                // 인쇄 of the chosen entry shows the certificate report; the image it is given is read, then it is closed
+                Func<object> printed = () =>
+                {
+                    object image = null;
+                    Timer t = new Timer { Interval = 200 };
+                    t.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms)
+                            if (open is 새레포트출력 && open.Visible)
+                            {
+                                t.Stop();
+                                image = ((DataTable)Field(open, "_dataTable")).Rows[0]["PIMAGE"];
+                                open.Close();
+                                return;
+                            }
+                    };
+                    t.Start();
+                    try { Call(form, "btnGradePrint_Click", null, EventArgs.Empty); }
+                    finally { t.Dispose(); }
+                    return image;
+                };
+                ((Control)Field(form, "txtNewFile1")).Text = file;
+                Pick(form, "comboBAPTNAME", "세례");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2023-05-28";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.IsType<byte[]>(printed());
+                ((Control)Field(form, "txtNewFile1")).Text = "";
+                Pick(form, "comboBAPTNAME", "입교");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2024-04-07";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Assert.Equal(DBNull.Value, printed());
+            }
+        }
+        [Fact]
         public void ReliefOfTheYearIsListedForTheMemberAndForTheWholeFamily()
         {
             string y = DateTime.Today.Year.ToString();

@@ -950,8 +950,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 DataTable dtSource = pDataSet.Tables[0];
                 DataTable dtTarget = dtSource.Clone();
 
-                // _dtSign is replaced only when the chosen entry has an image; otherwise it keeps
-                // its earlier value.
+                // _dtSign takes the chosen entry's row; an entry without an image gives DBNull.
                 GetSignData(DvHistoryBapt.CurrentRow.Cells["U"].Value.ToString());
 
                 DataRow row = dtTarget.NewRow();
@@ -992,8 +991,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
         }
 
         /// <summary>
-        /// Loads the certificate image of entry u into _dtSign. When the image is DBNull, _dtSign
-        /// is left unchanged.
+        /// Loads the certificate image of entry u into _dtSign, DBNull when the entry has none.
         /// </summary>
         private void GetSignData(string u)
         {
@@ -1010,6 +1008,7 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 {
                     if (dataSet.Tables[0].Rows[0]["BAPT_RIMAGE1"] == System.DBNull.Value)
                     {
+                        _dtSign = dataSet.Tables[0];
                         return;
                     }
                     else
