@@ -141,6 +141,12 @@ namespace DimodeChurch.Tests
             public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
         }
 
+        class SundayGroups : DimodeChurch.Forms.설정.주일출석정의
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string f, string m, Exception ex) { Messages.Add("error: " + ex.Message); }
+        }
+
         class Addresses : DimodeChurch.Forms.설정.주소변환
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }
@@ -918,6 +924,28 @@ namespace DimodeChurch.Tests
                 Assert.Equal("나교구,1,200000,0", row(2));
             }
             finally { Exec(clean, new SqlParameter("@Y", year)); }
+        }
+
+        [Fact]
+        public void SundayAttendanceGroupsAreSavedUnderTheirParents()
+        {
+            Type t = typeof(DimodeChurch.Forms.설정.주일출석정의);
+            try
+            {
+                using (SundayGroups form = new SundayGroups())
+                {
+                    AnswerInstallPassword();
+                    form.Show();
+                    DataGridView grid = Field<DataGridView>(form, t, "DvEduDef");
+                    grid.Rows.Add("저장출석부", "", "", "");
+                    grid.Rows.Add("", "저장하위부", "", "");
+                    Run(form, t, "btnSave_Click", Field<Control>(form, t, "btnSave"), EventArgs.Empty);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+                Assert.Equal("1,1", Convert.ToString(Scalar("SELECT CONCAT(DEPTH, ',', HASCHILD) FROM ATTSTATMENU WHERE SECTION = N'저장출석부'")));
+                Assert.Equal("2,0,저장출석부", Convert.ToString(Scalar("SELECT CONCAT(DEPTH, ',', HASCHILD, ',', SECTION1) FROM ATTSTATMENU WHERE SECTION = N'저장하위부'")));
+            }
+            finally { Exec("DELETE FROM ATTSTATMENU WHERE SECTION1 = N'저장출석부'"); }
         }
 
         [Fact]

@@ -413,6 +413,8 @@ namespace DimodeChurch.Forms.설정
 
                 sb.AppendLine(" INSERT INTO ");
                 sb.AppendLine(TblNm.EDUCATION_BACKUP);
+                sb.AppendLine(" ( [NAME] ,[EDSDAY] ,[EDODAY] ,[EDEDAY] ,[CNAME] ,[EDTEACHER] ,[MEMO] ,[MNAME] ,[ORD] ");
+                sb.AppendLine(" ,[ORD1] ,[TORD] ,[DEPTH] ,[NAME1] ,[USE] ,[UPDATEDATE] ,[DELETE_FLAG] ,[EDUCODE] ,[ED_ID] ,[EDNAME] ,[NAME2], USERNAME , BACKUPNO ) ");
                 sb.AppendLine(" SELECT [NAME] ,[EDSDAY] ,[EDODAY] ,[EDEDAY] ");
                 sb.AppendLine(" ,[CNAME] ,[EDTEACHER] ,[MEMO] ,[MNAME] ,[ORD] ");
                 sb.AppendLine(" ,[ORD1] ,[TORD] ,[DEPTH] ,[NAME1] ,[USE] ");
