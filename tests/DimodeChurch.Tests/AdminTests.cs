@@ -949,6 +949,24 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void SundayAttendanceGroupsAreKeptWhenALineNamesTwoLevels()
+        {
+            Type t = typeof(DimodeChurch.Forms.설정.주일출석정의);
+            object before = Scalar("SELECT COUNT(*) FROM ATTSTATMENU");
+            using (SundayGroups form = new SundayGroups())
+            {
+                AnswerInstallPassword();
+                form.Show();
+                DataGridView grid = Field<DataGridView>(form, t, "DvEduDef");
+                grid.Rows.Insert(0, "가출석부", "나출석부", "", "");
+                Run(form, t, "btnSave_Click", Field<Control>(form, t, "btnSave"), EventArgs.Empty);
+                Assert.Contains("1번째 줄에서 항목을 하나도 입력하지 않거나 두개 이상 입력하셨습니다.", Messages);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Assert.Equal(before, Scalar("SELECT COUNT(*) FROM ATTSTATMENU"));
+        }
+
+        [Fact]
         public void TheBulkIdChangeScreenClosesForAGroupWithoutItsPermissionRow()
         {
             string env = IxveNix.Win.Constants.StDf.C_ENV, group = IxveNix.Win.Constants.Login.GROUPNO;

@@ -163,7 +163,8 @@ namespace DimodeChurch.Forms.설정
         }
         /// <summary>
         /// Saves the grid by backing up, deleting every stored row, then inserting one row per grid
-        /// line. The backup and the delete both run before any line is checked.
+        /// line. The backup runs before any line is checked; the delete and the inserts run
+        /// together in one transaction only after every line has passed.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -183,7 +184,7 @@ namespace DimodeChurch.Forms.설정
 
                 string sql = SQLStringBuilder.GetDeleteClause(TblNm.ATTSTATMENU, null);
 
-                int intReturn = DataAccess.Execute(sql, Name, "주일출석정의", "-1", "없음");
+                alSQLParameters.Add(sql);
 
                 #region < 새로운 데이터 입력 >
                 // These carry over from line to line, so each saved row gets its parents' names.
@@ -245,8 +246,8 @@ namespace DimodeChurch.Forms.설정
                     }
 
                     // Lines whose three cells are all null are skipped without a message. A cell
-                    // edited back to empty is not null, so such a line stops the save. Lines
-                    // already inserted stay stored.
+                    // edited back to empty is not null, so such a line stops the save, and
+                    // nothing stored is changed.
                     if (checkCount != 1)
                     {
                         if (dr.Cells["SECTION1"].Value != null || dr.Cells["SECTION2"].Value != null || dr.Cells["SECTION3"].Value != null)
@@ -270,10 +271,11 @@ namespace DimodeChurch.Forms.설정
                     sqlParam.Add(new DictionaryEntry("SECTION", dr.Cells["SECTION" + dr.Cells["DEPTH"].Value.ToString()].Value.ToString()));
                     sql = SQLStringBuilder.GetInsertClause(TblNm.ATTSTATMENU, sqlParam);
 
-                    intReturn = DataAccess.Execute(sql, Name, "주일출석정의", "-1", "없음");
+                    alSQLParameters.Add(sql);
 
                 }
                 #endregion
+                int intReturn = DataAccess.ExecuteMultiple(alSQLParameters, Name, "주일출석정의", "-1", "없음");
                 lbStatus.Text = "자료 처리가 완료 처리되었습니다.";
             }
             catch (Exception ex)
