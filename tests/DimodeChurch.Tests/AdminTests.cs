@@ -1066,6 +1066,30 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void AZipCodeAddedAgainFromItsOwnRowIsRefused()
+        {
+            Exec("DELETE FROM ZIP WHERE ZIPCODE = '99911'");
+            Type t = typeof(우편번호설정);
+            using (Zips form = new Zips())
+            {
+                form.Show();
+                Field<Control>(form, t, "ZIPCODE").Text = "99911";
+                Field<Control>(form, t, "SIDO").Text = "경기도";
+                Field<Control>(form, t, "GUGUN").Text = "군포시";
+                Field<Control>(form, t, "DONG").Text = "재시험동";
+                Run(form, t, "검색_Click", form, EventArgs.Empty);
+                Run(form, t, "추가_Click", form, EventArgs.Empty);
+                DataGridView grid = Field<DataGridView>(form, t, "ZIP");
+                Select(grid, "우편번호", "99911");
+                Run(form, t, "ZIP_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, grid.CurrentRow.Index));
+                Run(form, t, "추가_Click", form, EventArgs.Empty);
+                Assert.Contains("중복된 우편 번호가 존재합니다.", Messages);
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ZIP WHERE ZIPCODE = '99911'")));
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+        }
+
+        [Fact]
         public void AddressConversionListsEachOldAddressOnceAndExportsOnlyAfterASearch()
         {
             Exec("DELETE FROM P WHERE ID IN (98501, 98502, 98503)");

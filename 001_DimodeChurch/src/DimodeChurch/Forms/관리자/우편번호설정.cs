@@ -194,15 +194,10 @@ namespace DimodeChurch.Forms.관리자
 
                 if (ds.Tables[0].Rows.Count >= 1)
                 {
-                    // A matching code is accepted only when it equals the code of the row selected
-                    // in the grid. string.Equals(object) is true only when the cell value is a
-                    // string with the same text, so re-adding the selected code passes and any
-                    // other existing code stops the insert.
-                    if (!(ds.Tables[0].Rows[0][0].ToString()).Equals(ZIP.CurrentRow.Cells[0].Value))
-                    {
-                        InformationMessage("중복된 우편 번호가 존재합니다.");
-                        return;
-                    }
+                    // Any stored row with this code stops the insert, the selected row's own
+                    // code included.
+                    InformationMessage("중복된 우편 번호가 존재합니다.");
+                    return;
                 }
 
                 // 우편번호 추가
@@ -284,7 +279,7 @@ namespace DimodeChurch.Forms.관리자
 
                 if (ds.Tables[0].Rows.Count >= 1)
                 {
-                    // As in the add handler, a found code counts as a duplicate unless it is the
+                    // A found code counts as a duplicate unless it is the
                     // selected row's own code. This lets the other fields of the same code be
                     // edited without tripping the check.
                     if (!(ds.Tables[0].Rows[0][0].ToString()).Equals(ZIP.CurrentRow.Cells[0].Value))
