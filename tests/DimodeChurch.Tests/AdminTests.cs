@@ -575,6 +575,35 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void ACopyThatFailsPartwayLeavesTheTargetGroupsRights()
+        {
+            Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME IN (N'순서없는원본', N'복제보존')");
+            Exec("INSERT INTO MENUGROUPINFO (SUBSYSTEMNO, GROUPNO, GROUPNAME, PERMCODE) SELECT 1, MAX(GROUPNO) + 1, N'순서없는원본', '' FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1");
+            Exec("INSERT INTO MENUGROUPINFO (SUBSYSTEMNO, GROUPNO, GROUPNAME, PERMCODE) SELECT 1, MAX(GROUPNO) + 1, N'복제보존', '' FROM MENUGROUPINFO WHERE SUBSYSTEMNO = 1");
+            SqlParameter[] g = { new SqlParameter("@S", GroupNo("순서없는원본")), new SqlParameter("@T", GroupNo("복제보존")) };
+            // the target holds the admin group's rights; the source's categories have no order set
+            Exec("DELETE FROM GROUPMENUCATEGORY WHERE SUBSYSTEMNO = 1 AND GROUPNO IN (@S, @T); DELETE FROM GROUPMENUPROGRAM WHERE SUBSYSTEMNO = 1 AND GROUPNO IN (@S, @T); "
+                + "INSERT INTO GROUPMENUCATEGORY (SUBSYSTEMNO, GROUPNO, CATEGORYNO, CATEGORYID, CATEGORYNAME, CATEGORYNAMESPACE, [USE], CS, ORDERNUM) SELECT 1, @T, CATEGORYNO, CATEGORYID, CATEGORYNAME, CATEGORYNAMESPACE, [USE], CS, ORDERNUM FROM GROUPMENUCATEGORY WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1; "
+                + "INSERT INTO GROUPMENUCATEGORY (SUBSYSTEMNO, GROUPNO, CATEGORYNO, CATEGORYID, CATEGORYNAME, CATEGORYNAMESPACE, [USE], CS, ORDERNUM) SELECT 1, @S, CATEGORYNO, CATEGORYID, CATEGORYNAME, CATEGORYNAMESPACE, [USE], CS, NULL FROM GROUPMENUCATEGORY WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1; "
+                + "INSERT INTO GROUPMENUPROGRAM (SUBSYSTEMNO, GROUPNO, PROGRAMNO, CATEGORYNO, PROGRAMID, PROGRAMNAME, PROGRAMFORMNAME, OPENTYPE, ORDERNUM, [USE], CS) SELECT 1, @T, PROGRAMNO, CATEGORYNO, PROGRAMID, PROGRAMNAME, PROGRAMFORMNAME, OPENTYPE, ORDERNUM, [USE], CS FROM GROUPMENUPROGRAM WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1", g);
+            object categories = Scalar("SELECT COUNT(*) FROM GROUPMENUCATEGORY WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1");
+            object programs = Scalar("SELECT COUNT(*) FROM GROUPMENUPROGRAM WHERE SUBSYSTEMNO = 1 AND GROUPNO = 1");
+            using (CopyRights form = new CopyRights())
+            {
+                Run(form, typeof(권한복제), "권한복제_Load", form, EventArgs.Empty);
+                DimodeComboBox source = Field<DimodeComboBox>(form, typeof(권한복제), "comboGROUPNAME");
+                DimodeComboBox to = Field<DimodeComboBox>(form, typeof(권한복제), "comboTargetGroup");
+                source.SelectedIndex = source.FindStringExact("순서없는원본");
+                to.SelectedIndex = to.FindStringExact("복제보존");
+                Run(form, typeof(권한복제), "btnCopyRight_Click", form, EventArgs.Empty);
+                Assert.Contains(Messages, m => m.StartsWith("error"));
+                Assert.DoesNotContain("자료 처리가 완료 되었습니다.", Messages);
+            }
+            Assert.Equal(categories, Scalar("SELECT COUNT(*) FROM GROUPMENUCATEGORY WHERE SUBSYSTEMNO = 1 AND GROUPNO = @T", new SqlParameter("@T", g[1].Value)));
+            Assert.Equal(programs, Scalar("SELECT COUNT(*) FROM GROUPMENUPROGRAM WHERE SUBSYSTEMNO = 1 AND GROUPNO = @T", new SqlParameter("@T", g[1].Value)));
+        }
+
+        [Fact]
         public void AUserChangesTheirOwnPasswordAWeakOneIsRefusedAndTheNewOneLogsIn()
         {
             AddUser("adm98", "Start#4821");

@@ -68,6 +68,7 @@ namespace DimodeChurch.Forms.관리자
 
                 // The target's old rows are deleted first so the inserts below replace them rather
                 // than add to them.
+                ArrayList clauses = new ArrayList();
                 ArrayList ht = new ArrayList();
                 ht.Add(new DictionaryEntry("SUBSYSTEMNO", Constants.SUBSYSTEMNO));
                 ht.Add(new DictionaryEntry("GROUPNO", comboTargetGroup.SelectedItemKey));
@@ -78,9 +79,9 @@ namespace DimodeChurch.Forms.관리자
                     ht.Add(new DictionaryEntry("CS", "*"));
                 }
                 string clause = SQLStringBuilder.GetDeleteClause(Constants.TblNm.GROUPMENUCATEGORY, ht, SQLStringBuilder.AndOr.And);
-                // Each statement runs as soon as it is built. An exception later on stops the copy
-                // with the target's rows already deleted.
-                int i1 = DataAccess.Execute(clause, this.Name, "적용", "-1", "없음");
+                // Each statement is only gathered here; all of them run in one transaction at the
+                // end, so an exception on the way leaves the target's rows as they were.
+                clauses.Add(clause);
 
                 ht = new ArrayList();
                 ht.Add(new DictionaryEntry("SUBSYSTEMNO", Constants.SUBSYSTEMNO));
@@ -90,7 +91,7 @@ namespace DimodeChurch.Forms.관리자
                     ht.Add(new DictionaryEntry("CS", "*"));
                 }
                 clause = SQLStringBuilder.GetDeleteClause(Constants.TblNm.GROUPMENUPROGRAM, ht, SQLStringBuilder.AndOr.And);
-                int i2 = DataAccess.Execute(clause, this.Name, "적용", "-1", "없음");
+                clauses.Add(clause);
 
                 //메뉴 카태고리 insert
                 foreach (DataRow dr in _dataTableGroupMenuCategoryAll.Rows)
@@ -100,7 +101,8 @@ namespace DimodeChurch.Forms.관리자
                     hash.Add(new DictionaryEntry("SUBSYSTEMNO", Constants.SUBSYSTEMNO));
                     hash.Add(new DictionaryEntry("CATEGORYNO", dr["CATEGORYNO"].ToString()));
                     hash.Add(new DictionaryEntry("CATEGORYID", dr["CATEGORYID"].ToString()));
-                    // An empty or non-numeric ORDERNUM throws here, which ends the copy partway.
+                    // An empty or non-numeric ORDERNUM throws here, which stops the copy before
+                    // anything is run.
                     hash.Add(new DictionaryEntry("ORDERNUM", Convert.ToInt32(dr["ORDERNUM"].ToString())));
                     hash.Add(new DictionaryEntry("CATEGORYNAME", dr["CATEGORYNAME"].ToString()));
                     // The source query does not fetch CATEGORYNAMESPACE, so the category name is
@@ -112,7 +114,7 @@ namespace DimodeChurch.Forms.관리자
                         hash.Add(new DictionaryEntry("CS", "*"));
                     }
                     clause = SQLStringBuilder.GetInsertClause(Constants.TblNm.GROUPMENUCATEGORY, hash);
-                    int i = DataAccess.Execute(clause, this.Name, "적용", "-1", "없음");
+                    clauses.Add(clause);
                 }
 
                 //메뉴 프로그램 insert
@@ -143,7 +145,7 @@ namespace DimodeChurch.Forms.관리자
                     }
 
                     clause = SQLStringBuilder.GetInsertClause(Constants.TblNm.GROUPMENUPROGRAM, hash);
-                    int i = DataAccess.Execute(clause, this.Name, "적용", "-1", "없음");
+                    clauses.Add(clause);
                 }
 
                 // If the last permission code load failed, this holds whatever the previous
@@ -158,7 +160,8 @@ namespace DimodeChurch.Forms.관리자
                 ht2.Add(new DictionaryEntry("SUBSYSTEMNO", Constants.SUBSYSTEMNO));
                 clause = SQLStringBuilder.GetUpdateClause(Constants.TblNm.MENUGROUPINFO, hto, ht2);
 
-                int i4 = DataAccess.Execute(clause, this.Name, "권한적용", "-1", "");
+                clauses.Add(clause);
+                int i4 = DataAccess.ExecuteMultiple(clauses, this.Name, "적용", "-1", "없음");
                 InformationMessage("자료 처리가 완료 되었습니다.");
             }
             catch (Exception ex)
