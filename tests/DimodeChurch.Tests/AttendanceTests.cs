@@ -518,6 +518,51 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void WholeChurchExcelPutsASecondServicesMarksUnderItsHeaderWhenTheFirstIsNotUsed()
+        {
+            Exec("DELETE FROM P WHERE ID IN (98055, 98056); INSERT INTO P (ID, NAME, STATE, RANGE) VALUES (98055, N'엑셀출결가', N'교인', N'엑셀출결교구'), (98056, N'엑셀출결나', N'교인', N'엑셀출결교구')");
+            Exec("DELETE FROM ATT2 WHERE ID IN (98055, 98056)");
+            string use1 = IxveNix.Win.Constants.StDf.ATT1USE, use2 = IxveNix.Win.Constants.StDf.ATT2USE, name2 = IxveNix.Win.Constants.StDf.ATTNAME2;
+            try
+            {
+                using (Main main = LogIn())
+                {
+                    main.Show();
+                    main.ShowResForm("검색결과");
+                    ((DimodeChurch.Forms.보기.검색결과)main._htDockingFormsNew["검색결과"]).FillPerson(
+                        new ArrayList { new DictionaryEntry("RANGE", "엑셀출결교구") }, new ArrayList { new DictionaryEntry("ID", "ASC") });
+                    // the church uses the second extra service (2부예배) but not the first
+                    IxveNix.Win.Constants.StDf.ATT1USE = "";
+                    IxveNix.Win.Constants.StDf.ATT2USE = "*";
+                    IxveNix.Win.Constants.StDf.ATTNAME2 = "2부예배";
+                    using (Whole form = new Whole())
+                    {
+                        form.Owner = main;
+                        form.Show();
+                        string week = "W" + int.Parse(Find<DimodeTextBox>(form, "txtWeek").Text).ToString("00");
+                        Exec("INSERT INTO ATT2 (ID, [YEAR], " + week + ") VALUES (98055, @Y, 'O')", new SqlParameter("@Y", SessionYear().ToString()));
+                        Run(form, typeof(전체출결), "btnSearch_Click", form, EventArgs.Empty);
+                        string file = Path.Combine(Path.GetTempPath(), "Book1.xlsx");
+                        File.Delete(file);
+                        Run(form, typeof(전체출결), "btnExcel_Click", form, EventArgs.Empty);
+                        Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                        var ws = (Microsoft.Office.Interop.Excel.Worksheet)new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(file).ActiveSheet;
+                        Func<int, int, string> cell = (r, c) => Convert.ToString(((Microsoft.Office.Interop.Excel.Range)ws.Cells[r, c]).Value2);
+                        int col = 1;
+                        while (cell(1, col) != "2부예배") Assert.True(++col < 30);
+                        Assert.Equal(new[] { "98055|O", "98056|" }, new[] { cell(2, 1) + "|" + cell(2, col), cell(3, 1) + "|" + cell(3, col) });
+                    }
+                }
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.ATT1USE = use1;
+                IxveNix.Win.Constants.StDf.ATT2USE = use2;
+                IxveNix.Win.Constants.StDf.ATTNAME2 = name2;
+            }
+        }
+
+        [Fact]
         public void AnAttendanceGroupIsDefinedOnceAndGetsTwoMembers()
         {
             AddMember(98061, "그룹가");

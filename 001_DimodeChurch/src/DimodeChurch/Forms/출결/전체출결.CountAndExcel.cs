@@ -424,88 +424,88 @@ using Excel = Microsoft.Office.Interop.Excel;
 						excelWorkSheet.Cells[iRow, iCol] = "";
 					}
 
-					// Services 1 to 10 each advance iCol on every row whether enabled or not. A
-					// disabled service leaves its cell unwritten.
+					// Services 1 to 10, like their headers, advance iCol only when that service is
+					// enabled.
 					if (StDf.ATT1USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt1"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT2USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt2"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT3USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt3"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT4USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt4"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT5USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt5"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT6USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt6"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT7USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt7"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT8USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt8"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT9USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt9"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					if (StDf.ATT10USE.Equals("*")) {
 						if (dr.Cells["CheckBoxAtt10"].Value.ToString().Equals("True")) {
 							excelWorkSheet.Cells[iRow, iCol] = "O";
 						} else {
 							excelWorkSheet.Cells[iRow, iCol] = "";
 						}
+						iCol++;
 					}
-					iCol++;
 					iRow++;
 				}
 
