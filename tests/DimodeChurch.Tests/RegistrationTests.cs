@@ -614,6 +614,32 @@ namespace DimodeChurch.Tests
                 Assert.Equal("배우자", rows.Rows[1]["RELATIVE"].ToString());
             }
         }
+        [Theory]
+        [InlineData(typeof(NewFamily))]
+        [InlineData(typeof(NewFamily3))]
+        public void NewFamilyKeepsTheSubAreaGroupOfTheSubAreaChosen(Type type)
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (Window main = Started())
+            using (Form form = (Form)Activator.CreateInstance(type))
+            {
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, DEPTH) VALUES (@A, @Y, @N1, 1), (@B, @Y, @N2, 1)", new SqlParameter[] {
+                    new SqlParameter("@A", 9201601), new SqlParameter("@B", 9201602), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@N1", "본교구" + tag), new SqlParameter("@N2", "부교구" + tag) }, CommandType.Text, "");
+                form.Owner = main;
+                form.Show();
+                ((DimodeTextBox)Field(form, "txtName")).Text = "부교구가" + tag;
+                Pick(form, "comboSTATE", "새가족");
+                Pick(form, "cboSex", "남");
+                Pick(form, "comboRELTIVE", "세대주");
+                Pick(form, "cboRange", "본교구" + tag);
+                Pick(form, "cboSrange", "부교구" + tag);
+                Call(form, "btnFamilySaveAndContinue_Click", Field(form, "btnFamilySaveAndContinue"), EventArgs.Empty);
+                int id = Convert.ToInt32(DataAccess.ExecuteScalar("SELECT ID FROM P WHERE NAME = N'부교구가" + tag + "'", CommandType.Text, ""));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND PRGGBN = '1' AND GID = 9201601", id));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND PRGGBN = '2' AND GID = 9201602", id));
+            }
+        }
         [Fact]
         public void AHandGivenNumberOfTheWrongLengthIsRefusedOnTheSecondForm()
         {
@@ -692,6 +718,35 @@ namespace DimodeChurch.Tests
                 Assert.Single(form.Messages);
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM P WHERE HID = @ID AND CORE = N'세대가'", 92010));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE HID = @ID AND NAME = N'자녀가' AND RELATIVE = N'자녀'", 92010));
+            }
+        }
+        [Fact]
+        public void MemberAddedToAFamilyKeepsTheSubAreaGroupOfTheSubAreaChosen()
+        {
+            string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
+            DataAccess.Execute("DELETE FROM P WHERE ID = 92015 OR HID = 92015; INSERT INTO P (ID, HID, NAME, CORE, STATE, RELATIVE) VALUES (92015, 92015, N'부교구가', N'부교구가', N'등록', N'세대주')");
+            DataGridView grid = new DataGridView();
+            foreach (string c in new[] { "ID", "HID", "CORE", "NAME" }) grid.Columns.Add(c, c);
+            grid.Rows.Add("92015", "92015", "부교구가", "부교구가");
+            using (Window main = Started())
+            using (FamilyMember form = new FamilyMember())
+            {
+                DataAccess.Execute("DELETE FROM GROUP1 WHERE ID IN (@A, @B); INSERT INTO GROUP1 (ID, [YEAR], SECTION1, DEPTH) VALUES (@A, @Y, @N1, 1), (@B, @Y, @N2, 1)", new SqlParameter[] {
+                    new SqlParameter("@A", 9201501), new SqlParameter("@B", 9201502), new SqlParameter("@Y", Convert.ToInt32(main.cboYear.Text)),
+                    new SqlParameter("@N1", "본교구" + tag), new SqlParameter("@N2", "부교구" + tag) }, CommandType.Text, "");
+                main.CurrentCellsNew = grid.Rows[0].Cells;
+                form._mdiForm = main;
+                form.Show();
+                ((DimodeTextBox)Field(form, "txtName")).Text = "부교구나" + tag;
+                Pick(form, "comboSTATE", "새가족");
+                Pick(form, "cboSex", "여");
+                Pick(form, "comboRELTIVE", "자녀");
+                Pick(form, "cboRange", "본교구" + tag);
+                Pick(form, "cboSrange", "부교구" + tag);
+                Call(form, "btnSaveAndContinue_Click", Field(form, "btnSaveAndContinue"), EventArgs.Empty);
+                int id = Convert.ToInt32(DataAccess.ExecuteScalar("SELECT ID FROM P WHERE NAME = N'부교구나" + tag + "'", CommandType.Text, ""));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND PRGGBN = '1' AND GID = 9201501", id));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM G WHERE ID = @ID AND PRGGBN = '2' AND GID = 9201502", id));
             }
         }
         [Fact]

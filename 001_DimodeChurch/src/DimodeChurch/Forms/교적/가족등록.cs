@@ -518,8 +518,8 @@ namespace DimodeChurch.Forms.교적
                 arrFields.Add(new DictionaryEntry("CGNAME2", cboSrange1.Text));
                 arrFields.Add(new DictionaryEntry("CGNAME3", cboSrange2.Text));
                 arrFields.Add(new DictionaryEntry("CGNAME4", cboSrange3.Text));
-                // GID is computed the same way as in the main area builder.
-                arrFields.Add(new DictionaryEntry("GID", GetRange2Code()));
+                // GID is computed the same way as in the main area builder, from the sub-area combos.
+                arrFields.Add(new DictionaryEntry("GID", GetSrange2Code()));
                 // SelectedItem is passed here too, so the value is null when no sub-area
                 // attendance item is selected.
                 arrFields.Add(new DictionaryEntry("CELLATT", comboSCELLATT.SelectedItem));

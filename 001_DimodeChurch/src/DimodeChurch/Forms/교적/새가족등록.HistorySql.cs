@@ -175,7 +175,7 @@ namespace DimodeChurch.Forms.교적
 				var_record.Add(new DictionaryEntry("CGNAME3" , cboSrange2.Text));
 				var_record.Add(new DictionaryEntry("CGNAME4" , cboSrange3.Text));
             
-				var_record.Add(new DictionaryEntry("GID" ,GetRange2Code()));
+				var_record.Add(new DictionaryEntry("GID" ,GetSrange2Code()));
 				var_record.Add(new DictionaryEntry("CELLATT" , comboCELLATT.SelectedItem));
 				
 				var_record.Add(new DictionaryEntry("SRVNAME" , comboSRVNAME.Text));

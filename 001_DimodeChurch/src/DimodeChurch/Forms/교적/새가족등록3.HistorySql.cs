@@ -23,7 +23,7 @@ namespace DimodeChurch.Forms.교적
                 alCols.Add(new DictionaryEntry("CGNAME2", cboSrange1.Text));
                 alCols.Add(new DictionaryEntry("CGNAME3", cboSrange2.Text));
                 alCols.Add(new DictionaryEntry("CGNAME4", cboSrange3.Text));
-                alCols.Add(new DictionaryEntry("GID", GetRange2Code()));
+                alCols.Add(new DictionaryEntry("GID", GetSrange2Code()));
                 alCols.Add(new DictionaryEntry("CELLATT", comboCELLATT.SelectedItem));
                 alCols.Add(new DictionaryEntry("SRVNAME", comboSRVNAME.Text));
                 alCols.Add(new DictionaryEntry("PRGGBN", "2")); // 0은 파송, 1은 이명, 2는 새가족, 3은 기타
