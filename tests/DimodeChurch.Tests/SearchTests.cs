@@ -964,6 +964,34 @@ namespace DimodeChurch.Tests
             }
         }
             [Fact]
+        public void DonationReceiptHistoryOfTheGarbedorChurchShowsItsBirthDateColumn()
+        {
+            string year = DateTime.Now.Year.ToString();
+            Sql("DELETE FROM GIBUGUM WHERE USENAME = '기부생일시험'; INSERT INTO GIBUGUM (USENAME, GIBNAME, RECEIT, MONEY, YEAR, GIBDAY) VALUES "
+                + "('기부생일시험', '기부가', '0001', 100000, '" + year + "', '" + year + "-01-10'), ('기부생일시험', '기부가', '0002', 50000, '" + year + "', '" + year + "-02-10')");
+            string env = IxveNix.Win.Constants.StDf.C_ENV;
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    IxveNix.Win.Constants.StDf.C_ENV = "garbedor"; // the church whose list ends in the birth date
+                    Menu(main, "기부금증명서이력");
+                    Form history = Opened("기부금증명서이력");
+                    DataGridView grid = (DataGridView)history.Controls.Find("gibigumDataGridView", true)[0];
+                    Assert.Equal(17, grid.Columns.Count);
+                    history.Controls.Find("txtName", true)[0].Text = "기부생일시험";
+                    Call(history, typeof(기부금증명서이력), "btnRangeSearch_Click", history, EventArgs.Empty);
+                    NoErrors(main, boxes);
+                    Assert.Equal(2, grid.Rows.Count);
+                }
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.C_ENV = env;
+            }
+        }
+            [Fact]
         public void DetailsEditWritesOnlyTheFilledFieldsOfTheTickedMembers()
         {
             AddMember(95101, "신상가");

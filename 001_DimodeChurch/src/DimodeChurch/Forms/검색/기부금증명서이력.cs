@@ -102,7 +102,7 @@ namespace DimodeChurch.Forms.검색
                                                     "GOLDNUM", "case(SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),1,4)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),5,2)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),7,2)) when '19--' then '' else SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),1,4)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),5,2)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),7,2) end as birth"};
                     string[] typesArr = new string[] {"System.String", "System.String", "System.String", "System.String", "System.String",
                                                         "System.String", "System.String", "System.String", "System.String", "System.String", "System.String",
-                                                        "System.String", "System.String", "System.String", "System.String", "System.String"};
+                                                        "System.String", "System.String", "System.String", "System.String", "System.String", "System.String"};
 
                     // These entries are SQL select expressions that FillGibugum reuses as the
                     // SELECT list. Aliases such as GOLD, birth and persnalid become the column
