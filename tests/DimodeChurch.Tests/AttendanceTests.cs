@@ -602,6 +602,26 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void AGroupsCompletionRunWithoutAStandardReportsNoSuccess()
+        {
+            Exec("DELETE FROM MULTI_SEEK_DEF WHERE NAME = N'수료시험그룹'; INSERT INTO MULTI_SEEK_DEF (NAME, DEPTH, HASCHILD, USEATTSPECIAL, ATTYEAR, ATTTOTALCNT) VALUES (N'수료시험그룹', 1, 0, 1, @Y, 4)",
+                new SqlParameter("@Y", IxveNix.Win.DimodeUtils.DimodeDate.GetServerYear()));
+            using (Main main = LogIn())
+            using (Groups form = new Groups())
+            {
+                form.Owner = main;
+                form.Show();
+                DataGridView groups = Find<DataGridView>(form, "DvLevel1");
+                foreach (DataGridViewRow row in groups.Rows)
+                    if (row.Cells["NAME"].Value.ToString() == "수료시험그룹") groups.CurrentCell = row.Cells["NAME"];
+                Find<DimodeComboBox>(form, "cboEStandard").Text = "";
+                Run(form, typeof(출결그룹관리), "btnSetupSuryo_Click", Find<Control>(form, "btnSetupSuryo"), EventArgs.Empty);
+                Assert.Contains(Messages, m => m.StartsWith("error"));
+                Assert.DoesNotContain("수료처리 작업을 완료하였습니다.", Messages);
+            }
+        }
+
+        [Fact]
         public void PerPersonReportCountsEachMembersSundaysThisYear()
         {
             Exec("DELETE FROM P WHERE ID IN (98081, 98082); INSERT INTO P (ID, NAME, STATE, CVNAME, RANGE) VALUES (98081, N'현황가', N'교인', N'장로', N'강남'), (98082, N'현황나', N'교인', N'', N'서초')");

@@ -474,6 +474,52 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void ACompletionRunWithoutAStandardKeepsTheMembersCompletionAndReportsNoSuccess()
+        {
+            Exec("DELETE FROM EDUCATION WHERE NAME = N'수료시험'; INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH, HASCHILD) VALUES ('9300000', N'수료시험', '', '', 1, 0)");
+            Exec("DELETE FROM ERECEIPT WHERE NAME = N'수료시험'; INSERT INTO ERECEIPT (ECODE, NAME, NAME1, NAME2, TITLE, EYEAR, ESTATE, EISCLOSEYN, ESTANDARD, ETOTALCNT, DEFID) VALUES ('9300000', N'수료시험', '', '', N'봄학기', @Y, N'진행', 'X', '', '4', 970071)",
+                new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            Exec("DELETE FROM MULTI_SEEK_NAME WHERE DEFID = 970071; INSERT INTO MULTI_SEEK_NAME (ID, NAME, DEFID, SURYOGBN) VALUES (97071, N'수료가', 970071, '1'), (97072, N'수료나', 970071, '1')");
+            List<string> boxes = new List<string>(); // the screen's own boxes (base.*Message): answered OK, their text kept
+            using (Main main = MainWindow())
+            using (CourseDetail form = new CourseDetail())
+            using (Timer t = new Timer { Interval = 100 })
+            {
+                t.Tick += (o, e) => { foreach (Form f in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.Modal && f.DialogResult == DialogResult.None) { boxes.Add(Harness.AllText(f)); f.DialogResult = DialogResult.OK; } };
+                t.Start();
+                form.Show(main);
+                DimodeListBox courses = Ctl<DimodeListBox>(form, "listEDName");
+                courses.SelectedIndex = courses.FindStringExact("수료시험");
+                Run(form, typeof(교육과정상세등록), "btnSearch_Click");
+                DataGridView grid = Ctl<DataGridView>(form, "DvHistoryPray");
+                typeof(교육과정상세등록).GetMethod("DvHistoryPray_CellClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { grid, new DataGridViewCellEventArgs(0, 0) });
+                Assert.Equal("", Ctl<DimodeComboBox>(form, "cboEStandard").Text);
+                Run(form, typeof(교육과정상세등록), "btnSetupSuryo_Click", "btnSetupSuryo");
+                Assert.Contains(boxes, b => b.Contains("수료 처리 작업을 진행 하시겠습니까?"));
+                Assert.DoesNotContain(boxes, b => b.Contains("일괄 수료처리 작업을 완료하였습니다."));
+            }
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM MULTI_SEEK_NAME WHERE DEFID = 970071 AND SURYOGBN = '1'"));
+        }
+
+        [Fact]
+        public void AServiceGroupsCompletionRunWithoutAStandardReportsNoSuccess()
+        {
+            Exec("DELETE FROM SERVICE_DEF WHERE NAME = N'수료봉사'; INSERT INTO SERVICE_DEF (NAME, DEPTH, HASCHILD, useattspecial, attyear, atttotalcnt) VALUES (N'수료봉사', 1, 0, 1, @Y, 4)",
+                new SqlParameter("@Y", DimodeDate.GetServerYear()));
+            using (ServiceGroups form = new ServiceGroups())
+            {
+                form.Show();
+                DataGridView groups = Ctl<DataGridView>(form, "DvLevel1");
+                foreach (DataGridViewRow row in groups.Rows)
+                    if (row.Cells["NAME"].Value.ToString() == "수료봉사") groups.CurrentCell = row.Cells["NAME"];
+                Ctl<DimodeComboBox>(form, "cboEStandard").Text = "";
+                Run(form, typeof(섬김그룹관리), "btnSetupSuryo_Click", "btnSetupSuryo");
+                Assert.Contains(Messages, m => m.StartsWith("error"));
+                Assert.DoesNotContain("수료처리 작업을 완료하였습니다.", Messages);
+            }
+        }
+
+        [Fact]
         public void TheMembersWhoCompletedACourseAreListedInTheSearchResult()
         {
             Exec("DELETE FROM EDUCATION WHERE NAME = N'전도훈련'; INSERT INTO EDUCATION (EDUCODE, NAME, NAME1, NAME2, DEPTH, HASCHILD) VALUES ('9200000', N'전도훈련', '', '', 1, 0)");

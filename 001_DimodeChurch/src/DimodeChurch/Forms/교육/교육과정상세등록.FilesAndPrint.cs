@@ -689,8 +689,8 @@ namespace DimodeChurch.Forms.교육
                     strSql.Append(SQLStringBuilder.GetWhere(whereItems, SQLStringBuilder.AndOr.AND));
                     strSql.AppendLine(" ORDER BY U ");
                     childSet = DataAccess.GetDataSet(strSql.ToString());
-                    // Suryo shows its own errors and does not rethrow, so one failing child does
-                    // not stop the loop. The completion message still appears afterwards.
+                    // Suryo passes its errors on, so one failing child stops the loop and the
+                    // catch below shows the error instead of the completion message.
                     foreach (DataRow row in childSet.Tables[0].Rows)
                     {
                         string defid = row["U"].ToString();
@@ -718,8 +718,8 @@ namespace DimodeChurch.Forms.교육
         /// Resets and then recomputes the completion flag (suryogbn) for every member of one group.
         /// Rows whose suryoetc is non-empty are never touched by either update, so a manually
         /// recorded completion note pins that member's flag. totalCnt and standard must be whole
-        /// numbers; a non-numeric value throws before the second update runs, which leaves the
-        /// group's flags at 0.
+        /// numbers; a non-numeric value throws before the first update runs, which leaves the
+        /// group's flags as they were. Errors are passed on to the caller.
         /// </summary>
         private void Suryo(string defid, string totalCnt, string standard)
         {
@@ -734,16 +734,16 @@ namespace DimodeChurch.Forms.교육
                     defid = "-998877";
                 }
                 long defidNo = Convert.ToInt64(defid.Trim());
+                // A total count of 0 makes the attper expression divide by zero in SQL. That
+                // throws even though attper is never used in the filter.
+                long totalCount = Convert.ToInt64(totalCnt.Trim());
+                long standardCount = Convert.ToInt64(standard.Trim());
                 strSql = new StringBuilder();
                 // Clears the flag first, so members who no longer meet the threshold lose
                 // completion. The second update only sets flags to 1 and never clears them.
                 strSql.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 0 ");
                 strSql.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defidNo);
                 affectedCount = DataAccess.Execute(strSql.ToString(), base.Name, "수료처리", "-1", "없음");
-                // A total count of 0 makes the attper expression divide by zero in SQL. That
-                // throws even though attper is never used in the filter.
-                long totalCount = Convert.ToInt64(totalCnt.Trim());
-                long standardCount = Convert.ToInt64(standard.Trim());
                 strSql = new StringBuilder();
                 strSql.AppendLine("  update MULTI_SEEK_NAME set suryogbn = 1 ");
                 strSql.AppendLine("  where LEN(isnull(suryoetc, '')) < 1 and DefID = " + defidNo + " and ID in ( ");
@@ -766,7 +766,7 @@ namespace DimodeChurch.Forms.교육
             }
             catch (Exception exception)
             {
-                base.DisplayError(base.Name, exception.Message, exception);
+                throw;
             }
             finally
             {

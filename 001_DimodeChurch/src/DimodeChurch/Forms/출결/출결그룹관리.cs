@@ -1296,7 +1296,7 @@ namespace DimodeChurch.Forms.출결
             }
             catch (Exception ex)
             {
-                this.DisplayError(this.Name, ex.Message, ex);
+                throw;
             }
             finally
             {

@@ -1511,7 +1511,7 @@ namespace DimodeChurch.Forms.활동
             }
             catch (Exception exception)
             {
-                DisplayError(Name, exception.Message, exception);
+                throw;
             }
             finally
             {
