@@ -36,6 +36,13 @@ namespace IxveNixWin.Tests
         }
 
         [Fact]
+        public void GetInsertClause_QuotesTypedTextContainingDbo()
+        {
+            ArrayList items = new ArrayList { new DictionaryEntry("EMAIL", "goodboy@naver.com") };
+            Assert.EndsWith("VALUES ( 'goodboy@naver.com')", SQLStringBuilder.GetInsertClause("P", items));
+        }
+
+        [Fact]
         public void Phone_FormatsSeoulAndMobile_RejectsLetters()
         {
             Assert.Equal("02-123-4567", Code.AdjustTel("021234567"));

@@ -1023,7 +1023,7 @@ namespace IxveNix.Win.DimodeUtils
                             else if (de.Value.GetType() == typeof(string))
                             {
 
-                                if (de.Value.ToString().Contains("dbo"))
+                                if (de.Value.ToString().Contains("dbo.") || de.Value.ToString().Contains("[dbo]"))
                                 {
                                     sql = sql + " " + de.Value.ToString() + " ";
                                 }
