@@ -43,6 +43,13 @@ namespace IxveNixWin.Tests
         }
 
         [Fact]
+        public void GetUpdateClause_QuotesTypedTextContainingDbo()
+        {
+            ArrayList items = new ArrayList { new DictionaryEntry("EMAIL", "goodboy@naver.com") };
+            Assert.StartsWith("UPDATE P SET [EMAIL] = 'goodboy@naver.com' ", SQLStringBuilder.GetUpdateClause("P", items, new ArrayList { new DictionaryEntry("ID", "1") }));
+        }
+
+        [Fact]
         public void Phone_FormatsSeoulAndMobile_RejectsLetters()
         {
             Assert.Equal("02-123-4567", Code.AdjustTel("021234567"));

@@ -1155,7 +1155,7 @@ namespace IxveNix.Win.DimodeUtils
                                 {
                                     sql = sql + "[" + de.Key.ToString() + "] =  " + de.Value.ToString() + " ";
                                 }
-                                else if ((de.Value.ToString().Contains("dbo")))
+                                else if ((de.Value.ToString().Contains("dbo.") || de.Value.ToString().Contains("[dbo]")))
                                 {
                                     sql = sql + "[" + de.Key.ToString() + "] = " + de.Value.ToString() + " ";
                                 }

@@ -990,7 +990,7 @@ namespace DimodeChurch.Forms.검색결과
                     ArrayList alQryMakeDatas1 = new ArrayList();
                     // The member's title is the RVNAME of the latest PRANGE2CONV row, because
                     // RANGE2CONVDAY sorts descending here. The value is 0 when the member has none.
-                    // "dbo" marks the value as SQL for GetUpdateClause, which quotes any other text.
+                    // "dbo." marks the value as SQL for GetUpdateClause, which quotes any other text.
                     alQryMakeDatas1.Add(new DictionaryEntry("RVNAME", " ISNULL(( SELECT TOP 1 RVNAME FROM dbo." + IxveNix.Win.Constants.TblNm.PRANGE2CONV + " WHERE [ID] = " + info.Key.ToString() + " ORDER BY RANGE2CONVDAY DESC ),0) "));
                     ArrayList alQryConditions = new ArrayList();
                     alQryConditions.Add(new DictionaryEntry("ID", info.Key.ToString()));
