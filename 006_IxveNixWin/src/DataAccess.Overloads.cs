@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
+using IxveNix.Win.DimodeUtils;
 
 namespace IxveNix.Win
 {
@@ -35,6 +36,17 @@ namespace IxveNix.Win
         {
             return GetDataSet(commandText, FormName, ButtonName, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME,
                               Targets(1, "-1", "없음"), "교적");
+        }
+
+        /// <summary>
+        /// The history row holds the bare command text; the parameters go to the query only.
+        /// </summary>
+        public static DataSet GetDataSet(string commandText, SqlParameter[] sqlParameters, string FormName, string ButtonName)
+        {
+            WriteHistory(commandText, FormName, ButtonName, Constants.Login.USERID, Constants.Login.USERPID, Constants.Login.USERNAME,
+                         Targets(1, "-1", "없음"), DimodeDate.GetServerYearMonthDay10(), DimodeDate.GetCurrentDateTimeType5());
+            DataSet ds = new DataSet();
+            return GetDataSet(ref ds, commandText, sqlParameters, CommandType.Text, string.Empty);
         }
 
         /// <summary>

@@ -354,6 +354,14 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void ALoginLeavesNoPasswordInTheWorkHistory()
+        {
+            AddUser("log98", "Hymn#6604");
+            Assert.True(LogIn("log98", "Hymn#6604"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM WRITEHISTORY WHERE CONTENT LIKE N'%Hymn#6604%'")));
+        }
+
+        [Fact]
         public void ProgramsGrantedToAGroupShowInTheMainMenuAtItsUsersNextLogin()
         {
             Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME = N'메뉴시험'");

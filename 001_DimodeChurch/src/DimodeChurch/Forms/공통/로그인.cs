@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
@@ -433,9 +434,9 @@ namespace DimodeChurch.Forms.공통
                     sb.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.USERINFO);
                     sb.AppendLine(" WHERE UserID = 'superuser'");
                     sb.AppendLine(" AND (MEM = '*' OR MEM = 1) ");
-                    sb.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST('" + txtPW.Text.Trim().Replace("'", "") + "' as varchar(512))) ");
+                    sb.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) ");
 
-                    double dRBCnt = Code.GetNumberFromDataBase(sb.ToString());
+                    double dRBCnt = Convert.ToDouble(DataAccess.ExecuteScalar(sb.ToString(), new SqlParameter[] { new SqlParameter("@PW", txtPW.Text.Trim().Replace("'", "")) }, CommandType.Text, string.Empty));
 
                     if (dRBCnt > 0)
                     {
@@ -472,10 +473,10 @@ namespace DimodeChurch.Forms.공통
                         sb.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.USERINFO);
                         sb.AppendLine(" WHERE UserID = '" + txtID.Text.TrimEnd().Replace("'", "''") + "'");
                         sb.AppendLine(" AND (MEM = '*' OR MEM = 1) ");
-                        sb.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST('" + txtPW.Text.Trim().Replace("'", "") + "' as varchar(512))) ");
+                        sb.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) ");
                     }
 
-                    ds = DataAccess.GetDataSet(sb.ToString(), this.Name, "교적");
+                    ds = DataAccess.GetDataSet(sb.ToString(), new SqlParameter[] { new SqlParameter("@PW", txtPW.Text.Trim().Replace("'", "")) }, this.Name, "교적");
                     if (ds.Tables[0].Rows.Count == 1)
                     {
                         Constants.Login.USERNO = ds.Tables[0].Rows[0]["USERNO"].ToString();
