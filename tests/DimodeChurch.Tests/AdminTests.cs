@@ -362,6 +362,42 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void ANewOrChangedUserPasswordIsKeptOutOfTheWorkHistory()
+        {
+            Exec("DELETE FROM P WHERE ID = 98103; INSERT INTO P (ID, NAME, STATE) VALUES (98103, N'사용자98103', N'교인')");
+            Exec("DELETE FROM WD WHERE PASTORID = 98103 OR USERID = 'usr98103'; DELETE FROM MENUGROUPUSER WHERE USERID = 'usr98103'");
+            Type t = typeof(사용자관리);
+            using (DimodeChurch.Forms.MDIForm main = new DimodeChurch.Forms.MDIForm())
+            using (Users form = new Users())
+            {
+                form.Owner = main;
+                Run(form, t, "FillComboBox");
+                Run(form, t, "FillGridViewInfo");
+                Run(form, t, "btnClear_Click", form, EventArgs.Empty);
+                Field<Control>(form, t, "txtUserID").Text = "usr98103";
+                Field<Control>(form, t, "txtUSERNAME").Text = "사용자98103";
+                Field<Control>(form, t, "txtUSERPID").Text = "98103";
+                Field<Control>(form, t, "txtPassword").Text = "Olive#3391";
+                Field<Control>(form, t, "txtPasswordRe").Text = "Olive#3391";
+                Field<CheckBox>(form, t, "chkMEM").Checked = true;
+                DimodeComboBox group = Field<DimodeComboBox>(form, t, "comboGROUPNAME");
+                group.SelectedIndex = group.FindStringExact("관리자");
+                Run(form, t, "btnNew_Click", Field<Control>(form, t, "btnNew"), EventArgs.Empty);
+                Assert.True(LogIn("usr98103", "Olive#3391"));
+
+                DataGridView grid = Field<DataGridView>(form, t, "DvUserInfo");
+                Select(grid, "UserID", "usr98103");
+                Run(form, t, "DvUserInfo_CellClick", grid, new DataGridViewCellEventArgs(0, grid.CurrentRow.Index));
+                Field<Control>(form, t, "txtPassword").Text = "Aspen#8264";
+                Field<Control>(form, t, "txtPasswordRe").Text = "Aspen#8264";
+                Run(form, t, "btnModify_Click", Field<Control>(form, t, "btnModify"), EventArgs.Empty);
+                Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+            }
+            Assert.True(LogIn("usr98103", "Aspen#8264"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM WRITEHISTORY WHERE CONTENT LIKE N'%Olive#3391%' OR CONTENT LIKE N'%Aspen#8264%'")));
+        }
+
+        [Fact]
         public void ProgramsGrantedToAGroupShowInTheMainMenuAtItsUsersNextLogin()
         {
             Exec("DELETE FROM MENUGROUPINFO WHERE GROUPNAME = N'메뉴시험'");

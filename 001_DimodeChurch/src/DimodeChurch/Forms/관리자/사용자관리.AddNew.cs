@@ -112,8 +112,8 @@ namespace DimodeChurch.Forms.관리자
 
                 //Web로그인에 필요한 비밀번호 암호화 암호화 레지스트리 text , encrypt , HASHBYTES    
                 arrUSER.Add(new DictionaryEntry("WD", DimodeUtils.ExtUtil.SetEncript(this.txtPassword.Text.Trim().Replace("'", ""))));
-                arrUSER.Add(new DictionaryEntry("PWD", "PWDENCRYPT('" + this.txtPassword.Text.Trim().Replace("'", "") + "')"));
-                arrUSER.Add(new DictionaryEntry("WDENC", "HASHBYTES('SHA1', CAST('" + this.txtPassword.Text.Trim().Replace("'", "") + "' as varchar(512)))"));
+                arrUSER.Add(new DictionaryEntry("PWD", "PWDENCRYPT(@PW)"));
+                arrUSER.Add(new DictionaryEntry("WDENC", "HASHBYTES('SHA1', CAST(@PW as varchar(512)))"));
 
                 arrUSER.Add(new DictionaryEntry("CVNAME", this.cboCvname.Text));
                 arrUSER.Add(new DictionaryEntry("CVNAME1", this.cboCvname1.Text));
@@ -262,7 +262,7 @@ namespace DimodeChurch.Forms.관리자
 
 
                 string strQuery = SQLStringBuilder.GetInsertClause(TblNm.USERINFO, arrUSER);
-                int nRows = DataAccess.Execute(strQuery, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
+                int nRows = DataAccess.Execute(strQuery, new SqlParameter[] { new SqlParameter("@PW", this.txtPassword.Text.Trim().Replace("'", "")) }, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text, "-1", "없음");
 
                 strQuery = "화면출력진입";
                 // 2012-08-15 히스토리등록 쿼리문 수정 
@@ -280,9 +280,9 @@ namespace DimodeChurch.Forms.관리자
                         {
                             StringBuilder sbDravaVik = new StringBuilder();
                             sbDravaVik.AppendLine(" UPDATE " + TblNm.P);
-                            sbDravaVik.AppendLine(" SET PWD = PWDENCRYPT('" + this.txtPassword.Text.Trim().Replace("'", "") + "')");
+                            sbDravaVik.AppendLine(" SET PWD = PWDENCRYPT(@PW)");
                             sbDravaVik.AppendLine(" WHERE ID = " + Convert.ToDecimal(IxveNix.Win.DimodeUtils.Code.GetZero(this.txtUSERPID.Text.Trim())));
-                            nRows = DataAccess.Execute(sbDravaVik.ToString(), this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text);
+                            nRows = DataAccess.Execute(sbDravaVik.ToString(), new SqlParameter[] { new SqlParameter("@PW", this.txtPassword.Text.Trim().Replace("'", "")) }, this.Name, ((IxveNix.Win.Controls.DimodeFlatButton)sender).Text, "-1", "없음");
                         }
                     }
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using IxveNix.Win;
@@ -84,8 +85,8 @@ namespace DimodeChurch.Forms.관리자
                     }
                     string pw = password.Replace("'", "");
                     arrUSER.Add(new DictionaryEntry("WD", IxveNix.Win.DimodeUtils.ExtUtil.SetEncript(pw)));
-                    arrUSER.Add(new DictionaryEntry("", "[PWD] = PWDENCRYPT('" + pw + "')"));
-                    arrUSER.Add(new DictionaryEntry("", "[WDENC] = HASHBYTES('SHA1', CAST('" + pw + "' as varchar(512)))"));
+                    arrUSER.Add(new DictionaryEntry("", "[PWD] = PWDENCRYPT(@PW)"));
+                    arrUSER.Add(new DictionaryEntry("", "[WDENC] = HASHBYTES('SHA1', CAST(@PW as varchar(512)))"));
                 }
 
                 arrUSER.Add(new DictionaryEntry("UserID", userID));
@@ -134,7 +135,7 @@ namespace DimodeChurch.Forms.관리자
                 ArrayList whereUser = new ArrayList();
                 whereUser.Add(new DictionaryEntry("UserNO", Convert.ToInt32(this.txtUserNO.Text.Trim())));
                 string strQuery = SQLStringBuilder.GetUpdateClause(TblNm.USERINFO, arrUSER, whereUser);
-                int nRows = DataAccess.Execute(strQuery, this.Name, ((Control)sender).Text, this.txtUSERPID.Text.Trim(), this.txtUSERNAME.Text);
+                int nRows = DataAccess.Execute(strQuery, new SqlParameter[] { new SqlParameter("@PW", password.Replace("'", "")) }, this.Name, ((Control)sender).Text, new ArrayList { new DictionaryEntry(this.txtUSERPID.Text.Trim(), this.txtUSERNAME.Text) });
                 if (nRows == 0) throw new System.Exception("DB처리시 문제가 발생하였습니다.");
 
                 // The group row follows the user: the old one (under the old ID) goes, the chosen one is written.
