@@ -672,6 +672,23 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void AChangedPasswordIsKeptOutOfTheWorkHistory()
+        {
+            AddUser("pwh98", "Start#4821");
+            Assert.True(LogIn("pwh98", "Start#4821"));
+            using (OwnPassword form = new OwnPassword())
+            {
+                Field<Control>(form, typeof(개인암호변경), "txtCurrentPW").Text = "Start#4821";
+                Field<Control>(form, typeof(개인암호변경), "txtNewPW").Text = "Birch#5217x";
+                Field<Control>(form, typeof(개인암호변경), "txtNewPWConfirm").Text = "Birch#5217x";
+                Run(form, typeof(개인암호변경), "btnModify_Click", Field<Button>(form, typeof(개인암호변경), "btnModify"), EventArgs.Empty);
+                Assert.Contains("암호가 변경되었습니다.", Messages);
+            }
+            Assert.True(LogIn("pwh98", "Birch#5217x"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM WRITEHISTORY WHERE CONTENT LIKE N'%Birch#5217x%'")));
+        }
+
+        [Fact]
         public void ItemDefinitionsAddPositionsAndRefuseATakenName()
         {
             Exec("DELETE FROM JD WHERE NAME IN (N'선교부장', N'찬양팀장')");

@@ -66,8 +66,8 @@ namespace DimodeChurch.Forms.사용자
                     du.AppendLine(" SELECT COUNT(*) ");
                     du.AppendLine(" FROM " + TblNm.USERINFO);
                     du.AppendLine(" WHERE UserID = 'superuser'");
-                    du.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST('" + txtCurrentPW.Text.Trim().Replace("'", "") + "' as varchar(512))) ");
-                    Double d1 = Code.GetNumberFromDataBase(du.ToString());
+                    du.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) ");
+                    Double d1 = Convert.ToDouble(DataAccess.ExecuteScalar(du.ToString(), new SqlParameter[] { new SqlParameter("@PW", txtCurrentPW.Text.Trim().Replace("'", "")) }, CommandType.Text, string.Empty));
                     if (d1 > 0d)
                     {
                         ib1 = true;
@@ -86,8 +86,9 @@ namespace DimodeChurch.Forms.사용자
                         strSQL.AppendLine(" SELECT WD ");
                         strSQL.AppendLine(" FROM " + str);
                         strSQL.AppendLine(" WHERE USERNO = " + Constants.Login.USERNO);
-                        strSQL.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST('" + txtCurrentPW.Text.Trim().Replace("'", "") + "' as varchar(512))) ");
-                        ds = DataAccess.GetDataSet(strSQL.ToString());
+                        strSQL.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) ");
+                        ds = new DataSet();
+                        DataAccess.GetDataSet(ref ds, strSQL.ToString(), new SqlParameter[] { new SqlParameter("@PW", txtCurrentPW.Text.Trim().Replace("'", "")) }, CommandType.Text, string.Empty);
                     }
                     if (ds.Tables.Count == 0) throw new Exception("로그인 한 상태에 문제가 있습니다.");
                     if (ds.Tables[0].Rows.Count == 1)
@@ -114,10 +115,10 @@ namespace DimodeChurch.Forms.사용자
                             strSQL = new StringBuilder();
                             strSQL.AppendLine(" UPDATE " + str);
                             strSQL.AppendLine(" SET WD = '" + ExtUtil.SetEncript(txtNewPW.Text).Trim().Replace("'", "") + "' ");
-                            strSQL.AppendLine(" ,PWD = PWDENCRYPT('" + txtNewPW.Text.Trim().Replace("'", "") + "') ");
-                            strSQL.AppendLine(" ,WDENC = HASHBYTES('SHA1', CAST('" + txtNewPW.Text.Trim().Trim().Replace("'", "") + "' as varchar(512))) ");
+                            strSQL.AppendLine(" ,PWD = PWDENCRYPT(@PW) ");
+                            strSQL.AppendLine(" ,WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) ");
                             strSQL.AppendLine("  WHERE USERNO = " + Constants.Login.USERNO);
-                            i1 = DataAccess.Execute(strSQL.ToString(), base.Name, (sender as Button).Text, Constants.Login.USERPID, Constants.Login.USERNAME);
+                            i1 = DataAccess.Execute(strSQL.ToString(), new SqlParameter[] { new SqlParameter("@PW", txtNewPW.Text.Trim().Replace("'", "")) }, base.Name, (sender as Button).Text, new System.Collections.ArrayList { new System.Collections.DictionaryEntry(Constants.Login.USERPID, Constants.Login.USERNAME) });
                         }
                         InformationMessage("암호가 변경되었습니다.");
                         this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -165,10 +166,10 @@ namespace DimodeChurch.Forms.사용자
                                 strSQL1 = new StringBuilder();
                                 strSQL1.AppendLine(" UPDATE " + str);
                                 strSQL1.AppendLine(" SET WD = '" + ExtUtil.SetEncript(txtNewPW.Text.Trim().Replace("'", "")) + "' ");
-                                strSQL1.AppendLine(" ,PWD = PWDENCRYPT('" + txtNewPW.Text.Trim().Replace("'", "") + "') ");
-                                strSQL1.AppendLine(" ,WDENC = HASHBYTES('SHA1', CAST('" + txtNewPW.Text.Trim().Replace("'", "") + "' as varchar(512))) ");
+                                strSQL1.AppendLine(" ,PWD = PWDENCRYPT(@PW) ");
+                                strSQL1.AppendLine(" ,WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) ");
                                 strSQL1.AppendLine("  WHERE USERNO = " + Constants.Login.USERNO);
-                                i1 = DataAccess.Execute(strSQL1.ToString(), base.Name, (sender as Button).Text, Constants.Login.USERPID, Constants.Login.USERNAME);
+                                i1 = DataAccess.Execute(strSQL1.ToString(), new SqlParameter[] { new SqlParameter("@PW", txtNewPW.Text.Trim().Replace("'", "")) }, base.Name, (sender as Button).Text, new System.Collections.ArrayList { new System.Collections.DictionaryEntry(Constants.Login.USERPID, Constants.Login.USERNAME) });
                             }
                             InformationMessage("암호가 변경되었습니다.");
                             this.Close();
