@@ -135,6 +135,12 @@ namespace DimodeChurch.Tests
             public override DialogResult ConfirmMessage(string msg) { Messages.Add(msg); return DialogResult.Yes; }
         }
 
+        class PersonalActivity : DimodeChurch.Forms.개인신상.개인활동입력
+        {
+            public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override void DisplayError(string formName, string userMessage, Exception ex) { Err(ex); }
+        }
+
         /// <summary>Logs the admin in and sets what the main window sets before any screen opens.</summary>
         public EducationTests()
         {
@@ -215,6 +221,42 @@ namespace DimodeChurch.Tests
                 // the grid shows the group's rows of the year
                 Assert.Equal(2, ((DataTable)Ctl<DimodeDataGridView>(form, "DvHistoryGroup").DataSource).Rows.Count);
             }
+        }
+
+        [Fact]
+        public void AnAccountMadeWithAnActivityKeepsItsPasswordOutOfTheWorkHistory()
+        {
+            Exec("DELETE FROM WD WHERE USERID = 'act97001' OR PASTORID = 97001");
+            using (Activity form = OpenWithGroup(DimodeDate.GetServerYear()))
+            {
+                Ctl<DimodeTextBox>(form, "txtID").Text = "97001";
+                Ctl<DimodeTextBox>(form, "txtName").Text = "활동가";
+                Ctl<DimodeComboBox>(form, "comboJD").Text = "대원";
+                Ctl<DimodeTextBox>(form, "txtUserID").Text = "act97001";
+                Ctl<DimodeTextBox>(form, "txtPassword").Text = "Cedar#7150";
+                Run(form, typeof(활동입력), "btnNew_Click");
+                NoErrors();
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WD WHERE USERID = 'act97001' AND WDENC = HASHBYTES('SHA1', CAST('Cedar#7150' AS VARCHAR(512)))"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM WRITEHISTORY WHERE CONTENT LIKE N'%Cedar#7150%'"));
+        }
+
+        [Fact]
+        public void AnAccountMadeOnAMembersActivityKeepsItsPasswordOutOfTheWorkHistory()
+        {
+            Exec("DELETE FROM P WHERE ID = 97003; INSERT INTO P (ID, NAME, STATE) VALUES (97003, N'활동다', N'교인'); DELETE FROM WD WHERE USERID = 'act97003' OR PASTORID = 97003");
+            using (PersonalActivity form = new PersonalActivity())
+            {
+                Ctl<DimodeTextBox>(form, "txtID").Text = "97003";
+                Ctl<DimodeTextBox>(form, "txtName").Text = "활동다";
+                Ctl<DimodeComboBox>(form, "comboJD").Text = "대원";
+                Ctl<DimodeTextBox>(form, "txtUserID").Text = "act97003";
+                Ctl<DimodeTextBox>(form, "txtPassword").Text = "Maple#4086";
+                Run(form, typeof(DimodeChurch.Forms.개인신상.개인활동입력), "btnNew_Click");
+                NoErrors();
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WD WHERE USERID = 'act97003' AND WDENC = HASHBYTES('SHA1', CAST('Maple#4086' AS VARCHAR(512)))"));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM WRITEHISTORY WHERE CONTENT LIKE N'%Maple#4086%'"));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using IxveNix.Win.DimodeUtils;
 using System.Collections.Generic;
@@ -523,7 +524,7 @@ namespace DimodeChurch.Forms.개인신상
                 strVPERMCODE.Append("0000000000");
                 strVPERMCODE.Append("0000000000");
 
-                string strSqlPassword = txtPassword.Text.Replace("'", "''");
+                string strSqlPassword = txtPassword.Text;
 
                 ArrayList aWdFields = new ArrayList();
                 aWdFields.Add(new DictionaryEntry("UserID", txtUserID.Text));
@@ -534,11 +535,11 @@ namespace DimodeChurch.Forms.개인신상
                 aWdFields.Add(new DictionaryEntry("PASTORID", txtID.Text));
                 aWdFields.Add(new DictionaryEntry("V_PERMCODE", strVPERMCODE.ToString()));
                 aWdFields.Add(new DictionaryEntry("WD", ExtUtil.SetEncript(txtPassword.Text)));
-                aWdFields.Add(new DictionaryEntry("PWD", "PWDENCRYPT('" + strSqlPassword + "')"));
-                aWdFields.Add(new DictionaryEntry("WDENC", "HASHBYTES('SHA1', CAST('" + strSqlPassword.Trim() + "' as varchar(512))) "));
+                aWdFields.Add(new DictionaryEntry("PWD", "PWDENCRYPT(@PWD)"));
+                aWdFields.Add(new DictionaryEntry("WDENC", "HASHBYTES('SHA1', CAST(@WDENC as varchar(512))) "));
                 string sqlstr = SQLStringBuilder.GetInsertClause(IxveNix.Win.Constants.TblNm.WD, aWdFields);
 
-                int retval = DataAccess.Execute(sqlstr, Name, "등록", txtID.Text, txtName.Text);
+                int retval = DataAccess.Execute(sqlstr, new SqlParameter[] { new SqlParameter("@PWD", strSqlPassword), new SqlParameter("@WDENC", strSqlPassword.Trim()) }, Name, "등록", new ArrayList { new DictionaryEntry(txtID.Text, txtName.Text) });
 			}
 			catch (Exception ex)
 			{

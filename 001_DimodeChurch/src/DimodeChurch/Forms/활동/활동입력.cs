@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
@@ -267,7 +268,7 @@ namespace DimodeChurch.Forms.활동
         {
             try
             {
-                string strSqlPassword = txtPassword.Text.Replace("'", "''");
+                string strSqlPassword = txtPassword.Text;
 
                 ArrayList aWdFields = new ArrayList();
                 aWdFields.Add(new DictionaryEntry("UserID", txtUserID.Text));
@@ -278,11 +279,11 @@ namespace DimodeChurch.Forms.활동
                 aWdFields.Add(new DictionaryEntry("PASTORID", txtID.Text));
                 aWdFields.Add(new DictionaryEntry("V_PERMCODE", "00000000000000000000"));
                 aWdFields.Add(new DictionaryEntry("WD", ExtUtil.SetEncript(txtPassword.Text)));
-                aWdFields.Add(new DictionaryEntry("PWD", "PWDENCRYPT('" + strSqlPassword + "')"));
-                aWdFields.Add(new DictionaryEntry("WDENC", "HASHBYTES('SHA1', CAST('" + strSqlPassword.Trim() + "' as varchar(512))) "));
+                aWdFields.Add(new DictionaryEntry("PWD", "PWDENCRYPT(@PWD)"));
+                aWdFields.Add(new DictionaryEntry("WDENC", "HASHBYTES('SHA1', CAST(@WDENC as varchar(512))) "));
                 string sqlstr = SQLStringBuilder.GetInsertClause(TblNm.WD, aWdFields);
 
-                DataAccess.Execute(sqlstr, Name, "등록", txtID.Text, txtName.Text);
+                DataAccess.Execute(sqlstr, new SqlParameter[] { new SqlParameter("@PWD", strSqlPassword), new SqlParameter("@WDENC", strSqlPassword.Trim()) }, Name, "등록", new ArrayList { new DictionaryEntry(txtID.Text, txtName.Text) });
             }
             catch (Exception ex)
             {
