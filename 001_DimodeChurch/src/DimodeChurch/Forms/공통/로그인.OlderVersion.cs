@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
 using IxveNix.Win;
@@ -122,8 +123,8 @@ namespace DimodeChurch.Forms.공통
                     sbQuery.AppendLine(" FROM " + IxveNix.Win.Constants.TblNm.USERINFO);
                     sbQuery.AppendLine(" WHERE UserID = '" + txtID.Text.TrimEnd().Replace("'", "''") + "'");
                     sbQuery.AppendLine(" AND (MEM = '*' OR MEM = 1) ");
-                    sbQuery.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST('" + txtPW.Text.Trim().Replace("'", "''") + "' as varchar(512))) ");
-                    ds = DataAccess.GetDataSet(sbQuery.ToString(), this.Name, "교적");
+                    sbQuery.AppendLine(" AND WDENC = HASHBYTES('SHA1', CAST(@PW as varchar(512))) ");
+                    ds = DataAccess.GetDataSet(sbQuery.ToString(), new SqlParameter[] { new SqlParameter("@PW", txtPW.Text.Trim()) }, this.Name, "교적");
                     if (ds.Tables[0].Rows.Count == 1)
                     {
                         Constants.Login.USERNO = ds.Tables[0].Rows[0]["USERNO"].ToString();
