@@ -1057,6 +1057,31 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void SundayAttendanceGroupDeletedBySaveIsKeptInTheBackup()
+        {
+            Type t = typeof(DimodeChurch.Forms.설정.주일출석정의);
+            Exec("INSERT INTO ATTSTATMENU (SECTION, SECTION1, SECTION2, SECTION3, DEPTH, HASCHILD) VALUES (N'백업출석부', N'백업출석부', '', '', 1, 0)");
+            try
+            {
+                using (SundayGroups form = new SundayGroups())
+                {
+                    AnswerInstallPassword();
+                    form.Show();
+                    DataGridView grid = Field<DataGridView>(form, t, "DvEduDef");
+                    foreach (DataGridViewRow r in grid.Rows)
+                        if ("백업출석부".Equals(r.Cells["SECTION1"].Value)) { grid.Rows.RemoveAt(r.Index); break; }
+                    Run(form, t, "btnSave_Click", Field<Control>(form, t, "btnSave"), EventArgs.Empty);
+                    Assert.DoesNotContain(Messages, m => m.StartsWith("error"));
+                }
+                Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATTSTATMENU WHERE SECTION = N'백업출석부'")));
+                // the deleted group is in the user's newest backup of the attendance groups
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM ATTSTATMENU_BACKUP WHERE SECTION = N'백업출석부' AND DEPTH = 1 AND USERNAME = @U" +
+                    " AND BACKUPNO = (SELECT MAX(BACKUPNO) FROM ATTSTATMENU_BACKUP WHERE USERNAME = @U)", new SqlParameter("@U", IxveNix.Win.Constants.Login.USERNAME ?? ""))));
+            }
+            finally { Exec("DELETE FROM ATTSTATMENU WHERE SECTION1 = N'백업출석부'"); }
+        }
+
+        [Fact]
         public void TheBulkIdChangeScreenClosesForAGroupWithoutItsPermissionRow()
         {
             string env = IxveNix.Win.Constants.StDf.C_ENV, group = IxveNix.Win.Constants.Login.GROUPNO;

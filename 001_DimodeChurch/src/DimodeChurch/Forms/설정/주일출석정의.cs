@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Text;
 using System.Data;
+using System.Data.SqlClient;
 using IxveNix.Win;
 using IxveNix.Win.DimodeUtils;
 using static IxveNix.Win.Constants;
@@ -395,37 +396,31 @@ namespace DimodeChurch.Forms.설정
             finally { }
         }
         /// <summary>
-        /// Copies the whole EDUCATION table into EDUCATION_BACKUP, tagged with the user name. The
-        /// count of that user's earlier backups is used as the new backup number, so the first
-        /// backup is numbered 0.
+        /// Copies the whole ATTSTATMENU table, which the save then replaces, into
+        /// ATTSTATMENU_BACKUP, tagged with the user name. The count of that user's earlier
+        /// backups is used as the new backup number, so the first backup is numbered 0.
         /// </summary>
         private void Backup(object sender)
         {
             try
             {
-                DimodeComboBox cbo = new DimodeComboBox();
-                DefineLists.FillEducationBackupNoList(ref cbo, Constants.Login.USERNAME);
-
                 //이전 백업 개수
-                int intCol = cbo.Items.Count;
+                int intCol = Convert.ToInt32(DataAccess.ExecuteScalar("SELECT COUNT(DISTINCT BACKUPNO) FROM " + TblNm.ATTSTATMENU + "_BACKUP WHERE USERNAME = @USERNAME",
+                    new SqlParameter[] { new SqlParameter("@USERNAME", Constants.Login.USERNAME ?? string.Empty) }, CommandType.Text, string.Empty));
 
                 //현재 데이터 백업 테이블로 이관하기
 
                 StringBuilder sb = new StringBuilder();
 
                 sb.AppendLine(" INSERT INTO ");
-                sb.AppendLine(TblNm.EDUCATION_BACKUP);
-                sb.AppendLine(" ( [NAME] ,[EDSDAY] ,[EDODAY] ,[EDEDAY] ,[CNAME] ,[EDTEACHER] ,[MEMO] ,[MNAME] ,[ORD] ");
-                sb.AppendLine(" ,[ORD1] ,[TORD] ,[DEPTH] ,[NAME1] ,[USE] ,[UPDATEDATE] ,[DELETE_FLAG] ,[EDUCODE] ,[ED_ID] ,[EDNAME] ,[NAME2], USERNAME , BACKUPNO ) ");
-                sb.AppendLine(" SELECT [NAME] ,[EDSDAY] ,[EDODAY] ,[EDEDAY] ");
-                sb.AppendLine(" ,[CNAME] ,[EDTEACHER] ,[MEMO] ,[MNAME] ,[ORD] ");
-                sb.AppendLine(" ,[ORD1] ,[TORD] ,[DEPTH] ,[NAME1] ,[USE] ");
-                sb.AppendLine(" ,[UPDATEDATE] ,[DELETE_FLAG] ,[EDUCODE] ,[ED_ID] ,[EDNAME] ");
+                sb.AppendLine(TblNm.ATTSTATMENU + "_BACKUP");
+                sb.AppendLine(" ( [U] ,[SECTION] ,[SECTION1] ,[SECTION2] ,[SECTION3] ,[SECTION4] ,[SECTION5] ,[DEPTH] ,[HASCHILD], USERNAME , BACKUPNO ) ");
+                sb.AppendLine(" SELECT [U] ,[SECTION] ,[SECTION1] ,[SECTION2] ,[SECTION3] ,[SECTION4] ,[SECTION5] ,[DEPTH] ,[HASCHILD] ");
                 // Single quotes in the user name are doubled so the name stays one SQL string
                 // literal.
-                sb.AppendLine(" ,[NAME2], '" + (Constants.Login.USERNAME ?? string.Empty).Replace("'", "''") + "'," + intCol.ToString());
+                sb.AppendLine(" , '" + (Constants.Login.USERNAME ?? string.Empty).Replace("'", "''") + "'," + intCol.ToString());
 
-                sb.AppendLine(" FROM " + TblNm.EDUCATION);
+                sb.AppendLine(" FROM " + TblNm.ATTSTATMENU);
 
                 // The sender's button text is passed to the logging call, so only a
                 // DimodeFlatButton may call this.
