@@ -721,6 +721,29 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void FamilyRegistrationOpenedWithNoRowSelectedStartsOnItsDefaults()
+        {
+            using (Window main = Started())
+            using (FamilyMember form = new FamilyMember())
+            {
+                main.CurrentCellsNew = null;
+                form._mdiForm = main;
+                form.Show();
+                Assert.Equal("", ((DimodeTextBox)Field(form, "txtHID")).Text);
+                Assert.Equal("S", ((DimodeComboBox)Field(form, "comboSTATE")).Text);
+                Assert.Equal(IxveNix.Win.Constants.StDf.TRANGE2NAME + " 지움(&R)", ((Control)Field(form, "btnClearRange")).Text);
+                // the clear buttons of a full-gospel church read the selected row too
+                string full = IxveNix.Win.Constants.StDf.FULLGOSPELYN;
+                IxveNix.Win.Constants.StDf.FULLGOSPELYN = "Y";
+                try
+                {
+                    Call(form, "btnClearSearch_Click", null, EventArgs.Empty);
+                    Call(form, "btnClear_Click", null, EventArgs.Empty);
+                }
+                finally { IxveNix.Win.Constants.StDf.FULLGOSPELYN = full; }
+            }
+        }
+        [Fact]
         public void MemberAddedToAFamilyKeepsTheSubAreaGroupOfTheSubAreaChosen()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);

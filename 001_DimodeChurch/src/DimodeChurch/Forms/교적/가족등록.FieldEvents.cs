@@ -39,9 +39,9 @@ namespace DimodeChurch.Forms.교적
                 cboSex.Text = "";
                 if (StDf.FULLGOSPELYN.Equals("Y"))
                 {
-                    // With FULLGOSPELYN on, an empty HID skips the household lookup and the
+                    // With FULLGOSPELYN on, an empty HID or no selected row skips the household lookup and the
                     // remaining fields are still cleared.
-                    string _hid = _mdiForm.CurrentCellsNew["HID"].Value.ToString();
+                    string _hid = _mdiForm.CurrentCellsNew == null ? string.Empty : _mdiForm.CurrentCellsNew["HID"].Value.ToString();
                     if (_hid.Length > 0) FillCoreInfo(_hid);
                 }
                 cboState3.SelectedIndex = -1;

@@ -379,10 +379,12 @@ namespace DimodeChurch.Forms.교적
                 lblTleader2Name.Text = Constants.StDf.TLEADER2NAME;
                 lblTleader3Name.Text = Constants.StDf.TLEADER3NAME;
 
-                // If CurrentCellsNew is null this line throws, and the catch below reports the
-                // error. The rest of the load is then skipped.
-                txtCore.Text = _mdiForm.CurrentCellsNew["CORE"].Value.ToString();
-                txtHID.Text = _mdiForm.CurrentCellsNew["HID"].Value.ToString();
+                // With no row selected in the main window the household fields stay empty.
+                if (_mdiForm.CurrentCellsNew != null)
+                {
+                    txtCore.Text = _mdiForm.CurrentCellsNew["CORE"].Value.ToString();
+                    txtHID.Text = _mdiForm.CurrentCellsNew["HID"].Value.ToString();
+                }
 
                 // This runs after the lists are filled, so the state values loaded from the head
                 // match list items.

@@ -30,9 +30,9 @@ namespace DimodeChurch.Forms.교적
                 {
                     comboSTATE.SelectedItem = "가입력";
 
-                    // With an empty head id this returns early, so the year list, memo and date
+                    // With an empty head id or no selected row this returns early, so the year list, memo and date
                     // resets below are skipped. The form is left as ClearAllInfo set it.
-                    var cpHid = _mdiForm.CurrentCellsNew["HID"].Value.ToString();
+                    var cpHid = _mdiForm.CurrentCellsNew == null ? string.Empty : _mdiForm.CurrentCellsNew["HID"].Value.ToString();
                     if (cpHid.Length == 0)
                         return;
 
