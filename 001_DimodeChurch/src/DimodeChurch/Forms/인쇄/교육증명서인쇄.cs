@@ -128,7 +128,9 @@ namespace DimodeChurch.Forms.인쇄
 
                 InitData();
                 SetData_P();
-                if (radioCURRENT.Checked)
+                // The hidden third choice, which the registry can restore, is labelled "선택된 교인"
+                // as the first one is, and prints the same selected row.
+                if (radioCURRENT.Checked || radioSELECT.Checked)
                 {
                     if (_selectedRow == null)
                     {
