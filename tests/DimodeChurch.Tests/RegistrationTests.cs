@@ -230,6 +230,7 @@ namespace DimodeChurch.Tests
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
@@ -1422,6 +1423,36 @@ namespace DimodeChurch.Tests
                 ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2024-04-07";
                 Call(form, "btnNew_Click", button, EventArgs.Empty);
                 Assert.Equal(DBNull.Value, printed());
+            }
+        }
+        [Fact]
+        public void FaithGradeFileDeleteKeepsTheEntryWhoseFileWasDeletedSelected()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "증명92197.png");
+            using (System.Drawing.Bitmap png = new System.Drawing.Bitmap(4, 4)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            DataAccess.Execute("DELETE FROM BAPT WHERE ID = 92197; DELETE FROM P WHERE ID = 92197; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92197, 92197, N'증명다', N'등록')");
+            using (Window main = Started())
+            using (CertifiedGrade form = new CertifiedGrade { _mdiForm = main })
+            {
+                Current(main, "92197", "92197", "증명다");
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                ((Control)Field(form, "txtNewFile1")).Text = file;
+                Pick(form, "comboBAPTNAME", "세례");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2023-05-28";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                ((Control)Field(form, "txtNewFile1")).Text = file;
+                Pick(form, "comboBAPTNAME", "입교");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2024-04-07";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                // newest first: the 입교 entry is row 0, the 세례 entry row 1; the file of row 1 is deleted
+                DataGridView grid = (DataGridView)Field(form, "DvHistoryBapt");
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                Call(form, "btnFileDel_Click", null, EventArgs.Empty);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM BAPT WHERE ID = @ID AND BAPTNAME = N'세례' AND BAPT_RIMAGE1 IS NULL", 92197));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM BAPT WHERE ID = @ID AND BAPTNAME = N'입교' AND BAPT_RIMAGE1 IS NOT NULL", 92197));
+                Assert.Equal("세례", grid.CurrentRow.Cells["BAPTNAME"].Value.ToString());
+                Assert.Null(((PictureBox)Field(form, "picPartner")).Image);
             }
         }
         [Fact]

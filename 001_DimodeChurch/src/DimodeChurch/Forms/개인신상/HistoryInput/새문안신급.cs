@@ -820,14 +820,13 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     int count = DataAccess.Execute(query, this.Name, "파일삭제", "-1", "없음");
                     if (count == 0) throw new Exception("DB처리시 문제가 발생하였습니다.");
 
-                    // The row count is unchanged here, so for any i > 0 this selects the row above
-                    // the one whose file was removed. For example, index 2 becomes index 1.
+                    // The row count and order are unchanged here, so the same index selects the
+                    // entry whose file was removed again.
                     int countIndex = DvHistoryBapt.CurrentRow.Index;
 
                     // 데이타 새로고침
                     FillHistoryBaptInfo();
-                    if (countIndex == 0) countIndex++;
-                    if (DvHistoryBapt.Rows.Count != 0) DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[countIndex - 1].Cells[1];
+                    if (DvHistoryBapt.Rows.Count != 0) DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[countIndex].Cells[1];
 
                     Dirty = true; 
 
