@@ -1376,6 +1376,43 @@ namespace DimodeChurch.Tests
             }
         }
 
+        /// <summary>UC교회학교출결2 (DEFNAME.UseSTCAAtt '1'): 헌금출결반영 marks the pupil who gave an offering on the
+        /// week's day present in his school row (STCA), the week's attendance (W) and church (X) column both.</summary>
+        [Fact]
+        public void TheSchoolsOwnRegisterMarksThePupilWhoGaveAnOfferingThatDay()
+        {
+            AddMember(98273, "학교헌금가");
+            AddMember(98274, "학교헌금나");
+            string year = SessionYear().ToString();
+            Exec("DELETE FROM STCA WHERE ID IN (98273, 98274); DELETE FROM IODETAIL1D WHERE IOPERSID IN (98273, 98274)");
+            Exec("INSERT INTO STCA (ID, NAME, [YEAR], GNAME, CODE, AUTH_FLAG) VALUES (98273, N'학교헌금가', @Y, N'유치부', '1', '1'), (98274, N'학교헌금나', @Y, N'유치부', '2', '1')", new SqlParameter("@Y", year));
+            object use = Scalar("SELECT TOP 1 UseSTCAAtt FROM DEFNAME");
+            Exec("UPDATE DEFNAME SET UseSTCAAtt = '1'");
+            try
+            {
+                using (Main main = LogIn())
+                using (교회학교출결 form = new 교회학교출결())
+                {
+                    form.Owner = main;
+                    form.Show();
+                    Type t = typeof(UC교회학교출결2);
+                    UC교회학교출결2 school = Field<UC교회학교출결2>(form, typeof(교회학교출결), "uc교회학교출결2");
+                    string day = Field<DimodeDateTimePicker>(school, t, "timeWeek").Value.ToString().Replace("-", "");
+                    Exec("INSERT INTO IODETAIL1D ([YEAR], IODATE1, MONEY, IOPERS, IOPERSID) VALUES (@Y, @D, 1000, N'학교헌금가', 98273)",
+                        new SqlParameter("@Y", year), new SqlParameter("@D", Convert.ToInt32(day)));
+                    string week = int.Parse(Field<DimodeTextBox>(school, t, "txtWeek").Text).ToString("00");
+                    Run(school, t, "btnAttGetCollection_Click", school, EventArgs.Empty);
+                    Assert.Equal("O", Scalar("SELECT W" + week + " FROM STCA WHERE ID = 98273 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                    Assert.Equal("1", Scalar("SELECT X" + week + " FROM STCA WHERE ID = 98273 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                    Assert.Equal("", Scalar("SELECT ISNULL(W" + week + ", '') FROM STCA WHERE ID = 98274 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                }
+            }
+            finally
+            {
+                Exec("UPDATE DEFNAME SET UseSTCAAtt = @U; DELETE FROM STCA WHERE ID IN (98273, 98274); DELETE FROM IODETAIL1D WHERE IOPERSID IN (98273, 98274)", new SqlParameter("@U", use ?? DBNull.Value));
+            }
+        }
+
         /// <summary>임의출결: the register of one of the user's attendance groups lists its members and marks
         /// two of them present this week in the group's own register (ATT_TMP).</summary>
         [Fact]

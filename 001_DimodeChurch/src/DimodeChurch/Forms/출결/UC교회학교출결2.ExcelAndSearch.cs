@@ -369,8 +369,7 @@ namespace DimodeChurch.Forms.출결
 
         /// <summary>
         /// Marks every member whose ID appears in that day's offering records as present for the
-        /// selected week. Both SET clauses name the same column, because strWeek and strWeek2 are
-        /// built identically from txtWeek. With week 7, for example, both become "W07".
+        /// selected week: with week 7, for example, W07 becomes 'O' and X07 becomes '1'.
         /// </summary>
         private void btnAttGetCollection_Click(object sender, EventArgs e)
         {
@@ -380,7 +379,7 @@ namespace DimodeChurch.Forms.출결
                 // error. "{0:D2}" pads to two digits, so week 7 becomes "W07" and week 12 stays
                 // "W12".
                 string strWeek = "W" + string.Format("{0:D2}", int.Parse(txtWeek.Text));
-                string strWeek2 = "W" + string.Format("{0:D2}", int.Parse(txtWeek.Text));
+                string strWeek2 = "X" + string.Format("{0:D2}", int.Parse(txtWeek.Text));
 
                 // The YEAR key is derived from the picker's start date through _dimodeAtt and not
                 // from timeWeek. So the row year follows monthWeekPicker even when timeWeek names
