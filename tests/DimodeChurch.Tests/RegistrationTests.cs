@@ -1426,6 +1426,32 @@ namespace DimodeChurch.Tests
             }
         }
         [Fact]
+        public void FaithGradeAddedBesideAnOlderEntryIsTheOneSelected()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "증명92198.png");
+            using (System.Drawing.Bitmap png = new System.Drawing.Bitmap(4, 4)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            DataAccess.Execute("DELETE FROM BAPT WHERE ID = 92198; DELETE FROM P WHERE ID = 92198; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92198, 92198, N'증명라', N'등록')");
+            using (Window main = Started())
+            using (CertifiedGrade form = new CertifiedGrade { _mdiForm = main })
+            {
+                Current(main, "92198", "92198", "증명라");
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                ((Control)Field(form, "txtNewFile1")).Text = file;
+                Pick(form, "comboBAPTNAME", "세례");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2020-03-01";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                ((Control)Field(form, "txtNewFile1")).Text = "";
+                Pick(form, "comboBAPTNAME", "입교");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2024-04-07";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                // newest first: the new 입교 entry is row 0 and is the one selected, with its own (no) picture
+                DataGridView grid = (DataGridView)Field(form, "DvHistoryBapt");
+                Assert.Equal("입교", grid.CurrentRow.Cells["BAPTNAME"].Value.ToString());
+                Assert.Null(((PictureBox)Field(form, "picPartner")).Image);
+            }
+        }
+        [Fact]
         public void FaithGradeFileDeleteKeepsTheEntryWhoseFileWasDeletedSelected()
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "증명92197.png");
