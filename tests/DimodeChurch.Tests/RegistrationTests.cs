@@ -33,6 +33,7 @@ namespace DimodeChurch.Tests
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
             public override void DisplayError(string formName, string userMessage, Exception ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex).Throw(); }
         }
 
@@ -407,6 +408,33 @@ namespace DimodeChurch.Tests
                 Call(form, "btnNew_Click", button, EventArgs.Empty);
                 Assert.Equal(2, Count("SELECT COUNT(*) FROM BAPT WHERE ID = @ID AND DELETE_FLAG = 'S'", 92060));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM P WHERE ID = @ID AND GRADE = N'세례' AND BAPTDAY = '2021-04-04'", 92060));
+            }
+        }
+        [Fact]
+        public void FaithGradeModifiedToANewerDayStaysSelected()
+        {
+            DataAccess.Execute("DELETE FROM BAPT WHERE ID = 92062; DELETE FROM P WHERE ID = 92062; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92062, 92062, N'신급나', N'등록')");
+            using (Window main = Started())
+            using (Grade form = new Grade { _mdiForm = main })
+            {
+                Current(main, "92062", "92062", "신급나");
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                DimodeTimePicker day = (DimodeTimePicker)Field(form, "timeBAPTDAY");
+                Pick(form, "comboBAPTNAME", "학습");
+                day.timeDateValue = "2019-05-05";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Pick(form, "comboBAPTNAME", "세례");
+                day.timeDateValue = "2021-04-04";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                // the older 학습 entry (row 1) gets a day after the 세례 entry's: it moves to row 0 and stays the one selected
+                DataGridView grid = (DataGridView)Field(form, "DvHistoryBapt");
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                Pick(form, "comboBAPTNAME", "학습");
+                day.timeDateValue = "2023-01-01";
+                Call(form, "btnModify_Click", new DimodeFlatButton { Text = "수정" }, EventArgs.Empty);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM BAPT WHERE ID = @ID AND BAPTNAME = N'학습' AND BAPTDAY = '2023-01-01'", 92062));
+                Assert.Equal("학습", grid.CurrentRow.Cells["BAPTNAME"].Value.ToString());
             }
         }
         [Fact]
@@ -1449,6 +1477,32 @@ namespace DimodeChurch.Tests
                 DataGridView grid = (DataGridView)Field(form, "DvHistoryBapt");
                 Assert.Equal("입교", grid.CurrentRow.Cells["BAPTNAME"].Value.ToString());
                 Assert.Null(((PictureBox)Field(form, "picPartner")).Image);
+            }
+        }
+        [Fact]
+        public void FaithGradeWithCertificateModifiedToANewerDayStaysSelected()
+        {
+            DataAccess.Execute("DELETE FROM BAPT WHERE ID = 92199; DELETE FROM P WHERE ID = 92199; INSERT INTO P (ID, HID, NAME, STATE) VALUES (92199, 92199, N'증명마', N'등록')");
+            using (Window main = Started())
+            using (CertifiedGrade form = new CertifiedGrade { _mdiForm = main })
+            {
+                Current(main, "92199", "92199", "증명마");
+                Call(form, "교인구분_Load", form, EventArgs.Empty);
+                DimodeFlatButton button = new DimodeFlatButton { Text = "등록" };
+                Pick(form, "comboBAPTNAME", "세례");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2019-05-05";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                Pick(form, "comboBAPTNAME", "입교");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2021-04-04";
+                Call(form, "btnNew_Click", button, EventArgs.Empty);
+                // the older 세례 entry (row 1) gets a day after the 입교 entry's: it moves to row 0 and stays the one selected
+                DataGridView grid = (DataGridView)Field(form, "DvHistoryBapt");
+                grid.CurrentCell = grid.Rows[1].Cells[1];
+                Pick(form, "comboBAPTNAME", "세례");
+                ((DimodeTimePicker)Field(form, "timeBAPTDAY")).timeDateValue = "2023-01-01";
+                Call(form, "btnModify_Click", new DimodeFlatButton { Text = "수정" }, EventArgs.Empty);
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM BAPT WHERE ID = @ID AND BAPTNAME = N'세례' AND BAPTDAY = '2023-01-01'", 92199));
+                Assert.Equal("세례", grid.CurrentRow.Cells["BAPTNAME"].Value.ToString());
             }
         }
         [Fact]

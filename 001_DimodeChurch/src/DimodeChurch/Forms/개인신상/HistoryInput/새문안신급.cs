@@ -446,16 +446,15 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                     picPartner.Image = resultImage;
                 }
 
-                // The index is taken before the reload. Modify does not change the row count, so
-                // the index stays in range, but re-sorting by date can put a different entry at
-                // it.
-                int countIndex = DvHistoryBapt.CurrentRow.Index;
+                // The entry's U is taken before the reload, which re-sorts by date: the modified
+                // entry is selected again wherever its new date places it.
+                string modifiedU = DvHistoryBapt.CurrentRow.Cells["U"].Value.ToString();
 
                 // 데이타 새로고침
                 FillHistoryBaptInfo();
 
                 // Cells[1] is the date column; column 0 would work as well for selecting the row.
-                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[countIndex].Cells[1];
+                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[DvHistoryBapt.ColumnContainsIndex("U", modifiedU)].Cells[1];
 
                 Dirty = true;
 

@@ -375,12 +375,11 @@ namespace DimodeChurch.Forms.개인신상.HistoryInput
                 int rlt = DataAccess.Execute(sQry, this.Name, ((DimodeFlatButton)sender).Text, _mdiForm.CurrentCellsNew["ID"].Value.ToString(), _mdiForm.CurrentCellsNew["NAME"].Value.ToString());
                 if (rlt == 0)
                     throw new Exception("DB처리시 문제가 발생하였습니다.");
-                // Save the position before reloading, because the reload sets CurrentCell to null.
-                // The row count does not change on a modify, so the index is still in range,
-                // though after re-sorting it may point to a different entry.
-                int index = DvHistoryBapt.CurrentRow.Index;
+                // Save the entry's U before reloading, because the reload sets CurrentCell to null
+                // and re-sorts by date: the modified entry is selected again wherever it now is.
+                string modifiedU = DvHistoryBapt.CurrentRow.Cells["U"].Value.ToString();
                 this.FillHistoryBaptInfo();
-                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[index].Cells[1];
+                DvHistoryBapt.CurrentCell = DvHistoryBapt.Rows[DvHistoryBapt.ColumnContainsIndex("U", modifiedU)].Cells[1];
 
                 Dirty = true;
 
