@@ -1405,6 +1405,8 @@ namespace DimodeChurch.Tests
                     Assert.Equal("O", Scalar("SELECT W" + week + " FROM STCA WHERE ID = 98273 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
                     Assert.Equal("1", Scalar("SELECT X" + week + " FROM STCA WHERE ID = 98273 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
                     Assert.Equal("", Scalar("SELECT ISNULL(W" + week + ", '') FROM STCA WHERE ID = 98274 AND [YEAR] = @Y", new SqlParameter("@Y", year)));
+                    // the done message names the day; no error box follows the update
+                    Assert.Equal("", Field<string>(school, typeof(IxveNix.Win.BaseForms.BasicUserControlBase), "strErrorMessage"));
                 }
             }
             finally

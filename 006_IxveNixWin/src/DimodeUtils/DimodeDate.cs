@@ -214,6 +214,9 @@ namespace IxveNix.Win.DimodeUtils
 
         private static DateTime ToDate(string date)
         {
+            // 출결 화면들은 헌금일을 "yyyyMMdd"로 넘긴다
+            DateTime d;
+            if (DateTime.TryParseExact(date, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return d;
             return DateTime.Parse(date, CultureInfo.InvariantCulture).Date;
         }
     }
