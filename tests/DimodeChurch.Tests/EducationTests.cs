@@ -1010,6 +1010,23 @@ namespace DimodeChurch.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_EDUCATION WHERE name = N'리더훈련' AND name1 = N'1단계' AND EDUCODE = '9300100' AND GBN = N'기본'"));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Hangjonjik_EDUCATION WHERE name = N'리더훈련' AND name1 = N'2단계' AND EDUCODE = '9300200' AND GBN1 = N'교사교육원'"));
         }
+
+        [Fact]
+        public void ABasicCourseCountsOnceHoweverOftenTheCountIsRunWithNo말씀생활Course()
+        {
+            Exec("DELETE FROM Hangjonjik_EDUCATION WHERE GBN = N'기본' AND GBN1 = N'말씀생활' OR EDUCODE = '9310100'; INSERT INTO Hangjonjik_EDUCATION (EDUCODE, name, name1, name2, GBN, GBN1) VALUES ('9310100', N'신앙훈련', '', '', N'기본', N'신앙생활')");
+            Exec("DELETE FROM P WHERE ID = 97295; INSERT INTO P (ID, NAME, STATE, e_essential) VALUES (97295, N'반복가', N'교인', 0)");
+            Exec("DELETE FROM E WHERE ID = 97295; INSERT INTO E (ID, NAME, EDNAME, ECODE, OKNOK) VALUES (97295, N'반복가', N'신앙훈련', '9310100', N'수료')");
+            using (CandidateCourses form = new CandidateCourses())
+            {
+                form.Show();
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보교육과정1), "btnCal_Click", "btnCal");
+                Run(form, typeof(DimodeChurch.Forms.항존직후보검색.항존직후보교육과정1), "btnCal_Click", "btnCal");
+                NoErrors();
+            }
+            Assert.Equal(1, Count("SELECT e_essential FROM P WHERE ID = 97295"));
+            Assert.Equal(1, Count("SELECT e_essential2 FROM P WHERE ID = 97295"));
+        }
             class CellWorshipDetail : DimodeChurch.Forms.구역관리.구역예배현황상세리스트
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }

@@ -484,10 +484,9 @@ namespace DimodeChurch.Forms.항존직후보검색
 
                 DataSet dsPPP = DataAccess.GetDataSet(sb.ToString());
 
-                // The four e_essential columns are reset only inside this branch, which runs only
-                // when 말씀생활 catalogue rows exist. The 신앙생활 and 훈련생활 steps below add on top of
+                // The four e_essential columns are reset on every run, whether or not 말씀생활
+                // catalogue rows exist. The 신앙생활 and 훈련생활 steps below add on top of
                 // whatever e_essential holds at that point, so this step must run before them.
-                if (dsPPP.Tables[0].Rows.Count > 0)
                 {
                     ArrayList colu = new ArrayList();
                     colu.Add(new DictionaryEntry("e_essential", "0"));
@@ -511,8 +510,10 @@ namespace DimodeChurch.Forms.항존직후보검색
                     colu.Add(new DictionaryEntry("e_essential3", "0"));
                     sql = SQLStringBuilder.GetUpdateClause(TblNm.P, colu, conditions);
                     rst = DataAccess.Execute(sql, this.Name, ((DimodeFlatButton)sender).Text);
+                }
 
-
+                if (dsPPP.Tables[0].Rows.Count > 0)
+                {
                     foreach (DataRow item in dsPPP.Tables[0].Rows)
                     {
                         ECODE = item["educode"].ToString();
