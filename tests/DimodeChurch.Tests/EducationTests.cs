@@ -1236,6 +1236,25 @@ namespace DimodeChurch.Tests
                 Assert.Equal("97235", found.Rows[0]["ID"].ToString());
             }
         }
+
+        [Fact]
+        public void TheEducationSearchFromTheMembersShowsTheirScoresAndStylesTheGrid()
+        {
+            Exec("DELETE FROM P WHERE ID = 97296; INSERT INTO P (ID, NAME, STATE, CVDAY, e_essential, e_select) VALUES (97296, N'점수가', N'교인', '2000-01-01', 3, 2)");
+            using (Main main = MainWindow())
+            using (Candidates form = new Candidates())
+            {
+                form.Show(main);
+                Ctl<DimodeTextBox>(form, "txtHyear").Text = DimodeDate.GetServerYear();
+                Ctl<DimodeTimePicker>(form, "timeBIRTH1").timeDateValue = "";
+                Ctl<DimodeTimePicker>(form, "timeBIRTH2").timeDateValue = "";
+                typeof(DimodeChurch.Forms.항존직후보검색.항존직후보검색).GetMethod("SearchEducationFromP", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                NoErrors();
+                DataRow found = ((DataTable)Ctl<DataGridView>(form, "DvLevel1").DataSource).Select("ID = 97296")[0];
+                Assert.Equal("3/2", found["SESCORE"].ToString());
+                Assert.Equal("3", found["E_SCORE"].ToString());
+            }
+        }
             class CandidateCard : DimodeChurch.Forms.항존직후보검색.항존직후보개인상
         {
             public override void InformationMessage(string msg) { Messages.Add(msg); }

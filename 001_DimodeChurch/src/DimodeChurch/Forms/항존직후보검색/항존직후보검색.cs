@@ -553,9 +553,17 @@ namespace DimodeChurch.Forms.항존직후보검색
                 _eduSearch.AppendLine(" group by id  ");
                 _eduSearch.AppendLine(" ) schoolcnt  ");
                 // The constant 0 columns make songcnt and missioncnt present, which ApplyStyle and
-                // the Excel export look up by name.
+                // the Excel export look up by name; so do the scores and lists below, named as in
+                // Hangjonjik_target.
                 _eduSearch.AppendLine(" , 0 as songcnt  ");
                 _eduSearch.AppendLine(" , 0 as missioncnt  ");
+                _eduSearch.AppendLine(", isnull(e_select, 0) S_SCORE ");
+                _eduSearch.AppendLine(", isnull(e_essential  , 0) E_SCORE ");
+                _eduSearch.AppendLine(", isnull(e_essential_range, 0) E_SCORE_RANGE ");
+                _eduSearch.AppendLine(", isnull(e_select_range, 0) S_SCORE_RANGE ");
+                _eduSearch.AppendLine(", cast(isnull(e_essential, 0) as nvarchar) + '/' + cast(isnull(e_select  , 0)  as nvarchar) SESCORE ");
+                _eduSearch.AppendLine(", smaeduList ");
+                _eduSearch.AppendLine(", smarglist ");
 
                 _eduSearch.AppendLine(" FROM " + TblNm.P);
                 _eduSearch.AppendLine(SQLStringBuilder.GetWhere(_whereCond, SQLStringBuilder.AndOr.AND));
