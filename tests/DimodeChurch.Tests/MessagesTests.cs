@@ -850,6 +850,7 @@ namespace DimodeChurch.Tests
         {
             public readonly List<string> Messages = new List<string>();
             public override void InformationMessage(string msg) { Messages.Add(msg); }
+            public override DialogResult ConfirmMessage(string msg) { return DialogResult.OK; }
             public override void DisplayError(string formName, string userMessage, Exception ex) { Messages.Add("ERR " + userMessage + ex); }
             public Control Find(string name) { return Controls.Find(name, true)[0]; }
         }
@@ -873,6 +874,34 @@ namespace DimodeChurch.Tests
                 Assert.Equal(2, ((DataGridView)h.Find("DvSMS")).Rows.Count);
                 Assert.Equal("2", h.Find("txtTotal").Text);
             }
+        }
+
+        [Fact]
+        public void InfobankHistoryRangeDeleteRemovesEveryWaitingMessageInTheRange()
+        {
+            LogIn();
+            List<string> seen = new List<string>();
+            string text = "인포 범위 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string mid = new Random().Next(1000, 10000).ToString();
+            foreach (string end in new[] { "1111", "2222", "3333" }) SendInfobankTyped(text, "010-" + mid + "-" + end, seen, true);
+            using (InfobankHistory h = new InfobankHistory())
+            {
+                h.Show();
+                ((ComboBox)h.Find("comboIsCommit")).SelectedIndex = 1; // 미발송: em_smt_tran
+                h.Find("txtTran_Etc1").Text = DimodeChurch.Constants.Login.USERPID;
+                h.Find("txtTran_Phone").Text = "010" + mid;
+                Run(h, typeof(DimodeChurch.Forms.문자전송.SMS발송내역조회), "btnSearch_Click", h, EventArgs.Empty);
+                DataGridView grid = (DataGridView)h.Find("DvSMS");
+                Assert.Equal(3, grid.Rows.Count);
+                List<long> seqs = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt64(r.Cells["MT_PR"].Value)).ToList();
+                grid.CurrentCell = grid.Rows[0].Cells["MT_PR"];
+                ((CheckBox)h.Find("chkBoxDelete")).Checked = true;
+                h.Find("txtMT_PR_FROM").Text = seqs.Min().ToString();
+                h.Find("txtMT_PR_TO").Text = seqs.Max().ToString();
+                Run(h, typeof(DimodeChurch.Forms.문자전송.SMS발송내역조회), "btnDelete_Click", h, EventArgs.Empty);
+                Assert.True(h.Messages.Count == 0, string.Join("\n", h.Messages));
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM em_smt_tran WHERE content = @M", "DataBaseSMS", new SqlParameter("@M", text)));
         }
 
         class InfobankTypedLong : DimodeChurch.Forms.장문전송.번호넣어서문자보내기
