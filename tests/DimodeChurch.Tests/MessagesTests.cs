@@ -367,6 +367,25 @@ namespace DimodeChurch.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM SMS_POOL WHERE CONTENT = @M AND MYUSERID = 'someone-else'", "", new SqlParameter("@M", text)));
         }
 
+        [Fact]
+        public void TypedNumbersDeleteAllLeavesAnotherUsersQueueOnThisComputerAlone()
+        {
+            LogIn();
+            string text = "번호 대기 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            DataAccess.Execute("INSERT INTO SMS_POOL (ID, NAME, MSGTYPE, MYUSERID, MYCOMPUTERNAME, REGDATE, SENDDATE, CONTENT) VALUES " +
+                "(98121, N'번호가', 1, @U, @C, GETDATE(), GETDATE(), @M), (98122, N'번호나', 1, 'someone-else', @C, GETDATE(), GETDATE(), @M)",
+                new SqlParameter[] { new SqlParameter("@U", DimodeChurch.Constants.Login.USERID), new SqlParameter("@C", Environment.MachineName), new SqlParameter("@M", text) }, CommandType.Text, "");
+            using (TypedSms f = new TypedSms())
+            {
+                f.Show();
+                Run(f, typeof(번호넣어서단문보내기), "FillNoSendReload"); // this user's waiting messages
+                Run(f, typeof(번호넣어서단문보내기), "SMSNOSendDeleteAll");
+                Assert.True(f.Messages.All(m => !m.StartsWith("ERR")), string.Join("\n", f.Messages));
+            }
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM SMS_POOL WHERE CONTENT = @M AND MYUSERID <> 'someone-else'", "", new SqlParameter("@M", text)));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM SMS_POOL WHERE CONTENT = @M AND MYUSERID = 'someone-else'", "", new SqlParameter("@M", text)));
+        }
+
         class MemberLms : LMS
         {
             public readonly List<string> Messages = new List<string>();
