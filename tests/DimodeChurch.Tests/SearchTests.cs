@@ -1181,6 +1181,39 @@ namespace DimodeChurch.Tests
             }
         }
             [Fact]
+        public void StyleEditSpaceInTheColumnGridTurnsTheLayoutsUseOff()
+        {
+            Sql("DELETE FROM USERRESDEF WHERE NAME = '스페이스형식'; DELETE FROM USERRES WHERE DEFNAME = '스페이스형식'; "
+                + "INSERT INTO USERRESDEF (REGMANID, NAME, [USE], ORD) VALUES (-1, '스페이스형식', '*', 97); "
+                + "INSERT INTO USERRES (REGMANID, DEFNAME, FIELDNAME, TITLENAME, COLUMNSIZE, [USE], ORD) VALUES (-1, '스페이스형식', 'FREE1', '여유1', 80, '*', 1)");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Search(main, "스페이스");
+                검색결과 res = Result(main);
+                res.comboPViewStyle.SelectedIndex = res.comboPViewStyle.FindStringExact("스페이스형식");
+                boxes.Clear();
+                KeepOpen = "형식수정";
+                Timer act = new Timer { Interval = 50 };
+                act.Tick += (s, e) =>
+                {
+                    Form style = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "형식수정");
+                    if (style == null) return;
+                    act.Stop();
+                    DataGridView columns = (DataGridView)style.Controls.Find("DvStyle", true)[0];
+                    columns.CurrentCell = columns.Rows[0].Cells["FieldName"];
+                    Call(style, typeof(형식수정), "DvStyle_KeyDown", columns, new KeyEventArgs(Keys.Space));
+                    style.Close();
+                };
+                act.Start();
+                try { Call(res, typeof(검색결과), "형식수정_Click", res, EventArgs.Empty); }
+                finally { KeepOpen = null; act.Dispose(); }
+                Assert.Empty(main.Messages);
+                Assert.Empty(boxes);
+                Assert.Equal("", Value("SELECT ISNULL([USE], '') FROM USERRES WHERE DEFNAME = '스페이스형식' AND 0 = @ID", 0));
+            }
+        }
+            [Fact]
         public void NoTitheSearchListsTheMembersWithoutATitheInThePeriod()
         {
             AddMember(95601, "십일조가");
