@@ -1484,5 +1484,72 @@ namespace DimodeChurch.Tests
             }
             finally { Sql("UPDATE P SET MASTERID = NULL WHERE ID BETWEEN 96401 AND 96405"); }
         }
+            [Fact]
+        public void D12SearchOfTheSecondGenerationListsOnlyTheChosenDisciplesOwn()
+        {
+            D12Family();
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Form d12 = D12Opened(main, "radio2");
+                    Pick(d12, "list1", "계보스승");
+                    Pick(d12, "list2", "계보일세대가");
+                    NoErrors(main, boxes);
+                    Assert.Equal(new[] { "계보이세대가", "계보이세대나" }, Names(Result(main)).OrderBy(n => n).ToArray());
+                }
+            }
+            finally { Sql("UPDATE P SET MASTERID = NULL WHERE ID BETWEEN 96411 AND 96416"); }
+        }
+            [Fact]
+        public void D12SearchOfTheThirdGenerationListsOnlyTheChosenDisciplesOwn()
+        {
+            D12Family();
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    Form d12 = D12Opened(main, "radio3");
+                    Pick(d12, "list1", "계보스승");
+                    Pick(d12, "list2", "계보일세대가");
+                    Pick(d12, "list3", "계보이세대가");
+                    NoErrors(main, boxes);
+                    Assert.Equal(new[] { "계보삼세대" }, Names(Result(main)).ToArray());
+                }
+            }
+            finally { Sql("UPDATE P SET MASTERID = NULL WHERE ID BETWEEN 96411 AND 96416"); }
+        }
+
+        /// <summary>계보스승 (a start) with 계보일세대가 and 계보일세대나 under him, 계보이세대가 and 계보이세대나 under
+        /// 계보일세대가, 계보삼세대 under 계보이세대가.</summary>
+        static void D12Family()
+        {
+            AddMember(96411, "계보스승");
+            AddMember(96412, "계보일세대가");
+            AddMember(96413, "계보일세대나");
+            AddMember(96414, "계보이세대가");
+            AddMember(96415, "계보이세대나");
+            AddMember(96416, "계보삼세대");
+            Sql("UPDATE P SET MASTERID = '96411' WHERE ID BETWEEN 96411 AND 96413; UPDATE P SET MASTERID = '96412' WHERE ID IN (96414, 96415); UPDATE P SET MASTERID = '96414' WHERE ID = 96416");
+        }
+
+        /// <summary>D12검색 opened from the menu after a name search, with the generation radio checked.</summary>
+        static Form D12Opened(Main main, string radio)
+        {
+            Search(main, "계보");
+            Menu(main, "D12검색");
+            Form d12 = Opened("D12검색");
+            ((RadioButton)d12.Controls.Find(radio, true)[0]).Checked = true;
+            return d12;
+        }
+
+        static void Pick(Form form, string list, string name)
+        {
+            ListBox box = (ListBox)form.Controls.Find(list, true)[0];
+            box.SelectedIndex = box.FindStringExact(name);
+            Application.DoEvents();
+        }
     }
 }
