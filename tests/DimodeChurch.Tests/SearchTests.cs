@@ -964,6 +964,31 @@ namespace DimodeChurch.Tests
             }
         }
             [Fact]
+        public void DonationReceiptHistoryExcelTotalsTheAmountsUnderTheAmountColumn()
+        {
+            string year = DateTime.Now.Year.ToString();
+            Sql("DELETE FROM GIBUGUM WHERE USENAME = '기부엑셀시험'; INSERT INTO GIBUGUM (USENAME, GIBNAME, RECEIT, MONEY, YEAR, GIBDAY) VALUES "
+                + "('기부엑셀시험', '기부가', '0001', 100000, '" + year + "', '" + year + "-01-10'), ('기부엑셀시험', '기부가', '0002', 50000, '" + year + "', '" + year + "-02-10')");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "기부금증명서이력");
+                Form history = Opened("기부금증명서이력");
+                history.Controls.Find("txtName", true)[0].Text = "기부엑셀시험";
+                Call(history, typeof(기부금증명서이력), "btnRangeSearch_Click", history, EventArgs.Empty);
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Book1.xlsx");
+                System.IO.File.Delete(file);
+                Call(history, typeof(기부금증명서이력), "btnExcel_Click", history, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.All(main.Messages.Concat(boxes), m => Assert.Contains("완료하였습니다.", m));
+                var ws = (Microsoft.Office.Interop.Excel.Worksheet)new Microsoft.Office.Interop.Excel.Application().Workbooks.Open(file).ActiveSheet;
+                // 발급금액 (G) under its total, in thousands; 증제번호 (F) has none
+                Assert.Equal("=SUM(G2:G3)", ws.get_Range("G4").Formula);
+                Assert.Equal(new[] { "100,000", "50,000", "150,000" }, new[] { "G2", "G3", "G4" }.Select(c => (string)ws.get_Range(c).Text));
+                Assert.Equal("", ws.get_Range("F4").Formula);
+            }
+        }
+            [Fact]
         public void DonationReceiptHistoryOfTheGarbedorChurchShowsItsBirthDateColumn()
         {
             string year = DateTime.Now.Year.ToString();

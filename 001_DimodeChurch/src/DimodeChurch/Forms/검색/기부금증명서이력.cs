@@ -340,10 +340,10 @@ namespace DimodeChurch.Forms.검색
                     }
                 }
 
-                worksheet.get_Range("F" + rowno.ToString()).Formula = "=SUM(F2:F" + (rowno - 1).ToString() + ")";
-                worksheet.get_Range("F" + rowno.ToString()).Calculate();
+                worksheet.get_Range("G" + rowno.ToString()).Formula = "=SUM(G2:G" + (rowno - 1).ToString() + ")";
+                worksheet.get_Range("G" + rowno.ToString()).Calculate();
 
-                Excel.Range dataRange = worksheet.get_Range("F2", "F" + rowno.ToString());
+                Excel.Range dataRange = worksheet.get_Range("G2", "G" + rowno.ToString());
                 dataRange.NumberFormat = "#,###,###";
 
                 this.Enabled = true;
