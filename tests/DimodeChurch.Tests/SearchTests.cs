@@ -989,6 +989,38 @@ namespace DimodeChurch.Tests
             }
         }
             [Fact]
+        public void DonationReceiptHistoryHeadsTheInKindQuantityAndUnitPriceAsTheExcelExportDoes()
+        {
+            string year = DateTime.Now.Year.ToString();
+            Sql("DELETE FROM GIBUGUM WHERE USENAME = '기부현물시험'; INSERT INTO GIBUGUM (USENAME, GIBNAME, RECEIT, MONEY, YEAR, GIBDAY, GOLD, GOLDPUM, GOLDNUM, GOLDDAN) VALUES "
+                + "('기부현물시험', '기부가', '0001', 60000, '" + year + "', '" + year + "-01-10', 1, '쌀', '2', '30000')");
+            string env = IxveNix.Win.Constants.StDf.C_ENV;
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    foreach (string church in new[] { "garbedor", env }) // the list with the birth date, and the others'
+                    {
+                        IxveNix.Win.Constants.StDf.C_ENV = church;
+                        Menu(main, "기부금증명서이력");
+                        Form history = Opened("기부금증명서이력");
+                        history.Controls.Find("txtName", true)[0].Text = "기부현물시험";
+                        Call(history, typeof(기부금증명서이력), "btnRangeSearch_Click", history, EventArgs.Empty);
+                        NoErrors(main, boxes);
+                        DataGridView grid = (DataGridView)history.Controls.Find("gibigumDataGridView", true)[0];
+                        Assert.Equal(new[] { "2", "30000" }, new[] { "GOLDNUM", "GOLDDAN" }.Select(c => grid.Rows[0].Cells[c].Value.ToString()));
+                        Assert.Equal(new[] { "수량", "단가" }, new[] { "GOLDNUM", "GOLDDAN" }.Select(c => grid.Columns[c].HeaderText));
+                        history.Close();
+                    }
+                }
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.C_ENV = env;
+            }
+        }
+            [Fact]
         public void DonationReceiptHistoryOfTheGarbedorChurchShowsItsBirthDateColumn()
         {
             string year = DateTime.Now.Year.ToString();

@@ -56,7 +56,7 @@ namespace DimodeChurch.Forms.검색
                 // list built in InitData: 17 entries here, 19 in the other branch.
                 this.gibigumDataGridView.ColumnsLabelText(new string[] { "아이디", "신청자명", "발급일", "발급자명", "발급" + Environment.NewLine + "프로그램",
                                                                             "증제번호", "발급금액", "년도", "회기년도(부터)", "회기년도(까지)", "메모",
-                                                                            "일련번호", "금전구분", "품명", "수량", "단가","생년월일" });
+                                                                            "일련번호", "금전구분", "품명", "단가", "수량","생년월일" });
                 this.gibigumDataGridView.ColumnsSize(new int[] { 70, 80, 70, 80, 70, 
                                                                  70, 80, 60, 100, 100, 200,
                                                                  60, 60, 60, 60, 60, 80 });
@@ -65,7 +65,7 @@ namespace DimodeChurch.Forms.검색
             {
                 this.gibigumDataGridView.ColumnsLabelText(new string[] { "아이디", "신청자명", "발급일", "발급자명", "발급" + Environment.NewLine + "프로그램",
                                                                             "증제번호", "발급금액", "년도", "회기년도(부터)", "회기년도(까지)", "메모",
-                                                                            "일련번호", "금전구분", "품명", "수량", "단가","주소","주민번호", "사업자번호"});
+                                                                            "일련번호", "금전구분", "품명", "단가", "수량","주소","주민번호", "사업자번호"});
                 this.gibigumDataGridView.ColumnsSize(new int[] { 70, 80, 70, 80, 70, 
                                                                  70, 80, 60, 100, 100, 200,
                                                                  60, 60, 60, 60, 60, 80, 80, 100});
