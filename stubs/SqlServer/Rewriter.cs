@@ -161,7 +161,7 @@ namespace SqlServerStandIn
 
         // ------------------------------------------------------------------ expressions
         static readonly HashSet<string> NotFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
-            "IN","EXISTS","VALUES","AS","INTO","FROM","JOIN","ON","AND","OR","NOT","WHERE","SELECT","OVER","TABLE","KEY","REFERENCES","USING","WITH","IDENTITY","UNIQUE","CHECK","DEFAULT","INDEX","INCLUDE","PRIMARY","THEN","ELSE","WHEN","RETURN","SET","BY","IS","LIKE","UNION","ALL","PIVOT","UNPIVOT","FOR","APPLY","ANY","SOME" };
+            "IN","EXISTS","VALUES","AS","INTO","FROM","JOIN","ON","AND","OR","NOT","WHERE","SELECT","OVER","CASE","TABLE","KEY","REFERENCES","USING","WITH","IDENTITY","UNIQUE","CHECK","DEFAULT","INDEX","INCLUDE","PRIMARY","THEN","ELSE","WHEN","RETURN","SET","BY","IS","LIKE","UNION","ALL","PIVOT","UNPIVOT","FOR","APPLY","ANY","SOME" };
 
         /// <summary>Rewrites one expression level: function calls, groups, CASE, subqueries, + concatenation.</summary>
         public static List<Tok> Expr(List<Tok> t, Ctx c)
