@@ -1049,6 +1049,35 @@ namespace DimodeChurch.Tests
             }
         }
             [Fact]
+        public void DonationReceiptHistoryOfTheGarbedorChurchGivesADonorBornIn2005HisCentury()
+        {
+            string year = DateTime.Now.Year.ToString();
+            Sql("DELETE FROM GIBUGUM WHERE USENAME = '기부세기시험'; INSERT INTO GIBUGUM (USENAME, GIBNAME, RECEIT, MONEY, YEAR, GIBDAY, PERSNALIDENC) VALUES "
+                + "('기부세기시험', '기부가', '0001', 100000, '" + year + "', '" + year + "-01-10', dbo.ftnGetEncryptNData('DECRYPTION_KEY_PLACEHOLDER', '900101-1234567')), "
+                + "('기부세기시험', '기부나', '0002', 50000, '" + year + "', '" + year + "-02-10', dbo.ftnGetEncryptNData('DECRYPTION_KEY_PLACEHOLDER', '050315-3234567'))");
+            string env = IxveNix.Win.Constants.StDf.C_ENV;
+            List<string> boxes;
+            try
+            {
+                using (Main main = Started(out boxes))
+                {
+                    IxveNix.Win.Constants.StDf.C_ENV = "garbedor"; // the church whose list ends in the birth date
+                    Menu(main, "기부금증명서이력");
+                    Form history = Opened("기부금증명서이력");
+                    history.Controls.Find("txtName", true)[0].Text = "기부세기시험";
+                    Call(history, typeof(기부금증명서이력), "btnRangeSearch_Click", history, EventArgs.Empty);
+                    NoErrors(main, boxes);
+                    DataGridView grid = (DataGridView)history.Controls.Find("gibigumDataGridView", true)[0];
+                    Assert.Equal(new[] { "기부가 1990-01-01", "기부나 2005-03-15" },
+                        grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["GIBNAME"].Value + " " + r.Cells["birth"].Value).OrderBy(t => t).ToArray());
+                }
+            }
+            finally
+            {
+                IxveNix.Win.Constants.StDf.C_ENV = env;
+            }
+        }
+            [Fact]
         public void DetailsEditWritesOnlyTheFilledFieldsOfTheTickedMembers()
         {
             AddMember(95101, "신상가");

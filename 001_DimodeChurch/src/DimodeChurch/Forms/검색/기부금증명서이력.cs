@@ -96,10 +96,13 @@ namespace DimodeChurch.Forms.검색
             {
                 if (Constants.StDf.C_ENV.Equals("garbedor"))
                 {
+                    // The resident number's digit after the six birth digits gives the century:
+                    // 3, 4, 7 and 8 for those born from 2000, so "050315-3..." is 2005-03-15.
+                    string century = "CASE WHEN SUBSTRING(REPLACE(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),'-',''),7,1) IN ('3','4','7','8') THEN '20' ELSE '19' END";
                     string[] names1 = new string[] {"GIBID", "GIBNAME", "GIBDAY", "USENAME", "GUBUN",
                                                     "RECEIT", "MONEY", "YEAR", "RANGE1", "RANGE2", "ETC",
                                                     "U", "CASE ISNULL(gold ,0) WHEN 0 THEN '금전' ELSE '헌물' END AS 'GOLD'", "GOLDPUM", "GOLDDAN",
-                                                    "GOLDNUM", "case(SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),1,4)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),5,2)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),7,2)) when '19--' then '' else SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),1,4)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),5,2)+'-'+SUBSTRING('19'+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),7,2) end as birth"};
+                                                    "GOLDNUM", "case(SUBSTRING(" + century + "+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),1,4)+'-'+SUBSTRING(" + century + "+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),5,2)+'-'+SUBSTRING(" + century + "+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),7,2)) when '19--' then '' else SUBSTRING(" + century + "+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),1,4)+'-'+SUBSTRING(" + century + "+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),5,2)+'-'+SUBSTRING(" + century + "+left(dbo.ftnGetdecryptNData('DECRYPTION_KEY_PLACEHOLDER', persnalidenc),6),7,2) end as birth"};
                     string[] typesArr = new string[] {"System.String", "System.String", "System.String", "System.String", "System.String",
                                                         "System.String", "System.String", "System.String", "System.String", "System.String", "System.String",
                                                         "System.String", "System.String", "System.String", "System.String", "System.String", "System.String"};
