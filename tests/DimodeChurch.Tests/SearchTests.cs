@@ -1021,6 +1021,27 @@ namespace DimodeChurch.Tests
             }
         }
             [Fact]
+        public void DonationReceiptHistoryPeriodPickSetsTheDatesOfThatPeriod()
+        {
+            int year = DateTime.Now.Year;
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Menu(main, "기부금증명서이력");
+                Form history = Opened("기부금증명서이력");
+                ComboBox period = (ComboBox)history.Controls.Find("comboMonth", true)[0];
+                ComboBox years = (ComboBox)history.Controls.Find("comboYear", true)[0];
+                Func<string[]> dates = () => new[] { "timeIODateStart", "timeIODateEnd", "timeRangeStart", "timeRangeEnd" }
+                    .Select(n => ((IxveNix.Win.Controls.DimodeDateTimePicker)history.Controls.Find(n, true)[0]).Value).ToArray();
+                period.SelectedIndex = period.FindStringExact("2/4분기");
+                Assert.Equal(new[] { year + "-04-01", year + "-06-30", year + "-04-01", year + "-06-30" }, dates());
+                years.SelectedItem = year - 1; // a year typed or picked, then left: the period stays
+                Call(history, typeof(기부금증명서이력), "cboYear_Leave", years, EventArgs.Empty);
+                Assert.Equal(new[] { (year - 1) + "-04-01", (year - 1) + "-06-30", (year - 1) + "-04-01", (year - 1) + "-06-30" }, dates());
+                NoErrors(main, boxes);
+            }
+        }
+            [Fact]
         public void DonationReceiptHistoryOfTheGarbedorChurchShowsItsBirthDateColumn()
         {
             string year = DateTime.Now.Year.ToString();

@@ -385,18 +385,27 @@ namespace DimodeChurch.Forms.검색
         {
             try
             {
-                // Start pickers get the first day of the chosen year. End pickers get the day
-                // before the next year starts, so "2015" covers 2015 as a whole. Non-numeric year
-                // text throws and is reported.
-                this.timeIODateStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
-                this.timeRangeStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
+                // With "전체", start pickers get the first day of the chosen year and end pickers
+                // the day before the next year starts, so "2015" covers 2015 as a whole; another
+                // period keeps its span in the new year. Non-numeric year text throws and is reported.
+                if (this.comboMonth.Text.Equals("전체"))
+                {
+                    this.timeIODateStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
+                    this.timeRangeStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
 
-                int nextYear = Convert.ToInt32(this.comboYear.Text) + 1;
+                    int nextYear = Convert.ToInt32(this.comboYear.Text) + 1;
 
-                string nextYyyyStartDate = DimodeDate.GetYearStartDateType1(Convert.ToString(nextYear));
+                    string nextYyyyStartDate = DimodeDate.GetYearStartDateType1(Convert.ToString(nextYear));
 
-                this.timeIODateEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
-                this.timeRangeEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
+                    this.timeIODateEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
+                    this.timeRangeEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
+                }
+                else
+                {
+                    // A month, quarter or half of the year: both date pairs get its first and last day.
+                    DimodeDate.MakeDayFromTo8(this.comboYear.Text, this.comboMonth.SelectedIndex + 1, "12월", "PRE", ref this.timeIODateStart, ref this.timeIODateEnd);
+                    DimodeDate.MakeDayFromTo8(this.comboYear.Text, this.comboMonth.SelectedIndex + 1, "12월", "PRE", ref this.timeRangeStart, ref this.timeRangeEnd);
+                }
             }
             catch (Exception exp)
             {
@@ -411,15 +420,24 @@ namespace DimodeChurch.Forms.검색
         {
             try
             {
-                this.timeIODateStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
-                this.timeRangeStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
+                if (this.comboMonth.Text.Equals("전체"))
+                {
+                    this.timeIODateStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
+                    this.timeRangeStart.Value = IxveNix.Win.DimodeUtils.DimodeDate.GetYearStartDateType1(this.comboYear.Text);
 
-                int nextYear = Convert.ToInt32(this.comboYear.Text) + 1;
+                    int nextYear = Convert.ToInt32(this.comboYear.Text) + 1;
 
-                string nextYyyyStartDate = DimodeDate.GetYearStartDateType1(Convert.ToString(nextYear));
+                    string nextYyyyStartDate = DimodeDate.GetYearStartDateType1(Convert.ToString(nextYear));
 
-                this.timeIODateEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
-                this.timeRangeEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
+                    this.timeIODateEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
+                    this.timeRangeEnd.Value = DimodeDate.GetYesterDayType1(nextYyyyStartDate);
+                }
+                else
+                {
+                    // A month, quarter or half of the year: both date pairs get its first and last day.
+                    DimodeDate.MakeDayFromTo8(this.comboYear.Text, this.comboMonth.SelectedIndex + 1, "12월", "PRE", ref this.timeIODateStart, ref this.timeIODateEnd);
+                    DimodeDate.MakeDayFromTo8(this.comboYear.Text, this.comboMonth.SelectedIndex + 1, "12월", "PRE", ref this.timeRangeStart, ref this.timeRangeEnd);
+                }
             }
             catch (Exception exp)
             {
