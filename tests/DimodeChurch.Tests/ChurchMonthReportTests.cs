@@ -190,6 +190,34 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void AreaLeadersOfAQuarterAreSearchedFromTheMonthBeforeItAndSavedAtItsEnd()
+        {
+            string y = DateTime.Today.Year.ToString();
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                // the area's year start, and March's saved end: 4 male regional leaders
+                Exec("DELETE FROM CHRANGE_REPORT WHERE [RANGE] = N'분기지구장교구'");
+                Exec("INSERT INTO CHRANGE_REPORT (YEARMONTH, [RANGE]) VALUES (@Y, N'분기지구장교구'); INSERT INTO CHRANGE_REPORT (YEARMONTH, [RANGE], JINAM_THISMONTH) VALUES (@M, N'분기지구장교구', 4)",
+                    new SqlParameter("@Y", y + "00"), new SqlParameter("@M", y + "03"));
+                try
+                {
+                    Form form = Open(main, "교세월보", "교세월보지구역장검색저장");
+                    Pick(form, "cboMonth", "2/4분기");
+                    Click(form, "btnSearch_Click", "btnSearch");
+                    NoErrors(main, boxes);
+                    DataRow area = ((DataTable)Ctl<DataGridView>(form, "DvHistoryState").DataSource).Select("RANGE = '분기지구장교구'").Single();
+                    Assert.Equal(4, Count(area, "jinam_zunmonth"));
+                    Click(form, "btnSave_Click", "btnSave");
+                    Assert.Contains("저장하였습니다.", Assert.Single(main.Messages.Concat(boxes)));
+                    Assert.Equal("4", Query("SELECT JINAM_THISMONTH FROM CHRANGE_REPORT WHERE [RANGE] = N'분기지구장교구' AND YEARMONTH = @Y", new SqlParameter("@Y", y + "06")).Rows[0][0].ToString());
+                    form.Close();
+                }
+                finally { Exec("DELETE FROM CHRANGE_REPORT WHERE [RANGE] = N'분기지구장교구'"); }
+            }
+        }
+
+        [Fact]
         public void LeaderPerformancePreviewAndPrintHandTheReportTheLeaders()
         {
             List<string> boxes;

@@ -275,12 +275,13 @@ namespace DimodeChurch.Forms.교세월보
         {
             try
             {
-                string chMonth = cboMonth.Text.Replace("월", "");
+                string chMonth = timeStart.Value.Substring(5, 2);
                 if (chMonth.Length == 1) chMonth = "0" + chMonth;
 
-                // Derives the previous month's key. For example "3월" becomes "03", then 2, then
-                // "02", so with 2024 STD_YM is "202402". For January the result is "00", which
-                // makes STD_YM the year followed by "00", the same key the baseline rows use.
+                // Derives the key of the month before the span's first month. For example "3월"
+                // starts in "03", which becomes 2, then "02", so with 2024 STD_YM is "202402";
+                // "2/4분기" starts in "04" and gives "202403". For January the result is "00",
+                // which makes STD_YM the year followed by "00", the same key the baseline rows use.
                 chMonth = System.Convert.ToString(System.Convert.ToInt16(chMonth.Substring(0, 2)) - 1);
                 if (chMonth.Length == 1) chMonth = "0" + chMonth;
                 string STD_YM = cboYear.Text.Replace("'", "''") + chMonth;
@@ -1164,17 +1165,17 @@ namespace DimodeChurch.Forms.교세월보
         {
             try
             {
-                string chMonth = cboMonth.Text.Replace("월", "");
+                string chMonth = timeEnd.Value.Substring(5, 2);
                 if (chMonth.Length == 1) chMonth = "0" + chMonth;
 
-                // STD_YM is the month being saved: the year plus a two-digit month, so "2024" and
-                // "03" give "202403".
+                // STD_YM is the month being saved, the span's last month: the year plus a
+                // two-digit month, so "2024" and "03" give "202403" ("2/4분기" gives "202406").
                 string STD_YM = cboYear.Text.Replace("'", "''") + chMonth.Substring(0, 2);
 
 
-                // STD_YM_1 is the month before, used to read back the prior totals. "03" becomes
-                // 2, then "02", giving "202402".
-                chMonth = System.Convert.ToString(System.Convert.ToInt16(chMonth.Substring(0, 2)) - 1);
+                // STD_YM_1 is the month before the span's first, used to read back the prior
+                // totals. "03" becomes 2, then "02", giving "202402".
+                chMonth = System.Convert.ToString(System.Convert.ToInt16(timeStart.Value.Substring(5, 2)) - 1);
                 if (chMonth.Length == 1) chMonth = "0" + chMonth;
                 string STD_YM_1 = cboYear.Text.Replace("'", "''") + chMonth;
 
