@@ -139,6 +139,28 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void TheQuartersMembersAndHouseholdsAreShownAndSavedAtItsLastMonth()
+        {
+            int quarter = (DateTime.Today.Month - 1) / 3 + 1;
+            string last = DateTime.Today.Year + (quarter * 3).ToString("00");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Registered(main, boxes);
+                Form report = Open(main, "교세월보", "교세월보검색저장");
+                Pick(report, "cboMonth", quarter + "/4분기");
+                Click(report, "btnSearch_Click", "btnSearch");
+                NoErrors(main, boxes);
+                // the quarter: the registrations are its increases
+                Assert.Equal(new[] { 2, 2 }, new[] { "세대증가ab", "성도증가ab" }.Select(c => Count(Area(report, "DvHistoryState", "교세1교구"), c)));
+                Click(report, "btnSave_Click", "btnSave");
+                Assert.DoesNotContain(main.Messages.Concat(boxes), m => m.Contains("오류"));
+                Assert.Equal("2", Query("SELECT C_ADD FROM CHMONTH_REPORT WHERE [RANGE] = N'교세1교구' AND YEARMONTH = @Y", new SqlParameter("@Y", last)).Rows[0][0].ToString());
+                report.Close();
+            }
+        }
+
+        [Fact]
         public void PreviewHandsTheReportTheSearchedDistrictsRows()
         {
             List<string> boxes;

@@ -24,11 +24,10 @@ namespace DimodeChurch.Forms.교세월보
         {
             try
             {
-                string 날짜 = cboMonth.Text.Replace("월", "");
+                string 날짜 = timeStart.Value.Substring(5, 2);
                 if (날짜.Length == 1) 날짜 = "0" + 날짜;
-                // Only the first two characters are parsed, so "3월" becomes "03" and then 3 - 1 =
-                // 2. A non-numeric month makes Convert.ToInt16 throw, and the catch below reports
-                // it. An empty month text is not padded, so Substring throws first.
+                // The month before the span's first month: "3월" starts in "03", giving 3 - 1 = 2;
+                // "2/4분기" starts in "04", giving 3.
                 날짜 = Convert.ToString(Convert.ToInt16(날짜.Substring(0, 2)) - 1);
                 // Pad again after subtracting, so 3월 gives "02" and 10월 gives "09". 1월 gives 1 - 1
                 // = 0, padded to "00", so January looks up the previous month-end under year +

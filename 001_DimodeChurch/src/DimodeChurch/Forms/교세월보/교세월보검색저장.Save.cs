@@ -29,20 +29,18 @@ namespace DimodeChurch.Forms.교세월보
                 if (cboYear.Text.Contains("'") || timeStart.Text.Contains("'") || timeEnd.Text.Contains("'"))
                     throw new ArgumentException("잘못된 입력값입니다.");
 
-                // The month box holds text like "3월". The suffix is stripped and a one-digit month
-                // is padded so it always has two digits. For example, "3월" with year "2024" gives
-                // "03" and yearmonth "202403".
-                string month = cboMonth.Text.Replace("월", "");
+                // The month saved is the span's last month, two digits from timeEnd. For example,
+                // "3월" with year "2024" gives "03" and yearmonth "202403"; "2/4분기" gives "202406".
+                string month = timeEnd.Value.Substring(5, 2);
                 if (month.Length == 1) month = "0" + month;
                 // Substring(0,2) relies on the padding above, because a month still shorter than
                 // two characters would throw here.
                 string yearmonth = cboYear.Text + month.Substring(0,2);
 
-                // The previous month is the key for the prior month-end totals. For example, "03"
-                // becomes 2, then "02", so ab_yearmonth is "202402". The value stays within the
-                // same year. A non-numeric month makes Convert.ToInt16 throw, which the catch
-                // reports.
-                month = Convert.ToString(Convert.ToInt16(month.Substring(0, 2)) - 1);
+                // The month before the span's first is the key for the prior month-end totals. For
+                // example, "03" becomes 2, then "02", so ab_yearmonth is "202402". The value stays
+                // within the same year.
+                month = Convert.ToString(Convert.ToInt16(timeStart.Value.Substring(5, 2)) - 1);
                 if (month.Length == 1) month = "0" + month;  
                 string ab_yearmonth = cboYear.Text + month;
 
