@@ -161,6 +161,27 @@ namespace DimodeChurch.Tests
         }
 
         [Fact]
+        public void TheQuartersStartDataAreShownAndSavedAtItsLastMonth()
+        {
+            int quarter = (DateTime.Today.Month - 1) / 3 + 1;
+            string last = DateTime.Today.Year + (quarter * 3).ToString("00");
+            List<string> boxes;
+            using (Main main = Started(out boxes))
+            {
+                Registered(main, boxes);
+                Form report = Open(main, "교세월보", "교세월보월초자료");
+                Pick(report, "cboMonth", quarter + "/4분기");
+                Click(report, "btnSearch_Click", "btnSearch");
+                NoErrors(main, boxes);
+                Assert.Equal(2, Count(Area(report, "DvHistoryState", "교세1교구"), "세대증가ab"));
+                Click(report, "btnSave_Click", "btnSave");
+                Assert.DoesNotContain(main.Messages.Concat(boxes), m => m.Contains("오류"));
+                Assert.Equal("2", Query("SELECT C_ADD FROM CHMONTH_REPORT WHERE [RANGE] = N'교세1교구' AND YEARMONTH = @Y", new SqlParameter("@Y", last)).Rows[0][0].ToString());
+                report.Close();
+            }
+        }
+
+        [Fact]
         public void PreviewHandsTheReportTheSearchedDistrictsRows()
         {
             List<string> boxes;

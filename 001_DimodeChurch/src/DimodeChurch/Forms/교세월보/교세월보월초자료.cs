@@ -246,17 +246,16 @@ namespace DimodeChurch.Forms.교세월보
         {
             try
             {
-                string sDateJungrok = cboMonth.Text.Replace("월", "");
+                string sDateJungrok = timeStart.Value.Substring(5, 2);
 
                 if (sDateJungrok.Length == 1)
                 {
                     sDateJungrok = "0" + sDateJungrok;
                 }
 
-                // This gives the previous month in the same year, padded to two digits like the
-                // saved keys: with 2024 and "3월", 3-1 = 2, so yearMonth below is "202402". "1월"
-                // gives "202400", the year's start rows. Month text that is empty or not numeric
-                // once 월 is removed throws here and is reported by the catch.
+                // This gives the month before the span's first in the same year, padded to two
+                // digits like the saved keys: with 2024 and "3월", 3-1 = 2, so yearMonth below is
+                // "202402" ("2/4분기" gives "202403"). "1월" gives "202400", the year's start rows.
                 sDateJungrok = System.Convert.ToString(System.Convert.ToInt16(sDateJungrok.Substring(0, 2)) - 1); // 전월
                 if (sDateJungrok.Length == 1) sDateJungrok = "0" + sDateJungrok;
                 // This key selects the previous month's figures in the month-end functions. See
@@ -548,20 +547,20 @@ namespace DimodeChurch.Forms.교세월보
         {
             try
             {
-                string sDateJungrok = cboMonth.Text.Replace("월", "");
+                string sDateJungrok = timeEnd.Value.Substring(5, 2);
 
                 if (sDateJungrok.Length == 1)
                 {
                     sDateJungrok = "0" + sDateJungrok;
                 }
 
-                // This is the saved month key, padded to two digits: 2024 and "3월" give "202403".
-                // getCount_ChMonth, the delete, btnSaveSearch and the previous-month key built
-                // on the next lines all use this form.
+                // This is the saved month key, the span's last month padded to two digits: 2024
+                // and "3월" give "202403", "2/4분기" gives "202406". getCount_ChMonth and the delete
+                // use this key; btnSaveSearch reads a picked month back in the same form.
                 string yearmonthType4 = SqlText(cboYear.Text + sDateJungrok.Substring(0, 2));
                 // The previous-month rule is the same as in DataSearch1: "03" gives "02", so
                 // yearMonth becomes "202402".
-                sDateJungrok = System.Convert.ToString(System.Convert.ToInt16(sDateJungrok.Substring(0, 2)) - 1); // 전월
+                sDateJungrok = System.Convert.ToString(System.Convert.ToInt16(timeStart.Value.Substring(5, 2)) - 1); // 전월
                 if (sDateJungrok.Length == 1) sDateJungrok = "0" + sDateJungrok;
                 string yearMonth = SqlText(cboYear.Text) + sDateJungrok;
                 // This is the start of the year, e.g. "2024-01-01". The new-member cumulative
